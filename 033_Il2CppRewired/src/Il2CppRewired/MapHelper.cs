@@ -1,0 +1,508 @@
+using System;
+using UnityEngine;
+using UnityEngine.Serialization;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+
+
+
+using Il2CppSystem;
+using Il2CppSystem.Reflection;
+
+
+using Il2CppSystem.Xml;
+
+namespace Il2CppRewired
+{
+    public sealed partial class Player : Il2CppSystem.Object
+    {
+        public sealed partial class ControllerHelper : Il2CppSystem.Object
+        {
+            public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
+            {
+				/// <summary>
+				/// Runs once per AppDomain, before the first static or instance member of MapHelper
+				/// is touched. Every wrapper member relies on the pointers set here, so nothing
+				/// below may be moved into lazy getters without also moving the ordering
+				/// guarantees.
+				/// </summary>
+				static MapHelper ()
+				{
+					// The nested type is found through the outer ControllerHelper class pointer,
+					// so ControllerHelper's own static setup must already have filled its entry in
+					// the pointer store. If that entry is still zero, the lookup yields no class
+					// and every later lookup in this constructor fails with it.
+					Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType (Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MapHelper");
+					// The native class is initialised before any field or method handle is read.
+					// That way the native type's static constructor has run before managed code
+					// can invoke one of its methods through these handles.
+					IL2CPP.il2cpp_runtime_class_init (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr);
+					// Field handles are resolved by exact native field name. The string must match
+					// the runtime's metadata character for character, and a mismatch leaves the
+					// handle without a usable field. The managed-side name on the left is the one
+					// the rest of the wrapper uses.
+					NativeFieldInfoPtr_ActiveMaps = IL2CPP.GetIl2CppField (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "rnFfambBUNgqcfQyoQGVXGnHKdbeA");
+					// Same lookup rule as the field above. The handle stores the field's identity,
+					// not its value, so it stays valid for every MapHelper instance.
+					NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "lawNLFQVYtOrvswGWUkKybfZHlLj");
+					// Resolved by native name like the other fields. Instance reads through this
+					// handle still need a live native object pointer, and the handle alone carries
+					// no instance.
+					NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "WQtQfVGCqewEYhTXSMYhGCZQawTm");
+					// Resolved by native name. The native getter for the map enabler is bound
+					// separately below, so both paths to this data exist.
+					NativeFieldInfoPtr_MapEnabler = IL2CPP.GetIl2CppField (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "PcMgoVlXoOYNqGgBwoSEwICaMdvB");
+					// Resolved by native name. The native layout manager getter is bound
+					// separately below.
+					NativeFieldInfoPtr_LayoutManager = IL2CPP.GetIl2CppField (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ZZgzMQjqyDvJGNjcVqvujpABedsN");
+					// Last of the six field lookups. All field handles are set before any method
+					// handle, although no method lookup depends on them.
+					NativeFieldInfoPtr_SlotIndex = IL2CPP.GetIl2CppField (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "OQaPFYxSGgKObINRruqbxILdjVUO");
+					// From here on, methods are bound by metadata token, not by name. Tokens stay
+					// unambiguous across the many overloads that share a name, where a name lookup
+					// would need full signature matching. The tokens run consecutively from
+					// 100667742 to 100668078, which is 336 steps, so 337 lookups in declaration
+					// order. A changed native assembly shifts these numbers, and each one must
+					// then be regenerated rather than edited by hand.
+					NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_MapStore_MapEnablerSource_LayoutManagerSource_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667742);
+					// Property getters are bound as ordinary methods through their get_ accessor.
+					// A managed property wrapper then invokes this handle on each access.
+					NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667743);
+					NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667744);
+					// The LoadMap overloads come in four signature shapes: id-based, name-based,
+					// and each with a leading controller type. Each shape then has a second
+					// variant with a trailing Boolean. All eight are separate native methods, so
+					// each needs its own token.
+					NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667745);
+					NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667746);
+					NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667747);
+					NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667748);
+					// Trailing-Boolean variants begin here. Their tokens follow straight on from
+					// the four without it, 100667749 after 100667748.
+					NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667749);
+					NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667750);
+					NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667751);
+					NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667752);
+					// Private LoadMapInternal handles take a BoolOption rather than a Boolean. The
+					// public overloads above appear to narrow into these. Private members are
+					// still bound, so wrapper code can call them directly.
+					NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_Int32_Int32_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667753);
+					NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_String_String_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667754);
+					NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667755);
+					NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_String_String_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667756);
+					// GetAllMaps comes in two styles. One returns an enumerable; the other fills a
+					// caller-supplied List and returns an Int32. The list-filling forms let
+					// callers reuse one list across calls.
+					NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667757);
+					NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667758);
+					// The T-suffixed handles belong to generic native methods. A generic method
+					// handle from a token is the open definition, and it has to be instantiated
+					// for a concrete type argument before invocation.
+					NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667759);
+					NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667760);
+					NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667761);
+					NativeMethodInfoPtr_GetAllMaps_Public_Int32_ControllerType_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667762);
+					// Category lookups are offered by both string name and Int32 id. Each pair is
+					// a distinct native overload with its own token.
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667763);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667764);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667765);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667766);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667767);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667768);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667769);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667770);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667771);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667772);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_ControllerType_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667773);
+					NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_ControllerType_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667774);
+					// GetMaps takes either a controller type and id pair or a Controller object.
+					// The Controller form avoids the separate type and id arguments.
+					NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667775);
+					NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667776);
+					NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667777);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667778);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667779);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667780);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667781);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667782);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667783);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667784);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667785);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667786);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667787);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667788);
+					NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_String_List_1_T_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667789);
+					// GetMap overloads with two, three and string-pair arguments exist for
+					// generic, ControllerType and Controller forms. Ten handles in all, 100667790
+					// through 100667799.
+					NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667790);
+					NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667791);
+					NativeMethodInfoPtr_GetMap_Public_T_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667792);
+					NativeMethodInfoPtr_GetMap_Public_ControllerMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667793);
+					NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667794);
+					NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667795);
+					NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667796);
+					NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667797);
+					NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667798);
+					NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667799);
+					NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667800);
+					NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667801);
+					NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667802);
+					NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667803);
+					NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667804);
+					NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667805);
+					// The AddMap forms without a Boolean and the forms with a trailing Boolean are
+					// bound separately. The three-then-three order here mirrors the native
+					// declaration order the tokens follow.
+					NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667806);
+					NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667807);
+					NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667808);
+					NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667809);
+					NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667810);
+					NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667811);
+					// The XML and JSON import methods return a Boolean for a single map and an
+					// Int32 for a list of strings. Callers read the result to learn how many
+					// imports were taken.
+					NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667812);
+					NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_ControllerType_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667813);
+					NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667814);
+					NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_ControllerType_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667815);
+					NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667816);
+					NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_ControllerType_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667817);
+					NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667818);
+					NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_ControllerType_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667819);
+					// AddEmptyMap mirrors LoadMap's four signature shapes without the Boolean
+					// variants.
+					NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667820);
+					NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667821);
+					NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667822);
+					NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667823);
+					// RemoveMap has six overloads: with and without a controller type, each by two
+					// ids, three ids or a string pair.
+					NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667824);
+					NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667825);
+					NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667826);
+					NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667827);
+					NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667828);
+					NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667829);
+					// Every Clear method takes a trailing Boolean. No Clear variant is bound
+					// without it.
+					NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667830);
+					NativeMethodInfoPtr_ClearMaps_Public_Void_ControllerType_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667831);
+					// ClearMapsInCategory has more overloads than the other Clear groups: Int32 or
+					// String category, optionally with a layout, optionally with a controller
+					// type. Twelve tokens run from 100667832 to 100667841.
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667832);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667833);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667834);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667835);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667836);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667837);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667838);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667839);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667840);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667841);
+					// Layout-scoped clears mirror the category-scoped ones but have no
+					// layout-plus-category forms.
+					NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667842);
+					NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667843);
+					NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667844);
+					NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667845);
+					// Controller-scoped clears take a controller id, optionally with a category id
+					// or name.
+					NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667846);
+					NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667847);
+					NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667848);
+					NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667849);
+					NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667850);
+					NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667851);
+					NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667852);
+					NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667853);
+					NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667854);
+					NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667855);
+					// ClearAllMaps is the single parameterless-scope clear, keyed only by its
+					// Boolean.
+					NativeMethodInfoPtr_ClearAllMaps_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667856);
+					// Action lookups come in three families (button, axis, element), each with
+					// four result styles: first match, enumerable, list-filling, and their
+					// overload sets. Each family holds eight signatures over ControllerType or
+					// Controller, Int32 or String action, with or without a controller id.
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667857);
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667858);
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667859);
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667860);
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667861);
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667862);
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667863);
+					NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667864);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667865);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667866);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667867);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667868);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667869);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667870);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667871);
+					NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667872);
+					// List-filling action queries take the list as the last parameter and return
+					// an Int32 count.
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667873);
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667874);
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667875);
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667876);
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667877);
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667878);
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667879);
+					NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667880);
+					// The axis family repeats the button family's eight-signature layout exactly,
+					// 24 tokens later.
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667881);
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667882);
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667883);
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667884);
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667885);
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667886);
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667887);
+					NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667888);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667889);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667890);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667891);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667892);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667893);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667894);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667895);
+					NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667896);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667897);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667898);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667899);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667900);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667901);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667902);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667903);
+					NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667904);
+					// The element family repeats the same layout again, covering both buttons and
+					// axes.
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667905);
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667906);
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667907);
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667908);
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667909);
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667910);
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667911);
+					NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667912);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667913);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667914);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667915);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667916);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667917);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667918);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667919);
+					NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667920);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667921);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667922);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667923);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667924);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667925);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667926);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667927);
+					NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667928);
+					// Element-target lookups accept either the concrete ControllerElementTarget or
+					// the IControllerElementTarget interface. Both types get their own native
+					// overload and token.
+					NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667929);
+					NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667930);
+					NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667931);
+					NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667932);
+					NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667933);
+					NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667934);
+					NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667935);
+					NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667936);
+					NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667937);
+					NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667938);
+					NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667939);
+					NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667940);
+					NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667941);
+					NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667942);
+					NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667943);
+					NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667944);
+					NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667945);
+					NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667946);
+					// Save-data getters return native arrays. Il2CppArrayBase is the
+					// generic-element form and Il2CppReferenceArray the reference-element form;
+					// reading them copies nothing until elements are indexed.
+					NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667947);
+					NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667948);
+					NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667949);
+					NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667950);
+					NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667951);
+					// SetAllMapsEnabled and SetMapsEnabled both return an Int32 that the names
+					// suggest is the count of maps changed. The argument order puts the Boolean
+					// state before the filter arguments.
+					NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667952);
+					NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667953);
+					NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_Controller_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667954);
+					NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667955);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667956);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667957);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667958);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667959);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667960);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667961);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667962);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667963);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667964);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667965);
+					NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667966);
+					// LoadDefaultMaps is keyed only by controller type.
+					NativeMethodInfoPtr_LoadDefaultMaps_Public_Void_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667967);
+					// ContainsMapInCategory accepts an InputMapCategory object, an id or a name,
+					// plus a controller-type-scoped id form.
+					NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667968);
+					NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667969);
+					NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667970);
+					NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667971);
+					// The InputBehaviors getter and the two GetInputBehavior overloads are bound
+					// like any other member; lookup by Int32 id and by String name are separate
+					// natives.
+					NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667972);
+					NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667973);
+					NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667974);
+					// Internal and private lifecycle methods follow. They are bound for
+					// completeness, and invoking them from managed code runs native initialisation
+					// and refresh logic outside its usual call order.
+					NativeMethodInfoPtr_Initialize_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667975);
+					// The four RefreshMaps handles are distinct native methods with the same
+					// Boolean signature. Only their tokens, 100667976 through 100667979, tell them
+					// apart.
+					NativeMethodInfoPtr_RefreshMaps_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667976);
+					NativeMethodInfoPtr_RefreshMaps2_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667977);
+					NativeMethodInfoPtr_RefreshMaps3_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667978);
+					NativeMethodInfoPtr_RefreshMaps4_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667979);
+					// ControllerEntry2 is the return type as named in the native assembly.
+					NativeMethodInfoPtr_GetControllerEntry_Private_ControllerEntry2_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667980);
+					// Joystick and custom-controller map info are fetched and applied through
+					// paired Get and Apply methods, one pair per controller kind.
+					NativeMethodInfoPtr_GetJoystickMapInfo_Internal_MapInfo_JoystickMap_Joystick_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667981);
+					NativeMethodInfoPtr_ApplyJoystickMap_Private_Void_Joystick_MapInfo_JoystickMap_MapSource_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667982);
+					NativeMethodInfoPtr_GetCustomControllerMapInfo_Internal_MapInfo_CustomControllerMap_CustomController_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667983);
+					NativeMethodInfoPtr_ApplyCustomControllerMap_Private_Void_CustomController_MapInfo_CustomControllerMap_MapSource_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667984);
+					NativeMethodInfoPtr_OnMapAdded_Internal_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667985);
+					// The double underscore marks a generic type argument unnamed in the binding
+					// name. The Int32 and Controller overloads are still distinct tokens.
+					NativeMethodInfoPtr_GetMapList_Private_IList_1___Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667986);
+					NativeMethodInfoPtr_GetMapList_Private_IList_1___Controller_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667987);
+					NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667988);
+					NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667989);
+					// Core methods are the private workers behind the public overloads above.
+					// There are eight LoadMapCore variants, covering ControllerType or Controller,
+					// ids or names, and with or without BoolOption.
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667990);
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_Controller_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667991);
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667992);
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667993);
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667994);
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_Controller_Int32_Int32_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667995);
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_ControllerType_Int32_String_String_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667996);
+					NativeMethodInfoPtr_LoadMapCore_Private_Void_Controller_String_String_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667997);
+					// Private Core workers continue in the same grouping as the public API: add,
+					// import, empty, remove, get, category, save data, then action and
+					// element-target queries.
+					NativeMethodInfoPtr_AddMapCore_Private_Void_Controller_ControllerMap_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667998);
+					NativeMethodInfoPtr_AddMapCore_Private_Void_ControllerType_Int32_ControllerMap_BoolOption_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667999);
+					NativeMethodInfoPtr_AddMapFromXmlCore_Private_Boolean_ControllerType_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668000);
+					NativeMethodInfoPtr_AddMapsFromXmlCore_Private_Int32_ControllerType_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668001);
+					NativeMethodInfoPtr_AddMapFromJsonCore_Private_Boolean_ControllerType_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668002);
+					NativeMethodInfoPtr_AddMapsFromJsonCore_Private_Int32_ControllerType_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668003);
+					NativeMethodInfoPtr_AddEmptyMapCore_Private_Void_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668004);
+					NativeMethodInfoPtr_AddEmptyMapCore_Private_Void_Controller_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668005);
+					NativeMethodInfoPtr_AddEmptyMapCore_Private_Void_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668006);
+					NativeMethodInfoPtr_AddEmptyMapCore_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668007);
+					// RemoveMapCore also accepts a ControllerMap instance directly, which the
+					// public RemoveMap overloads do not.
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668008);
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668009);
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_ControllerType_Int32_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668010);
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668011);
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668012);
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_Controller_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668013);
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668014);
+					NativeMethodInfoPtr_RemoveMapCore_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668015);
+					NativeMethodInfoPtr_GetMapCore_Private_ControllerMap_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668016);
+					NativeMethodInfoPtr_GetMapCore_Private_ControllerMap_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668017);
+					NativeMethodInfoPtr_GetMapCore_Private_ControllerMap_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668018);
+					NativeMethodInfoPtr_GetMapCore_Private_ControllerMap_Controller_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668019);
+					NativeMethodInfoPtr_GetMapCore_Private_ControllerMap_ControllerType_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668020);
+					NativeMethodInfoPtr_GetMapCore_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668021);
+					NativeMethodInfoPtr_GetFirstMapInCategoryCore_Private_ControllerMap_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668022);
+					NativeMethodInfoPtr_GetFirstMapInCategoryCore_Private_ControllerMap_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668023);
+					NativeMethodInfoPtr_GetFirstMapInCategoryCore_Private_ControllerMap_ControllerType_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668024);
+					NativeMethodInfoPtr_GetFirstMapInCategoryCore_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668025);
+					// GetAllMapsCore returns a native reference array rather than an enumerable.
+					NativeMethodInfoPtr_GetAllMapsCore_Private_Il2CppReferenceArray_1_ControllerMap_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668026);
+					NativeMethodInfoPtr_GetMapSaveDataCore_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668027);
+					NativeMethodInfoPtr_GetMapSaveDataCore_Private_Il2CppArrayBase_1___Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668028);
+					NativeMethodInfoPtr_GetAllMapSaveDataCore_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668029);
+					NativeMethodInfoPtr_GetAllMapSaveDataCore_Private_Il2CppArrayBase_1___Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668030);
+					NativeMethodInfoPtr_GetMapsInCategoryCore_Private_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668031);
+					NativeMethodInfoPtr_GetMapsInCategoryCore_Private_Int32_Controller_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668032);
+					NativeMethodInfoPtr_GetMapsInCategoryCore_Private_Int32_ControllerType_Int32_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668033);
+					NativeMethodInfoPtr_GetMapsInCategoryCore_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668034);
+					NativeMethodInfoPtr_MapsInCategoryCore_Private_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668035);
+					NativeMethodInfoPtr_MapsInCategoryCore_Private_IEnumerable_1___Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668036);
+					NativeMethodInfoPtr_GetFirstButtonMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668037);
+					NativeMethodInfoPtr_GetFirstButtonMapWithActionCore_Private_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668038);
+					NativeMethodInfoPtr_ButtonMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668039);
+					NativeMethodInfoPtr_ButtonMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668040);
+					NativeMethodInfoPtr_GetFirstAxisMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668041);
+					NativeMethodInfoPtr_GetFirstAxisMapWithActionCore_Private_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668042);
+					NativeMethodInfoPtr_AxisMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668043);
+					NativeMethodInfoPtr_AxisMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668044);
+					NativeMethodInfoPtr_GetFirstElementMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668045);
+					NativeMethodInfoPtr_GetFirstElementMapWithActionCore_Private_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668046);
+					NativeMethodInfoPtr_ElementMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668047);
+					NativeMethodInfoPtr_ElementMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668048);
+					// These list-filling Core workers carry an extra trailing Boolean beyond the
+					// public signatures.
+					NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668049);
+					NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668050);
+					NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668051);
+					NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668052);
+					NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668053);
+					NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668054);
+					NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668055);
+					NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668056);
+					NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668057);
+					NativeMethodInfoPtr_GetFirstButtonMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668058);
+					NativeMethodInfoPtr_GetFirstButtonMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668059);
+					NativeMethodInfoPtr_ButtonMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668060);
+					NativeMethodInfoPtr_ButtonMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668061);
+					NativeMethodInfoPtr_GetFirstAxisMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668062);
+					NativeMethodInfoPtr_GetFirstAxisMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668063);
+					NativeMethodInfoPtr_AxisMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668064);
+					NativeMethodInfoPtr_AxisMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668065);
+					NativeMethodInfoPtr_GetFirstElementMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668066);
+					NativeMethodInfoPtr_GetFirstElementMapWithActionCore_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668067);
+					NativeMethodInfoPtr_ElementMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668068);
+					NativeMethodInfoPtr_ElementMapsWithActionCore_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668069);
+					NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668070);
+					NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668071);
+					NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668072);
+					NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668073);
+					NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668074);
+					NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668075);
+					// Element-target Core workers take only the interface type. The public
+					// concrete-type overloads have no separate worker among these bindings.
+					NativeMethodInfoPtr_GetFirstElementMapWithElementTargetCore_Private_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668076);
+					NativeMethodInfoPtr_ElementMapsWithElementTargetCore_Private_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668077);
+					// Final lookup, token 100668078. Adding a native method means appending its
+					// token here and declaring the matching static field, or the wrapper cannot
+					// call it.
+					NativeMethodInfoPtr_GetElementMapsWithElementTargetCore_Private_Int32_IControllerElementTarget_Boolean_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668078);
+				}
+			}
+        }
+    }
+}

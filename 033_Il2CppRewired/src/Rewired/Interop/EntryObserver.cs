@@ -1,0 +1,156 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Rewired.Interop
+{
+	/// <summary>
+	/// Wrapper over a native type whose name is unreadable; each property calls the native virtual
+	/// method through the bridge, so an override on the live object is the one that runs.
+	/// </summary>
+	public class EntryObserver : Il2CppObjectBase
+	{
+		public unsafe virtual string keyCategory
+		{
+			[CallerCount(0)]
+			get
+			{
+				// Every accessor follows the same order: check the object is live, dispatch
+				// virtually, raise any native exception, then convert the result.
+				Il2CppObjectBase il2CppObjectBase = this;
+				// Throws when the native object pointer is null, so a released wrapper fails here
+				// rather than inside the native call.
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase);
+				IntPtr intPtr = default(IntPtr);
+				// Looking up the virtual method on the instance picks the override of the actual
+				// native type rather than the abstract slot the handle names.
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), EntryObserver.NativeMethodInfoPtr_get_keyCategory_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr);
+				// Must run before the result is read: when the native call throws, the returned
+				// pointer is not a valid string.
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// A null native string comes back as a null managed string, so callers must handle
+				// null as well as empty.
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
+			}
+		}
+
+		public unsafe virtual string scriptingName
+		{
+			[CallerCount(0)]
+			get
+			{
+				Il2CppObjectBase il2CppObjectBase = this;
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase);
+				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), EntryObserver.NativeMethodInfoPtr_get_scriptingName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
+			}
+		}
+
+		public unsafe virtual string nonLocalizedDescriptiveName
+		{
+			[CallerCount(0)]
+			get
+			{
+				Il2CppObjectBase il2CppObjectBase = this;
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase);
+				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), EntryObserver.NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
+			}
+			[CallerCount(0)]
+			set
+			{
+				Il2CppObjectBase il2CppObjectBase = this;
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase);
+				IntPtr intPtr = default(IntPtr);
+				// The managed string is copied into a new native string; the native method
+				// receives a pointer to that copy as its only argument.
+				IntPtr zero = IL2CPP.ManagedStringToIl2Cpp(value);
+				// Arguments are passed as an array of pointers; the address of the single local
+				// stands in for a one-element array.
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), EntryObserver.NativeMethodInfoPtr_set_nonLocalizedDescriptiveName_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)(&zero), ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+		}
+
+		public unsafe virtual string key
+		{
+			[CallerCount(0)]
+			get
+			{
+				Il2CppObjectBase il2CppObjectBase = this;
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase);
+				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), EntryObserver.NativeMethodInfoPtr_get_key_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
+			}
+		}
+
+		/// <summary>
+		/// Read-only here even though a setter handle is resolved below; no managed setter calls
+		/// it.
+		/// </summary>
+		public unsafe virtual int autoGeneratedValueFlags
+		{
+			[CallerCount(0)]
+			get
+			{
+				Il2CppObjectBase il2CppObjectBase = this;
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase);
+				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), EntryObserver.NativeMethodInfoPtr_get_autoGeneratedValueFlags_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// The native call returns the int boxed, so it is unboxed and read as four bytes;
+				// this assumes the result is never null.
+				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+			}
+		}
+
+		public EntryObserver(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		/// <summary>
+		/// Runs once per type before first use. The tokens must match the loaded game assembly
+		/// exactly; if they do not, the handles are wrong and every call fails or dispatches to the
+		/// wrong method.
+		/// </summary>
+		static EntryObserver()
+		{
+			// The empty namespace and unreadable type name must match the native metadata exactly
+			// as written, or the lookup finds no class.
+			Il2CppClassPointerStore<EntryObserver>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "lcAibZuWMerLyEDicYNSneVLTvsj");
+			EntryObserver.NativeMethodInfoPtr_get_keyCategory_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryObserver>.NativeClassPtr, 100674415);
+			EntryObserver.NativeMethodInfoPtr_get_scriptingName_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryObserver>.NativeClassPtr, 100674416);
+			EntryObserver.NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryObserver>.NativeClassPtr, 100674417);
+			EntryObserver.NativeMethodInfoPtr_set_nonLocalizedDescriptiveName_Public_Abstract_Virtual_New_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryObserver>.NativeClassPtr, 100674418);
+			EntryObserver.NativeMethodInfoPtr_get_key_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryObserver>.NativeClassPtr, 100674419);
+			EntryObserver.NativeMethodInfoPtr_get_autoGeneratedValueFlags_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryObserver>.NativeClassPtr, 100674420);
+			// Resolved but never used by any accessor in this class.
+			EntryObserver.NativeMethodInfoPtr_set_autoGeneratedValueFlags_Public_Abstract_Virtual_New_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryObserver>.NativeClassPtr, 100674421);
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_keyCategory_Public_Abstract_Virtual_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_scriptingName_Public_Abstract_Virtual_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Public_Abstract_Virtual_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_nonLocalizedDescriptiveName_Public_Abstract_Virtual_New_set_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_key_Public_Abstract_Virtual_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_autoGeneratedValueFlags_Public_Abstract_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_autoGeneratedValueFlags_Public_Abstract_Virtual_New_set_Void_Int32_0;
+	}
+}

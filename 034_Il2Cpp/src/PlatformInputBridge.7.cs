@@ -1,0 +1,4 @@
+namespace Il2Cpp;
+public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
+{
+}

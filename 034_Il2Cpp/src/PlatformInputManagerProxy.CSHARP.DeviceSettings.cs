@@ -1,0 +1,8 @@
+namespace Il2Cpp;
+
+public partial class PlatformInputManagerProxy
+{
+    public partial class DeviceSettings : Il2CppSystem.Object
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace Il2Cpp;
+
+public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputManager
+{
+}

@@ -1,0 +1,69 @@
+using System;
+using Pathfinding;
+using UnityEngine;
+
+namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
+{
+    /// <summary>
+    /// Behavior Designer action that picks one headbang spot from source and writes the object, its
+    /// position and a floor-bang flag to shared variables.
+    /// </summary>
+    [TaskCategory("Horror/Unity/GameObject")]
+    [TaskDescription("Randomly selects a headbang spot within Aprils current realm.")]
+    public class GetRandomHeadbangSpot : Action
+    {
+        [Tooltip("The array of gameobjects")]
+        public BehaviorDesigner.Runtime.SharedGameObjectList source;
+
+        [RequiredField]
+        [Tooltip("The stored obj")]
+        public BehaviorDesigner.Runtime.SharedGameObject storeResult;
+
+        [RequiredField]
+        [Tooltip("The stored position adjusted for dead realm")]
+        public BehaviorDesigner.Runtime.SharedVector3 storePos;
+
+        /// <summary>
+        /// Set alongside storeResult, so later tasks can tell floor spots from other spots.
+        /// </summary>
+        [Tooltip("Floor bang spot")]
+        [RequiredField]
+        public BehaviorDesigner.Runtime.SharedBool storeFloorBangSpot;
+
+        [Tooltip("Only randomly pick from game objects outside of a certain distance")]
+        public BehaviorDesigner.Runtime.SharedBool useMinDistance;
+
+        [Tooltip("the min distance for suitable game objects")]
+        public BehaviorDesigner.Runtime.SharedFloat minDistance;
+
+        [Tooltip("Randomly pick from game objects inside of a certain distance")]
+        public BehaviorDesigner.Runtime.SharedBool useMaxDistance;
+
+        /// <summary>
+        /// The tooltip says min, but this value is the upper bound, used only when useMaxDistance
+        /// is set.
+        /// </summary>
+        [Tooltip("the min distance for suitable game objects")]
+        public BehaviorDesigner.Runtime.SharedFloat maxDistance;
+
+        /// <summary>
+        /// Seeker, path and graphMask are the A* Pathfinding state used to check candidate spots.
+        /// </summary>
+        private Seeker seeker;
+
+        private Path path;
+
+        private RichAI richAI;
+
+        private System.Collections.Generic.List<GameObject> validSpots;
+
+        /// <summary>
+        /// Kept parallel to source, so index i here matches source entry i.
+        /// </summary>
+        private Vector3[] sourcePositions;
+
+        private AzazelAprilBehaviour azazelAprilBehaviour;
+
+        private int graphMask;
+    }
+}

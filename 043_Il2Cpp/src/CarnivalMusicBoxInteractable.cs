@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class CarnivalMusicBoxInteractable : SurvivalMetadataInteractable
+{
+    /// <summary>
+    /// Interaction does nothing; the character argument is ignored.
+    /// </summary>
+    public override void Interact(GameObject character)
+    {
+    }
+}

@@ -1,0 +1,45 @@
+using UnityEngine;
+using Opsive.UltimateCharacterController.Inventory;
+using Opsive.UltimateCharacterController.Traits;
+using Opsive.UltimateCharacterController.Game;
+using Opsive.Shared.Game;
+
+public class CollectableInteractable : MonoBehaviour, IInteractableTarget, IInteractableMessage
+{
+	public string CollectableID;
+	public AudioSource pickupAudioSource;
+	/// <summary>
+	/// Only one of the two audio options needs assigning.
+	/// </summary>
+	[Tooltip("Either set this or the Pickup Audio Source")]
+	public PlayRandomAudioClip randomAudioClip;
+	public float maxVisibleOutlineDistance;
+	public bool isHalloweenPumpkin;
+	public bool isChristmasPresent;
+	public bool disableParentOnStartIfCollected;
+	public Outline outlineOverride;
+	public GameObject[] otherObjectsToDisable;
+	private PresentMesh presentMesh;
+
+	private void Start()
+	{
+	}
+
+	/// <summary>
+	/// Always false, so interaction systems never offer this object as a target.
+	/// </summary>
+	public bool CanInteract(GameObject character)
+	{
+        return false;
+	}
+
+	public void Interact(GameObject character)
+	{
+	}
+
+    /// <summary>
+    /// Returns null, so no interaction prompt text is supplied.
+    /// </summary>
+    public string AbilityMessage() => null;
+    
+}

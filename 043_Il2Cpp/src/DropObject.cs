@@ -1,0 +1,124 @@
+using Opsive.UltimateCharacterController.Character.Abilities;
+using Photon.Bolt;
+using UnityEngine;
+
+/// <summary>
+/// Ability that is never started: CanStartAbility always returns false, so the Opsive controller
+/// never reaches AbilityStarted.
+/// </summary>
+public class DropObject : Ability
+{
+	private BoltEntity entity;
+
+	private NorlelioBehaviour behaviour;
+
+	private Survival survival;
+
+	private SurvivalVR survivalVR;
+
+	/// <summary>
+	/// Each item type has its own clip array; the item-to-array pairing depends on the field name
+	/// alone.
+	/// </summary>
+	public AudioClip[] gasolineAudioClips;
+
+	public AudioClip[] hayAudioClips;
+
+	public AudioClip[] goatAudioClips;
+
+	public AudioClip[] firstAidAudioClips;
+
+	public AudioClip[] antidoteAudioClips;
+
+	public AudioClip[] fuseAudioClips;
+
+	public AudioClip[] ratAudioClips;
+
+	public AudioClip[] rottenFoodAudioClips;
+
+	public AudioClip[] batteryAudioClips;
+
+	public AudioClip[] eggAudioClips;
+
+	public AudioClip[] matchboxAudioClips;
+
+	public AudioClip[] ritualBookAudioClips;
+
+	public AudioClip[] slaughterhouseGasolineAudioClips;
+
+	public AudioClip[] pigAudioClips;
+	public AudioClip[] boneAudioClips;
+	public AudioClip[] manorBleachAudioClips;
+	public AudioClip[] cakeAudioClips;
+	public AudioClip[] spadeAudioClips;
+	public AudioClip[] headAudioClips;
+	public AudioClip[] coinAudioClips;
+	public AudioClip[] dollHeadAudioClips;
+	public AudioClip[] musicBoxAudioClips;
+
+	/// <summary>
+	/// Animation used for the drop; the VR clip below is kept separately for the VR setup.
+	/// </summary>
+	public Animation dropObjectAnimation;
+
+	public AnimationClip dropObjectAnimationClipVR;
+
+	public GameObject dropObjectAnimationGasoline;
+
+	public GameObject dropObjectAnimationHay;
+
+	public GameObject dropObjectAnimationFirstAid;
+
+	public GameObject dropObjectAnimationAntidote;
+
+	public GameObject dropObjectAnimationGoat;
+
+	public GameObject dropObjectAnimationFuse;
+	public GameObject dropObjectAnimationRat;
+	public GameObject dropObjectAnimationRottenFood;
+	public GameObject dropObjectAnimationBattery;
+	public GameObject dropObjectAnimationEgg;
+	public GameObject dropObjectAnimationMatchbox;
+	public GameObject dropObjectAnimationRitualBook;
+	public GameObject dropObjectAnimationPig;
+	public GameObject dropObjectAnimationBone;
+	public GameObject dropObjectAnimationCake;
+	public GameObject dropObjectAnimationHead;
+	public GameObject dropObjectAnimationSpade;
+
+	public GameObject dropObjectAnimationCoin;
+	public GameObject dropObjectAnimationDollHead;
+	public GameObject dropObjectAnimationMusicBox;
+
+	/// <summary>
+	/// Renderers for items whose dropped look is drawn by a dedicated component, not a plain
+	/// GameObject.
+	/// </summary>
+	public InnEggRenderer dropObjectInnEggRenderer;
+
+	public TownMatchboxRenderer dropObjectTownMatchboxRenderer;
+
+	public TownRitualBookRenderer dropObjectTownRitualBookRenderer;
+
+	public ManorHeadRenderer dropObjectManorHeadRenderer;
+
+	public AudioSource dropObjectAudioSource;
+
+	public override void Awake()
+	{
+	}
+
+	public override void Start()
+	{
+	}
+
+	public override bool CanStartAbility()
+	{
+		// Returning false keeps this ability inactive however input or triggers request it.
+		return false;
+	}
+
+	protected override void AbilityStarted()
+	{
+	}
+}

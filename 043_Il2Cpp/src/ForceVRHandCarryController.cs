@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ForceVRHandCarryController : MonoBehaviour
+{
+	public ForceVRHandCarryController() : base() { }
+}

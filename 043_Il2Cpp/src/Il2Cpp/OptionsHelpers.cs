@@ -1,0 +1,267 @@
+namespace Il2Cpp;
+
+public unsafe partial class OptionsHelpers : UnityEngine.MonoBehaviour
+{
+    /// <summary>
+    /// Each static handle points at IL2CPP runtime metadata for one native field of this class, not
+    /// at a value. Being static readonly, it can only be assigned during type initialization.
+    /// Instance accessors combine it with the native object pointer to read or write the field, so
+    /// a zero handle makes every access to that field invalid.
+    /// </summary>
+    private static readonly System.IntPtr NativeFieldInfoPtr_brightnessController;
+    private static readonly System.IntPtr NativeFieldInfoPtr_altTabWarning;
+    private static readonly System.IntPtr NativeFieldInfoPtr_resolutionModalItem;
+    private static readonly System.IntPtr NativeFieldInfoPtr_keyBindingPrefab;
+    private static readonly System.IntPtr NativeFieldInfoPtr_keyBindingCategoryHeaderPrefab;
+    private static readonly System.IntPtr NativeFieldInfoPtr_keyBindingFilledFrame;
+    private static readonly System.IntPtr NativeFieldInfoPtr_keyBindingEmptyFrame;
+    private static readonly System.IntPtr NativeFieldInfoPtr_mixer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_characterData;
+    private static readonly System.IntPtr NativeFieldInfoPtr_robes;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outfits;
+    private static readonly System.IntPtr NativeFieldInfoPtr_perks;
+    private static readonly System.IntPtr NativeFieldInfoPtr_flashlights;
+    private static readonly System.IntPtr NativeFieldInfoPtr_pets;
+    private static readonly System.IntPtr NativeFieldInfoPtr_emotes;
+    /// <summary>
+    /// These handles target compiler-generated backing fields of auto-properties. The name must
+    /// keep the exact k__BackingField form the runtime uses, or the lookup by name fails.
+    /// </summary>
+    private static readonly System.IntPtr NativeFieldInfoPtr__isProfanityAllowed_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__gamepadRumble_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__braribexObrirexTrackpadClickMode_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__vrHandTracking_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__inGame_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__tutorialsDisabled_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__bloodEffects_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__ventAutoCrouch_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__classicEmotes_k__BackingField;
+    /// <summary>
+    /// The handles below are for plain fields, declared in the same order as the ones above.
+    /// Renaming a managed handle is harmless, but the field name it is resolved from must match the
+    /// native class exactly.
+    /// </summary>
+    private static readonly System.IntPtr NativeFieldInfoPtr_debugUnlockAll;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isBetaMessageSeen;
+    private static readonly System.IntPtr NativeFieldInfoPtr_soundEffectsAudioMixerGroup;
+    private static readonly System.IntPtr NativeFieldInfoPtr_selectedResolutionIndex;
+    private static readonly System.IntPtr NativeFieldInfoPtr_selectedDisplayMode;
+    private static readonly System.IntPtr NativeFieldInfoPtr_activeDisplayMonitor;
+    /// <summary>
+    /// This holds the native singleton reference. It is read through the same field-handle
+    /// mechanism as instance fields, not through a managed static.
+    /// </summary>
+    private static readonly System.IntPtr NativeFieldInfoPtr_instance;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cameraController;
+    private static readonly System.IntPtr NativeFieldInfoPtr_motionBlurController;
+    private static readonly System.IntPtr NativeFieldInfoPtr_resolutions;
+    private static readonly System.IntPtr NativeFieldInfoPtr_buttonListening;
+    private static readonly System.IntPtr NativeFieldInfoPtr_listeningForBinding;
+    private static readonly System.IntPtr NativeFieldInfoPtr_listeningAction;
+    private static readonly System.IntPtr NativeFieldInfoPtr_listeningForGamepadInput;
+    private static readonly System.IntPtr NativeFieldInfoPtr_bindingsChangedListeners;
+    private static readonly System.IntPtr NativeFieldInfoPtr_gameUI;
+    private static readonly System.IntPtr NativeFieldInfoPtr_m_Survival;
+    private static readonly System.IntPtr NativeFieldInfoPtr_m_SurvivalVR;
+    private static readonly System.IntPtr NativeFieldInfoPtr_vrFollowMainCamera;
+    /// <summary>
+    /// This is an all-caps native field with its own handle. Its contents and length live in native
+    /// memory, so managed code sees them only through this handle.
+    /// </summary>
+    private static readonly System.IntPtr NativeFieldInfoPtr_VR_TURNING_ANGLES;
+    /// <summary>
+    /// The handles below point at native method metadata and are used to invoke the IL2CPP
+    /// implementation. The suffix encodes visibility, return type and parameter types, then an
+    /// index. A getter and its setter are separate entries: here every public getter is paired with
+    /// a private setter, so the setter handle is the only way to write through the property's
+    /// native path.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_isProfanityAllowed_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_isProfanityAllowed_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_gamepadRumble_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_gamepadRumble_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_braribexObrirexTrackpadClickMode_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_braribexObrirexTrackpadClickMode_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_vrHandTracking_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_vrHandTracking_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_inGame_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_inGame_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_tutorialsDisabled_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_tutorialsDisabled_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_bloodEffects_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_bloodEffects_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ventAutoCrouch_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_ventAutoCrouch_Private_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_classicEmotes_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_classicEmotes_Private_set_Void_Boolean_0;
+    /// <summary>
+    /// This is a static getter, so no instance pointer is passed when it is invoked.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_singleton_Public_Static_get_OptionsHelpers_0;
+    /// <summary>
+    /// The handles below include Unity message methods such as Awake and Update. Invoking them
+    /// through these handles runs the native bodies directly, outside Unity's own call order.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    /// <summary>
+    /// The parameter list here is an object plus AssemblyLoadEventArgs, matching the .NET
+    /// assembly-load event handler shape. Arguments must be passed as native object pointers in
+    /// that order.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAssemblyLoaded_Private_Void_Object_AssemblyLoadEventArgs_0;
+    /// <summary>
+    /// The handle resolves only the method that creates the enumerator. Starting it as a coroutine
+    /// is a separate step.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_DetectInjectedAssemblies_Private_IEnumerator_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InGame_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LeaveGame_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSensitivityChanged_Public_Void_Single_0;
+    /// <summary>
+    /// A method returning Single with one Single parameter. Its return value comes back boxed from
+    /// the native invoke and has to be unboxed to float.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_ConvertInputValueToSensitivity_Public_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMasterVolumeChanged_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMusicVolumeChanged_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEffectsVolumeChanged_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVoiceVolumeChanged_Public_Void_Single_0;
+    /// <summary>
+    /// Method names keep every parameter type in order, for example Single then Text. Invoking with
+    /// arguments in a different order or count breaks the native call rather than failing at
+    /// compile time.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFOVChanged_Public_Void_Single_Text_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBrightnessChanged_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVsyncClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnInvertMouseClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnQualityIncreaseClick_Public_Void_Text_Button_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnQualityDecreaseClick_Public_Void_Text_Button_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetVRLODBias_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetClothQuality_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsQualityLevelActive_Public_Boolean_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAntialiasingChanged_Public_Void_Int32_0;
+    /// <summary>
+    /// Long suffixes like LocalizationTextToggle_Slider_TMP_InputField_Selectable spell out each
+    /// parameter. TMP_InputField counts as one type even though it contains an underscore.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFPSLimitClick_Public_Void_LocalizationTextToggle_Slider_TMP_InputField_Selectable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFPSLimitChanged_Public_Void_Int32_TMP_InputField_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateFPSLimitNavigation_Public_Void_Button_Button_Button_Slider_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCrouchModeChanged_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSprintModeChanged_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnInputModeChanged_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnInputAccelerationChanged_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnArachnophobiaModeChanged_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnHeadBobChanged_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnGamepadRumbleChanged_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVoiceChatChanged_Public_Void_Int32_Dropdown_Slider_Dropdown_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVoiceInputModeChanged_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVoiceInputDeviceChanged_Public_Void_Int32_Dropdown_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PopulateVoiceInputDevices_Public_Void_Dropdown_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnJumpScareVolumeChanged_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMotionBlurClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnHDFlashlightClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnResolutionClick_Public_Void_CanvasGroup_GameObject_Button_Button_Dropdown_AudioSource_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PopulateResolutions_Private_Void_GameObject_Button_Button_Dropdown_AudioSource_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnResolutionApplyClick_Public_Void_CanvasGroup_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnResolutionSelected_Private_Void_Int32_Boolean_Button_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDisplayModeChanged_Public_Void_Int32_Button_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateResolutionApplyState_Private_Void_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetAltTabWarning_Public_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetResolution_Public_String_0;
+    /// <summary>
+    /// UnityAction_1_String denotes the generic UnityAction&lt;string&gt;. The _1 is the generic
+    /// arity, not a separate parameter.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDisplayMonitorChanged_Public_Void_Int32_UnityAction_1_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PopulateDisplayMonitorDropdown_Public_Void_Dropdown_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PopulateKeyBindings_Public_Void_Transform_AudioSource_AudioSource_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetActionCategoryLocalizationKey_Private_String_InputCategory_0;
+    /// <summary>
+    /// The coroutine-returning methods (IEnumerator) only build the enumerator when invoked. The
+    /// delay or clear takes effect only once the result is started as a coroutine.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayListeningForBinding_Private_IEnumerator_Action_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StartListeningForBinding_Private_Void_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StopListeningForBinding_Private_Void_Int32_Boolean_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayClearListeningForBinding_Private_IEnumerator_Int32_Boolean_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StopListeningForKeyBindings_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsListeningForBinding_Public_Boolean_0;
+    /// <summary>
+    /// Survival PrefabId conversions go both ways. The string form is what the string-taking
+    /// lookups below accept.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_SurvivalPrefabIdToString_Public_String_PrefabId_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SurvivalStringToPrefabId_Public_PrefabId_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsCharacterUnlocked_Public_Boolean_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCharacterAvatar_Public_Sprite_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCharacterBio_Public_String_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCharacterData_Public_CharacterData_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetRobeUnlockableDescriptionKey_Public_String_Robe_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetRobeSprite_Public_Sprite_Robe_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPerkSprite_Public_Sprite_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPerkByName_Public_CharacterPerk_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetFlashlightByName_Public_CharacterFlashlight_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPetByName_Public_CharacterPet_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetEmoteByName_Public_CharacterEmote_String_0;
+    /// <summary>
+    /// Emotes can be looked up three ways: by name, by ID and by Steam item definition ID. The ID
+    /// and Steam lookups both take an Int32, so picking the wrong handle still type-checks but runs
+    /// a different lookup.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetEmoteByID_Public_CharacterEmote_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetEmoteBySteamItemDefId_Public_CharacterEmote_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowLockedCharacter_Public_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsRobeUnlocked_Public_Boolean_String_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnProfanityFilteringChanged_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_WarnPlayerDisconnected_Public_Void_BoltConnection_DissonanceComms_GameObject_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutfitByName_Public_CharacterOutfit_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HasOutfit_Public_Boolean_String_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateQualityButtons_Public_Void_Text_Button_Button_Button_Dropdown_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateGraphicSettingsNavigation_Public_Void_Dropdown_Button_Button_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HookUpUISounds_Public_Void_Transform_AudioSource_AudioSource_0;
+    /// <summary>
+    /// This uses three generic lists, List&lt;Button&gt;, List&lt;Dropdown&gt; and
+    /// List&lt;Toggle&gt;, as output parameters. The caller must pass native list instances for it
+    /// to fill.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindAllUIComponents_Private_Void_Transform_List_1_Button_List_1_Dropdown_List_1_Toggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KeyBindingsUpdate_Public_Void_CanvasGroup_Toggle_Toggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UsingUltraWideResolution_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCanvasScalingMatch_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetLocalCharacter_Public_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckForceGamepadTabOnKeyBindings_Public_Boolean_Toggle_Toggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRSeatedModeClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRLeftHandedClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRTurningAnglePrev_Public_Void_Text_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRTurningAngleNext_Public_Void_Text_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRMovementDirectionPrev_Public_Void_Text_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRMovementDirectionNext_Public_Void_Text_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetVRMovementDirectionText_Public_Void_Text_VRMovementDirection_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRTurningModePrev_Public_Void_Text_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRTurningModeNext_Public_Void_Text_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetVRTurningModeText_Public_Void_Text_VRTurningMode_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRTurningSpeedChanged_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRHTCObrirexTrackpadClickModeClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleTAAInVR_Public_Void_Dropdown_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRHandTrackingClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRGamepadModeClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVRWMRControllerTypeChanged_Public_Void_Int32_UnityAction_1_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTutorialsClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBloodEffectsClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVentAutoCrouchClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnClassicEmotesClick_Public_Void_LocalizationTextToggle_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnNameplatesClick_Public_Void_LocalizationTextToggle_0;
+    /// <summary>
+    /// The trailing _0 is an overload index. A second native overload with the same shape would get
+    /// _1, so the index ties each handle to one exact method.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr_ConvertNumberNameToNumber_Private_Int32_String_0;
+    /// <summary>
+    /// The parameterless constructor handle is used to run the native constructor on a freshly
+    /// allocated native object. Without it, the native object's fields keep their default values.
+    /// </summary>
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+}

@@ -1,0 +1,59 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+[RequireComponent(typeof(Text))]
+public class LocalizationQuality : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	public void SetText()
+	{
+		if (this.m_Text == null)
+		{
+			this.m_Text = base.GetComponent<Text>();
+		}
+		Localizer component = this.m_Text.gameObject.GetComponent<Localizer>();
+		if (component != null)
+		{
+			this.m_Text.text = "[kVh]";
+			component.fontChanged = false;
+			// With a manager present the default font is used and fontChanged is set; fontToSwitch
+			// applies only when no manager exists.
+			if (component.fontToSwitch != null && component.shouldApplyLocalization)
+			{
+				if (LocalizationManager.Instance == null)
+				{
+					this.m_Text.font = component.fontToSwitch;
+				}
+				else
+				{
+					component.fontChanged = true;
+					this.m_Text.font = LocalizationManager.Instance.defaultFont;
+				}
+			}
+			else if (component.fontToSwitch != null)
+			{
+				this.m_Text.font = component.fontToSwitch;
+			}
+			else if (this.m_Text.gameObject != null && !this.m_Text.gameObject.name.ToLower().Contains("updated") && !this.m_Text.gameObject.name.ToLower().Contains("prompt"))
+			{
+				component.fontChanged = true;
+				if (LocalizationManager.Instance != null)
+				{
+					this.m_Text.font = LocalizationManager.Instance.GetCurrentFont();
+				}
+				else
+				{
+					this.m_Text.font = this.defaultFont;
+				}
+			}
+		}
+	}
+
+	public Font defaultFont;
+
+	private Text m_Text;
+}

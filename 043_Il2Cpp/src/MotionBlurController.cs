@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
+
+public class MotionBlurController : MonoBehaviour
+{
+    private MotionBlur motionBlurEffect;
+
+    private void Start()
+    {
+        // Each volume overwrites the field, so the motion blur of the last volume in the array is
+        // the one kept.
+        PostProcessVolume[] array = FindObjectsOfType<PostProcessVolume>();
+        int i;
+        for (i = 0; i < array.Length; i++)
+        {
+            array[i].profile.TryGetSettings<MotionBlur>(out motionBlurEffect);
+        }
+    }
+
+    public void SetMotionBlur(bool active)
+    {
+        if (motionBlurEffect != null)
+        {
+            // Toggles only that one effect; motion blur in any other volume is left as it is.
+            motionBlurEffect.active = active;
+        }
+        else
+        {
+            Debug.LogWarning("MOTION BLUR EFFECT IS NULL WHEN TRYING TO DISABLE MOTION BLUR.");
+        }
+    }
+}

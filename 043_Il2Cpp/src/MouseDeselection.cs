@@ -1,0 +1,67 @@
+using Rewired;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// When the mouse leaves a dropdown or slider, it is reset by toggling its GameObject off and on.
+/// </summary>
+public class MouseDeselection : MonoBehaviour, IPointerExitHandler, IEventSystemHandler
+{
+	private void Awake()
+	{
+	}
+
+	public void OnPointerExit(PointerEventData eventData)
+	{
+		if (MonoSingleton<PlayerInput>.Instance.player.controllers.hasMouse && this.Selectable != null)
+		{
+			if (this.Selectable.GetComponent<Dropdown>() != null)
+			{
+				Dropdown component = this.Selectable.GetComponent<Dropdown>();
+				if (component != null)
+				{
+					if (!component.enabled)
+					{
+						this.Selectable.SetActive(false);
+						this.Selectable.SetActive(true);
+						return;
+					}
+					// Needs AutoSelectDropdown with a blockerDropdown and Animators on both
+					// objects, or this throws.
+					Dropdown blockerDropdown = component.GetComponent<AutoSelectDropdown>().blockerDropdown;
+					// Resets both dropdowns to option 0 only when the blocker has moved off it.
+					if (blockerDropdown.value > 0)
+					{
+						blockerDropdown.value = 0;
+						component.value = 0;
+						this.Selectable.GetComponent<Animator>().Play("Normal");
+						blockerDropdown.gameObject.GetComponent<Animator>().Play("Normal");
+						this.Selectable.SetActive(false);
+						this.Selectable.SetActive(true);
+						return;
+					}
+				}
+			}
+			else if (this.Selectable.GetComponent<Slider>() != null)
+			{
+				Slider component2 = this.Selectable.GetComponent<Slider>();
+				if (component2 != null)
+				{
+					if (!component2.enabled)
+					{
+						this.Selectable.SetActive(false);
+						this.Selectable.SetActive(true);
+					}
+					else if (component2.GetComponent<AutoSelectSlider>().blockerSlider.value == 0f)
+					{
+						this.Selectable.SetActive(false);
+						this.Selectable.SetActive(true);
+					}
+				}
+			}
+		}
+	}
+
+	public GameObject Selectable;
+}

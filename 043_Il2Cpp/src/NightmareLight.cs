@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using Horror;
+using UnityEngine;
+
+/// <summary>
+/// Shows the nightmare meshes and lights only in Nightmare mode, and re-applies this on every game
+/// mode event.
+/// </summary>
+public class NightmareLight : MonoBehaviour {
+	public Survival m_Survival;
+	public GameObject m_FlarePrefab;
+	public List<NightmareLightData> m_NightmareLightData;
+
+	private void Awake() {
+		EventHandler.AddEventHandler("OnGameMode", this, (Action<DevourGameMode>)OnGameMode);
+
+		SetActive();
+	}
+
+	private void OnGameMode(DevourGameMode mode) {
+		SetActive();
+	}
+
+	public void SetActive() {
+		if (Singleton.Get<GameManager>().mode == DevourGameMode.Nightmare) {
+			foreach (NightmareLightData data in m_NightmareLightData) {
+				data.Mesh.gameObject.SetActive(true);
+				data.Light.gameObject.SetActive(true);
+				data.Light.color = data.Color;
+			}
+		} else {
+			foreach (NightmareLightData data in m_NightmareLightData) {
+				data.Mesh.gameObject.SetActive(false);
+				data.Light.gameObject.SetActive(false);
+			}
+		}
+
+		// A new flare is parented here on every call, including each game mode change, not only in
+		// Nightmare.
+		GameObject flare = Instantiate(m_FlarePrefab, transform.position, Quaternion.identity, transform);
+		ParticleSystem particleSystem = flare.GetComponentInChildren<ParticleSystem>();
+		// Lifts the flare particles one unit above the flare and clears their Z rotation.
+		particleSystem.transform.localPosition = flare.transform.localPosition + new Vector3(0f, 1f, 0f);
+		particleSystem.transform.localEulerAngles = new Vector3(particleSystem.transform.localEulerAngles.x, particleSystem.transform.localEulerAngles.y, 0f);
+		particleSystem.Play();
+	}
+
+
+	private void OnDestroy() {
+		EventHandler.RemoveEventHandler("OnGameMode", this);
+
+		List<GameObject> level = GameManager.currentLevel;
+		for (int i = 0; i < level.Count; ++i) {
+			if (level[i].name == transform.parent.parent.name) {
+				level[i].SetActive(false);
+			}
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System.Collections;
+using UnityEngine;
+using Photon.Bolt;
+/// <summary>
+/// Keeps the player's rank; on attach it reads the rank and applies it, and GetRank here always
+/// yields 0.
+/// </summary>
+public class NorlelioRankController : Photon.Bolt.EntityEventListener<IPlayerState>
+{
+    private SurvivalLobbyController survivalLobbyController;
+
+    public override void Attached()
+    {
+        SetRank(GetRank());
+    }
+
+    public int GetRank()
+    {
+        return 0;
+    }
+
+    private void UpdateRank()
+    {
+
+    }
+
+    public void SetRank(int rank)
+    {
+    }
+
+    private void OnRank()
+    {
+    }
+
+    private IEnumerator UpdateSurvivalLobbyController()
+    {
+        // Waits across frames until the lobby controller reference is set, so OnRank never runs
+        // without it.
+        yield return new WaitUntil(()=>survivalLobbyController!=null);
+        OnRank();
+    }
+}

@@ -1,0 +1,115 @@
+using Opsive.UltimateCharacterController.Character;
+using Opsive.UltimateCharacterController.Game;
+using Opsive.UltimateCharacterController.Traits;
+using Photon.Bolt;
+using Photon.Bolt.Matchmaking;
+using UnityEngine;
+
+/// <summary>
+/// Base for networked pickups: clients send an InteractObjectRequestEvent and the host decides
+/// whether to allow it.
+/// </summary>
+public class ObjectInteractable : GlobalEventListener, IInteractableTarget, IInteractableMessage
+{
+	public virtual void Awake()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual bool CanInteract(GameObject character)
+	{
+		return false;
+	}
+
+	public virtual void Interact(GameObject character)
+	{
+	}
+
+	/// <summary>
+	/// Host-side gate for a request; as shown, the base always returns false.
+	/// </summary>
+	protected virtual bool ShouldAllowInteractRequest(InteractObjectRequestEvent requestEvent)
+	{
+		return false;
+	}
+
+	/// <summary>
+	/// Runs only after ShouldAllowInteractRequest has accepted the request.
+	/// </summary>
+	protected virtual void OnInteractRequestAllowed(InteractObjectRequestEvent requestEvent)
+	{
+	}
+
+	/// <summary>
+	/// Host-side name of the object a requester will end up carrying; null as shown.
+	/// </summary>
+	protected virtual string GetPendingCarryObjectNameHost(InteractObjectRequestEvent requestEvent)
+	{
+		return null;
+	}
+
+	/// <summary>
+	/// Bolt entry point for interact requests from any peer.
+	/// </summary>
+	public override void OnEvent(InteractObjectRequestEvent requestEvent)
+	{
+	}
+
+	public string AbilityMessage()
+	{
+		return null;
+	}
+
+	public virtual Sprite AbilityIcon()
+	{
+		return null;
+	}
+
+	private bool IsPlayerAlive(GameObject character)
+	{
+		return false;
+	}
+
+	protected BoltEntity m_BoltEntity;
+
+	protected bool m_CanInteract;
+
+	/// <summary>
+	/// When set, the interaction needs the character's hands free.
+	/// </summary>
+	public bool m_RequiresHands;
+
+	/// <summary>
+	/// Defaults to true, so the object is removed after a successful interaction unless cleared.
+	/// </summary>
+	public bool m_shouldDestroyObject = true;
+
+	protected Survival m_Survival;
+
+	/// <summary>
+	/// When set, requests are matched by object name as well.
+	/// </summary>
+	public bool m_CheckObjectName;
+
+	/// <summary>
+	/// Defaults to true; when cleared, the host sends no reply to the requester.
+	/// </summary>
+	public bool m_ShouldSendResponse = true;
+
+	[Tooltip("Optional icon to override the one set by the Ability")]
+	public Sprite m_CustomIcon;
+
+	[Tooltip("Set the outline max visible distance")]
+	public float m_OutlineMaxVisDist;
+
+	protected GameUI gameUI;
+
+	protected Outline m_Outline;
+
+	private bool isLongSightedPerkActive;
+
+	private int crawlLayer;
+}

@@ -1,0 +1,207 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// Fills and navigates the player statistics screen.
+/// </summary>
+public class PlayerStatsController : MonoBehaviour
+{
+	public Transform Content;
+
+
+	public GameObject CategoryPrefab;
+
+	public GameObject ItemPrefab;
+
+	/// <summary>
+	/// Readonly and never assigned here, so it stays null.
+	/// </summary>
+	private readonly PlayerStatsController.Category[] categories;
+
+	public ScrollRect ScrollRect;
+
+	public void LoadStats()
+	{
+	}
+
+	public void SelectFirstStat()
+	{
+		base.StartCoroutine(this.SelectFirstStatInternal());
+	}
+
+	private IEnumerator SelectFirstStatInternal()
+	{
+		// Waiting two frame ends gives the layout time to build the rows before the first child is
+		// selected. Content must have at least one child, or GetChild(0) throws.
+		yield return new WaitForEndOfFrame();
+		yield return new WaitForEndOfFrame();
+		EventSystem.current.SetSelectedGameObject(this.Content.GetChild(0).gameObject);
+		yield break;
+	}
+
+	/// <summary>
+	/// A group of stats under one localized heading. When CalculateTotal is set, the group is
+	/// summed.
+	/// </summary>
+	private struct Category
+	{
+		public Category(string localizedKey, PlayerStatsController.Stat[] stats, bool calculateTotal = false)
+		{
+			this.localizedKey = localizedKey;
+			this.stats = stats;
+			this.calculateTotal = calculateTotal;
+		}
+
+		public string LocalizedKey
+		{
+			get
+			{
+				return this.localizedKey;
+			}
+		}
+
+		public PlayerStatsController.Stat[] Stats
+		{
+			get
+			{
+				return this.stats;
+			}
+		}
+
+		public bool CalculateTotal
+		{
+			get
+			{
+				return this.calculateTotal;
+			}
+		}
+
+		private string localizedKey;
+
+		private PlayerStatsController.Stat[] stats;
+
+		private bool calculateTotal;
+	}
+
+	private class Stat
+	{
+		public Stat(string name, string localizedKey, string type, bool useLocalizedKeyAsLabel = false)
+		{
+			this.name = name;
+			this.localizedKey = localizedKey;
+			this.type = type;
+			this.useLocalizedKeyAsLabel = useLocalizedKeyAsLabel;
+		}
+
+		/// <summary>
+		/// valueFormat and calcPercentageOfTotal are set only through this overload; the other
+		/// leaves them at null and false.
+		/// </summary>
+		public Stat(string name, string localizedKey, string type, string valueFormat, bool calcPercentageOfTotal, bool useLocalizedKeyAsLabel = false)
+		{
+			this.name = name;
+			this.localizedKey = localizedKey;
+			this.type = type;
+			this.valueFormat = valueFormat;
+			this.calcPercentageOfTotal = calcPercentageOfTotal;
+			this.useLocalizedKeyAsLabel = useLocalizedKeyAsLabel;
+		}
+
+		public static PlayerStatsController.Stat GlobalCollectableStat(string name, string localizedKey)
+		{
+			return null;
+		}
+
+		public string Name
+		{
+			get
+			{
+				return this.name;
+			}
+		}
+
+		public string LocalizedKey
+		{
+			get
+			{
+				return this.localizedKey;
+			}
+		}
+
+		public string Type
+		{
+			get
+			{
+				return this.type;
+			}
+		}
+
+		public string ValueFormat
+		{
+			get
+			{
+				return this.valueFormat;
+			}
+		}
+
+		public bool CalcPercentageOfTotal
+		{
+			get
+			{
+				return this.calcPercentageOfTotal;
+			}
+		}
+
+		public bool UseLocalizedKeyAsLabel
+		{
+			get
+			{
+				return this.useLocalizedKeyAsLabel;
+			}
+		}
+
+		/// <summary>
+		/// This is the only mutable member; it holds the loaded value.
+		/// </summary>
+		public float Value
+		{
+			get
+			{
+				return this.value;
+			}
+			set
+			{
+				this.value = value;
+			}
+		}
+
+		/// <summary>
+		/// Never assigned here, so it is always false.
+		/// </summary>
+		public bool GlobalCollectable
+		{
+			get
+			{
+				return this.globalCollectable;
+			}
+		}
+
+		private string name;
+
+		private string localizedKey;
+
+		private string type;
+
+		private string valueFormat;
+
+		private bool calcPercentageOfTotal;
+
+		private bool useLocalizedKeyAsLabel;
+
+		private bool globalCollectable;
+
+		private float value;
+	}
+}

@@ -1,0 +1,41 @@
+using UnityEngine;
+
+public class PlayersCanInteract : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+	}
+
+	private void OnDrawGizmos()
+	{
+	}
+
+	/// <summary>
+	/// If this is zero, the sphere is measured from this transform, as the tooltip says.
+	/// </summary>
+	[Tooltip("Sphere is calculated from this local position if not zero")]
+	public Vector3 localPosition;
+
+	public float interactionRadius;
+
+	public int numPlayersFound;
+
+	private Collider[] overlapResults;
+
+	/// <summary>
+	/// Chooses between counting with interactionRadius and counting with the linked box.
+	/// </summary>
+	public PlayersCanInteract.Shape shape;
+
+	public PlayersCanInteractBox box;
+
+	public enum Shape
+	{
+		Sphere,
+		Box
+	}
+}

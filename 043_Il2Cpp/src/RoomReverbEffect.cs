@@ -1,0 +1,95 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.Audio;
+
+/// <summary>
+/// Fades the mixer's RoomReverbMixValue between 0 and 1 as a player enters or leaves the trigger.
+/// </summary>
+public class RoomReverbEffect : MonoBehaviour
+{
+	private void OnTriggerEnter(Collider other)
+	{
+		bool flag = other.tag == "Player";
+		if (flag)
+		{
+			bool flag2 = this.fadeCo != null;
+			if (flag2)
+			{
+				// Stopping the running fade first keeps the two fades from fighting over the mixer
+				// value.
+				base.StopCoroutine(this.fadeCo);
+			}
+			this.fadeCo = base.StartCoroutine(this.FadeReverbIn());
+		}
+	}
+
+	private void OnTriggerExit(Collider other)
+	{
+		bool flag = other.tag == "Player";
+		if (flag)
+		{
+			bool flag2 = this.fadeCo != null;
+			if (flag2)
+			{
+				base.StopCoroutine(this.fadeCo);
+			}
+			this.fadeCo = base.StartCoroutine(this.FadeReverbOut());
+		}
+	}
+
+	private IEnumerator FadeReverbIn()
+	{
+		float elapsed = 0.01f;
+		float target = 1f;
+		for (;;)
+		{
+			elapsed += Time.deltaTime;
+			// Elapsed starts at 0.01, matching the InverseLerp floor so progress begins at zero.
+			// With fadeDuration of 0.01 or less, InverseLerp returns 0 and the loop never ends.
+			float num = Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed);
+			num = Mathf.SmoothStep(0f, Mathf.CeilToInt(target), num);
+			bool flag = this.audioMixer != null;
+			if (flag)
+			{
+				this.audioMixer.SetFloat("RoomReverbMixValue", num);
+			}
+			// SmoothStep reaches exactly the target once progress clamps to 1, which ends the
+			// loop.
+			bool flag2 = num != target;
+			if (!flag2)
+			{
+				break;
+			}
+			yield return null;
+		}
+	}
+
+	private IEnumerator FadeReverbOut()
+	{
+		float elapsed = 0.01f;
+		float target = 0f;
+		for (;;)
+		{
+			elapsed += Time.deltaTime;
+			float num = Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed);
+			num = Mathf.SmoothStep(1f, Mathf.CeilToInt(target), num);
+			bool flag = this.audioMixer != null;
+			if (flag)
+			{
+				this.audioMixer.SetFloat("RoomReverbMixValue", num);
+			}
+			bool flag2 = num != target;
+			if (!flag2)
+			{
+				break;
+			}
+			yield return null;
+		}
+	}
+
+	public AudioMixer audioMixer;
+
+	public float fadeDuration;
+
+	private Coroutine fadeCo;
+}

@@ -1,0 +1,75 @@
+using UnityEngine;
+
+public class TownGhostEndingController : MonoBehaviour
+{
+	public Transform[] m_playerCrawlPositions;
+
+	/// <summary>
+	/// Each character has its own array so each can have a different set of scream clips.
+	/// </summary>
+	public AudioClip[] nathanScreams;
+
+	public AudioClip[] zaraScreams;
+
+	public AudioClip[] mollyScreams;
+
+	public AudioClip[] samScreams;
+
+	public AudioClip[] cultistScreams;
+
+	public AudioClip[] kaiScreams;
+
+	public AudioClip[] aprilScreams;
+
+	public AudioClip[] annaScreams;
+
+	public AudioClip[] frankScreams;
+
+	public Animator[] ghostAnimators;
+
+	public GameObject[] playerBloodSplashes;
+
+	public GenericIKLookAtTarget samLookAtTarget;
+
+	public Transform samHead;
+
+	/// <summary>
+	/// Progress of Sam's head turn; samLookAtLerp flags whether that turn is running.
+	/// </summary>
+	private float samLookAtLerpT;
+
+	private bool samLookAtLerp;
+
+	public GameObject samHorns;
+
+	private void Awake()
+	{
+	}
+
+	private void GhostArrived(GameObject ghost)
+	{
+	}
+
+	public void PlayPlayerBloodSplashes()
+	{
+	}
+
+	public void LookAtSam()
+	{
+	}
+
+	/// <summary>
+	/// Unity calls this every frame while the component is enabled.
+	/// </summary>
+	private void Update()
+	{
+	}
+
+	public void SamLookAtCamera()
+	{
+	}
+
+	private void OnDestroy()
+	{
+	}
+}

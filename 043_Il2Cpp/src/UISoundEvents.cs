@@ -1,0 +1,206 @@
+using System;
+using System.Collections;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// Plays hover and click sounds on the same object as a Button, Dropdown, Toggle or TMP_Dropdown.
+/// </summary>
+public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHandler, IPointerClickHandler
+{
+	private void Awake()
+	{
+		bool flag = this.hoverAudioSource == null;
+		if (flag)
+		{
+			Debug.LogErrorFormat("UISoundEvents on {0} has a null hoverSound AudioSource", new object[]
+			{
+				base.gameObject
+			});
+		}
+		bool flag2 = this.clickAudioSource == null;
+		if (flag2)
+		{
+			Debug.LogErrorFormat("UISoundEvents on {0} has a null clickSound AudioSource", new object[]
+			{
+				base.gameObject
+			});
+		}
+		// When several supported controls sit on one object, the last one found decides the
+		// interactable state.
+		MonoBehaviour[] components = base.gameObject.GetComponents<MonoBehaviour>();
+		foreach (MonoBehaviour monoBehaviour in components)
+		{
+			if (monoBehaviour is Button)
+			{
+				this.button = monoBehaviour as Button;
+				this.uiMonoBehaviour = monoBehaviour;
+			}
+			else if (monoBehaviour is Dropdown)
+			{
+				this.dropdown = monoBehaviour as Dropdown;
+				this.uiMonoBehaviour = monoBehaviour;
+			}
+			else if (monoBehaviour is Toggle)
+			{
+				this.toggle = monoBehaviour as Toggle;
+				this.uiMonoBehaviour = monoBehaviour;
+			}
+			else if (monoBehaviour is TMP_Dropdown)
+			{
+				this.tmpDropdown = monoBehaviour as TMP_Dropdown;
+				this.uiMonoBehaviour = monoBehaviour;
+			}
+		}
+		bool flag3 = this.uiMonoBehaviour == null;
+		if (flag3)
+		{
+			Debug.LogErrorFormat("UISoundEvents on {0} has no uiMonoBehaviour", new object[]
+			{
+				base.gameObject
+			});
+		}
+	}
+
+	public void OnPointerEnter(PointerEventData ped)
+	{
+		bool flag = this.hoverAudioSource != null;
+		if (flag)
+		{
+			bool flag2 = this.IsInteractable() && GameManager.USING_POINTER;
+			if (flag2)
+			{
+				// A source named like its clip is played directly and stays enabled. Any other
+				// source is muted per mixer group, then switched off once it finishes.
+				bool flag3 = this.hoverAudioSource.name == this.hoverAudioSource.clip.name;
+				if (flag3)
+				{
+					this.hoverAudioSource.Play();
+				}
+				else
+				{
+					this.hoverAudioSource.enabled = true;
+					// The mixer group name is compared without regard to case. Any group other
+					// than MUSIC uses the effects mute preference, defaulting to unmuted.
+					bool flag4 = this.hoverAudioSource.outputAudioMixerGroup.name.ToUpper() == "MUSIC";
+					if (flag4)
+					{
+						this.hoverAudioSource.mute = PlayerPrefs.GetInt("muteMusic", 0) == 1;
+					}
+					else
+					{
+						this.hoverAudioSource.mute = PlayerPrefs.GetInt("muteEffects", 0) == 1;
+					}
+					this.hoverAudioSource.PlayDelayed(0f);
+					// Each hover starts its own coroutine, so quick re-entry can leave several of
+					// them waiting on the same source.
+					base.StartCoroutine(this.DisableHoverSound());
+				}
+			}
+		}
+	}
+
+	public void OnPointerClick(PointerEventData ped)
+	{
+		bool flag = this.clickAudioSource != null;
+		if (flag)
+		{
+			bool flag2 = this.IsInteractable() && GameManager.USING_POINTER;
+			if (flag2)
+			{
+				bool flag3 = this.clickAudioSource.name == this.clickAudioSource.clip.name;
+				if (flag3)
+				{
+					this.clickAudioSource.Play();
+				}
+				else
+				{
+					this.clickAudioSource.enabled = true;
+					string text = this.clickAudioSource.outputAudioMixerGroup.name.ToUpper();
+					// MUSIC uses the music mute flag. EFFECTS and every other group use the
+					// effects flag.
+					if (!(text == "MUSIC"))
+					{
+						if (!(text == "EFFECTS"))
+						{
+							this.clickAudioSource.mute = PlayerPrefs.GetInt("muteEffects", 0) == 1;
+						}
+						else
+						{
+							this.clickAudioSource.mute = PlayerPrefs.GetInt("muteEffects", 0) == 1;
+						}
+					}
+					else
+					{
+						this.clickAudioSource.mute = PlayerPrefs.GetInt("muteMusic", 0) == 1;
+					}
+					this.clickAudioSource.PlayDelayed(0f);
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Waits one frame plus 0.2 s so playback has begun, then waits until the clip ends before
+	/// disabling the source.
+	/// </summary>
+	private IEnumerator DisableHoverSound()
+	{
+		yield return null;
+
+		yield return new WaitForSeconds(0.2f);
+		while (this.hoverAudioSource.isPlaying)
+			yield return null;
+
+		this.hoverAudioSource.enabled = false;
+		yield break;
+	}
+
+	/// <summary>
+	/// Returns true when no supported control was found, so sounds still play.
+	/// </summary>
+	private bool IsInteractable()
+	{
+		bool flag = this.uiMonoBehaviour == null;
+		if (!flag)
+		{
+			bool flag2 = this.uiMonoBehaviour is Button;
+			if (flag2)
+			{
+				return this.button.interactable;
+			}
+			bool flag3 = this.uiMonoBehaviour is Dropdown;
+			if (flag3)
+			{
+				return this.dropdown.interactable;
+			}
+			bool flag4 = this.uiMonoBehaviour is Toggle;
+			if (flag4)
+			{
+				return this.toggle.interactable;
+			}
+			bool flag5 = this.uiMonoBehaviour is TMP_Dropdown;
+			if (flag5)
+			{
+				return this.tmpDropdown.interactable;
+			}
+		}
+		return true;
+	}
+
+	public AudioSource hoverAudioSource;
+
+	public AudioSource clickAudioSource;
+
+	private Button button;
+
+	private Dropdown dropdown;
+
+	private Toggle toggle;
+
+	private TMP_Dropdown tmpDropdown;
+
+	private MonoBehaviour uiMonoBehaviour;
+}

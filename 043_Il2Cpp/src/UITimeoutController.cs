@@ -1,0 +1,133 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Overlay image shown for a set time, either fading in and out or holding a colour before
+/// restoring it.
+/// </summary>
+public class UITimeoutController : MonoBehaviour
+{
+	private void OnEnable()
+	{
+		// The inspector colour is remembered, then the image starts fully transparent.
+		this.color = this.image.color;
+		this.image.color = new Color(this.color.r, this.color.g, this.color.b, 0f);
+	}
+
+	/// <summary>
+	/// Resets the timer without changing colour or mode, so it reuses whatever the last Show set
+	/// up.
+	/// </summary>
+	public void Show(float time = 3f)
+	{
+		this.isActive = true;
+		this.t = 0f;
+		this.activeTime = time;
+	}
+
+	public void Show(Color imageColor, float time = 3f, bool fade = false)
+	{
+		this.isActive = true;
+		this.t = 0f;
+		bool flag = fade;
+		if (flag)
+		{
+			this.color = this.image.color;
+			this.image.color = new Color(this.color.r, this.color.g, this.color.b, 0f);
+			this.image.sprite = null;
+			// The target alpha is the inverse of the duration. For example, a 3 s show fades
+			// towards 0.33 opacity.
+			imageColor.a = 1f / time;
+			this.pulsate = false;
+		}
+		else
+		{
+			// The colour chosen last wins: image and cache both end at the given colour with full
+			// alpha, and the sprite is cleared.
+			imageColor.a = this.image.color.a;
+			this.color = this.image.color;
+			this.image.color = imageColor;
+			this.image.sprite = null;
+			this.timeout = time;
+			this.pulsate = true;
+			imageColor.a = 1f;
+			this.color = imageColor;
+			this.image.color = imageColor;
+			this.image.sprite = null;
+		}
+	}
+
+	private bool ColorEqualityIgnoreAlpha(Color a, Color b)
+	{
+		return Mathf.Abs(a.r - b.r) < Mathf.Epsilon && Mathf.Abs(a.g - b.g) < Mathf.Epsilon && Mathf.Abs(a.b - b.b) < Mathf.Epsilon;
+	}
+
+	private void Update()
+	{
+		bool flag = !this.isActive;
+		if (!flag)
+		{
+			this.t += Time.deltaTime;
+			bool flag2 = this.pulsate;
+			if (flag2)
+			{
+				// activeTime is set only by the first Show overload. The limit is ten times it,
+				// e.g. 3 s gives 30 s.
+				bool flag3 = this.t >= this.activeTime / 0.1f;
+				if (flag3)
+				{
+					this.image.color = this.color;
+					this.isActive = false;
+				}
+				else
+				{
+					bool flag4 = this.t > this.timeout;
+					if (flag4)
+					{
+						this.image.color = this.color;
+					}
+					else
+					{
+						bool flag5 = this.color.a > 0f;
+						if (flag5)
+						{
+							// Lowers only the cached alpha at 0.2 per second. The image picks it
+							// up once t passes timeout.
+							this.color.a = this.color.a - Time.deltaTime * 0.2f;
+						}
+					}
+				}
+			}
+			else
+			{
+				// Each frame, alpha moves 10% of the way to the target, then is rounded to two
+				// decimals so it settles exactly.
+				this.image.color = new Color(this.color.r, this.color.g, this.color.b, Mathf.Lerp(this.image.color.a, this.color.a, 0.1f));
+				this.image.color = new Color(this.image.color.r, this.image.color.g, this.image.color.b, Mathf.Round(this.image.color.a * 100f) / 100f);
+				// Ends early by 1/activeTime, e.g. at 2.67 s for 3 s, then snaps to transparent.
+				// An activeTime of zero makes this divide by zero.
+				bool flag6 = this.t >= this.activeTime - 1f / this.activeTime;
+				if (flag6)
+				{
+					this.image.color = new Color(this.image.color.r, this.image.color.g, this.image.color.b, 0f);
+					this.isActive = false;
+				}
+			}
+		}
+	}
+
+	[SerializeField]
+	private Image image;
+
+	private Color color;
+
+	private bool isActive;
+
+	private float t;
+
+	private float activeTime;
+
+	private float timeout;
+
+	private bool pulsate;
+}
