@@ -112,6 +112,17 @@ public static unsafe class NativeRuntime
         return h != null && h.Kind == Kind.Type ? h.Owner : typeOrClass;
     }
 
+    /// <summary>The closed instance of a generic class, type or method handle for the given type handles (same arguments, same handle).</summary>
+    public static IntPtr MakeGeneric(IntPtr open, IntPtr[] typeArguments)
+    {
+        string args = "<" + string.Join(",", Array.ConvertAll(typeArguments, t => NameOf(ClassOf(t)))) + ">";
+        Handle h = Get(open);
+        if (h != null && h.Kind == Kind.Method)
+            return Method(h.Owner, h.Name + args);
+        string full = NameOf(ClassOf(open)) + args;
+        return Lookup(Kind.Class, "class:" + full, full, IntPtr.Zero);
+    }
+
     /// <summary>The class a managed type stands for, for classes that the project declares without a native twin.</summary>
     public static IntPtr ClassFor(Type type)
     {

@@ -65,6 +65,28 @@ namespace Il2CppSystem
         /// <summary>The reflection object of a native type handle; one wrapper per handle.</summary>
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
+
+        /// <summary>The closed generic type of this open one (same arguments, same handle).</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.MakeGeneric(Pointer, HandlesOf(typeArguments))));
+
+        internal static IntPtr[] HandlesOf(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> types)
+        {
+            var handles = new IntPtr[types.Length];
+            for (int i = 0; i < handles.Length; i++)
+                handles[i] = types[i].Pointer;
+            return handles;
+        }
+
+        public RuntimeTypeHandle TypeHandle
+        {
+            get
+            {
+                var handle = new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr));
+                handle.value = Pointer;
+                return handle;
+            }
+        }
     }
 }
 
@@ -83,5 +105,9 @@ namespace Il2CppSystem.Reflection
     public class MethodInfo : MethodBase
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The generic method instance of this method for the type arguments (same arguments, same handle).</summary>
+        public virtual MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.MakeGeneric(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.HandlesOf(typeArguments)), IntPtr.Zero));
     }
 }
