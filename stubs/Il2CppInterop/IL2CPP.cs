@@ -52,6 +52,11 @@ public static unsafe class IL2CPP
         return (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
     }
 
+    // Part 014 passes the two flags by the names returnValue and unboxEnums, in the same positions;
+    // C# cannot overload on parameter names alone, so this form is told apart by a trailing optional parameter.
+    public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool returnValue, bool unboxEnums, bool namedForm = true) =>
+        PointerToValueGeneric<T>(objectPointer, returnValue, unboxEnums);
+
     public static void il2cpp_runtime_class_init(IntPtr klass) { }
 
     public static IntPtr il2cpp_object_new(IntPtr klass) => NativeRuntime.NewObject(klass);
