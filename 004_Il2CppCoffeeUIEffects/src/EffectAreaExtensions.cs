@@ -22,6 +22,20 @@ public static class EffectAreaExtensions
 
     private static readonly nint NativeMethodInfoPtr_GetNormalizedFactor_Public_Static_Void_EffectArea_Int32_Matrix2x3_Vector2_Boolean_byref_Vector2_0;
 
+    static EffectAreaExtensions()
+    {
+        // A static class can't be a type argument, so its class pointer is held in a local rather
+        // than in Il2CppClassPointerStore.
+        nint nativeClassPtr = IL2CPP.GetIl2CppClass("Coffee.UIEffects.dll", "Coffee.UIEffects", "EffectAreaExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_rectForCharacter = IL2CPP.GetIl2CppField(nativeClassPtr, "rectForCharacter");
+        NativeFieldInfoPtr_splitedCharacterPosition = IL2CPP.GetIl2CppField(nativeClassPtr, "splitedCharacterPosition");
+        // The metadata tokens are not known, so the methods are looked up by name and signature.
+        NativeMethodInfoPtr_GetEffectArea_Public_Static_Rect_EffectArea_VertexHelper_Rect_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetEffectArea", "UnityEngine.Rect", "Coffee.UIEffects.EffectArea", "UnityEngine.UI.VertexHelper", "UnityEngine.Rect", "System.Single");
+        NativeMethodInfoPtr_GetPositionFactor_Public_Static_Void_EffectArea_Int32_Rect_Vector2_Boolean_Boolean_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetPositionFactor", "System.Void", "Coffee.UIEffects.EffectArea", "System.Int32", "UnityEngine.Rect", "UnityEngine.Vector2", "System.Boolean", "System.Boolean", "System.Single&", "System.Single&");
+        NativeMethodInfoPtr_GetNormalizedFactor_Public_Static_Void_EffectArea_Int32_Matrix2x3_Vector2_Boolean_byref_Vector2_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetNormalizedFactor", "System.Void", "Coffee.UIEffects.EffectArea", "System.Int32", "Coffee.UIEffects.Matrix2x3", "UnityEngine.Vector2", "System.Boolean", "UnityEngine.Vector2&");
+    }
+
     public static unsafe Rect rectForCharacter
     {
         get

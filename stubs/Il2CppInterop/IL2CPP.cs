@@ -74,8 +74,8 @@ public static unsafe class IL2CPP
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>
         *(IntPtr*)targetAddress = gcObj;
 
-    // The generic forms take the size from the local the wrapper passes; the untyped forms copy one
-    // pointer's width, enough for the references and scalars behind them.
+    // The generic forms take the size from the local the wrapper passes; the untyped get copies one
+    // pointer's width, enough for the references and scalars behind it.
     public static void il2cpp_field_static_get_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticGet(field, value, sizeof(T));
 
@@ -85,8 +85,10 @@ public static unsafe class IL2CPP
     public static void il2cpp_field_static_set_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticSet(field, value, sizeof(T));
 
+    // The untyped set is how the wrappers store references: like IL2CPP for a reference field, it takes
+    // the object pointer itself, not its address.
     public static void il2cpp_field_static_set_value(IntPtr field, void* value) =>
-        NativeRuntime.StaticSet(field, value, IntPtr.Size);
+        NativeRuntime.StaticSet(field, &value, IntPtr.Size);
 
     public static IntPtr il2cpp_class_get_type(IntPtr klass) => NativeRuntime.TypeOf(klass);
 
