@@ -315,6 +315,10 @@ namespace UnityEngine
                 }
             }
             
+            public TextureSheetAnimationModule(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [CachedScanResults(RefRangeStart = 2122, RefRangeEnd = 2126, XrefRangeStart = 2122, XrefRangeEnd = 2126, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(4)]
             public unsafe TextureSheetAnimationModule(ParticleSystem particleSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr))

@@ -8,8 +8,39 @@ namespace UnityEngine;
 
 public sealed partial class ParticleSystem : Component
 {
+    static ParticleSystem()
+    {
+        // The nested modules resolve their classes through this handle, so it is set before any of
+        // them is used.
+        Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystem");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr);
+    }
+
+    public ParticleSystem(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     public sealed partial class EmissionModule : Il2CppSystem.ValueType
     {
+        private static readonly nint NativeFieldInfoPtr_m_ParticleSystem;
+
+        static EmissionModule()
+        {
+            Il2CppClassPointerStore<EmissionModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "EmissionModule");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EmissionModule>.NativeClassPtr);
+            NativeFieldInfoPtr_m_ParticleSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EmissionModule>.NativeClassPtr, "m_ParticleSystem");
+        }
+
+        /// <summary>
+        /// Wraps an existing native box without copying it; the wrapper and the native object share
+        /// the same storage.
+        /// </summary>
+        public EmissionModule(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         public unsafe ParticleSystem m_ParticleSystem
         {
             get
