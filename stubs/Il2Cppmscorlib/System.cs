@@ -11,6 +11,8 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object
@@ -35,6 +37,8 @@ namespace Il2CppSystem
     public class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
+
+        public virtual string Message => null;
     }
 
     public class EventArgs : Object
@@ -65,6 +69,18 @@ namespace Il2CppSystem
         /// <summary>The reflection object of a native type handle; one wrapper per handle.</summary>
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
+
+        /// <summary>The type of the generic class closed over the arguments: one class handle per closed name.</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var names = new string[typeArguments.Length];
+            for (int i = 0; i < names.Length; i++)
+                names[i] = NativeRuntime.NameOf(NativeRuntime.ClassOf(typeArguments[i]?.Pointer ?? IntPtr.Zero));
+            IntPtr closed = NativeRuntime.Class("", "", NativeRuntime.NameOf(NativeRuntime.ClassOf(Pointer)) + "[" + string.Join(",", names) + "]");
+            return internal_from_handle(NativeRuntime.TypeOf(closed));
+        }
     }
 }
 

@@ -79,6 +79,21 @@ public partial class BoltException : Il2CppSystem.Exception
 	}
 
 	/// <summary>
+	/// Allocates a bare native object, then runs the native constructor with the message and the
+	/// format arguments.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe BoltException(string message, Il2CppReferenceArray<Il2CppSystem.Object> args)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoltException>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
+		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(args);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Wraps an existing native object; no native constructor runs.
 	/// </summary>
 	public BoltException(IntPtr pointer)

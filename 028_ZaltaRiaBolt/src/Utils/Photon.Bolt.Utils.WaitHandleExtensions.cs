@@ -30,6 +30,21 @@ public static class WaitHandleExtensions
 
         private static readonly nint NativeMethodInfoPtr__AsTask_b__1_1_Internal_Boolean_Task_1_Object_Object_0;
 
+        static __c()
+        {
+            // The nested class is found under the outer class; a static class can't key the pointer
+            // store, so the outer class is looked up again. No tokens are known, so the methods are
+            // looked up by name.
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("bolt.dll", "Photon.Bolt.Utils", "WaitHandleExtensions"), "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__1_0");
+            NativeFieldInfoPtr___9__1_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__1_1");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsTask_b__1_0_Internal_Void_Object_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AsTask>b__1_0", "System.Void", "System.Object", "System.Boolean");
+            NativeMethodInfoPtr__AsTask_b__1_1_Internal_Boolean_Task_1_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AsTask>b__1_1", "System.Boolean", "System.Threading.Tasks.Task<System.Object>", "System.Object");
+        }
+
         /// <summary>
         /// Singleton instance on the native side; a zero pointer maps to null instead of a pooled
         /// wrapper.
@@ -126,6 +141,16 @@ public static class WaitHandleExtensions
     private static readonly nint NativeMethodInfoPtr_AsTask_Public_Static_Task_WaitHandle_0;
 
     private static readonly nint NativeMethodInfoPtr_AsTask_Public_Static_Task_WaitHandle_TimeSpan_0;
+
+    static WaitHandleExtensions()
+    {
+        // A static class can't key the pointer store, so the class pointer is kept in a local.
+        nint nativeClassPtr = IL2CPP.GetIl2CppClass("bolt.dll", "Photon.Bolt.Utils", "WaitHandleExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        // No tokens are known, so both overloads are looked up by name and parameter types.
+        NativeMethodInfoPtr_AsTask_Public_Static_Task_WaitHandle_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AsTask", "System.Threading.Tasks.Task", "System.Threading.WaitHandle");
+        NativeMethodInfoPtr_AsTask_Public_Static_Task_WaitHandle_TimeSpan_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AsTask", "System.Threading.Tasks.Task", "System.Threading.WaitHandle", "System.TimeSpan");
+    }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270393, XrefRangeEnd = 270398, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

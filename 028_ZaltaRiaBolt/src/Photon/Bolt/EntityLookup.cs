@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using Photon.Bolt.Internal;
+using ZaltaRia.Bolt;
+using ZaltaRia.Bolt.Internal;
 
 namespace Photon.Bolt
 {
