@@ -157,7 +157,7 @@ public class DoorState_Meta : NetworkState_Meta
 		IntPtr exc = default(IntPtr);
 		// The native call takes its arguments as an array of pointers; here it holds one entry,
 		// the native pointer behind objToReturn.
-		void** intPtr = (void**)stackalloc IntPtr[1]
+		IntPtr* intPtr = stackalloc IntPtr[1]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(objToReturn)
 		};
