@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Light (UnityEngine.CoreModule interop).
+using System;
+
+namespace UnityEngine
+{
+    public class Light : Behaviour
+    {
+        public Light(IntPtr pointer) : base(pointer) { }
+    }
+}
