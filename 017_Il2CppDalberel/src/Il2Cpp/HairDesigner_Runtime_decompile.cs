@@ -11,7 +11,7 @@ namespace Il2Cpp
 		/// <summary>
 		/// Explicit layout holds the 12-byte native block that the field getter copies into.
 		/// </summary>
-		[StructLayout(LayoutKind.Explicit)]
+		[StructLayout(LayoutKind.Explicit, Size = 12)]
 		[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12")]
 		public struct ValueTypeNPrivateSealedUnique
 		{

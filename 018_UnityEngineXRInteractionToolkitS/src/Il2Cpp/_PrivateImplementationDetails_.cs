@@ -19,7 +19,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Opaque native value types with no managed fields; only their native class is resolved, so
 	/// their bytes are not readable through members here.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 881)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=881")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -29,7 +29,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 2192)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2192")]
 	public struct ValueTypeNPrivateSealed1
 	{
