@@ -7,13 +7,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using UnityEngine.AddressableAssets.ResourceLocators;
-using UnityEngine.AddressableAssets.Utility;
 using UnityEngine.ResourceManagement;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.ResourceManagement.ResourceLocations;
 using UnityEngine.ResourceManagement.ResourceProviders;
-using UnityEngine.ResourceManagement.Util;
 
 namespace UnityEngine.AddressableAssets;
 
@@ -21,6 +18,14 @@ public partial class AddressablesImpl : Il2CppSystem.Object
 {
     public sealed partial class __c__DisplayClass106_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_key;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DownloadDependenciesAsyncWithChain_b__0_Internal_AsyncOperationHandle_1_IList_1_IAssetBundleResource_AsyncOperationHandle_0;
+
         /// <summary>
         /// Reads the raw reference stored at this field's native offset. Zero means the captured
         /// instance is null. Any other value is wrapped through the object pool.
@@ -451,5 +456,21 @@ public partial class AddressablesImpl : Il2CppSystem.Object
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, 100663622);
             NativeMethodInfoPtr__ClearDependencyCacheAsync_b__0_Internal_AsyncOperationHandle_1_Boolean_AsyncOperationHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, 100663623);
         }
+
+        public __c__DisplayClass116_0(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+
+    static AddressablesImpl()
+    {
+        Il2CppClassPointerStore<AddressablesImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Addressables.dll", "UnityEngine.AddressableAssets", "AddressablesImpl");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AddressablesImpl>.NativeClassPtr);
+    }
+
+    public AddressablesImpl(IntPtr pointer)
+        : base(pointer)
+    {
     }
 }

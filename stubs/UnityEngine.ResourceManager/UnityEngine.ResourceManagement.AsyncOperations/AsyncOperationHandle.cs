@@ -1,0 +1,11 @@
+// Stand-in for UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle (Unity.ResourceManager.dll
+// interop, no part holds it): a value-type wrapper.
+using System;
+
+namespace UnityEngine.ResourceManagement.AsyncOperations
+{
+    public class AsyncOperationHandle : Il2CppSystem.ValueType
+    {
+        public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
+    }
+}
