@@ -23,5 +23,11 @@ namespace Il2Cppch.zentafen.Combine {
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Mesh>(result);
 		}
 		private static readonly IntPtr NativeMethodInfoPtr_GetMesh_Public_Static_Mesh_GameObject_0;
+
+		static GameObjectExtension() {
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("ch.zentafen.Combine.dll", "ch.zentafen.Combine", "GameObjectExtension");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_GetMesh_Public_Static_Mesh_GameObject_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetMesh", "UnityEngine.Mesh", "UnityEngine.GameObject");
+		}
 	}
 }

@@ -42,6 +42,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public static implicit operator T[](Il2CppArrayBase<T> il2CppArray) => il2CppArray?.ToArray();
+
+        /// <summary>Wraps a native array of T in the array wrapper that fits T: struct, string or reference.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero)
+                return null;
+            if (typeof(T) == typeof(string))
+                return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+            Type array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
+        }
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged

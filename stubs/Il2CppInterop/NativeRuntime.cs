@@ -100,6 +100,16 @@ public static unsafe class NativeRuntime
         return Lookup(Kind.Class, "class:" + full, full, enclosing);
     }
 
+    /// <summary>A generic instance of a class or method handle over the named type arguments; same arguments, same handle.</summary>
+    public static IntPtr GenericInstance(IntPtr definition, string typeArguments)
+    {
+        Handle h = Get(definition);
+        string name = (h?.Name ?? NameOf(definition)) + "[" + typeArguments + "]";
+        if (h != null && h.Kind == Kind.Method)
+            return Lookup(Kind.Method, $"method:{h.Owner}:{name}", name, h.Owner);
+        return Lookup(Kind.Class, "class:" + name, name, h?.Owner ?? IntPtr.Zero);
+    }
+
     public static IntPtr Field(IntPtr klass, string name) => Lookup(Kind.Field, $"field:{klass}:{name}", name, klass);
 
     public static IntPtr Method(IntPtr klass, string name) => Lookup(Kind.Method, $"method:{klass}:{name}", name, klass);

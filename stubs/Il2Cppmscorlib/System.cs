@@ -65,6 +65,20 @@ namespace Il2CppSystem
         /// <summary>The reflection object of a native type handle; one wrapper per handle.</summary>
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(IntPtr.Zero) { value = Pointer };
+
+        /// <summary>The type of the generic instance over the arguments; same arguments, same type.</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.GenericInstance(IL2CPP.il2cpp_class_from_type(Pointer), ArgumentNames(typeArguments))));
+
+        internal static string ArgumentNames(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var names = new string[typeArguments.Length];
+            for (int i = 0; i < names.Length; i++)
+                names[i] = NativeRuntime.NameOf(IL2CPP.il2cpp_class_from_type(typeArguments[i].Pointer));
+            return string.Join(",", names);
+        }
     }
 }
 
@@ -83,5 +97,10 @@ namespace Il2CppSystem.Reflection
     public class MethodInfo : MethodBase
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The reflection object of the generic method's instance over the arguments.</summary>
+        public MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            new MethodInfo(IL2CPP.il2cpp_method_get_object(
+                NativeRuntime.GenericInstance(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.ArgumentNames(typeArguments)), IntPtr.Zero));
     }
 }

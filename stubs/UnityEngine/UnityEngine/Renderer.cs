@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Renderer (UnityEngine.CoreModule interop): renderer component wrapper, no rendering.
+using System;
+
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        public Renderer(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Shader (UnityEngine.CoreModule interop): shader asset wrapper, no rendering.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class Shader : Object
+    {
+        public Shader(IntPtr pointer) : base(pointer) { }
+    }
+}
