@@ -69,8 +69,9 @@ public static unsafe class IL2CPP
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>
         *(IntPtr*)targetAddress = gcObj;
 
-    // The generic forms take the size from the local the wrapper passes; the untyped forms copy one
-    // pointer's width, enough for the references and scalars behind them.
+    // The generic forms take the size from the local the wrapper passes; the untyped get form copies
+    // one pointer's width out, and the untyped set form takes the reference itself (as il2cpp stores a
+    // reference field: the wrappers pass the object or string pointer, not its address).
     public static void il2cpp_field_static_get_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticGet(field, value, sizeof(T));
 
@@ -81,7 +82,7 @@ public static unsafe class IL2CPP
         NativeRuntime.StaticSet(field, value, sizeof(T));
 
     public static void il2cpp_field_static_set_value(IntPtr field, void* value) =>
-        NativeRuntime.StaticSet(field, value, IntPtr.Size);
+        NativeRuntime.StaticSet(field, &value, IntPtr.Size);
 
     public static IntPtr il2cpp_class_get_type(IntPtr klass) => NativeRuntime.TypeOf(klass);
 
