@@ -49,5 +49,22 @@ namespace UnityEngine.InputSystem
                 return new InlinedArray<Il2CppSystem.Action<IMECompositionString>>(boxed);
             }
         }
+
+        private static readonly nint NativeFieldInfoPtr_m_Keys;
+
+        private static readonly nint NativeFieldInfoPtr_m_ImeCompositionListeners;
+
+        static Keyboard()
+        {
+            Il2CppClassPointerStore<Keyboard>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem", "Keyboard");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Keyboard>.NativeClassPtr);
+            NativeFieldInfoPtr_m_Keys = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Keyboard>.NativeClassPtr, "m_Keys");
+            NativeFieldInfoPtr_m_ImeCompositionListeners = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Keyboard>.NativeClassPtr, "m_ImeCompositionListeners");
+        }
+
+        public Keyboard(nint pointer)
+            : base(pointer)
+        {
+        }
     }
 }

@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2Cppch.zentafen.Combine;
 using UnityEngine.AddressableAssets;
+using UnityEngine.InputSystem;
+using UnityEngine.InputSystem.Controls;
 using UnityEngine.XR.Management;
 using UnityEngine.XR.OpenXR.Features.ConformanceAutomation;
 using Xunit;
@@ -65,6 +68,20 @@ namespace Game.Tests
             ConformanceAutomationFeature.featureId = "com.example.conformance";
 
             Assert.Equal("com.example.conformance", ConformanceAutomationFeature.featureId);
+        }
+
+        // 020: the keyboard's key array is stored in the native device object and read back with its keys.
+        [Fact]
+        public void KeyboardKeysReachNativeMemory()
+        {
+            var keyboard = new Keyboard(NativeRuntime.NewObject(Il2CppClassPointerStore<Keyboard>.NativeClassPtr));
+            var key = new KeyControl(NativeRuntime.NewObject(Il2CppClassPointerStore<KeyControl>.NativeClassPtr));
+            var keys = new Il2CppReferenceArray<KeyControl>(new[] { key });
+
+            keyboard.m_Keys = keys;
+
+            Assert.Equal(keys.Pointer, keyboard.m_Keys.Pointer);
+            Assert.Same(key, keyboard.m_Keys[0]);
         }
     }
 }
