@@ -100,16 +100,6 @@ public static unsafe class NativeRuntime
         return Lookup(Kind.Class, "class:" + full, full, enclosing);
     }
 
-    /// <summary>A generic instance of a class or method handle over the named type arguments; same arguments, same handle.</summary>
-    public static IntPtr GenericInstance(IntPtr definition, string typeArguments)
-    {
-        Handle h = Get(definition);
-        string name = (h?.Name ?? NameOf(definition)) + "[" + typeArguments + "]";
-        if (h != null && h.Kind == Kind.Method)
-            return Lookup(Kind.Method, $"method:{h.Owner}:{name}", name, h.Owner);
-        return Lookup(Kind.Class, "class:" + name, name, h?.Owner ?? IntPtr.Zero);
-    }
-
     public static IntPtr Field(IntPtr klass, string name) => Lookup(Kind.Field, $"field:{klass}:{name}", name, klass);
 
     public static IntPtr Method(IntPtr klass, string name) => Lookup(Kind.Method, $"method:{klass}:{name}", name, klass);
@@ -120,6 +110,17 @@ public static unsafe class NativeRuntime
     {
         Handle h = Get(typeOrClass);
         return h != null && h.Kind == Kind.Type ? h.Owner : typeOrClass;
+    }
+
+    /// <summary>The closed instance of a generic class, type or method handle for the given type handles (same arguments, same handle).</summary>
+    public static IntPtr MakeGeneric(IntPtr open, IntPtr[] typeArguments)
+    {
+        string args = "<" + string.Join(",", Array.ConvertAll(typeArguments, t => NameOf(ClassOf(t)))) + ">";
+        Handle h = Get(open);
+        if (h != null && h.Kind == Kind.Method)
+            return Method(h.Owner, h.Name + args);
+        string full = NameOf(ClassOf(open)) + args;
+        return Lookup(Kind.Class, "class:" + full, full, IntPtr.Zero);
     }
 
     /// <summary>The class a managed type stands for, for classes that the project declares without a native twin.</summary>

@@ -66,18 +66,26 @@ namespace Il2CppSystem
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
 
-        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(IntPtr.Zero) { value = Pointer };
-
-        /// <summary>The type of the generic instance over the arguments; same arguments, same type.</summary>
+        /// <summary>The closed generic type of this open one (same arguments, same handle).</summary>
         public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
-            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.GenericInstance(IL2CPP.il2cpp_class_from_type(Pointer), ArgumentNames(typeArguments))));
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.MakeGeneric(Pointer, HandlesOf(typeArguments))));
 
-        internal static string ArgumentNames(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        internal static IntPtr[] HandlesOf(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> types)
         {
-            var names = new string[typeArguments.Length];
-            for (int i = 0; i < names.Length; i++)
-                names[i] = NativeRuntime.NameOf(IL2CPP.il2cpp_class_from_type(typeArguments[i].Pointer));
-            return string.Join(",", names);
+            var handles = new IntPtr[types.Length];
+            for (int i = 0; i < handles.Length; i++)
+                handles[i] = types[i].Pointer;
+            return handles;
+        }
+
+        public RuntimeTypeHandle TypeHandle
+        {
+            get
+            {
+                var handle = new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr));
+                handle.value = Pointer;
+                return handle;
+            }
         }
     }
 }
@@ -98,9 +106,8 @@ namespace Il2CppSystem.Reflection
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>The reflection object of the generic method's instance over the arguments.</summary>
-        public MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
-            new MethodInfo(IL2CPP.il2cpp_method_get_object(
-                NativeRuntime.GenericInstance(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.ArgumentNames(typeArguments)), IntPtr.Zero));
+        /// <summary>The generic method instance of this method for the type arguments (same arguments, same handle).</summary>
+        public virtual MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.MakeGeneric(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.HandlesOf(typeArguments)), IntPtr.Zero));
     }
 }

@@ -30,7 +30,7 @@ namespace Game.Tests
             NativeCall call = LastCall("MeshExtensions.AddRange");
             Assert.Equal("ch.zentafen.Combine.MeshExtensions", call.ClassName);
             Assert.StartsWith("AddRange(", call.MethodName);
-            Assert.EndsWith("[ch.zentafen.Combine.MeshTransform]", call.MethodName);
+            Assert.EndsWith("<ch.zentafen.Combine.MeshTransform>", call.MethodName);
             Assert.Equal(new object[] { target.Pointer, source.Pointer }, call.Arguments);
         }
 
