@@ -11,6 +11,8 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object

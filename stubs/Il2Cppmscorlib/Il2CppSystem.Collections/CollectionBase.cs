@@ -6,5 +6,9 @@ namespace Il2CppSystem.Collections
     public class CollectionBase : Object
     {
         public CollectionBase(IntPtr pointer) : base(pointer) { }
+
+        public virtual void OnClear() { }
+
+        public virtual void OnValidate(Object value) { }
     }
 }

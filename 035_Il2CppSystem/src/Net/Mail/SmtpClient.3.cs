@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppCollections = Il2CppSystem.Collections;
-using Il2CppMono.Security.X509.Extensions;
-using Il2CppMono.Security.Cryptography;
 using Il2CppSystem;
 using Il2CppSystem.Net;
 using Il2CppSystem.Security.Cryptography.X509Certificates;

@@ -56,7 +56,7 @@ public sealed class MemberRelationship : ValueType
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 762140, RefRangeEnd = 762141, XrefRangeStart = 762140, XrefRangeEnd = 762140, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe MemberRelationship(Il2CppSystem.Object owner, Il2CppSystem.ComponentModel.Design.Serialization.MemberDescriptor member) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MemberRelationship>.NativeClassPtr))
+    public unsafe MemberRelationship(Il2CppSystem.Object owner, Il2CppSystem.ComponentModel.MemberDescriptor member) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MemberRelationship>.NativeClassPtr))
     {
         // Allocates a new boxed native instance, then runs the native constructor on the unboxed
         // data so that owner and member are written into the boxed value.
@@ -95,7 +95,7 @@ public sealed class MemberRelationship : ValueType
         }
     }
     
-    public unsafe Il2CppSystem.ComponentModel.Design.Serialization.MemberDescriptor Member
+    public unsafe Il2CppSystem.ComponentModel.MemberDescriptor Member
     {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 26312, RefRangeEnd = 26313, XrefRangeStart = 26312, XrefRangeEnd = 26313, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -109,7 +109,7 @@ public sealed class MemberRelationship : ValueType
             var objectPtr = result;
             // A zero pointer means no member and maps to null; otherwise the object pool supplies
             // the managed wrapper.
-            return (objectPtr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.ComponentModel.Design.Serialization.MemberDescriptor>(objectPtr);
+            return (objectPtr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.ComponentModel.MemberDescriptor>(objectPtr);
         }
     }
     
@@ -214,13 +214,13 @@ public sealed class MemberRelationship : ValueType
     /// Direct access to the native backing field at its runtime offset, bypassing the native
     /// getter.
     /// </summary>
-    public unsafe Il2CppSystem.ComponentModel.Design.Serialization.MemberDescriptor _Member_k__BackingField
+    public unsafe Il2CppSystem.ComponentModel.MemberDescriptor _Member_k__BackingField
     {
         get
         {
             var fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MemberRelationship.NativeFieldInfoPtr__Member_k__BackingField);
             var fieldValue = *(nint*) fieldAddress;
-            return (fieldValue == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.ComponentModel.Design.Serialization.MemberDescriptor>(fieldValue);
+            return (fieldValue == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.ComponentModel.MemberDescriptor>(fieldValue);
         }
         set
         {

@@ -1,0 +1,5 @@
+namespace Il2CppSystem.CodeDom;
+
+public enum FieldDirection
+{
+}

@@ -1,0 +1,5 @@
+namespace Il2CppSystem.ComponentModel.Design;
+
+public enum ViewTechnology
+{
+}

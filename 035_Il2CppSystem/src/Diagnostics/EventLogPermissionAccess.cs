@@ -1,0 +1,5 @@
+namespace Il2CppSystem.Diagnostics;
+
+public enum EventLogPermissionAccess
+{
+}

@@ -1,0 +1,5 @@
+namespace Il2CppSystem.IO.Ports;
+
+public enum Handshake
+{
+}

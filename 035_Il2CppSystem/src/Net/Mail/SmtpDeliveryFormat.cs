@@ -1,0 +1,5 @@
+namespace Il2CppSystem.Net.Mail;
+
+public enum SmtpDeliveryFormat
+{
+}

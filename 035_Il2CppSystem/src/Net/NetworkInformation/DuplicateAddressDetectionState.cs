@@ -1,0 +1,5 @@
+namespace Il2CppSystem.Net.NetworkInformation;
+
+public enum DuplicateAddressDetectionState
+{
+}

@@ -1,0 +1,5 @@
+namespace Il2CppSystem.Net.Sockets;
+
+public enum AddressFamily
+{
+}

@@ -1,0 +1,5 @@
+namespace Il2CppSystem.Security.AccessControl;
+
+public enum SemaphoreRights
+{
+}

@@ -1,0 +1,5 @@
+namespace Il2CppSystem.Web;
+
+public enum AspNetHostingPermissionLevel
+{
+}

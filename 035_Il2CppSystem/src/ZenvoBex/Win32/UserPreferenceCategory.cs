@@ -1,0 +1,5 @@
+namespace ZenvoBex.Win32;
+
+public enum UserPreferenceCategory
+{
+}
