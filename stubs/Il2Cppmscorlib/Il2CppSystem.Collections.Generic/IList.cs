@@ -1,9 +1,9 @@
-// Stand-in for Il2CppSystem.Collections.Generic.IList<T> (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
+// Stand-in for Il2CppSystem.Collections.Generic.IList<T> (Il2Cppmscorlib interop): an interface wrapper.
 using System;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IList<T> : Object
+    public class IList<T> : Il2CppSystem.Object
     {
         public IList(IntPtr pointer) : base(pointer) { }
     }

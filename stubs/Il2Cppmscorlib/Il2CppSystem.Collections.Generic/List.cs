@@ -1,9 +1,9 @@
-// Stand-in for Il2CppSystem.Collections.Generic.List<T> (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
+// Stand-in for Il2CppSystem.Collections.Generic.List<T> (Il2Cppmscorlib interop).
 using System;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Object
+    public class List<T> : Il2CppSystem.Object
     {
         public List(IntPtr pointer) : base(pointer) { }
     }

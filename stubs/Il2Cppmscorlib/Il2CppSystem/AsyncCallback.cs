@@ -1,9 +1,9 @@
-// Stand-in for Il2CppSystem.AsyncCallback (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
+// Stand-in for Il2CppSystem.AsyncCallback (Il2Cppmscorlib interop): a delegate wrapper.
 using System;
 
 namespace Il2CppSystem
 {
-    public class AsyncCallback : MulticastDelegate
+    public sealed class AsyncCallback : MulticastDelegate
     {
         public AsyncCallback(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.IAsyncResult (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
+// Stand-in for Il2CppSystem.IAsyncResult (Il2Cppmscorlib interop): an interface wrapper.
 using System;
 
 namespace Il2CppSystem
