@@ -8,6 +8,116 @@ namespace Il2Cpp;
 
 public class AzazelKaiBehaviour : SurvivalAzazelBehaviour
 {
+	private static readonly nint NativeMethodInfoPtr_Attached_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Detached_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnAbilityIntData_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnAbilityIndex_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnMainBehaviorRestart_Private_Void_Behavior_0;
+	private static readonly nint NativeMethodInfoPtr_OnTraverseOffMeshLink_Private_IEnumerator_RichSpecial_0;
+	private static readonly nint NativeMethodInfoPtr_CheckLanded_Private_IEnumerator_0;
+	private static readonly nint NativeMethodInfoPtr_Landed_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ClearRecentlyLanded_Private_IEnumerator_0;
+	private static readonly nint NativeMethodInfoPtr_OnRagdollsLoaded_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnRagdollLoaded_Private_Void_KnockoutRagdoll_0;
+	private static readonly nint NativeMethodInfoPtr_CanFinalGoatBurnt_Protected_Virtual_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_WaitForCrawlingToSwitchRenderersBack_Private_IEnumerator_BoltEntity_0;
+	private static readonly nint NativeMethodInfoPtr_ResetPlayerPickedUpAnimator_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnPullOutMatch_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnFireBreathStart_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnFireBreathEnd_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnMatchFireEnd_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnThrowMatch_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnShowPie_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnHidePie_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnPlayThrowPieAudio_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnExplode_Private_Void_GameObject_0;
+	private static readonly nint NativeMethodInfoPtr_OnKaiKnockoutGrabHead_Private_Void_0;
+	private static readonly nint NativeFieldInfoPtr_KaiBaseballBatExplosion;
+	private static readonly nint NativeFieldInfoPtr_volumetricBloodPrefabs;
+	private static readonly nint NativeFieldInfoPtr_bloodSpurtSpawnPoint;
+	private static readonly nint NativeFieldInfoPtr_Confetti;
+	private static readonly nint NativeFieldInfoPtr_Pie;
+	private static readonly nint NativeFieldInfoPtr_PieStart;
+	private static readonly nint NativeFieldInfoPtr_ThrownPiePrefab;
+	private static readonly nint NativeFieldInfoPtr_aIAgentMovementAbility;
+	private static readonly nint NativeFieldInfoPtr_fallAbility;
+	private static readonly nint NativeFieldInfoPtr_traversingOffMeshLink;
+	private static readonly nint NativeFieldInfoPtr_dissolveRagdollEvent;
+	private static readonly nint NativeFieldInfoPtr_m_NumObjectsBurnt;
+	private static readonly nint NativeFieldInfoPtr_checkLandedCo;
+	private static readonly nint NativeFieldInfoPtr_recentlyLanded;
+	private static readonly nint NativeFieldInfoPtr_subCharacterLayerMask;
+	private static readonly nint NativeFieldInfoPtr_solidObjectsLayerMask;
+	private static readonly nint NativeFieldInfoPtr_lineOfSightLayerMask;
+	private static readonly nint NativeFieldInfoPtr_manholeTraversableTagMask;
+	private static readonly nint NativeFieldInfoPtr_throwPieHit;
+	private static readonly nint NativeFieldInfoPtr_throwPiePlayerEntity;
+	private static readonly nint NativeFieldInfoPtr_match;
+	private static readonly nint NativeFieldInfoPtr_matchRigidbody;
+	private static readonly nint NativeFieldInfoPtr_playerToChaseVar;
+	private static readonly nint NativeFieldInfoPtr_ragdollCamLookAtRot;
+	private static readonly nint NativeFieldInfoPtr_playerBeingKnockedOut;
+	private static readonly nint NativeFieldInfoPtr_colorGradingController;
+	private static readonly nint NativeFieldInfoPtr_originalCutoffs;
+
+	static AzazelKaiBehaviour()
+	{
+		Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AzazelKaiBehaviour");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr);
+		NativeFieldInfoPtr_KaiBaseballBatExplosion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "KaiBaseballBatExplosion");
+		NativeFieldInfoPtr_volumetricBloodPrefabs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "volumetricBloodPrefabs");
+		NativeFieldInfoPtr_bloodSpurtSpawnPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "bloodSpurtSpawnPoint");
+		NativeFieldInfoPtr_Confetti = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "Confetti");
+		NativeFieldInfoPtr_Pie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "Pie");
+		NativeFieldInfoPtr_PieStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "PieStart");
+		NativeFieldInfoPtr_ThrownPiePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "ThrownPiePrefab");
+		NativeFieldInfoPtr_aIAgentMovementAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "aIAgentMovementAbility");
+		NativeFieldInfoPtr_fallAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "fallAbility");
+		NativeFieldInfoPtr_traversingOffMeshLink = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "traversingOffMeshLink");
+		NativeFieldInfoPtr_dissolveRagdollEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "dissolveRagdollEvent");
+		NativeFieldInfoPtr_m_NumObjectsBurnt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "m_NumObjectsBurnt");
+		NativeFieldInfoPtr_checkLandedCo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "checkLandedCo");
+		NativeFieldInfoPtr_recentlyLanded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "recentlyLanded");
+		NativeFieldInfoPtr_subCharacterLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "subCharacterLayerMask");
+		NativeFieldInfoPtr_solidObjectsLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "solidObjectsLayerMask");
+		NativeFieldInfoPtr_lineOfSightLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "lineOfSightLayerMask");
+		NativeFieldInfoPtr_manholeTraversableTagMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "manholeTraversableTagMask");
+		NativeFieldInfoPtr_throwPieHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "throwPieHit");
+		NativeFieldInfoPtr_throwPiePlayerEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "throwPiePlayerEntity");
+		NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "match");
+		NativeFieldInfoPtr_matchRigidbody = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "matchRigidbody");
+		NativeFieldInfoPtr_playerToChaseVar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "playerToChaseVar");
+		NativeFieldInfoPtr_ragdollCamLookAtRot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "ragdollCamLookAtRot");
+		NativeFieldInfoPtr_playerBeingKnockedOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "playerBeingKnockedOut");
+		NativeFieldInfoPtr_colorGradingController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "colorGradingController");
+		NativeFieldInfoPtr_originalCutoffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "originalCutoffs");
+		// No token survives for these methods: each is looked up by its name, return type and parameter types.
+		NativeMethodInfoPtr_Attached_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "Attached", "System.Void");
+		NativeMethodInfoPtr_Detached_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "Detached", "System.Void");
+		NativeMethodInfoPtr_OnAbilityIntData_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnAbilityIntData", "System.Void");
+		NativeMethodInfoPtr_OnAbilityIndex_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnAbilityIndex", "System.Void");
+		NativeMethodInfoPtr_OnMainBehaviorRestart_Private_Void_Behavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnMainBehaviorRestart", "System.Void", "Behavior");
+		NativeMethodInfoPtr_OnTraverseOffMeshLink_Private_IEnumerator_RichSpecial_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnTraverseOffMeshLink", "System.Collections.IEnumerator", "RichSpecial");
+		NativeMethodInfoPtr_CheckLanded_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "CheckLanded", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_Landed_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "Landed", "System.Void");
+		NativeMethodInfoPtr_ClearRecentlyLanded_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "ClearRecentlyLanded", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_OnRagdollsLoaded_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnRagdollsLoaded", "System.Void");
+		NativeMethodInfoPtr_OnRagdollLoaded_Private_Void_KnockoutRagdoll_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnRagdollLoaded", "System.Void", "KnockoutRagdoll");
+		NativeMethodInfoPtr_CanFinalGoatBurnt_Protected_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "CanFinalGoatBurnt", "System.Boolean");
+		NativeMethodInfoPtr_WaitForCrawlingToSwitchRenderersBack_Private_IEnumerator_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "WaitForCrawlingToSwitchRenderersBack", "System.Collections.IEnumerator", "ZaltaRia.Bolt.BoltEntity");
+		NativeMethodInfoPtr_ResetPlayerPickedUpAnimator_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "ResetPlayerPickedUpAnimator", "System.Void");
+		NativeMethodInfoPtr_OnPullOutMatch_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnPullOutMatch", "System.Void");
+		NativeMethodInfoPtr_OnFireBreathStart_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnFireBreathStart", "System.Void");
+		NativeMethodInfoPtr_OnFireBreathEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnFireBreathEnd", "System.Void");
+		NativeMethodInfoPtr_OnMatchFireEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnMatchFireEnd", "System.Void");
+		NativeMethodInfoPtr_OnThrowMatch_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnThrowMatch", "System.Void");
+		NativeMethodInfoPtr_OnShowPie_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnShowPie", "System.Void");
+		NativeMethodInfoPtr_OnHidePie_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnHidePie", "System.Void");
+		NativeMethodInfoPtr_OnPlayThrowPieAudio_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnPlayThrowPieAudio", "System.Void");
+		NativeMethodInfoPtr_OnExplode_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnExplode", "System.Void", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_OnKaiKnockoutGrabHead_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnKaiKnockoutGrabHead", "System.Void");
+	}
+
 	/// <summary>
 	/// Maps this wrapper to the native iterator generated for WaitForCrawlingToSwitchRenderersBack,
 	/// which waits for the player to stop crawling and then switches the owner's renderers back.

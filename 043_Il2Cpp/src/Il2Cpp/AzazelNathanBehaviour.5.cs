@@ -9,6 +9,34 @@ namespace Il2Cpp
     {
         public sealed partial class _OnTraverseOffMeshLink_d__59 : Il2CppSystem.Object
         {
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly nint NativeFieldInfoPtr___1__state;
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeFieldInfoPtr_link;
+            private static readonly nint NativeFieldInfoPtr__startTime_5__2;
+            private static readonly nint NativeFieldInfoPtr__dir_5__3;
+
+            static _OnTraverseOffMeshLink_d__59()
+            {
+                Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AzazelNathanBehaviour>.NativeClassPtr, "<OnTraverseOffMeshLink>d__59");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_link = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, "link");
+                NativeFieldInfoPtr__startTime_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, "<startTime>5__2");
+                NativeFieldInfoPtr__dir_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, "<dir>5__3");
+                // No token survives for these methods: each is looked up by its name, return type and parameter types.
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_OnTraverseOffMeshLink_d__59>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 32009, XrefRangeEnd = 32039, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             [CallerCount(0)]
             public unsafe bool MoveNext()

@@ -24,5 +24,13 @@ namespace Il2Cpp
 
         private static readonly IntPtr NativeMethodInfoPtr_GetRandomPointInsideCollider_Public_Static_Vector3_BoxCollider_0;
         private static readonly IntPtr NativeMethodInfoPtr_ContainsPoint_Public_Static_Boolean_BoxCollider_Vector3_0;
+
+        static BoxColliderExtensions()
+        {
+            Il2CppClassPointerStore<BoxColliderExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BoxColliderExtensions");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoxColliderExtensions>.NativeClassPtr);
+            // No token survives for these methods: each is looked up by its name, return type and parameter types.
+            NativeMethodInfoPtr_GetRandomPointInsideCollider_Public_Static_Vector3_BoxCollider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoxColliderExtensions>.NativeClassPtr, false, "GetRandomPointInsideCollider", "UnityEngine.Vector3", "UnityEngine.BoxCollider");
+        }
     }
 }

@@ -12,6 +12,17 @@ public partial class CorpseBehaviour : EntityEventListener<IEnemyBasicState>
 {
 	public sealed partial class _FadeIn_d__54 : Object
 	{
+		private static readonly nint NativeFieldInfoPtr__duration_5__2;
+		private static readonly nint NativeFieldInfoPtr__i_5__3;
+
+		static _FadeIn_d__54()
+		{
+			Il2CppClassPointerStore<_FadeIn_d__54>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CorpseBehaviour>.NativeClassPtr, "<FadeIn>d__54");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_FadeIn_d__54>.NativeClassPtr);
+			NativeFieldInfoPtr__duration_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FadeIn_d__54>.NativeClassPtr, "<duration>5__2");
+			NativeFieldInfoPtr__i_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FadeIn_d__54>.NativeClassPtr, "<i>5__3");
+		}
+
 		public unsafe float _duration_5__2
 		{
 			get

@@ -298,6 +298,19 @@ public partial class GameUI : GlobalEventListener
 
 	public sealed partial class _ShowFocusInnWebTutorial_d__474 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		static _ShowFocusInnWebTutorial_d__474()
+		{
+			Il2CppClassPointerStore<_ShowFocusInnWebTutorial_d__474>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "<ShowFocusInnWebTutorial>d__474");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ShowFocusInnWebTutorial_d__474>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowFocusInnWebTutorial_d__474>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowFocusInnWebTutorial_d__474>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowFocusInnWebTutorial_d__474>.NativeClassPtr, "<>4__this");
+		}
+
 		/// <summary>
 		/// Same layout and access rules as the animal-count sequence; the field handles used here
 		/// come from the other part of this partial class.

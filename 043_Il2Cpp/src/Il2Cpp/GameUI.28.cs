@@ -8,6 +8,17 @@ public partial class GameUI : GlobalEventListener
 {
     // Generated C# class for the type: GameUI.<ShowStaggerToCalmDownTutorialInternal>d__488
     public sealed partial class _ShowStaggerToCalmDownTutorialInternal_d__488 : Il2CppSystem.Object {
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr__azazelBehaviour_5__2;
+
+        static _ShowStaggerToCalmDownTutorialInternal_d__488()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_ShowStaggerToCalmDownTutorialInternal_d__488>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameUI>.NativeClassPtr, "<ShowStaggerToCalmDownTutorialInternal>d__488");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_ShowStaggerToCalmDownTutorialInternal_d__488>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_ShowStaggerToCalmDownTutorialInternal_d__488>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__azazelBehaviour_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_ShowStaggerToCalmDownTutorialInternal_d__488>.NativeClassPtr, "<azazelBehaviour>5__2");
+        }
+
         public unsafe GameUI __4__this {
             get {
                 // The field offset is looked up from the runtime on every access rather than

@@ -15,6 +15,40 @@ public partial class GameUI : GlobalEventListener
 {
 	public sealed partial class _WaitForPlayerVote_d__442 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr_voteRequestEvent;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr__player_5__2;
+		private static readonly nint NativeFieldInfoPtr__voteType_5__3;
+		private static readonly nint NativeFieldInfoPtr__voteCompletedEvent_5__4;
+		private static readonly nint NativeFieldInfoPtr__i_5__5;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _WaitForPlayerVote_d__442()
+		{
+			Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "<WaitForPlayerVote>d__442");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_voteRequestEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "voteRequestEvent");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "<player>5__2");
+			NativeFieldInfoPtr__voteType_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "<voteType>5__3");
+			NativeFieldInfoPtr__voteCompletedEvent_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "<voteCompletedEvent>5__4");
+			NativeFieldInfoPtr__i_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, "<i>5__5");
+			// No token survives for these methods: each is looked up by its name, return type and parameter types.
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerVote_d__442>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		/// <summary>
 		/// Int fields are read and written in place at the offset the runtime reports for the
 		/// native field, so a change made here is seen by the native state machine on its next

@@ -9,6 +9,21 @@ public partial class GhostBehaviour : EntityEventListener<IEnemyBasicState>
     [ObfuscatedName("GhostBehaviour+<Dissolve>d__85")]
     public sealed partial class _Dissolve_d__85 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr__i_5__2;
+
+        static _Dissolve_d__85()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_Dissolve_d__85>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "<Dissolve>d__85");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Dissolve_d__85>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Dissolve_d__85>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Dissolve_d__85>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Dissolve_d__85>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__i_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Dissolve_d__85>.NativeClassPtr, "<i>5__2");
+        }
+
         /// <summary>
         /// Wraps an existing native dissolve object found at this address.
         /// </summary>

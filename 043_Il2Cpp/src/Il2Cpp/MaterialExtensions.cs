@@ -39,6 +39,15 @@ namespace Il2Cpp
         }
         private static readonly IntPtr NativeMethodInfoPtr_ToFadeMode_Public_Static_Void_Material_0;
 
+        static MaterialExtensions()
+        {
+            Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MaterialExtensions");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr);
+            // No token survives for these methods: each is looked up by its name, return type and parameter types.
+            NativeMethodInfoPtr_ToOpaqueMode_Public_Static_Void_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr, false, "ToOpaqueMode", "System.Void", "UnityEngine.Material");
+            NativeMethodInfoPtr_ToFadeMode_Public_Static_Void_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr, false, "ToFadeMode", "System.Void", "UnityEngine.Material");
+        }
+
         /// <summary>
         /// Same calling pattern as ToOpaqueMode, targeting the fade variant.
         /// </summary>

@@ -11,6 +11,32 @@ public partial class MonkeyBehaviour : EntityEventListener<IEnemyBasicState>
 
     public sealed partial class _ReverseDissolve_d__74 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr_respawn;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr__duration_5__2;
+        private static readonly nint NativeFieldInfoPtr__i_5__3;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _ReverseDissolve_d__74()
+        {
+            Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MonkeyBehaviour>.NativeClassPtr, "<ReverseDissolve>d__74");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_respawn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, "respawn");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__duration_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, "<duration>5__2");
+            NativeFieldInfoPtr__i_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, "<i>5__3");
+            // No token survives for these methods: each is looked up by its name, return type and parameter types.
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ReverseDissolve_d__74>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
         /// <summary>
         /// Wraps an existing native object at the given address; no native object is created here.
         /// </summary>

@@ -7,6 +7,34 @@ public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<Zalta
 {
     public sealed partial class _BeingHeld_d__379 : Il2CppSystem.Object
     {
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_ai;
+        private static readonly nint NativeFieldInfoPtr__knockoutDelay_5__2;
+        private static readonly nint NativeFieldInfoPtr__count_5__3;
+
+        static _BeingHeld_d__379()
+        {
+            Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "<BeingHeld>d__379");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_ai = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, "ai");
+            NativeFieldInfoPtr__knockoutDelay_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, "<knockoutDelay>5__2");
+            NativeFieldInfoPtr__count_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, "<count>5__3");
+            // No token survives for these methods: each is looked up by its name, return type and parameter types.
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeingHeld_d__379>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
         /// <summary>
         /// Wraps a native coroutine that runs while the player is held. Each member forwards to the
         /// native object, and nothing is kept on the managed side. MoveNext advances it one step

@@ -13,6 +13,17 @@ public partial class NorlelioBehaviour : EntityEventListener<IPlayerState>
 {
 	public sealed partial class _DelayRespawn_d__337 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		static _DelayRespawn_d__337()
+		{
+			Il2CppClassPointerStore<_DelayRespawn_d__337>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "<DelayRespawn>d__337");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DelayRespawn_d__337>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DelayRespawn_d__337>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DelayRespawn_d__337>.NativeClassPtr, "<>4__this");
+		}
+
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			get

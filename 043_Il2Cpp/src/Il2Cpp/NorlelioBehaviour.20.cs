@@ -301,6 +301,28 @@ public partial class NorlelioBehaviour : EntityEventListener<IPlayerState>
 			}
 		}
 
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr__startAngle_5__2;
+		private static readonly nint NativeFieldInfoPtr__startIntensity_5__3;
+		private static readonly nint NativeFieldInfoPtr__startRange_5__4;
+		private static readonly nint NativeFieldInfoPtr__startBeamAngle_5__5;
+		private static readonly nint NativeFieldInfoPtr__startIntensityInside_5__6;
+		private static readonly nint NativeFieldInfoPtr__startFlashlightPosition_5__7;
+		private static readonly nint NativeFieldInfoPtr__startFlashlightRotation_5__8;
+		private static readonly nint NativeFieldInfoPtr__endFlashlightRotation_5__9;
+		private static readonly nint NativeFieldInfoPtr__startColor_5__10;
+		private static readonly nint NativeFieldInfoPtr__startBeamColor_5__11;
+		private static readonly nint NativeFieldInfoPtr__vrMode_5__12;
+		private static readonly nint NativeFieldInfoPtr__t_5__13;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _TransitionOutOfFrying_d__319()
 		{
 			// The native class is found by its nested name under NorlelioBehaviour, so this static

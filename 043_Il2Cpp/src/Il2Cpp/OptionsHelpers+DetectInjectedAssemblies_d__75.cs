@@ -9,6 +9,24 @@ public partial class OptionsHelpers : UnityEngine.MonoBehaviour
 {
 	public sealed partial class _DetectInjectedAssemblies_d__75 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		static _DetectInjectedAssemblies_d__75()
+		{
+			Il2CppClassPointerStore<_DetectInjectedAssemblies_d__75>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<DetectInjectedAssemblies>d__75");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DetectInjectedAssemblies_d__75>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DetectInjectedAssemblies_d__75>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DetectInjectedAssemblies_d__75>.NativeClassPtr, "<>2__current");
+			// No token survives for these methods: each is looked up by its name, return type and parameter types.
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DetectInjectedAssemblies_d__75>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DetectInjectedAssemblies_d__75>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DetectInjectedAssemblies_d__75>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+		}
+
 		/// <summary>
 		/// Reads the native state slot directly at its runtime field offset, so the value always
 		/// reflects the live native object rather than a cached copy.

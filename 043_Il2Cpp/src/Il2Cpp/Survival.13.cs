@@ -17,6 +17,23 @@ public partial class Survival : GlobalEventListener
 {
 	public sealed partial class _PlayFailEnding_d__238 : Object
 	{
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_ending;
+		private static readonly nint NativeFieldInfoPtr_debug;
+		private static readonly nint NativeFieldInfoPtr__director_5__2;
+
+		static _PlayFailEnding_d__238()
+		{
+			Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Survival>.NativeClassPtr, "<PlayFailEnding>d__238");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_ending = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr, "ending");
+			NativeFieldInfoPtr_debug = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr, "debug");
+			NativeFieldInfoPtr__director_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr, "<director>5__2");
+		}
+
 		public unsafe Object __2__current
 		{
 			get

@@ -12,6 +12,17 @@ namespace Il2Cpp
     {
         public sealed unsafe partial class _WaitForSpawn_d__93 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            static _WaitForSpawn_d__93()
+            {
+                Il2CppClassPointerStore<_WaitForSpawn_d__93>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, "<WaitForSpawn>d__93");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForSpawn_d__93>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForSpawn_d__93>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForSpawn_d__93>.NativeClassPtr, "<>4__this");
+            }
+
             public Il2CppSystem.Object __2__current
             {
                 get

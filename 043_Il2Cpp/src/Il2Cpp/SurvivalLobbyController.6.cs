@@ -19,6 +19,15 @@ public partial class SurvivalLobbyController :
 {
   public sealed partial class _ToggleRenderers_d__37 : Il2CppSystem.Object
   {
+    private static readonly nint NativeFieldInfoPtr__renderers_5__2;
+
+    static _ToggleRenderers_d__37()
+    {
+        Il2CppClassPointerStore<_ToggleRenderers_d__37>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SurvivalLobbyController>.NativeClassPtr, "<ToggleRenderers>d__37");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ToggleRenderers_d__37>.NativeClassPtr);
+        NativeFieldInfoPtr__renderers_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToggleRenderers_d__37>.NativeClassPtr, "<renderers>5__2");
+    }
+
     /// <summary>
     /// Reads and writes the native coroutine field through its runtime offset. A native null comes
     /// back as C# null, not as an empty array.

@@ -13,6 +13,18 @@ namespace Il2CppHorror
     {
         public sealed partial class __c__DisplayClass637_1 : global::Il2CppSystem.Object
         {
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeFieldInfoPtr_view;
+
+            static __c__DisplayClass637_1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass637_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Menu>.NativeClassPtr, "<>c__DisplayClass637_1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass637_1>.NativeClassPtr);
+                NativeFieldInfoPtr_view = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass637_1>.NativeClassPtr, "view");
+                // No token survives for these methods: each is looked up by its name, return type and parameter types.
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass637_1>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
             [global::Il2CppInterop.Common.Attributes.CallerCount(287)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass637_1() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppHorror.Menu.__c__DisplayClass637_1>.NativeClassPtr))

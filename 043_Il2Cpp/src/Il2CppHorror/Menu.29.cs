@@ -221,6 +221,19 @@ namespace Il2CppHorror
 				}
 			}
 
+			private static readonly nint NativeFieldInfoPtr___4__this;
+			private static readonly nint NativeFieldInfoPtr_padding;
+			private static readonly nint NativeFieldInfoPtr_zoomAmount;
+			private static readonly nint NativeFieldInfoPtr___9__3;
+			private static readonly nint NativeFieldInfoPtr___9__4;
+			private static readonly nint NativeFieldInfoPtr___9__2;
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly nint NativeMethodInfoPtr__Splash_b__0_Internal_Void_Single_0;
+			private static readonly nint NativeMethodInfoPtr__Splash_b__1_Internal_Void_0;
+			private static readonly nint NativeMethodInfoPtr__Splash_b__2_Internal_Void_0;
+			private static readonly nint NativeMethodInfoPtr__Splash_b__3_Internal_Void_Single_0;
+			private static readonly nint NativeMethodInfoPtr__Splash_b__4_Internal_Void_0;
+
 			static __c__DisplayClass817_0()
 			{
 				// The native class pointer must be resolved before anything else in this

@@ -13,6 +13,17 @@ namespace Il2CppHorror
     {
         public sealed partial class __c__DisplayClass608_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeFieldInfoPtr_UIoutfit;
+
+            static __c__DisplayClass608_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass608_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Menu>.NativeClassPtr, "<>c__DisplayClass608_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass608_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass608_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_UIoutfit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass608_0>.NativeClassPtr, "UIoutfit");
+            }
+
             /// <summary>
             /// Reads and writes go straight to the native object's field at the offset the runtime
             /// reports, so the managed wrapper holds no copy of its own.

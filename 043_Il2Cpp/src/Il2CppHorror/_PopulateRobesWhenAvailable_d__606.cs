@@ -6,6 +6,24 @@ namespace Il2CppHorror
         // _PopulateRobesWhenAvailable_d__606
         public sealed partial class _PopulateRobesWhenAvailable_d__606 : Il2CppSystem.Object
         {
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly nint NativeFieldInfoPtr___1__state;
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeFieldInfoPtr_selected;
+
+            static _PopulateRobesWhenAvailable_d__606()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_PopulateRobesWhenAvailable_d__606>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Menu>.NativeClassPtr, "<PopulateRobesWhenAvailable>d__606");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PopulateRobesWhenAvailable_d__606>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PopulateRobesWhenAvailable_d__606>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PopulateRobesWhenAvailable_d__606>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PopulateRobesWhenAvailable_d__606>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_selected = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PopulateRobesWhenAvailable_d__606>.NativeClassPtr, "selected");
+                // No token survives for these methods: each is looked up by its name, return type and parameter types.
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PopulateRobesWhenAvailable_d__606>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
             // Property Names
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
             {
