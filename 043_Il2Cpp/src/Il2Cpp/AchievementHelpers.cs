@@ -488,5 +488,7 @@ namespace Il2Cpp
 			// made through the proxy rely on this handle to run the native field initialisers.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670903);
 		}
+
+		public AchievementHelpers(nint pointer) : base(pointer) { }
 	}
 }

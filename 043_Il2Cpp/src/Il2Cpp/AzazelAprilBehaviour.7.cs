@@ -306,6 +306,8 @@ public partial class AzazelAprilBehaviour : SurvivalAzazelBehaviour
 			AzazelAprilBehaviour._EnragedEyes_d__86.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AzazelAprilBehaviour._EnragedEyes_d__86>.NativeClassPtr, 100663716);
 		}
 
+		public _EnragedEyes_d__86(IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(287)]
 		[CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()

@@ -321,6 +321,8 @@ namespace Il2Cpp
                 AzazelAprilBehaviour._PlayEnrageEffect_d__91.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AzazelAprilBehaviour._PlayEnrageEffect_d__91>.NativeClassPtr, 100663745);
                 AzazelAprilBehaviour._PlayEnrageEffect_d__91.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AzazelAprilBehaviour._PlayEnrageEffect_d__91>.NativeClassPtr, 100663746);
             }
+
+            public _PlayEnrageEffect_d__91(IntPtr pointer) : base(pointer) { }
         }
     }
 }

@@ -436,6 +436,8 @@ namespace Il2Cpp
                 NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ClearRecentlyLanded_d__50>.NativeClassPtr, 100663829);
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ClearRecentlyLanded_d__50>.NativeClassPtr, 100663830);
             }
+
+            public _ClearRecentlyLanded_d__50(IntPtr pointer) : base(pointer) { }
         }
     }
 }

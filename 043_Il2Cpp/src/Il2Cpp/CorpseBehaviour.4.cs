@@ -503,6 +503,8 @@ namespace Il2Cpp
         [ObfuscatedName("CorpseBehaviour+<Dissolve>d__52")]
         public sealed partial class _Dissolve_d__52 : Il2CppSystem.Object
         {
+            public _Dissolve_d__52(nint pointer) : base(pointer) { }
+
             private static readonly nint NativeFieldInfoPtr___1__state;
 
             private static readonly nint NativeFieldInfoPtr___2__current;

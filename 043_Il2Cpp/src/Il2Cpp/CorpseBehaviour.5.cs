@@ -23,6 +23,8 @@ public partial class CorpseBehaviour : EntityEventListener<IEnemyBasicState>
 			NativeFieldInfoPtr__i_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FadeIn_d__54>.NativeClassPtr, "<i>5__3");
 		}
 
+		public _FadeIn_d__54(IntPtr pointer) : base(pointer) { }
+
 		public unsafe float _duration_5__2
 		{
 			get

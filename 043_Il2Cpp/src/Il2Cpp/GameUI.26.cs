@@ -311,6 +311,8 @@ public partial class GameUI : GlobalEventListener
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowFocusInnWebTutorial_d__474>.NativeClassPtr, "<>4__this");
 		}
 
+		public _ShowFocusInnWebTutorial_d__474(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Same layout and access rules as the animal-count sequence; the field handles used here
 		/// come from the other part of this partial class.

@@ -338,6 +338,8 @@ public unsafe partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ShowKeyPickupModalInternal_d__415>.NativeClassPtr, 100667049);
 		}
 
+		public _ShowKeyPickupModalInternal_d__415(IntPtr pointer) : base(pointer) { }
+
 		[CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(287)]
 		public unsafe void System_IDisposable_Dispose()

@@ -19,6 +19,8 @@ public partial class GameUI : GlobalEventListener
             NativeFieldInfoPtr__azazelBehaviour_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_ShowStaggerToCalmDownTutorialInternal_d__488>.NativeClassPtr, "<azazelBehaviour>5__2");
         }
 
+        public _ShowStaggerToCalmDownTutorialInternal_d__488(IntPtr pointer) : base(pointer) { }
+
         public unsafe GameUI __4__this {
             get {
                 // The field offset is looked up from the runtime on every access rather than

@@ -24,6 +24,8 @@ public partial class NorlelioBehaviour : EntityEventListener<IPlayerState>
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DelayRespawn_d__337>.NativeClassPtr, "<>4__this");
 		}
 
+		public _DelayRespawn_d__337(IntPtr pointer) : base(pointer) { }
+
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			get

@@ -356,6 +356,8 @@ public partial class NorlelioBehaviour : EntityEventListener<IPlayerState>
 	[ObfuscatedName("NorlelioBehaviour+<TransitionInToFrying>d__318")]
 	public sealed partial class _TransitionInToFrying_d__318 : Il2CppSystem.Object
 	{
+		public _TransitionInToFrying_d__318(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// These are only handles for the native iterator's fields and methods; the _5__N names are
 		/// locals the native routine keeps across steps, such as the starting light values and the

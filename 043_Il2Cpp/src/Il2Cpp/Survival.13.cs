@@ -34,6 +34,8 @@ public partial class Survival : GlobalEventListener
 			NativeFieldInfoPtr__director_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayFailEnding_d__238>.NativeClassPtr, "<director>5__2");
 		}
 
+		public _PlayFailEnding_d__238(nint pointer) : base(pointer) { }
+
 		public unsafe Object __2__current
 		{
 			get

@@ -60,6 +60,8 @@ namespace Il2Cpp
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SurvivalAzazelBehaviour._EnragedEyes_d__149>.NativeClassPtr, 100664226);
             }
 
+            public _EnragedEyes_d__149(IntPtr pointer) : base(pointer) { }
+
             [CallerCount(287)]
             [CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose() {

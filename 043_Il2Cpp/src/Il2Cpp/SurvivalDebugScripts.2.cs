@@ -208,6 +208,8 @@ namespace Il2Cpp
             NativeFieldInfoPtr_changePerk2Dropdown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "changePerk2Dropdown");
         }
 
+        public SurvivalDebugScripts(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// This and every property below follow one rule. The value lives only in the native
         /// object, and the managed side keeps no copy, so a read always sees what the game last

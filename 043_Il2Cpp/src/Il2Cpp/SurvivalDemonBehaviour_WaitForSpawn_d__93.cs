@@ -23,6 +23,8 @@ namespace Il2Cpp
                 NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForSpawn_d__93>.NativeClassPtr, "<>4__this");
             }
 
+            public _WaitForSpawn_d__93(IntPtr pointer) : base(pointer) { }
+
             public Il2CppSystem.Object __2__current
             {
                 get

@@ -333,6 +333,8 @@ public partial class SurvivalLobbyController : EntityEventListener<ISurvivalLobb
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("SurvivalLobbyController+<>c__DisplayClass79_0")]
     public sealed partial class __c__DisplayClass79_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass79_0(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// These are the field and method handles of this closure class, and they stay zero until
         /// native lookups fill them.

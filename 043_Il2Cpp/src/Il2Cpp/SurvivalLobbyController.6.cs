@@ -28,6 +28,8 @@ public partial class SurvivalLobbyController :
         NativeFieldInfoPtr__renderers_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToggleRenderers_d__37>.NativeClassPtr, "<renderers>5__2");
     }
 
+    public _ToggleRenderers_d__37(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Reads and writes the native coroutine field through its runtime offset. A native null comes
     /// back as C# null, not as an empty array.

@@ -375,5 +375,7 @@ public partial class SurvivalMollyAltarController : SurvivalObjectBurnController
             NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_PlayEnragedAudio_d__45>.NativeClassPtr, 100669556);
             NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_PlayEnragedAudio_d__45>.NativeClassPtr, 100669557);
         }
+
+        public _PlayEnragedAudio_d__45(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -481,6 +481,8 @@ namespace Il2Cpp
 				SurvivalVR._CreateFollowVRCameraCanvas_d__102.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalVR._CreateFollowVRCameraCanvas_d__102>.NativeClassPtr, 100671513);
 			}
 
+			public _CreateFollowVRCameraCanvas_d__102(IntPtr pointer) : base(pointer) { }
+
 			[CallerCount(287)]
 			[CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void System_IDisposable_Dispose()

@@ -192,4 +192,6 @@ public unsafe partial class SurvivalVR : UnityEngine.MonoBehaviour
         // Start change.
         NativeMethodInfoPtr__Start_b__100_0_Private_Void_PlayableDirector_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, 100671507);
     }
+
+    public SurvivalVR(nint pointer) : base(pointer) { }
 }

@@ -271,6 +271,8 @@ public class TownIntro : EntityEventListener<IIntroState>
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669745);
 	}
 
+	public TownIntro(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// CallerCount(0) means the scan found no native callers; Attached is reached through the
 	/// runtime's virtual dispatch instead.

@@ -24,6 +24,8 @@ namespace Il2CppHorror
                 NativeFieldInfoPtr_UIoutfit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass608_0>.NativeClassPtr, "UIoutfit");
             }
 
+            public __c__DisplayClass608_0(IntPtr pointer) : base(pointer) { }
+
             /// <summary>
             /// Reads and writes go straight to the native object's field at the offset the runtime
             /// reports, so the managed wrapper holds no copy of its own.

@@ -340,6 +340,8 @@ namespace Il2CppHorror
                 _ShowEmptyMessage_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ServerBrowser._ShowEmptyMessage_d__40>.NativeClassPtr, 100672592);
             }
 
+            public _ShowEmptyMessage_d__40(IntPtr pointer) : base(pointer) { }
+
             [CallerCount(287)]
             [CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()

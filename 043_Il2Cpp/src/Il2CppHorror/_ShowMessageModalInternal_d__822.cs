@@ -51,6 +51,8 @@ namespace Il2CppHorror
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Menu._ShowMessageModalInternal_d__822>.NativeClassPtr, 100672375);
             }
 
+            public _ShowMessageModalInternal_d__822(nint pointer) : base(pointer) { }
+
             // Methods
 
             // Method Name: System.IDisposable.Dispose

@@ -291,6 +291,8 @@ namespace Il2CppHorror
                 __c.NativeMethodInfoPtr__OnEvent_b__751_0_Internal_Boolean_VoicePlayerState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672206);
                 __c.NativeMethodInfoPtr__OnEvent_b__751_1_Internal_String_VoicePlayerState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672207);
             }
+
+            public __c(IntPtr pointer) : base(pointer) { }
         }
     }
 }
