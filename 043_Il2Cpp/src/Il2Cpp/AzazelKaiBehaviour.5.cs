@@ -6,7 +6,7 @@ using ZaltaRia.Bolt;
 
 namespace Il2Cpp;
 
-public class AzazelKaiBehaviour : SurvivalAzazelBehaviour
+public partial class AzazelKaiBehaviour : SurvivalAzazelBehaviour
 {
 	private static readonly nint NativeMethodInfoPtr_Attached_Public_Virtual_Void_0;
 	private static readonly nint NativeMethodInfoPtr_Detached_Public_Virtual_Void_0;

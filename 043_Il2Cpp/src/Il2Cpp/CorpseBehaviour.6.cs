@@ -15,7 +15,6 @@ namespace Il2Cpp;
 
 public partial class CorpseBehaviour : EntityEventListener<IEnemyBasicState>
 {
-	[ObfuscatedName("CorpseBehaviour+<PlayFleeClips>d__60")]
 	public sealed partial class _PlayFleeClips_d__60 : Il2CppSystem.Object
 	{
 		/// <summary>

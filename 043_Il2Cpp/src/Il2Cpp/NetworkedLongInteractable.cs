@@ -99,7 +99,7 @@ using System;
              IntPtr exception = default(IntPtr);
              // A null behaviour is passed on as a zero pointer; how that is handled is up to the
              // native method.
-             void** intPtr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)behaviour) };
+             void** intPtr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)behaviour) };
              IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LongInteractStarted_Public_Void_NorlelioBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr, ref exception);
              
              // Turns a native exception raised inside the call into a managed throw, so the caller
@@ -112,7 +112,7 @@ using System;
          {
              Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
              IntPtr exception = default(IntPtr);
-             void** intPtr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)behaviour) };
+             void** intPtr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)behaviour) };
              // The native call returns the bool boxed, so it must be unboxed below.
              IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInteracting_Public_Boolean_NorlelioBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr, ref exception);
              

@@ -92,7 +92,7 @@ using System;
              Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
              IntPtr exception = default(IntPtr);
              // A null character is passed as a zero pointer.
-             void** intPtr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)character) };
+             void** intPtr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)character) };
              IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanInteract_Public_Virtual_Final_New_Boolean_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr, ref exception);
              
              Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -106,7 +106,7 @@ using System;
          {
              Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
              IntPtr exception = default(IntPtr);
-             void** intPtr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)character) };
+             void** intPtr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)character) };
              // Any native exception surfaces through the check that follows this call.
              IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Interact_Public_Virtual_Final_New_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr, ref exception);
              

@@ -1,73 +1,32 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 namespace Il2Cpp
 {
     public partial class OptionsHelpers : MonoBehaviour
     {
 		/// <summary>
-		/// Linear scan of the loaded catalogue, so the first entry with a matching name wins when
-		/// names repeat, and null means no match. The string comparison is exact and
-		/// case-sensitive.
+		/// Returns the emote whose emote id equals the argument, or null.
 		/// </summary>
-		public static CharacterPerk GetPerkByName(string name)
+		public unsafe CharacterEmote GetEmoteByID(int id)
 		{
-			foreach (CharacterPerk thing in Main._characterPerks)
-			{
-				if (thing.name == name) return thing;
-			}
-			return null;
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = (IntPtr)(&id);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmoteByID_Public_CharacterEmote_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CharacterEmote>(result);
 		}
-		public static CharacterFlashlight GetFlashlightByName(string name)
+		public unsafe CharacterEmote GetEmoteBySteamItemDefId(int id)
 		{
-			foreach (CharacterFlashlight thing in Main._characterFlashlights)
-			{
-				if (thing.name == name) return thing;
-			}
-			return null;
-		}
-		public static CharacterPet GetPetByName(string name)
-		{
-			// The catalogue is fetched fresh on each call, so every lookup walks the whole list
-			// again.
-			var pets = Main.GetCharacterPets();
-			foreach(var pet in pets)
-			{
-				if (pet.name == name) return pet;
-			}
-
-			return null;
-		}
-		public static CharacterEmote GetEmoteByName(string name)
-		{
-			var emotes = Main.GetCharacterEmotes();
-			foreach (var emote in emotes)
-			{
-				if (emote.name == name) return emote;
-			}
-
-			return null;
-		}
-		/// <summary>
-		/// Returns the first emote whose id equals the argument, or null.
-		/// </summary>
-		public static CharacterEmote GetEmoteByID(int id)
-		{
-			var emotes = Main.GetCharacterEmotes();
-			foreach (var emote in emotes)
-			{
-				if (emote.id == id) return emote;
-			}
-
-			return null;
-		}
-		public static CharacterEmote GetEmoteBySteamItemDefId(int id)
-		{
-			var emotes = Main.GetCharacterEmotes();
-			foreach (var emote in emotes)
-			{
-				if (emote.id == id) return emote;
-			}
-
-			return null;
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = (IntPtr)(&id);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmoteBySteamItemDefId_Public_CharacterEmote_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CharacterEmote>(result);
 		}
 	}
 }

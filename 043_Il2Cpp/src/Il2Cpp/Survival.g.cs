@@ -55,67 +55,6 @@ public partial class Survival : GlobalEventListener
         public _SpawnAzazelInternal_d__217(IntPtr pointer) : base(pointer)
         {
         }
-
-        public unsafe int __1__state
-        {
-            get
-            {
-                IntPtr intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)intPtr;
-            }
-            set
-            {
-                *(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
-            }
-        }
-
-        public unsafe Object __2__current
-        {
-            get
-            {
-                IntPtr intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr num = *(nint*)intPtr;
-                Object result;
-                if (num == (nint)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Object>(num);
-                }
-                return result;
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-
-        public unsafe Survival __4__this
-        {
-            get
-            {
-                IntPtr intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr num = *(nint*)intPtr;
-                Survival result;
-                if (num == (nint)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Survival>(num);
-                }
-                return result;
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
     }
 
     [ObfuscatedName("Survival+<SpawnExtraCrows>d__208")]

@@ -2,55 +2,6 @@ namespace Il2Cpp;
 
 public partial class SurvivalLobbyController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ISurvivalLobbyState>
 {
-    /// <summary>
-    /// Each NativeFieldInfoPtr_* holds the native field handle used to look up that field's byte
-    /// offset; every accessor below adds that offset to the object's native address, so a handle
-    /// that is zero or belongs to another class makes reads and writes land on the wrong memory.
-    /// </summary>
-    private static readonly System.IntPtr NativeFieldInfoPtr_speakingImageGameObjects;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_speakingImages;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_onCharacterLoadedAudioSource;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_speakingTolerance;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_blockerPrefab;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_survivalPlayerIndex;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr__m_SurvivalPlayer_k__BackingField;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_m_SurvivalPlayerRendererCoroutine;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_m_Menu;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_m_ready;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_m_Robes;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_m_selectedRobe;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_dissonanceComms;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_voiceBroadcastTriggger;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_localSpeaking;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_localVoicePlayerState;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_playersSpeaking;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_matHandle;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_blocker;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_playerDropdownOpenIndex;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_lastSpeakingAlphaCheckTime;
-    
-    private static readonly System.IntPtr NativeFieldInfoPtr_lobbyStartTime;
-    
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> speakingImageGameObjects
     {
         get {
@@ -533,8 +484,6 @@ public partial class SurvivalLobbyController : ZaltaRia.Bolt.EntityEventListener
         private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
         
         // Methods
-        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-        
         /// <summary>
         /// Handles to the lambda bodies generated for Awake; they share this closure class, so they
         /// all see the same captured index and controller reference.

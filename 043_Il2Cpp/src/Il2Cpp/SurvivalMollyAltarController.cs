@@ -15,7 +15,7 @@ namespace Il2Cpp;
 /// and the field pointers resolved in the static constructor let instance data be read and written
 /// at native offsets.
 /// </summary>
-public class SurvivalMollyAltarController : SurvivalObjectBurnController
+public partial class SurvivalMollyAltarController : SurvivalObjectBurnController
 {
 	private static readonly nint NativeFieldInfoPtr_mollyIntro;
 

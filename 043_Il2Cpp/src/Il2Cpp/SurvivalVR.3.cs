@@ -12,7 +12,7 @@ namespace Il2Cpp
     /// field directly at its run-time offset, so a change goes straight into the live game object
     /// and no managed copy is kept.
     /// </summary>
-    public class SurvivalVR : UnityEngine.MonoBehaviour
+    public partial class SurvivalVR : UnityEngine.MonoBehaviour
     {
         /// <summary>
         /// Each of these pointers identifies one native field. They must be resolved before any

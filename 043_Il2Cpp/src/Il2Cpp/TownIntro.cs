@@ -12,7 +12,7 @@ namespace Il2Cpp;
 /// below is a handle into the native class for one field or method, and all of them are filled once
 /// by the static constructor.
 /// </summary>
-public class TownIntro : EntityEventListener<IIntroState>
+public partial class TownIntro : EntityEventListener<IIntroState>
 {
 	/// <summary>
 	/// The field handles follow the native field order; each one is only an offset handle and holds

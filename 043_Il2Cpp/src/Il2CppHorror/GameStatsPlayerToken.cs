@@ -187,7 +187,7 @@ public class GameStatsPlayerToken : Il2CppSystem.Object
 		// The native call receives its arguments as an array of pointers. A null packet is passed
 		// through as a zero pointer rather than rejected here.
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(packet);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(packet);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// A native exception comes back through exc and is rethrown as a managed exception only at
 		// this point, after the call has returned.
@@ -201,7 +201,7 @@ public class GameStatsPlayerToken : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(packet);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(packet);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -7,24 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppHorror {
     public partial class Menu : ZaltaRia.Bolt.GlobalEventListener {
         /// <summary>
-        /// Field addresses are computed fresh on each access from the live object pointer plus the
-        /// field's offset, so nothing here caches a raw address that could go stale if the object
-        /// moves. Throws if this wrapper no longer points at a native object.
-        /// </summary>
-        private unsafe nint FieldAddress(nint fieldInfoPtr) =>
-            (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr));
-
-        /// <summary>
-        /// A null native reference comes back as null rather than as a wrapper around address zero.
-        /// Any other value goes through the object pool, so repeated reads of the same field return
-        /// a wrapper for the same native object.
-        /// </summary>
-        private unsafe T GetObjectField<T>(nint fieldInfoPtr) where T : Il2CppObjectBase {
-            nint pointer = *(nint*)FieldAddress(fieldInfoPtr);
-            return pointer == 0 ? null : Il2CppObjectPool.Get<T>(pointer);
-        }
-
-        /// <summary>
         /// Writes go through the GC write barrier rather than a plain pointer store. Without the
         /// barrier, the collector may not see the new reference and could free or move the object
         /// the field now holds.

@@ -14,7 +14,7 @@ namespace Il2CppHorror;
 /// native object's memory directly, so this wrapper keeps no copy and changes are seen at once by
 /// native code.
 /// </summary>
-public class Menu : GlobalEventListener
+public partial class Menu : GlobalEventListener
 {
 	/// <summary>
 	/// Each handle identifies one native field of Menu; the properties resolve its offset through

@@ -41,20 +41,6 @@ namespace Il2CppHorror
 			public string localizedNameKey;
 		}
 
-		[Serializable]
-		public partial class ChallengeContainer : Il2CppSystem.Object
-		{
-			public ChallengeBase baseChallenge;
-			/// <summary>
-			/// Starts at zero until a value is assigned.
-			/// </summary>
-			public int difficultyModifier = 0;
-			public int mapModifier = 0;
-			public string expRewardText;
-			public Image mapImage;
-			public RawImage completedIcon;
-		}
-
 		public bool clearCollectables;
 		public bool clearCollectablesForMap;
 		public string clearCollectablesMap;

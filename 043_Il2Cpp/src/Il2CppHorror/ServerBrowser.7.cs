@@ -1,5 +1,6 @@
 namespace Il2CppHorror;
 
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -72,7 +72,7 @@ public class SteamInventoryItemsToken : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(packet);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(packet);
 		// Read fills itemDefinitionIds from the packet on the native side, so the array reference
 		// may be replaced after this call returns.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
@@ -87,7 +87,7 @@ public class SteamInventoryItemsToken : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(packet);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(packet);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
