@@ -340,20 +340,20 @@ public partial class GameUI : global::ZaltaRia.Bolt.GlobalEventListener
 	/// This is the left-hand VRUIPointer. The pool's type argument is the game's own VRUIPointer,
 	/// so the native field must hold that type.
 	/// </summary>
-	public unsafe global::VRUIPointer vrLeftHandUIPointer
+	public unsafe VRUIPointer vrLeftHandUIPointer
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vrLeftHandUIPointer));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			global::VRUIPointer result;
+			VRUIPointer result;
 			if (intPtr2 == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::VRUIPointer>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VRUIPointer>(intPtr2);
 			}
 			return result;
 		}
@@ -368,20 +368,20 @@ public partial class GameUI : global::ZaltaRia.Bolt.GlobalEventListener
 	/// This is the right-hand VRUIPointer, the counterpart of vrLeftHandUIPointer with its own
 	/// field offset.
 	/// </summary>
-	public unsafe global::VRUIPointer vrRightHandUIPointer
+	public unsafe VRUIPointer vrRightHandUIPointer
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vrRightHandUIPointer));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			global::VRUIPointer result;
+			VRUIPointer result;
 			if (intPtr2 == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::VRUIPointer>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VRUIPointer>(intPtr2);
 			}
 			return result;
 		}
@@ -484,20 +484,20 @@ public partial class GameUI : global::ZaltaRia.Bolt.GlobalEventListener
 	/// <summary>
 	/// This is the left-hand VRHandAdjustment, with the pool typed to the game's VRHandAdjustment.
 	/// </summary>
-	public unsafe global::VRHandAdjustment vrLeftHandAdjustment
+	public unsafe VRHandAdjustment vrLeftHandAdjustment
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vrLeftHandAdjustment));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			global::VRHandAdjustment result;
+			VRHandAdjustment result;
 			if (intPtr2 == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::VRHandAdjustment>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VRHandAdjustment>(intPtr2);
 			}
 			return result;
 		}
@@ -511,20 +511,20 @@ public partial class GameUI : global::ZaltaRia.Bolt.GlobalEventListener
 	/// <summary>
 	/// This is the right-hand VRHandAdjustment, using a separate offset from the left hand.
 	/// </summary>
-	public unsafe global::VRHandAdjustment vrRightHandAdjustment
+	public unsafe VRHandAdjustment vrRightHandAdjustment
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vrRightHandAdjustment));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			global::VRHandAdjustment result;
+			VRHandAdjustment result;
 			if (intPtr2 == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::VRHandAdjustment>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VRHandAdjustment>(intPtr2);
 			}
 			return result;
 		}

@@ -1,16 +1,12 @@
-using BehaviorDesigner.Runtime;
-using Opsive.UltimateCharacterController.Character;
-using Pathfinding;
-using Pathfinding.Examples;
-using Pathfinding.RVO;
-using Photon.Bolt;
-using TheForest.Utils;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppPathfinding;
+using ZaltaRia.Bolt;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
 namespace Il2Cpp
 {
-    public partial class SurvivalAzazelBehaviour : Photon.Bolt.EntityEventListener<IEnemyState>
+    public partial class SurvivalAzazelBehaviour : EntityEventListener<IEnemyState>
     {
         /// <summary>
         /// None of these public references is assigned in this file, so each stays null until it is

@@ -1,7 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
-using Photon.Bolt;
+using Il2Cpp;
+using Il2CppTMPro;
+using ZaltaRia.Bolt;
 
 namespace Il2CppHorror
 {

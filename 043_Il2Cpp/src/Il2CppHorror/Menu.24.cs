@@ -1,13 +1,10 @@
-using Opsive.UltimateCharacterController.Inventory;
-using Opsive.UltimateCharacterController.Items.Actions;
-using Photon.Bolt;
-using Steamworks;
-using TMPro;
+using Il2Cpp;
+using Il2CppSteamworks;
+using ZaltaRia.Bolt;
 using UnityEngine;
 using UnityEngine.InputSystem.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using static Il2CppHorror.SceneController;
 
 namespace Il2CppHorror;
 

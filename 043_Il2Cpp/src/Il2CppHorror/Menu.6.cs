@@ -1,6 +1,6 @@
 using System;
-using Steamworks;
-using TMPro;
+using Il2CppSteamworks;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -9,10 +9,7 @@ using Button = UnityEngine.UI.Button;
 using Event = UnityEngine.Event;
 using Image = UnityEngine.UI.Image;
 using Object = UnityEngine.Object;
-using Photon.Bolt;
-using Photon.Bolt.Matchmaking;
-using Photon.Bolt.Utils;
-using UdpKit;
+using ZaltaRia.Bolt;
 namespace Il2CppHorror
 {
     public partial class Menu : GlobalEventListener {
