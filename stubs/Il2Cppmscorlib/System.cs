@@ -39,6 +39,8 @@ namespace Il2CppSystem
         public Exception(IntPtr pointer) : base(pointer) { }
 
         public virtual string Message => null;
+
+        public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) { }
     }
 
     public class EventArgs : Object
@@ -70,16 +72,26 @@ namespace Il2CppSystem
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
 
-        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
+        /// <summary>The closed generic type of this open one (same arguments, same handle).</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.MakeGeneric(Pointer, HandlesOf(typeArguments))));
 
-        /// <summary>The type of the generic class closed over the arguments: one class handle per closed name.</summary>
-        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        internal static IntPtr[] HandlesOf(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> types)
         {
-            var names = new string[typeArguments.Length];
-            for (int i = 0; i < names.Length; i++)
-                names[i] = NativeRuntime.NameOf(NativeRuntime.ClassOf(typeArguments[i]?.Pointer ?? IntPtr.Zero));
-            IntPtr closed = NativeRuntime.Class("", "", NativeRuntime.NameOf(NativeRuntime.ClassOf(Pointer)) + "[" + string.Join(",", names) + "]");
-            return internal_from_handle(NativeRuntime.TypeOf(closed));
+            var handles = new IntPtr[types.Length];
+            for (int i = 0; i < handles.Length; i++)
+                handles[i] = types[i].Pointer;
+            return handles;
+        }
+
+        public RuntimeTypeHandle TypeHandle
+        {
+            get
+            {
+                var handle = new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr));
+                handle.value = Pointer;
+                return handle;
+            }
         }
     }
 }
@@ -99,5 +111,9 @@ namespace Il2CppSystem.Reflection
     public class MethodInfo : MethodBase
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The generic method instance of this method for the type arguments (same arguments, same handle).</summary>
+        public virtual MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.MakeGeneric(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.HandlesOf(typeArguments)), IntPtr.Zero));
     }
 }

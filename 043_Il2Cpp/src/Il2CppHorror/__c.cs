@@ -112,6 +112,85 @@ namespace Il2CppHorror
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__579_58;
+            private static readonly nint NativeFieldInfoPtr___9__580_0;
+            private static readonly nint NativeFieldInfoPtr___9__606_1;
+            private static readonly nint NativeFieldInfoPtr___9__607_3;
+            private static readonly nint NativeFieldInfoPtr___9__607_4;
+            private static readonly nint NativeFieldInfoPtr___9__607_5;
+            private static readonly nint NativeFieldInfoPtr___9__607_6;
+            private static readonly nint NativeFieldInfoPtr___9__607_7;
+            private static readonly nint NativeFieldInfoPtr___9__607_10;
+            private static readonly nint NativeFieldInfoPtr___9__607_11;
+            private static readonly nint NativeFieldInfoPtr___9__607_12;
+            private static readonly nint NativeFieldInfoPtr___9__607_13;
+            private static readonly nint NativeFieldInfoPtr___9__607_14;
+            private static readonly nint NativeFieldInfoPtr___9__617_0;
+            private static readonly nint NativeFieldInfoPtr___9__617_1;
+            private static readonly nint NativeFieldInfoPtr___9__617_2;
+            private static readonly nint NativeFieldInfoPtr___9__617_3;
+            private static readonly nint NativeFieldInfoPtr___9__617_4;
+            private static readonly nint NativeFieldInfoPtr___9__617_5;
+            private static readonly nint NativeFieldInfoPtr___9__617_6;
+            private static readonly nint NativeFieldInfoPtr___9__617_7;
+            private static readonly nint NativeFieldInfoPtr___9__617_8;
+            private static readonly nint NativeFieldInfoPtr___9__617_9;
+            private static readonly nint NativeFieldInfoPtr___9__620_0;
+            private static readonly nint NativeFieldInfoPtr___9__620_1;
+            private static readonly nint NativeFieldInfoPtr___9__626_0;
+            private static readonly nint NativeFieldInfoPtr___9__642_0;
+            private static readonly nint NativeFieldInfoPtr___9__643_2;
+            private static readonly nint NativeFieldInfoPtr___9__643_3;
+            private static readonly nint NativeFieldInfoPtr___9__643_4;
+            private static readonly nint NativeFieldInfoPtr___9__643_0;
+            private static readonly nint NativeFieldInfoPtr___9__643_1;
+            private static readonly nint NativeFieldInfoPtr___9__681_0;
+            private static readonly nint NativeFieldInfoPtr___9__681_1;
+            private static readonly nint NativeFieldInfoPtr___9__691_0;
+            private static readonly nint NativeFieldInfoPtr___9__691_1;
+            private static readonly nint NativeFieldInfoPtr___9__751_0;
+            private static readonly nint NativeFieldInfoPtr___9__751_1;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__Start_b__579_58_Internal_Void_Int32_0;
+            private static readonly nint NativeMethodInfoPtr__CombinePaths_b__580_0_Internal_String_String_String_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateRobesWhenAvailable_b__606_1_Internal_Boolean_CharacterData_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_3_Internal_Boolean_CharacterPerk_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_4_Internal_Int32_CharacterPerk_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_5_Internal_Boolean_CharacterFlashlight_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_6_Internal_Boolean_CharacterFlashlight_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_7_Internal_Int32_CharacterFlashlight_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_10_Internal_Boolean_CharacterEmote_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_11_Internal_Boolean_CharacterEmote_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_12_Internal_Int32_CharacterEmote_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_13_Internal_Int32_CharacterEmote_0;
+            private static readonly nint NativeMethodInfoPtr__PopulateInventoryWhenAvailable_b__607_14_Internal_Boolean_UIOutfitSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_0_Internal_Boolean_UIOutfitSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_1_Internal_Boolean_UIFlashlightSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_2_Internal_Boolean_UIFlashlightSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_3_Internal_Boolean_UIFlashlightSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_4_Internal_Int32_UIFlashlightSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_5_Internal_Boolean_UIEmoteSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_6_Internal_Boolean_UIEmoteSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_7_Internal_Boolean_UIEmoteSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_8_Internal_Int32_UIEmoteSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterOutfits_b__617_9_Internal_Int32_UIEmoteSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterPerks_b__620_0_Internal_Boolean_UIPerkSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__ShowCharacterPerks_b__620_1_Internal_Boolean_UIPerkSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__OnLobbyPetsTabClick_b__626_0_Internal_Boolean_UIPetSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__UpdateLockedRobes_b__642_0_Internal_Boolean_CharacterData_0;
+            private static readonly nint NativeMethodInfoPtr__SelectPurchasedItem_b__643_2_Internal_Boolean_UIFlashlightSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__SelectPurchasedItem_b__643_3_Internal_Boolean_UIPetSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__SelectPurchasedItem_b__643_4_Internal_Boolean_UIEmoteSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__SelectPurchasedItem_b__643_0_Internal_Boolean_UIOutfitSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__SelectPurchasedItem_b__643_1_Internal_Boolean_UIOutfitSelectionType_0;
+            private static readonly nint NativeMethodInfoPtr__LoadMain_b__681_0_Internal_Boolean_VoicePlayerState_0;
+            private static readonly nint NativeMethodInfoPtr__LoadMain_b__681_1_Internal_String_VoicePlayerState_0;
+            private static readonly nint NativeMethodInfoPtr__ShowGameStats_b__691_0_Internal_Int32_GameStatsAwardEntry_0;
+            private static readonly nint NativeMethodInfoPtr__ShowGameStats_b__691_1_Internal_Int32_GameStatsAwardEntry_0;
+            private static readonly nint NativeMethodInfoPtr__OnEvent_b__751_0_Internal_Boolean_VoicePlayerState_0;
+            private static readonly nint NativeMethodInfoPtr__OnEvent_b__751_1_Internal_String_VoicePlayerState_0;
+
             /// <summary>
             /// Resolves every native pointer once, before any member is used; the constructor and
             /// all callbacks read these fields, so a lookup added elsewhere would run after they
@@ -212,6 +291,8 @@ namespace Il2CppHorror
                 __c.NativeMethodInfoPtr__OnEvent_b__751_0_Internal_Boolean_VoicePlayerState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672206);
                 __c.NativeMethodInfoPtr__OnEvent_b__751_1_Internal_String_VoicePlayerState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672207);
             }
+
+            public __c(IntPtr pointer) : base(pointer) { }
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (Il2Cppmscorlib interop): the native dictionary class.
+// Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (Il2Cppmscorlib interop).
 using System;
 
 namespace Il2CppSystem.Collections.Generic
