@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.ScriptableObject (UnityEngine.CoreModule interop): an engine asset object.
+// Stand-in for UnityEngine.ScriptableObject (UnityEngine.CoreModule interop): an asset object with no scene presence.
 using System;
 
 namespace UnityEngine
@@ -6,5 +6,7 @@ namespace UnityEngine
     public class ScriptableObject : Object
     {
         public ScriptableObject(IntPtr pointer) : base(pointer) { }
+
+        public ScriptableObject() { }
     }
 }
