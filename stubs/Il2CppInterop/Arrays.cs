@@ -59,6 +59,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStructArray(IntPtr nativeObject) : base(nativeObject) { }
 
+        // An int size would otherwise bind to the pointer constructor (int converts to nint).
+        public Il2CppStructArray(int size) : this((long)size) { }
+
         public Il2CppStructArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T))) { }
 
@@ -88,6 +91,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : InteropTypes.Il2CppObjectBase
     {
         public Il2CppReferenceArray(IntPtr nativeObject) : base(nativeObject) { }
+
+        // An int size would otherwise bind to the pointer constructor (int converts to nint).
+        public Il2CppReferenceArray(int size) : this((long)size) { }
 
         public Il2CppReferenceArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, IntPtr.Size)) { }
@@ -119,6 +125,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     {
         public Il2CppStringArray(IntPtr nativeObject) : base(nativeObject) { }
+
+        // An int size would otherwise bind to the pointer constructor (int converts to nint).
+        public Il2CppStringArray(int size) : this((long)size) { }
 
         public Il2CppStringArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<string>.NativeClassPtr, size, IntPtr.Size)) { }

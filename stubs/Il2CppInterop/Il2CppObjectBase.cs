@@ -101,6 +101,10 @@ namespace Il2CppInterop.Runtime
                 nativeClassPtr = NativeRuntime.Class("mscorlib.dll", "System", type == typeof(object) ? "Object" : type.Name);
             else if (!type.IsGenericParameter)
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            // Blittable engine structs and stand-ins have no class lookup of their own; they get the
+            // class their managed name stands for, so generic classes can close over them.
+            if (nativeClassPtr == IntPtr.Zero && !type.IsGenericParameter)
+                nativeClassPtr = NativeRuntime.ClassFor(type);
         }
 
         public static IntPtr NativeClassPtr
