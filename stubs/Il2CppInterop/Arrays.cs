@@ -11,6 +11,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         protected Il2CppArrayBase(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>Wraps a native array of T as the array type that fits T (strings, value types or objects).</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero)
+                return null;
+            if (typeof(T) == typeof(string))
+                return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+            Type array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
+        }
+
         public int Length => (int)NativeRuntime.ArrayLength(Pointer);
 
         public int Count => Length;

@@ -11,6 +11,9 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        // The wrappers of native Finalize methods override or hide this (as the interop of mscorlib declares it).
+        public virtual void Finalize() { }
     }
 
     public class ValueType : Object
@@ -65,6 +68,23 @@ namespace Il2CppSystem
         /// <summary>The reflection object of a native type handle; one wrapper per handle.</summary>
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
+
+        /// <summary>The closed generic type: one stable class per definition and type arguments.</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var names = new System.Collections.Generic.List<string>();
+            foreach (Type t in typeArguments)
+                names.Add(NativeRuntime.NameOf(t?.Pointer ?? IntPtr.Zero));
+            IntPtr klass = NativeRuntime.Class("", "", NativeRuntime.NameOf(IL2CPP.il2cpp_class_from_type(Pointer)) + "[" + string.Join(",", names) + "]");
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
+        }
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
+    }
+
+    public struct RuntimeTypeHandle
+    {
+        public IntPtr value;
     }
 }
 
@@ -83,5 +103,16 @@ namespace Il2CppSystem.Reflection
     public class MethodInfo : MethodBase
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The generic method closed over the type arguments: one stable method handle per instantiation.</summary>
+        public unsafe MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(Pointer);
+            var names = new System.Collections.Generic.List<string>();
+            foreach (Type t in typeArguments)
+                names.Add(NativeRuntime.NameOf(t?.Pointer ?? IntPtr.Zero));
+            IntPtr closed = NativeRuntime.Method(NativeRuntime.Class("", "", NativeRuntime.NameOf(method)), "[" + string.Join(",", names) + "]");
+            return new MethodInfo(IL2CPP.il2cpp_method_get_object(closed, IntPtr.Zero));
+        }
     }
 }

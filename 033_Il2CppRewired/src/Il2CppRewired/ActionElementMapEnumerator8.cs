@@ -11,6 +11,35 @@ public sealed unsafe partial class Player
         {
             public sealed unsafe partial class ActionElementMapEnumerator8 : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_lSwckeDcxdeaMidWinSglzHWDjlCB;
+                private static readonly System.IntPtr NativeFieldInfoPtr_oDbrBrHEaxWpbbSkftscsJilWkUx;
+                private static readonly System.IntPtr NativeFieldInfoPtr_HPOqdUUpbpetCbvQzesjSjbNsNBGA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_GWWrBOQbSkFqHSfkiNRGWKZfjWZr;
+                private static readonly System.IntPtr NativeFieldInfoPtr_BpBTGUtfWdpaKNopKDVPCsHgCvjqA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_wOJZGocivaWqByHrjmVgfxCFlxUF;
+                private static readonly System.IntPtr NativeFieldInfoPtr_sFYdjYjXFVmxHjJprAmsebeZEUTw;
+                private static readonly System.IntPtr NativeFieldInfoPtr_xIGBdVHuZFdFqXyuNTovVEZxEHtgA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_EzZSkmgrItoxDDykjfYdeWlgcvbP;
+                private static readonly System.IntPtr NativeFieldInfoPtr_uKMfhjXfhtQawEWOXPTsJIgXOPnr;
+                private static readonly System.IntPtr NativeFieldInfoPtr_apSUrGsjHFqAbrLHeuTrSXTdkBOX;
+                private static readonly System.IntPtr NativeFieldInfoPtr_xJDZPxEUfiSxKhtGtVwBjoGndzEt;
+                private static readonly System.IntPtr NativeFieldInfoPtr_skQJftLxszkcVsNMNSCqsyQeeyvs;
+                private static readonly System.IntPtr NativeFieldInfoPtr_pOZQrPJrEtsTkamqKknLqcZzOuCv;
+                private static readonly System.IntPtr NativeFieldInfoPtr_wfYrqsgkbJzfiDlqzYGKuRyHpXMG;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_BDHSQxGCBsLvidVqGFWApevCOkvW_Private_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                private static readonly System.IntPtr slotIndexPtr;
+                private static readonly System.IntPtr controllerMapsPtr;
+                private static readonly System.IntPtr actionElementEnumeratorPtr;
+
                 static ActionElementMapEnumerator8()
                 {
                     // The native class is resolved as a nested type of MapHelper by its runtime
@@ -54,6 +83,9 @@ public sealed unsafe partial class Player
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator8>.NativeClassPtr, 100668130);
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator8>.NativeClassPtr, 100668131);
                     NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator8>.NativeClassPtr, 100668132);
+                    slotIndexPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "slotIndex");
+                    controllerMapsPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "controllerMaps");
+                    actionElementEnumeratorPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "actionElementEnumerator");
                 }
                 
                 /// <summary>

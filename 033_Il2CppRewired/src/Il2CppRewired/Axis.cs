@@ -78,47 +78,14 @@ public partial class Controller
 
         private static readonly IntPtr NativeMethodInfoPtr_CalculateValue_Internal_Single_UpdateLoopType_AxisCalibration_0;
 
-        /// <summary>
-        /// Reads and writes the struct in place inside the native object. A read returns a copy, so
-        /// changing a member of the result does not reach the object; assign the whole value back
-        /// instead.
-        /// </summary>
-        public unsafe AxisRange Range
-        {
-            get
-            {
-                return *(AxisRange*)((nint)this.Pointer + (nint)NativeFieldInfoPtr_Range);
-            }
-            // The write goes straight into native memory and skips any native setter logic, so
-            // nothing on the native side is told that the range changed.
-            set
-            {
-                *(AxisRange*)((nint)this.Pointer + (nint)NativeFieldInfoPtr_Range) = value;
-            }
-        }
 
-        /// <summary>
-        /// Reference field in the native object, exposed through a managed wrapper.
-        /// </summary>
-        public unsafe HardwareAxisInfo HardwareInfo
-        {
-            get
-            {
-                // A zero pointer means the native field is unset, so the getter returns null
-                // rather than a wrapper around address zero.
-                IntPtr fieldValue = *(IntPtr*)((nint)this.Pointer + (nint)NativeFieldInfoPtr_HardwareInfo);
-                // A new wrapper is made on every read, so two reads are not the same managed
-                // reference even when they point to the same native object.
-                return (fieldValue != IntPtr.Zero) ? new HardwareAxisInfo(fieldValue) : null;
-            }
-            set
-            {
-                // The store goes through the GC write barrier so the native collector sees the new
-                // reference; a plain pointer write could let the referenced object be freed while
-                // still in use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)this.Pointer + (nint)NativeFieldInfoPtr_HardwareInfo, IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
+        private static readonly System.IntPtr NativeMethodInfoPtr_RfLhECBrmoSAuUFxxJwTvZJzgwiuA_Internal_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_lCVQqnirJIPTBQEjJQdzQRxDttSM_Internal_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_yeJIIEPVtpDQdDCdXgVLgOWacUsTB_Internal_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FEvBJkPZnMrqaaBDVlPNNBufpbuo_Internal_Void_AxisCalibration_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WaNlEwLGWlEHuFVBsAkSFrvJMQTaA_Internal_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WGNjnPthNHRYKMPNuVIrALqFUfyc_Internal_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_vvllVrmPmGSfmAiPKWpLKAaZJcve_Internal_Void_0;
 
         /// <summary>
         /// Resolves the native Axis class nested under Controller before any field or method
@@ -130,8 +97,6 @@ public partial class Controller
             // Runs the native static initializer first so field offsets and method handles are
             // read from a fully initialized class.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr);
-            // Field handles read here are used as byte offsets from the object pointer by Range
-            // and HardwareInfo; a wrong name gives a wrong offset and corrupt reads.
             NativeFieldInfoPtr_Range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, "eQIIPxGvopaSqUZzYHzkFlxVsYsT");
             NativeFieldInfoPtr_HardwareInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, "fzzkLLIistIuAlLCPzLMFEPVKHOk");
             // Each token must match the game's metadata for this exact build; a mismatch binds a
@@ -167,6 +132,13 @@ public partial class Controller
             NativeMethodInfoPtr_ResetTimers_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664106);
             NativeMethodInfoPtr_SetRawValue_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664107);
             NativeMethodInfoPtr_CalculateValue_Internal_Single_UpdateLoopType_AxisCalibration_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664108);
+            NativeMethodInfoPtr_RfLhECBrmoSAuUFxxJwTvZJzgwiuA_Internal_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "RfLhECBrmoSAuUFxxJwTvZJzgwiuA", "System.Single");
+            NativeMethodInfoPtr_lCVQqnirJIPTBQEjJQdzQRxDttSM_Internal_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "lCVQqnirJIPTBQEjJQdzQRxDttSM", "System.Single");
+            NativeMethodInfoPtr_yeJIIEPVtpDQdDCdXgVLgOWacUsTB_Internal_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "yeJIIEPVtpDQdDCdXgVLgOWacUsTB", "System.Single");
+            NativeMethodInfoPtr_FEvBJkPZnMrqaaBDVlPNNBufpbuo_Internal_Void_AxisCalibration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "FEvBJkPZnMrqaaBDVlPNNBufpbuo", "System.Void", "AxisCalibration");
+            NativeMethodInfoPtr_WaNlEwLGWlEHuFVBsAkSFrvJMQTaA_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "WaNlEwLGWlEHuFVBsAkSFrvJMQTaA", "System.Void");
+            NativeMethodInfoPtr_WGNjnPthNHRYKMPNuVIrALqFUfyc_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "WGNjnPthNHRYKMPNuVIrALqFUfyc", "System.Void");
+            NativeMethodInfoPtr_vvllVrmPmGSfmAiPKWpLKAaZJcve_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "vvllVrmPmGSfmAiPKWpLKAaZJcve", "System.Void");
         }
 
         /// <summary>

@@ -109,7 +109,7 @@ namespace Il2CppRewired
 
                     [CallerCount(0)]
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566164, XrefRangeEnd = 566165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                    public override unsafe void Refresh()
+                    public virtual unsafe void Refresh()
                     {
                         // Throws early on a wrapper whose native pointer is zero, before any
                         // native call is made.

@@ -207,19 +207,19 @@ namespace Il2CppRewired
 
 			public int Index
 			{
-				get => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qnXpLjktzlJXyuQVEKVOmKoHlSZe));
-				set => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qnXpLjktzlJXyuQVEKVOmKoHlSZe)) = value;
+				get => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IdFieldInfoPtr));
+				set => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IdFieldInfoPtr)) = value;
 			}
 
 			public string Label
 			{
 				// Each read copies the native string into a new managed string. Each write
 				// allocates a new native string and stores it through the write barrier.
-				get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inWTXukeoamPsXEnqGhrcpituaTTA)));
+				get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NameFieldInfoPtr)));
 				set
 				{
 					var obj = Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inWTXukeoamPsXEnqGhrcpituaTTA)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NameFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -227,28 +227,28 @@ namespace Il2CppRewired
 			{
 				// Reads the field at the managed enum's width, which is correct only while that
 				// width matches the native field.
-				get => *(CompoundControllerElementType*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwlbIJELajLOWngDyQSoPjTnUWkw));
-				set => *(CompoundControllerElementType*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwlbIJELajLOWngDyQSoPjTnUWkw)) = value;
+				get => *(CompoundControllerElementType*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(TypeFieldInfoPtr));
+				set => *(CompoundControllerElementType*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(TypeFieldInfoPtr)) = value;
 			}
 
 			public int Slot
 			{
-				get => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgfBRtnvmMCLOgTfMTcRJOWomNiEb));
-				set => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgfBRtnvmMCLOgTfMTcRJOWomNiEb)) = value;
+				get => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ElementCountFieldInfoPtr));
+				set => *(int*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ElementCountFieldInfoPtr)) = value;
 			}
 
 			public Il2CppReferenceArray<SubElement> Children
 			{
 				get
 				{
-					var ptr = *(IntPtr*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LmDiLVxGOwjFUgNngDBesfSgOSHlA));
+					var ptr = *(IntPtr*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ElementsFieldInfoPtr));
 					// Null when the native field holds no array.
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<SubElement>>(ptr);
 				}
 				set
 				{
 					var obj = Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LmDiLVxGOwjFUgNngDBesfSgOSHlA)), Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(ElementsFieldInfoPtr)), Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -256,13 +256,13 @@ namespace Il2CppRewired
 			{
 				get
 				{
-					var ptr = *(IntPtr*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HlLRXnlhPhnDlNGsfSEbhMjggjpN));
+					var ptr = *(IntPtr*) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerFieldInfoPtr));
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller>(ptr);
 				}
 				set
 				{
 					var obj = Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HlLRXnlhPhnDlNGsfSEbhMjggjpN)), Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(ControllerFieldInfoPtr)), Il2CppObjectBaseToPtr(value));
 				}
 			}
 

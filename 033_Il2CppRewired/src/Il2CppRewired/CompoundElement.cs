@@ -85,6 +85,13 @@ namespace Il2CppRewired
                 }
             }
 
+            private static readonly System.IntPtr NativeMethodInfoPtr_WufaTbjhSKRZINwdAJOYYrJgaLfE_Internal_Boolean_Element_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_pLYqskZblurHFzrkmCufgsUtTbKwA_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_srqrpFWZRjqjeuEwLcpVPKfYtSXL_Private_Int32_Element_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_IeNyzGhJbXKPevZZwcTsDJuCmizo_Private_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_lkYFWmACQkmVZuvcfDgbRbfnKgEj_Internal___Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_iDxdzWAuYVVvwswdeHOhNUQXbYMtA_Internal___Int32_byref_Int32_0;
+
             /// <summary>
             /// Binds the class under Controller and every field and method handle once; the getters
             /// above use only method handles, while the field handles stay resolved for direct
@@ -130,6 +137,12 @@ namespace Il2CppRewired
                 NativeMethodInfoPtr_InsertElement_Private_Boolean_Element_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100664165);
                 NativeMethodInfoPtr_IsValidIndex_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100664166);
                 NativeMethodInfoPtr_GetFreeIndex_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100664167);
+                NativeMethodInfoPtr_WufaTbjhSKRZINwdAJOYYrJgaLfE_Internal_Boolean_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "WufaTbjhSKRZINwdAJOYYrJgaLfE", "System.Boolean", "Element");
+                NativeMethodInfoPtr_pLYqskZblurHFzrkmCufgsUtTbKwA_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "pLYqskZblurHFzrkmCufgsUtTbKwA", "System.Void");
+                NativeMethodInfoPtr_srqrpFWZRjqjeuEwLcpVPKfYtSXL_Private_Int32_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "srqrpFWZRjqjeuEwLcpVPKfYtSXL", "System.Int32", "Element");
+                NativeMethodInfoPtr_IeNyzGhJbXKPevZZwcTsDJuCmizo_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "IeNyzGhJbXKPevZZwcTsDJuCmizo", "System.Int32");
+                NativeMethodInfoPtr_lkYFWmACQkmVZuvcfDgbRbfnKgEj_Internal___Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "lkYFWmACQkmVZuvcfDgbRbfnKgEj", "", "", "System.Int32");
+                NativeMethodInfoPtr_iDxdzWAuYVVvwswdeHOhNUQXbYMtA_Internal___Int32_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "iDxdzWAuYVVvwswdeHOhNUQXbYMtA", "", "", "System.Int32", "byref", "System.Int32");
             }
 
             private static readonly IntPtr IdFieldInfoPtr;

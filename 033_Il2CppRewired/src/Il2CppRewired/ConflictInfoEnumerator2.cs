@@ -13,7 +13,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppRewired.Utils;
 using Il2CppRewired.Utils.Classes;
 using Il2CppRewired;
-using Il2CppRewired.Utils.Interfaces;
 
 namespace Il2CppRewired;
 
@@ -25,6 +24,22 @@ public sealed partial class Player
 		{
 			public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_WrIxzlioUyNGBRFBqOViAjsMpJKp;
+				private static readonly System.IntPtr NativeFieldInfoPtr_cNsacpqoVmztHVwgVTXMrDhPFcRN;
+				private static readonly System.IntPtr NativeFieldInfoPtr_KbifLsePjYezPFiSHbwgTtUcFarb;
+				private static readonly System.IntPtr NativeFieldInfoPtr_gaoVBuFveGrrWTFHEGDKwhkKDgvFA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_bTIsEssjoltvPvSZqIbaNDXHnFxR;
+				private static readonly System.IntPtr NativeFieldInfoPtr_UslgBwnSiurfNGUBAiaNWdXtvRqH;
+				private static readonly System.IntPtr NativeFieldInfoPtr_mqiqJXbddOCgIUlOnThkizzWcghE;
+				private static readonly System.IntPtr NativeFieldInfoPtr_DDgaXXmcGjQCPcPXyvCqHCpFWdTM;
+				private static readonly System.IntPtr NativeFieldInfoPtr_pxNKEeWpYMUOqgMZDpsJlYMDnaFS;
+				private static readonly System.IntPtr NativeFieldInfoPtr_LKQxBTDIkcdRWHbANImgUEnUECLuA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_sEmVLfWBdHKYSmNmFlWnQShJjmkt;
+				private static readonly System.IntPtr NativeFieldInfoPtr_QcDwmsRttFdLTsgaXGnCtQtSHHSf;
+				private static readonly System.IntPtr NativeFieldInfoPtr_oCdZNloFUQAcByoWqBnLcrkDUtQt;
+				private static readonly System.IntPtr NativeFieldInfoPtr_rxjsVSJpFpNkrTgULvyGgDZrOgxx;
+				private static readonly System.IntPtr NativeMethodInfoPtr_JvuVezLQxqNohRmmzbIFjOdKumXgA_Private_Void_0;
+
 				static ConflictInfoEnumerator2()
 				{
 					// The nested native class is found by name inside ConflictCheckingHelper, so

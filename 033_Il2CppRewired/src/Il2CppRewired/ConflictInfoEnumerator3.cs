@@ -16,6 +16,18 @@ public sealed partial class ConflictCheckingHelper : Utils.Classes.CodeHelper
 {
 public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_Position;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+	private static readonly System.IntPtr NativeFieldInfoPtr_LastCheck;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Source;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Cursor;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Mode;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Iterator;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Handler;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Context;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
+
 	static ConflictInfoEnumerator3()
 	{
 		// The native class is a nested type looked up by its runtime name under

@@ -251,7 +251,7 @@ public partial class Controller : Il2CppSystem.Object
         {
             get
             {
-                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VcdMMaNuOSUUVbKhuFnJettNyaaH);
+                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(pollingInfoFieldPtr);
                 // As in the iterator, this returns a boxed copy of the stored struct, not a view
                 // into the enumerator.
                 return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)address));
@@ -262,12 +262,12 @@ public partial class Controller : Il2CppSystem.Object
         {
             get
             {
-                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ROUlYsPfLQJWOduyflcnyOPjDeDl);
+                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr);
                 return *(int*)address;
             }
             set
             {
-                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ROUlYsPfLQJWOduyflcnyOPjDeDl);
+                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr);
                 *(int*)address = value;
             }
         }
@@ -276,7 +276,7 @@ public partial class Controller : Il2CppSystem.Object
         {
             get
             {
-                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NpUcZrqvOespWDhlLbOsJIVwTMNh);
+                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr);
                 IntPtr pointer = *(IntPtr*)address;
                 // A zero field maps to null rather than to a wrapper over address zero.
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller>(pointer);
@@ -284,7 +284,7 @@ public partial class Controller : Il2CppSystem.Object
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NpUcZrqvOespWDhlLbOsJIVwTMNh), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -292,14 +292,14 @@ public partial class Controller : Il2CppSystem.Object
         {
             get
             {
-                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hZhtKixKFHaYPbNZgsINjPkAiIjNA);
+                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stepFieldPtr);
                 return *(int*)address;
             }
             set
             {
                 // Same raw int write as State. No barrier is needed because the field holds no
                 // reference.
-                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hZhtKixKFHaYPbNZgsINjPkAiIjNA);
+                byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stepFieldPtr);
                 *(int*)address = value;
             }
         }

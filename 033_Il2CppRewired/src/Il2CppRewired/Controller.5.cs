@@ -12,6 +12,26 @@ public partial class Controller : Il2CppSystem.Object
         {
             public partial class AxisDataFields : Element.ElementAction.ElementActionCallback
             {
+                private static readonly System.IntPtr defaultValueFieldPtr;
+                private static readonly System.IntPtr sensitivity2FieldPtr;
+                private static readonly System.IntPtr deadZoneFieldPtr;
+                private static readonly System.IntPtr gravityFieldPtr;
+                private static readonly System.IntPtr offsetFieldPtr;
+                private static readonly System.IntPtr scaleValueFieldPtr;
+                private static readonly System.IntPtr thresholdFieldPtr;
+                private static readonly System.IntPtr rawValueFieldPtr;
+                private static readonly System.IntPtr deadZone2FieldPtr;
+                private static readonly System.IntPtr sensitivityFieldPtr;
+                private static readonly System.IntPtr offset2FieldPtr;
+                private static readonly System.IntPtr currentValueGetterPtr;
+                private static readonly System.IntPtr previousValueGetterPtr;
+                private static readonly System.IntPtr minValueGetterPtr;
+                private static readonly System.IntPtr maxValueGetterPtr;
+                private static readonly System.IntPtr booleanMethodPtr;
+                private static readonly System.IntPtr singleMethodPtr;
+                private static readonly System.IntPtr executeMethodPtr;
+                private static readonly System.IntPtr constructorMethodPtr;
+
                 /// <summary>
                 /// Resolves every native handle once, before any member runs; later members depend
                 /// on all of these being set.

@@ -193,6 +193,9 @@ namespace Il2CppRewired
 
             private static readonly IntPtr NativeMethodInfoPtr_Reset_Internal_Void_0;
 
+            private static readonly System.IntPtr NativeMethodInfoPtr_FJoQCYratATWzULsODCeoXWMDVbq_Internal_get_ButtonStateFlags_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_QHLjczIVjgRXjLEJwgthpehtVzE_Internal_Void_0;
+
             /// <summary>
             /// Order matters here: the class pointer must be resolved from the outer Controller
             /// class before the runtime class init and before any field or method lookup, since
@@ -237,6 +240,8 @@ namespace Il2CppRewired
                 Controller.Button.NativeMethodInfoPtr_UpdateValue_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100664138);
                 Controller.Button.NativeMethodInfoPtr_ResetLoop_Internal_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100664139);
                 Controller.Button.NativeMethodInfoPtr_Reset_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100664140);
+                NativeMethodInfoPtr_FJoQCYratATWzULsODCeoXWMDVbq_Internal_get_ButtonStateFlags_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "FJoQCYratATWzULsODCeoXWMDVbq", "ButtonStateFlags");
+                NativeMethodInfoPtr_QHLjczIVjgRXjLEJwgthpehtVzE_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "QHLjczIVjgRXjLEJwgthpehtVzE", "System.Void");
             }
 
             /// <summary>

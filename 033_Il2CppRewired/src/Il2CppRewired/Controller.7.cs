@@ -13,7 +13,6 @@ using Il2CppRewired.Data.Mapping;
 using Il2CppRewired;
 using static Il2CppRewired.Controller;
 using Il2CppRewired.ControllerExtensions;
-using static Il2CppRewired.HID.HIDControllerCalibrationMap;
 
 namespace Il2CppRewired;
 
@@ -166,11 +165,11 @@ public partial class Controller : Il2CppSystem.Object
 			{
 				// Reads the field straight from native memory at its runtime offset, so no native
 				// getter or side effect runs.
-				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_evatwZDxHVhPSvLkOiribnozxreiA));
+				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isActiveFieldPtr));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_evatwZDxHVhPSvLkOiribnozxreiA)) = value;
+				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isActiveFieldPtr)) = value;
 			}
 		}
 
@@ -180,7 +179,7 @@ public partial class Controller : Il2CppSystem.Object
 			{
 				// A null native reference maps to a C# null rather than a wrapper around a zero
 				// pointer.
-				IntPtr loadedPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fuVVJeNPjIGsaeSzACpupNnXrgrL));
+				IntPtr loadedPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(hardwareInfoFieldPtr));
 				// The object pool hands back a managed wrapper for the native pointer.
 				return loadedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareButtonInfo>(loadedPtr);
 			}
@@ -190,7 +189,7 @@ public partial class Controller : Il2CppSystem.Object
 				// Reference fields go through the GC write barrier so the native collector sees
 				// the new reference; a plain pointer store could let it miss the object. A null
 				// value stores a null reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fuVVJeNPjIGsaeSzACpupNnXrgrL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(hardwareInfoFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -257,7 +256,7 @@ public partial class Controller : Il2CppSystem.Object
 
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566160, XrefRangeEnd = 566161, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				public override unsafe void Apply()
+				public virtual unsafe void Apply()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* intPtr = stackalloc IntPtr[1];

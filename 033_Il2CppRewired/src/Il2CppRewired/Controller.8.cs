@@ -4,6 +4,20 @@ public partial class Controller : Il2CppSystem.Object
 {
     public sealed partial class Hat : Controller.CompoundElement
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_IpgsheGLUwLnJGIQAxUGBQEEeeikA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_VqpDODMHwIlmnrBzdjBUmIsKsHLT;
+        private static readonly System.IntPtr NativeFieldInfoPtr_wSOcOeGoxXclgWSfWBAvDryCOZEPB;
+        private static readonly System.IntPtr NativeFieldInfoPtr_SSswdtFTtgTtDWwdQDIJjAzVGLVA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_swEViCroikeQpBtFilWYpJgJIUwH;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ZQqbSFbgiCPlVkTpaiVGrQiwwUmu;
+        private static readonly System.IntPtr NativeFieldInfoPtr_TQBeLufLArNCkWUHwvDnSpQfOsRZ;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bttKidFwUHEojyEHURTBZRpyBRrdA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_AMWfdRAxRKtrEBBdcwIIjEOdTuLL;
+        private static readonly System.IntPtr NativeFieldInfoPtr_EBTiGZYTwzYhKdevnrXDDURkoaTq;
+        private static readonly System.IntPtr NativeMethodInfoPtr_VemTStXfXrIsdaQWUBvMMdXulhEY_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BLuhWWiEjzswwjJjRbxJmgmbTOgR_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_kSnGnWjGpVGghPYcZubwJnLrcLNGA_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
         static Hat()
         {
             // The nested class pointer must be resolved from the Controller pointer before

@@ -51,6 +51,19 @@ public sealed partial class Player
             private static readonly nint NativeMethodInfoPtr_IControllerSet_IndexOf_0;
             private static readonly nint NativeMethodInfoPtr_IControllerSet_GetControllerWithTag_0;
             
+            private static readonly System.IntPtr NativeMethodInfoPtr_HINYQIsqEmvNNwHHiijJFWQdeElGb_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_YHUUatPjhgUQjalbPNZKRYOHUiic_Public_get_IList_1___0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DmsYePBpPqkBSTGtwiSFZJittjcq_Public_Virtual_Final_New_get_ControllerType_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_VFtSeXykcMsAFrDgTtNHVqeOMggl_Public_Void_gkFtqSotlvjTxqHWDAWBgsGdsVUL_____0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SDOwRRMeHlRfYEikeInsEoUREgqkA_Public_Virtual_Final_New_Int32_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_BFtFQuKJPvDmowVfZvDZUjthHpWgb_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_aDTWAvwJDeCLlGzuGUJORYARFABdA_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_aDTWAvwJDeCLlGzuGUJORYARFABdA_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0;
+
             static ControllerCollection()
             {
                 // The open generic native type is found by nested name, closed over the native
@@ -100,6 +113,18 @@ public sealed partial class Player
                 NativeMethodInfoPtr_IControllerSet_Contains_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667720);
                 NativeMethodInfoPtr_IControllerSet_IndexOf_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667721);
                 NativeMethodInfoPtr_IControllerSet_GetControllerWithTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667722);
+                NativeMethodInfoPtr_HINYQIsqEmvNNwHHiijJFWQdeElGb_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "HINYQIsqEmvNNwHHiijJFWQdeElGb", "System.Int32");
+                NativeMethodInfoPtr_YHUUatPjhgUQjalbPNZKRYOHUiic_Public_get_IList_1___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "YHUUatPjhgUQjalbPNZKRYOHUiic", "IList`1[]", "");
+                NativeMethodInfoPtr_DmsYePBpPqkBSTGtwiSFZJittjcq_Public_Virtual_Final_New_get_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "DmsYePBpPqkBSTGtwiSFZJittjcq", "ControllerType");
+                NativeMethodInfoPtr_VFtSeXykcMsAFrDgTtNHVqeOMggl_Public_Void_gkFtqSotlvjTxqHWDAWBgsGdsVUL_____0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "VFtSeXykcMsAFrDgTtNHVqeOMggl", "System.Void", "gkFtqSotlvjTxqHWDAWBgsGdsVUL", "", "", "", "");
+                NativeMethodInfoPtr_SDOwRRMeHlRfYEikeInsEoUREgqkA_Public_Virtual_Final_New_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "SDOwRRMeHlRfYEikeInsEoUREgqkA", "System.Int32", "System.String");
+                NativeMethodInfoPtr_BFtFQuKJPvDmowVfZvDZUjthHpWgb_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "BFtFQuKJPvDmowVfZvDZUjthHpWgb", "System.Void");
+                NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_aDTWAvwJDeCLlGzuGUJORYARFABdA_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_GetEntry", "aDTWAvwJDeCLlGzuGUJORYARFABdA", "Controller");
+                NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_aDTWAvwJDeCLlGzuGUJORYARFABdA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_AddEntry", "System.Void", "aDTWAvwJDeCLlGzuGUJORYARFABdA");
+                NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_RemoveController", "System.Void", "Controller");
+                NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_Contains", "System.Boolean", "Controller");
+                NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_IndexOf", "System.Int32", "Controller");
+                NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag", "Controller", "System.String");
             }
         }
     }

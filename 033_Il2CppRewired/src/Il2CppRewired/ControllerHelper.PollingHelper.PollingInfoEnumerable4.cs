@@ -225,6 +225,8 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+				private static readonly System.IntPtr NativeMethodInfoPtr_nHUxFTOncrjKsASUTbuWuIPCkszH_Private_Void_0;
+
 				/// <summary>
 				/// The static constructor resolves this nested class by its native name under
 				/// PollingHelper. It runs the native class initializer before looking up fields and
@@ -257,6 +259,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator>.NativeClassPtr, 100668476u);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator>.NativeClassPtr, 100668477u);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator>.NativeClassPtr, 100668478u);
+					NativeMethodInfoPtr_nHUxFTOncrjKsASUTbuWuIPCkszH_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, false, "nHUxFTOncrjKsASUTbuWuIPCkszH", "System.Void");
 				}
 
 				[CallerCount(0)]

@@ -22,8 +22,8 @@ public sealed unsafe partial class Player : Il2CppSystem.Object {
                 /// conversion throws before any memory is touched.
                 /// </summary>
                 public unsafe int State {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cLBcDrULUWatbFlDLklEsPJksOwGA));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cLBcDrULUWatbFlDLklEsPJksOwGA)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field1));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field1)) = value;
                 }
 
                 public unsafe ControllerMap CurrentMap {
@@ -43,9 +43,9 @@ public sealed unsafe partial class Player : Il2CppSystem.Object {
                 }
 
                 public unsafe Player.ControllerHelper.MapHelper Parent {
-                    get { var fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VEegONBDwkcXMpBvTaHRGqNERrLdA)); return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.MapHelper>(fieldPtr); }
+                    get { var fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4)); return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.MapHelper>(fieldPtr); }
                     // Uses the same write-barrier store as CurrentMap.
-                    set { var il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (IntPtr)((byte*)il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VEegONBDwkcXMpBvTaHRGqNERrLdA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)); }
+                    set { var il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (IntPtr)((byte*)il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)); }
                 }
 
                 /// <summary>
@@ -58,8 +58,8 @@ public sealed unsafe partial class Player : Il2CppSystem.Object {
                 }
 
                 public unsafe ControllerType TargetType {
-                    get => *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zoswDPpeDCdXFPOgoRcCXaLIMDMn));
-                    set => *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zoswDPpeDCdXFPOgoRcCXaLIMDMn)) = value;
+                    get => *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6));
+                    set => *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6)) = value;
                 }
 
                 public unsafe int Flags {
@@ -73,30 +73,30 @@ public sealed unsafe partial class Player : Il2CppSystem.Object {
                 }
 
                 public unsafe Player.ControllerHelper.ControllerEntry2 Options {
-                    get { var fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SXnvNtTlEVJPVzMQNKMeCLdNdeucA)); return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ControllerEntry2>(fieldPtr); }
+                    get { var fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field9)); return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ControllerEntry2>(fieldPtr); }
                     // Uses the same write-barrier store as CurrentMap.
-                    set { var il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (IntPtr)((byte*)il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SXnvNtTlEVJPVzMQNKMeCLdNdeucA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)); }
+                    set { var il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (IntPtr)((byte*)il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field9)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)); }
                 }
 
                 public unsafe int Offset {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_azOmdXUlObiBbkfzItVQLToLUrxk));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_azOmdXUlObiBbkfzItVQLToLUrxk)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)) = value;
                 }
 
                 public unsafe int Version {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yumBXsdsCCaAketawaTxcudpcQQl));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yumBXsdsCCaAketawaTxcudpcQQl)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)) = value;
                 }
 
                 public unsafe Rewired.Interop.ControllerMapCollection Layout {
-                    get { var fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KyaRCHWooGlTIEYEWmcwkRnjnhjc)); return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interop.ControllerMapCollection>(fieldPtr); }
+                    get { var fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12)); return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interop.ControllerMapCollection>(fieldPtr); }
                     // Uses the same write-barrier store as CurrentMap.
-                    set { var il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (IntPtr)((byte*)il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KyaRCHWooGlTIEYEWmcwkRnjnhjc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)); }
+                    set { var il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (IntPtr)((byte*)il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)); }
                 }
 
                 public unsafe int Width {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ESbzdnCuvuQpIBylbCVtYaFkDDaI));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ESbzdnCuvuQpIBylbCVtYaFkDDaI)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13)) = value;
                 }
 
                 public unsafe int Height {

@@ -101,7 +101,7 @@ namespace Il2CppRewired
                     int result;
                     // The native runtime writes the field's value into this local; the int must
                     // match the field's native size for the read to be correct.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleBindings.NativeFieldInfoPtr_fNvaFOswjoxyqswHQEaFGVLxlkXP, &result);
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleBindings.nativeSettingOnePtr, &result);
                     return result;
                 }
             }
@@ -123,7 +123,7 @@ namespace Il2CppRewired
                 {
                     int result;
                     // Same static field read as SettingOne, through a different field pointer.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleBindings.NativeFieldInfoPtr_poMHgLzhsEgERKgpkDtEngjwysKTA, &result);
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleBindings.nativeSettingThreePtr, &result);
                     return result;
                 }
             }

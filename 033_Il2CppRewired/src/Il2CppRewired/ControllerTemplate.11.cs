@@ -95,7 +95,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OCUgkQdogBALoTCOgtUQBNRvhqXx, &value);
+                IL2CPP.il2cpp_field_static_get_value(buttonCodeBFieldPtr, &value);
                 return value;
             }
         }
@@ -105,7 +105,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SdKDUMlYWbgVUXLcrewIVdCxvEST, &value);
+                IL2CPP.il2cpp_field_static_get_value(buttonCodeCFieldPtr, &value);
                 return value;
             }
         }
@@ -115,7 +115,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VVqzliDaqRyKdLsIeSzLuCwGDxVhA, &value);
+                IL2CPP.il2cpp_field_static_get_value(buttonCodeDFieldPtr, &value);
                 return value;
             }
         }
@@ -125,7 +125,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fWvEiTiEFQtlCgnEMMVCSTPhrFhJA, &value);
+                IL2CPP.il2cpp_field_static_get_value(buttonCodeEFieldPtr, &value);
                 return value;
             }
         }
@@ -155,7 +155,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uZhGRkftarmYyTfZZWHRPzHwIsyZ, &value);
+                IL2CPP.il2cpp_field_static_get_value(buttonCodeHFieldPtr, &value);
                 return value;
             }
         }
@@ -330,6 +330,14 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
         private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_ControllerTemplateBinding_0;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_ZUHuGTTpxLXjOOJdkdxFZvlYKfYG_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_fNBabrLBhKdEBpZWlGwXhqOImkYB_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WYfBNHbPzpNAGsBOkIAZJWVWGxERA_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MvrRnwJKdcQvWQQaxfthVlrQBhhx_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_YbJcUxblXyaAMODDzgIcqjJWvwTJ_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_pufvMOvzOtWTBRgINmbwILaCXyie_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PIXYTazkQvBFKHsfGpCuaJtXKaRhA_Public_Static_aPeekBAXLfiGKjuzzyXohtDkSzUW_0;
+
         static ControllerTemplateBinding()
         {
             // Resolved as a nested type of ControllerTemplate, so the outer class pointer must
@@ -349,6 +357,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             NativeMethodInfoPtr_GetValueA_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, 100664649);
             NativeMethodInfoPtr_GetValueB_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, 100664650);
             NativeMethodInfoPtr_Create_Public_Static_ControllerTemplateBinding_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, 100664651);
+            NativeMethodInfoPtr_ZUHuGTTpxLXjOOJdkdxFZvlYKfYG_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, false, "ZUHuGTTpxLXjOOJdkdxFZvlYKfYG", "System.Boolean");
+            NativeMethodInfoPtr_fNBabrLBhKdEBpZWlGwXhqOImkYB_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, false, "fNBabrLBhKdEBpZWlGwXhqOImkYB", "System.Boolean");
+            NativeMethodInfoPtr_WYfBNHbPzpNAGsBOkIAZJWVWGxERA_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, false, "WYfBNHbPzpNAGsBOkIAZJWVWGxERA", "System.Boolean");
+            NativeMethodInfoPtr_MvrRnwJKdcQvWQQaxfthVlrQBhhx_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, false, "MvrRnwJKdcQvWQQaxfthVlrQBhhx", "System.Boolean");
+            NativeMethodInfoPtr_YbJcUxblXyaAMODDzgIcqjJWvwTJ_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, false, "YbJcUxblXyaAMODDzgIcqjJWvwTJ", "System.Single");
+            NativeMethodInfoPtr_pufvMOvzOtWTBRgINmbwILaCXyie_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, false, "pufvMOvzOtWTBRgINmbwILaCXyie", "System.Single");
+            NativeMethodInfoPtr_PIXYTazkQvBFKHsfGpCuaJtXKaRhA_Public_Static_aPeekBAXLfiGKjuzzyXohtDkSzUW_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateBinding>.NativeClassPtr, false, "PIXYTazkQvBFKHsfGpCuaJtXKaRhA", "aPeekBAXLfiGKjuzzyXohtDkSzUW");
         }
 
         [CallerCount(2)]

@@ -19,7 +19,7 @@ namespace Il2CppRewired
 					// Reads the managed reference stored in the native object at the field's
 					// runtime offset, so the getter never goes through a native getter method and
 					// has no side effects.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lQprYOmGvAszYQwurUEmsBNBJzBH));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(boundElementFieldPtr));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Controller.Element result;
 					// A zero pointer means the native field is unset, and it maps to null rather
@@ -42,7 +42,7 @@ namespace Il2CppRewired
 					// The store goes through the GC write barrier instead of a raw pointer write,
 					// because a plain write could let the native collector miss the new reference.
 					// Assigning null stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lQprYOmGvAszYQwurUEmsBNBJzBH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(boundElementFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -337,6 +337,11 @@ namespace Il2CppRewired
 				}
 			}
 
+			private static readonly System.IntPtr NativeMethodInfoPtr_YBtocbbAUqibODkmyvkcKexWiajD_Private_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_fXihcTjPnsapmQvnCzlrJjbMWEXx_Private_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_JvUkowSNbveVHTwRktwalFQgVsbT_Public_Static_ZVPfClanMEpKBFLxIAoHiukFixhQe_ZVPfClanMEpKBFLxIAoHiukFixhQe_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_jzGGmjcVeeqruSErknExFNUijDnmb_Public_Static_Void_ZVPfClanMEpKBFLxIAoHiukFixhQe_0;
+
 			static TemplateRegistry()
 			{
 				// The class pointer must be resolved before the static fields and method tokens
@@ -355,6 +360,10 @@ namespace Il2CppRewired
 				mapElementMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateRegistry>.NativeClassPtr, 100664657);
 				tryMapElementMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateRegistry>.NativeClassPtr, 100664658);
 				removeElementMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateRegistry>.NativeClassPtr, 100664659);
+				NativeMethodInfoPtr_YBtocbbAUqibODkmyvkcKexWiajD_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TemplateRegistry>.NativeClassPtr, false, "YBtocbbAUqibODkmyvkcKexWiajD", "System.Void");
+				NativeMethodInfoPtr_fXihcTjPnsapmQvnCzlrJjbMWEXx_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TemplateRegistry>.NativeClassPtr, false, "fXihcTjPnsapmQvnCzlrJjbMWEXx", "System.Void");
+				NativeMethodInfoPtr_JvUkowSNbveVHTwRktwalFQgVsbT_Public_Static_ZVPfClanMEpKBFLxIAoHiukFixhQe_ZVPfClanMEpKBFLxIAoHiukFixhQe_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TemplateRegistry>.NativeClassPtr, false, "JvUkowSNbveVHTwRktwalFQgVsbT", "ZVPfClanMEpKBFLxIAoHiukFixhQe", "ZVPfClanMEpKBFLxIAoHiukFixhQe");
+				NativeMethodInfoPtr_jzGGmjcVeeqruSErknExFNUijDnmb_Public_Static_Void_ZVPfClanMEpKBFLxIAoHiukFixhQe_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TemplateRegistry>.NativeClassPtr, false, "jzGGmjcVeeqruSErknExFNUijDnmb", "System.Void", "ZVPfClanMEpKBFLxIAoHiukFixhQe");
 			}
 		}
 	}

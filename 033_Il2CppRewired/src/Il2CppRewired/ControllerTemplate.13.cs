@@ -6,9 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.Serialization;
-using Il2CppSystem.Runtime.Versioning;
 using Rewired.Interop;
 
 namespace Il2CppRewired;
@@ -189,12 +186,12 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				nint value = default(nint);
-				IL2CPP.il2cpp_field_static_get_value(TemplateRegistry.NativeFieldInfoPtr_zdPoAqVTmbqBZxHrNhSWoiJCgsIDA, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(TemplateRegistry.currentFieldPtr, (void*)(&value));
 				return (value == 0) ? null : Il2CppObjectPool.Get<TemplateRegistry>(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(TemplateRegistry.NativeFieldInfoPtr_zdPoAqVTmbqBZxHrNhSWoiJCgsIDA, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(TemplateRegistry.currentFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 
@@ -204,7 +201,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// Reads the reference straight from the object memory at the field's native
 				// offset.
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TemplateRegistry.NativeFieldInfoPtr_kzaMKBPJGeEXDteIvHNjpeyDkqFd);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TemplateRegistry.entriesFieldPtr);
 				nint pointer = *(nint*)(void*)intPtr;
 				if (pointer == 0)
 				{
@@ -215,7 +212,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				nint v = intPtr + (int)IL2CPP.il2cpp_field_get_offset(TemplateRegistry.NativeFieldInfoPtr_kzaMKBPJGeEXDteIvHNjpeyDkqFd);
+				nint v = intPtr + (int)IL2CPP.il2cpp_field_get_offset(TemplateRegistry.entriesFieldPtr);
 				// The store goes through the GC write barrier so the collector tracks the new
 				// reference; a plain pointer write would bypass it.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, v, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));

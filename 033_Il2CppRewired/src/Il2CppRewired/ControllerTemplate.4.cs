@@ -41,7 +41,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// The field offset is asked of the runtime on every access instead of being fixed,
 				// so the wrapper holds up if the native layout shifts.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mOFDqLLDdmjAmvzckKtgfffEfnfS));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeOwnerTemplatePtr));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				// A null native reference comes back as a managed null; anything else goes through
 				// the object pool, so repeated reads of the same pointer can share a wrapper.
@@ -54,7 +54,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// Reference fields go through the runtime's write barrier so the native garbage
 				// collector sees the new reference; a plain pointer store could leave it unseen. A
 				// null value clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mOFDqLLDdmjAmvzckKtgfffEfnfS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(nativeOwnerTemplatePtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -64,11 +64,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// Value-type fields are read and written straight at their offset, with no
 				// barrier, since they hold no object reference.
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fOeNGdldnEvEhxffQIEocVlSaSGGb));
+				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeElementIndexPtr));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fOeNGdldnEvEhxffQIEocVlSaSGGb)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeElementIndexPtr)) = value;
 			}
 		}
 
@@ -78,11 +78,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// The enum is read in place, so its managed size must match the native field's
 				// size.
-				return *(ControllerTemplateElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xJHxEHfKjYNOimNlpgREyeSwDuhDA));
+				return *(ControllerTemplateElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeElementKindPtr));
 			}
 			set
 			{
-				*(ControllerTemplateElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xJHxEHfKjYNOimNlpgREyeSwDuhDA)) = value;
+				*(ControllerTemplateElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeElementKindPtr)) = value;
 			}
 		}
 
@@ -90,11 +90,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wGFtfAKJLkpDsmiLyDzxhGQJpRoi));
+				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeOrderPtr));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wGFtfAKJLkpDsmiLyDzxhGQJpRoi)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeOrderPtr)) = value;
 			}
 		}
 
@@ -102,7 +102,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rUPnHKtVHPuBnETAmzsjxUErnWri));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeElementDataPtr));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Rewired.Interop.ElementSource>(intPtr2) : null;
 			}
@@ -110,7 +110,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The same barrier rule as OwnerTemplate applies to this reference field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rUPnHKtVHPuBnETAmzsjxUErnWri)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(nativeElementDataPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -10,8 +10,11 @@ namespace Il2CppRewired
 {
 	public partial class ControllerTemplate : Il2CppSystem.Object
 	{
-		public partial class ButtonElement : ControllerTemplate.TemplateElementBase
+		public partial class ButtonElement
 		{
+			private static readonly System.IntPtr NativeMethodInfoPtr_CEqFResJscbpOsseGhZHCYZpetFgb_Protected_get_NEzCEPPhFdVHOnVRHIfuJjVAyZlU_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_AMaptCnjRcgwjGFSpggJcMfEOxhF_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+
 			static ButtonElement()
 			{
 				// Resolved by name inside the outer class's native type, so the outer static setup
@@ -57,6 +60,8 @@ namespace Il2CppRewired
 				ControllerTemplate.ButtonElement.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ButtonElement>.NativeClassPtr, 100664570);
 				ControllerTemplate.ButtonElement.NativeMethodInfoPtr_get_SourceInfo_Protected_get_ElementSourceInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ButtonElement>.NativeClassPtr, 100664571);
 				ControllerTemplate.ButtonElement.NativeMethodInfoPtr_MatchesTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ButtonElement>.NativeClassPtr, 100664572);
+				NativeMethodInfoPtr_CEqFResJscbpOsseGhZHCYZpetFgb_Protected_get_NEzCEPPhFdVHOnVRHIfuJjVAyZlU_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonElement>.NativeClassPtr, false, "CEqFResJscbpOsseGhZHCYZpetFgb", "NEzCEPPhFdVHOnVRHIfuJjVAyZlU");
+				NativeMethodInfoPtr_AMaptCnjRcgwjGFSpggJcMfEOxhF_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonElement>.NativeClassPtr, false, "AMaptCnjRcgwjGFSpggJcMfEOxhF", "System.Boolean", "ControllerElementTarget", "IControllerElementTarget");
 			}
 
 			/// <summary>
@@ -291,7 +296,6 @@ namespace Il2CppRewired
 			/// <summary>
 			/// Field handle filled once by the static constructor; zero until that has run.
 			/// </summary>
-			public static IntPtr nativeTargetFieldPtr;
 
 			/// <summary>
 			/// Each pointer below is written once by the static constructor and read by the
@@ -307,56 +311,36 @@ namespace Il2CppRewired
 
 			public static IntPtr NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_positiveDescriptiveName_Private_Virtual_Final_New_get_String_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_negativeDescriptiveName_Private_Virtual_Final_New_get_String_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_value_Private_Virtual_Final_New_get_Single_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_valuePrev_Private_Virtual_Final_New_get_Single_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_source_Private_Virtual_Final_New_get_IControllerTemplateAxisSource_0;
 
 			/// <summary>
 			/// Bound at setup but not called by any member in this class.
 			/// </summary>
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_GetDescriptiveName_Private_Virtual_Final_New_String_AxisRange_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_value_Private_Virtual_Final_New_get_Boolean_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_valuePrev_Private_Virtual_Final_New_get_Boolean_0;
 
 			/// <summary>
 			/// The press-edge, release-edge, pressure and button source pointers are bound here but
 			/// have no managed property in this class.
 			/// </summary>
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justPressed_Private_Virtual_Final_New_get_Boolean_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justReleased_Private_Virtual_Final_New_get_Boolean_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justChangedState_Private_Virtual_Final_New_get_Boolean_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressure_Private_Virtual_Final_New_get_Single_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressurePrev_Private_Virtual_Final_New_get_Single_0;
 
-			public static IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_source_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0;
 
 			/// <summary>
 			/// The element-level source, count, lookup, target, cast and source-info pointers are
 			/// also bound without a member here.
 			/// </summary>
-			public static IntPtr NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0;
 
-			public static IntPtr NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0;
 
-			public static IntPtr NativeMethodInfoPtr_GetElement_Public_Virtual_IControllerTemplateElement_Int32_0;
 
-			public static IntPtr NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
 
-			public static IntPtr NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
 
-			public static IntPtr NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
 
 			public static IntPtr NativeMethodInfoPtr_get_SourceInfo_Protected_get_ElementSourceInfo_0;
 

@@ -8,6 +8,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 {
     public partial class AxisElementBase : ControllerElement
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_ADjOsPUzgsJntnzyPhGiEKIVIKQy;
+        private static readonly System.IntPtr NativeFieldInfoPtr_gULfrtEXlypGNbOYxZrmkxjDuKfbA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MWOgIeNQizAGehzScbqpxxNCiCoL;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_JUoASfhfovJUMbWUEFeUYRXkipVtb_ZVPfClanMEpKBFLxIAoHiukFixhQe_0;
+
         /// <summary>
         /// Resolves the nested native class and every field and method handle once, before any
         /// member of this wrapper can run; the getters below pass these handles straight to the

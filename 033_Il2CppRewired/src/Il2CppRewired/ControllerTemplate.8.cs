@@ -305,7 +305,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_urVMVayXuIfASvnMAmTTUNTEHRaN, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeFieldInfoPtrFirstSlot, &value);
                 return value;
             }
         }
@@ -315,7 +315,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZJZPaRAfhVORbCzuHPAIfvfrWWDD, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeFieldInfoPtrSecondSlot, &value);
                 return value;
             }
         }
@@ -337,7 +337,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_COKjpanPfoUqakloYftHuoRwnpSd, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeFieldInfoPtrFourthSlot, &value);
                 return value;
             }
         }
@@ -347,7 +347,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOYnKZYxNfNdgGPqdDljFeGcHppUA, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeFieldInfoPtrFifthSlot, &value);
                 return value;
             }
         }
@@ -357,7 +357,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CCltjZTdOQfaPHOnNaQhKSZcmXTMA, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeFieldInfoPtrSixthSlot, &value);
                 return value;
             }
         }
@@ -367,7 +367,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_wOxswEBNuqZQTfeJPreYCeQDYoY, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeFieldInfoPtrSeventhSlot, &value);
                 return value;
             }
         }

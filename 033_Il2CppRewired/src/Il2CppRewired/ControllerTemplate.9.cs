@@ -7,6 +7,15 @@ namespace Il2CppRewired;
 
 public partial class ControllerTemplate : Il2CppSystem.Object {
 	public sealed partial class DirectionPad : ControllerElement {
+		private static readonly System.IntPtr NativeFieldInfoPtr_pacaHjjILwwwoXvDzQFtauNxNcDF;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dBXhXXnejRDdeCpRfHRDDKRkBfayA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_FnTFEDooeDeglgocKQOnbJVEsmMoA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_MmgRlqOIZbatxtWEjwkNPEKfKkyp;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dojTPlePYCMqAtIhVKppfMbzAiOQ;
+		private static readonly System.IntPtr NativeFieldInfoPtr_evnLMidxPmgOtURjHvvhzVcHncdl;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_JUoASfhfovJUMbWUEFeUYRXkipVtb_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Internal_Int32_String_String_HHxwFcuQlUzJMslFdyiTjjlYiqgX_HHxwFcuQlUzJMslFdyiTjjlYiqgX_HHxwFcuQlUzJMslFdyiTjjlYiqgX_HHxwFcuQlUzJMslFdyiTjjlYiqgX_HHxwFcuQlUzJMslFdyiTjjlYiqgX_0;
+
 		/// <summary>
 		/// Resolves the native nested type and all field and method handles once, before any member
 		/// of DirectionPad is used.
@@ -151,6 +160,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object {
 		private static readonly IntPtr nativeGetValuePrevPtr;
 		private static readonly IntPtr nativeGetThrottlePtr;
 		private static readonly IntPtr nativeGetMinDetentPtr;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
+
 		/// <summary>
 		/// Resolves the throttle's nested type and its field and method handles once; the same
 		/// token and initialisation ordering rules as for DirectionPad apply.
@@ -168,6 +180,8 @@ public partial class ControllerTemplate : Il2CppSystem.Object {
 			nativeGetValuePrevPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664623);
 			nativeGetThrottlePtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664624);
 			nativeGetMinDetentPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664625);
+			NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ThrottleBindings>.NativeClassPtr, false, "get_throttle", "IControllerTemplateAxis");
+			NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ThrottleBindings>.NativeClassPtr, false, "get_minDetent", "IControllerTemplateButton");
 		}
 		public unsafe float value {
 			get {

@@ -37,9 +37,13 @@ namespace Il2CppRewired
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedLabel, &__valueAsPtr);
                 return IL2CPP.Il2CppStringToManaged(__valueAsPtr);
             }
-            // Writes go through the runtime static setter, which takes the converted native
-            // string.
-            set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedLabel, IL2CPP.ManagedStringToIl2Cpp(value));
+            // Writes go through the runtime static setter, which takes the address of the
+            // converted native string's pointer.
+            set
+            {
+                nint __valuePtr = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedLabel, &__valuePtr);
+            }
         }
         
         private static readonly nint NativeFieldInfoPtr_DisplayLabel;
@@ -230,6 +234,10 @@ namespace Il2CppRewired
             set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCapacity)) = value;
         }
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_OgcdRmfalCPnpLBRQrkUSnorRUrG_Private_Static_IList_1_aPeekBAXLfiGKjuzzyXohtDkSzUW_Controller_IControllerTemplateAxisSource_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FrsmVDFKuXrZmRQppYIxFBLcfbfV_Private_Static_IList_1_aPeekBAXLfiGKjuzzyXohtDkSzUW_Controller_IControllerTemplateButtonSource_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_iNLbWyKjmfEliNvyrRoIuyLybEOc_Private_Static_IList_1_aPeekBAXLfiGKjuzzyXohtDkSzUW_Controller_IControllerElementTarget_0;
+
         static ControllerTemplate()
         {
             // Resolves the native class by assembly, namespace and type name; every field and
@@ -289,6 +297,9 @@ namespace Il2CppRewired
             NativeMethodInfoPtr_FindElement_Private_Static_IControllerTemplateElement_List_1_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664529);
             NativeMethodInfoPtr_CreateButtonElement_Private_Static_ButtonElement_IControllerTemplate_Internal_ADictionary_2_Int32_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664530);
             NativeMethodInfoPtr_CreateButtonElement_Private_Static_ButtonElement_IControllerTemplate_Internal_ADictionary_2_Int32_IControllerTemplateElement_Int32_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664531);
+            NativeMethodInfoPtr_OgcdRmfalCPnpLBRQrkUSnorRUrG_Private_Static_IList_1_aPeekBAXLfiGKjuzzyXohtDkSzUW_Controller_IControllerTemplateAxisSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "OgcdRmfalCPnpLBRQrkUSnorRUrG", "IList`1[aPeekBAXLfiGKjuzzyXohtDkSzUW]", "Controller", "IControllerTemplateAxisSource");
+            NativeMethodInfoPtr_FrsmVDFKuXrZmRQppYIxFBLcfbfV_Private_Static_IList_1_aPeekBAXLfiGKjuzzyXohtDkSzUW_Controller_IControllerTemplateButtonSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "FrsmVDFKuXrZmRQppYIxFBLcfbfV", "IList`1[aPeekBAXLfiGKjuzzyXohtDkSzUW]", "Controller", "IControllerTemplateButtonSource");
+            NativeMethodInfoPtr_iNLbWyKjmfEliNvyrRoIuyLybEOc_Private_Static_IList_1_aPeekBAXLfiGKjuzzyXohtDkSzUW_Controller_IControllerElementTarget_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "iNLbWyKjmfEliNvyrRoIuyLybEOc", "IList`1[aPeekBAXLfiGKjuzzyXohtDkSzUW]", "Controller", "IControllerElementTarget");
         }
 
         /// <summary>

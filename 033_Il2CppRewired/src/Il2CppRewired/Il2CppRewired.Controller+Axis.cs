@@ -88,11 +88,11 @@ namespace Il2CppRewired
 					// The AxisRange value sits inline in the native object, so it is read straight
 					// from memory at the field's runtime offset rather than through a getter; the
 					// offset is looked up on every access and nothing is cached.
-					return *(AxisRange*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_eQIIPxGvopaSqUZzYHzkFlxVsYsT));
+					return *(AxisRange*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_Range));
 				}
 				set
 				{
-					*(AxisRange*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_eQIIPxGvopaSqUZzYHzkFlxVsYsT)) = value;
+					*(AxisRange*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_Range)) = value;
 				}
 			}
 
@@ -100,7 +100,7 @@ namespace Il2CppRewired
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_fzzkLLIistIuAlLCPzLMFEPVKHOk));
+					IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_HardwareInfo));
 					// A zero pointer in the native field maps to null; otherwise the object pool
 					// returns the managed wrapper for that native object.
 					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppRewired.Data.Mapping.HardwareAxisInfo>(intPtr) : null;
@@ -113,7 +113,7 @@ namespace Il2CppRewired
 					// A reference field in the native heap must be written through the garbage
 					// collector's write barrier; a raw pointer store could let the collector miss
 					// the new reference. Passing null stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_fzzkLLIistIuAlLCPzLMFEPVKHOk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Axis.NativeFieldInfoPtr_HardwareInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

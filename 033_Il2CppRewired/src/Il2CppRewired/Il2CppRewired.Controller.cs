@@ -7,7 +7,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
-using Il2CppSystem.Xml;
 
 namespace Il2CppRewired;
 

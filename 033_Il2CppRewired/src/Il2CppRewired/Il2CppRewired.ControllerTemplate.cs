@@ -11,6 +11,10 @@ namespace Il2CppRewired
     {
         public unsafe partial class ControllerElement : ControllerTemplate.TemplateElement
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_JUoASfhfovJUMbWUEFeUYRXkipVtb_ZVPfClanMEpKBFLxIAoHiukFixhQe_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_AjBkWYxbOQITsaGkeCztZiuWksSBA_Public_Virtual_IControllerTemplateElement_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_oUCRFAefvdJOdKRGqFOUTBZnxuFS_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
+
             static ControllerElement()
             {
                 // The class pointer must be stored before any other lookup here, since the runtime

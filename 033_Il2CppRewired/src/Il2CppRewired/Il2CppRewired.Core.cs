@@ -12,6 +12,24 @@ namespace Il2CppRewired
                     public ConflictEnumerator2(nint pointer) : base(pointer)
                     {
                     }
+                    private static readonly System.IntPtr NativeFieldInfoPtr_wTutGfSIOmhFZqsRitUUrOVvgaIv;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_frSBHatusFYtXwAFfCaeorunZmdr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_DfIjtgWZiWiObwrDqyIcpTuGGpFI;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_diLJUSMEQoQziWhBAetbVckbuvJQ;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FGGwJZglapeslOSPHAqJESRHkoMgA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FnJFURIMbJTsAVroovejYSzcrnCY;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_zxBkshYTtNBuDpSGjdqYggrLPLMp;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_myzyNGQwRPMhVTnUFAOzDyfBpAOvA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_HsSotgamKkIENHfTeaHyUBUkhqYyA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_tVjhYzknZqxvmZTVAMrXTmKqIMIm;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_YqfgbctQiJNKoiHrBZUQhLmiJgcx;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_tiyjkErxKlRPVSoJYVTelqHXtGCK;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_algWkKYGEebWGMiQHWshMdrgCCLj;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_sxMXVCKLNKBOldDasHMBVNjLbHgJ;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZrigGMkkpIqJeekEhNauJuGAkLKA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_DsgpBLaCSOeeNsNxgtLbfJDqgGZv;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_NXqAWqTfUQwDjjZvUkSssfydEUOi_Private_Void_0;
+
                     static ConflictEnumerator2()
                     {
                         // The nested native type is looked up under the parent's class pointer, so

@@ -23,13 +23,13 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				// Address = native object base + field offset. With a base of 0x1000 and an offset
 				// of 0x18, the bool is at 0x1018. The NotNull conversion stops a wrapper that has
 				// no native object from reading at zero plus the offset.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.NativeFieldInfoPtr_LXGEhNsMopGpKJKTlbPimKMlqPYEb);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.BackingFieldPointer13);
 				// The bool is read as one byte, which matches the native field's size.
 				return *(bool*)(void*)intPtr;
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.NativeFieldInfoPtr_LXGEhNsMopGpKJKTlbPimKMlqPYEb)) = value;
+				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.BackingFieldPointer13)) = value;
 			}
 		}
 
@@ -37,12 +37,12 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.NativeFieldInfoPtr_IYBoDccLTBYhktzSBEYQcjntxSJg);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.BackingFieldPointer14);
 				return *(bool*)(void*)intPtr;
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.NativeFieldInfoPtr_IYBoDccLTBYhktzSBEYQcjntxSJg)) = value;
+				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.BackingFieldPointer14)) = value;
 			}
 		}
 
@@ -53,12 +53,12 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.NativeFieldInfoPtr_GemTpTkDdTZNRMIgrucgGjpkkmIA);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.BackingFieldPointer15);
 				return *(float*)(void*)intPtr;
 			}
 			set
 			{
-				*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.NativeFieldInfoPtr_GemTpTkDdTZNRMIgrucgGjpkkmIA)) = value;
+				*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2CppRewired.InputMapper.Options.BackingFieldPointer15)) = value;
 			}
 		}
 

@@ -36,7 +36,7 @@ namespace Il2CppRewired
 			InputActionCategory.NativeMethodInfoPtr__ctor_Public_Void_InputActionCategory_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppRewired.InputActionCategory>.NativeClassPtr, 100666957);
 		}
 
-		public override unsafe string keyCategory
+		public unsafe string keyCategory
 		{
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 590526, XrefRangeEnd = 590528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

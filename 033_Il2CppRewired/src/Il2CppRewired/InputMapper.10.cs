@@ -77,7 +77,7 @@ namespace Il2CppRewired
                     {
                         // Same layout rule as Handler: the slot holds a native reference to the
                         // element assignment info, read through the field's runtime offset.
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.NativeFieldInfoPtr_hIoKidLKgJIqrfoJRhlMYLudsfGqA));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.AssignmentInfoFieldPointer));
                         IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                         ElementAssignmentInfo result;
                         if (intPtr2 == IntPtr.Zero)
@@ -95,7 +95,7 @@ namespace Il2CppRewired
                         IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Written through the write barrier for the same reason as Handler; null
                         // clears the slot.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.NativeFieldInfoPtr_hIoKidLKgJIqrfoJRhlMYLudsfGqA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.AssignmentInfoFieldPointer)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -107,7 +107,7 @@ namespace Il2CppRewired
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.NativeFieldInfoPtr_UyNaYPFRoYpsWVqIxLIkeMPchQSdc));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.ConflictsFieldPointer));
                         IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                         Il2CppSystem.Collections.Generic.IList<ElementAssignmentConflictInfo> result;
                         if (intPtr2 == IntPtr.Zero)
@@ -127,7 +127,7 @@ namespace Il2CppRewired
                         IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Replacing the list swaps the reference only; the previous list object is
                         // not cleared or changed.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.NativeFieldInfoPtr_UyNaYPFRoYpsWVqIxLIkeMPchQSdc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.ConflictsFieldPointer)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -139,14 +139,14 @@ namespace Il2CppRewired
                 {
                     get
                     {
-                        IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.NativeFieldInfoPtr_JuRRBjvKRgtpDdDOrDtLOtRzBZaw));
+                        IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.IsCompleteFieldPointer));
                         // Reads one byte at the field offset and treats any non-zero value as
                         // true.
                         return *(bool*)((void*)value);
                     }
                     set
                     {
-                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.NativeFieldInfoPtr_JuRRBjvKRgtpDdDOrDtLOtRzBZaw)) = value;
+                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckState.IsCompleteFieldPointer)) = value;
                     }
                 }
             }

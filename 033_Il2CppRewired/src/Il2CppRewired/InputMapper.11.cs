@@ -13,6 +13,10 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 {
     public partial class Options : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_yedXueUgOpURsqpkTGHbELCnmxBzA_Internal___String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InternalString_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InternalVoid_0;
+
         /// <summary>
         /// Resolves the native class, its fields and its methods once, so every wrapper member
         /// below can call into the runtime without looking them up again.
@@ -88,6 +92,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
             Options.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Options>.NativeClassPtr, 100667153);
             Options.NativeMethodInfoPtr_InternalVoid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Options>.NativeClassPtr, 100667154);
             Options.NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Options>.NativeClassPtr, 100667155);
+            NativeMethodInfoPtr_yedXueUgOpURsqpkTGHbELCnmxBzA_Internal___String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Options>.NativeClassPtr, false, "yedXueUgOpURsqpkTGHbELCnmxBzA", "", "", "System.String");
         }
 
         /// <summary>

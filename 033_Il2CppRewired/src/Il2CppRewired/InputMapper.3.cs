@@ -53,14 +53,14 @@ namespace Il2CppRewired
             {
                 // The field name is used exactly as the runtime exposes it; the property name is
                 // only the managed alias for it.
-                IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.NativeFieldInfoPtr_pSatvzmYVJDaYqnRHfjuJWntcrfFA));
+                IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.NativeFieldInfoPtr_DelegatesByKey));
                 IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
                 return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<InputMapper.ActionKey, SafeDelegate>>(fieldValue);
             }
             set
             {
                 IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.NativeFieldInfoPtr_pSatvzmYVJDaYqnRHfjuJWntcrfFA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.NativeFieldInfoPtr_DelegatesByKey)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

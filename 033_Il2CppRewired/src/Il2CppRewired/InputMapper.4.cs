@@ -41,7 +41,7 @@ namespace Il2CppRewired
                 {
                     // The field holds a pointer to a native object, not the object itself, so it
                     // is read as a raw pointer first.
-                    IntPtr intPtr = *(IntPtr*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.NativeFieldInfoPtr_SUnJCgYZdmAgsAIyFcVXymuwMUGK));
+                    IntPtr intPtr = *(IntPtr*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.controllerMapRawFieldInfo));
                     // A zero pointer means the native field is empty and maps to null. Any other
                     // pointer is wrapped through the object pool, so repeated reads of the same
                     // native object can hand back a shared wrapper.
@@ -55,7 +55,7 @@ namespace Il2CppRewired
                     // than a raw pointer write, or the native garbage collector may miss the new
                     // reference. A null value turns into a zero pointer here, which clears the
                     // field.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.NativeFieldInfoPtr_SUnJCgYZdmAgsAIyFcVXymuwMUGK)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.controllerMapRawFieldInfo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -87,14 +87,14 @@ namespace Il2CppRewired
                     // AxisRange is read as a value type copied out of the native field. This
                     // relies on the managed AxisRange having the same size and layout as the
                     // native field.
-                    return *(AxisRange*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.NativeFieldInfoPtr_ADhlwykwlolKMDXfBKBRbexCljzl));
+                    return *(AxisRange*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.actionRangeRawFieldInfo));
                 }
                 
                 // Writes the whole AxisRange value in place. No write barrier is used because the
                 // value holds no object references.
                 set
                 {
-                    *(AxisRange*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.NativeFieldInfoPtr_ADhlwykwlolKMDXfBKBRbexCljzl)) = value;
+                    *(AxisRange*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.actionRangeRawFieldInfo)) = value;
                 }
             }
             
@@ -105,14 +105,14 @@ namespace Il2CppRewired
                 {
                     // The native bool is stored as a single byte, so any nonzero byte reads as
                     // true. Reading it as a wider type would pick up the bytes of nearby fields.
-                    return *(byte*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.NativeFieldInfoPtr_HOUyPbVZNlvWMOOiwojnsMwPetTP)) != 0;
+                    return *(byte*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.isActiveFieldInfo)) != 0;
                 }
                 
                 // Only ever writes 0 or 1, and only one byte, so the fields next to it are left as
                 // they are.
                 set
                 {
-                    *(byte*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.NativeFieldInfoPtr_HOUyPbVZNlvWMOOiwojnsMwPetTP)) = (byte)(value ? 1 : 0);
+                    *(byte*)(((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputMapper.Context.isActiveFieldInfo)) = (byte)(value ? 1 : 0);
                 }
             }
             

@@ -18,7 +18,6 @@ namespace Il2CppRewired
             /// </summary>
             private static IntPtr NativeFieldInfoPtr_Mapper;
 
-            private static IntPtr NativeFieldInfoPtr_ContextField;
 
             private static IntPtr NativeFieldInfoPtr_PollingState;
 
@@ -28,13 +27,11 @@ namespace Il2CppRewired
 
             private static IntPtr NativeFieldInfoPtr_CurrentStatus;
 
-            private static IntPtr NativeFieldInfoPtr_PlayersField;
 
             private static IntPtr NativeFieldInfoPtr_PollingInterval;
 
             private static IntPtr NativeFieldInfoPtr_IsEnabled;
 
-            private static IntPtr NativeFieldInfoPtr_EditStateField;
 
             private static IntPtr NativeFieldInfoPtr_PollingInfos;
 
@@ -52,7 +49,6 @@ namespace Il2CppRewired
 
             private static IntPtr NativeMethodInfoPtr_IsActive_Private_get_Boolean_0;
 
-            private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_InputMapper_Dictionary_2_ActionKey_SafeDelegate_0;
 
             private static IntPtr NativeMethodInfoPtr_Cleanup_Protected_Virtual_Void_0;
 
@@ -147,6 +143,30 @@ namespace Il2CppRewired
             private static IntPtr NativeMethodInfoPtr_RaiseEditingEnded_Private_Void_0;
 
             private static IntPtr NativeMethodInfoPtr_RespondToConflict_Public_Void_ConflictResponse_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_NXlvAiXaNzAReJwwpIeRVjrViwADA_Private_Void_BcoBBVcwunVWzTXpVEJdLidJPTDcb___0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_TmXeoOGfPQoepnGCtQaltIGQFlqFb_Public_get_Status_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GbCujhZRFfPhxPHoyvGTyxVQgcCv_Public_get_Single_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_lFebUOfXjmEhBPnwJpayIeWxlWZk_Public_get_Context_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_kNFamNcSZVglNSupRusfSsOCpByJ_Private_get_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_InputMapper_Dictionary_2_BcoBBVcwunVWzTXpVEJdLidJPTDcb_SafeDelegate_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OtugzNEbyvbSdwQjMebazVHNTLue_Protected_Virtual_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_tSLIgozvKhclRqqzCRncRnczanXl_Public_Void_Context_Options_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_IBHaSfuVZMsJsgxnSSKfHSgqFqve_Public_Void_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_PSEvUlDcFlbRpVkwlipjxulleapK_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_XVCCUdgIcyFbpWVYGclYIKcDitlb_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_vAgwoYPUOgoLWGsEjKcKvWcAnjSu_Private_Static_Boolean_ControllerPollingInfo_Options_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ADQfCFlapyPWjHnruJEicXOWGtqG_Private_Static_Boolean_YPLcgdxYuAjZYleCGjemWVlrGbCA_ControllerPollingInfo_Options_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_oFcaCpfOrYwKIsPutOVxDLzhIgPnb_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ICfceBIIHTrIRGUiufhDAnhmkorBA_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CbtbaEsswgrGJdjmOXiyJghvDhnB_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ECgTExQozXrGlLRsJctgPsbaHMMe_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_IpowiGvieDqLhpvrASRRiakWjzrE_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_WPOdUfNfGJIxgOyhlgBOhZFcxPDv_Private_Void_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_NnGqCtJOjvTHAMiZXrVtXNCHkJuv_Private_Void_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_mDFfHqwGgBjsBIUbPFXsFAqCUewf_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_xpZzdUxIocFHYXaRBmRAGiyJUfNW_Private_Void_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RjILuQQOjfhSikedIYPpfiMDxoArA_Private_Void_0;
 
             /// <summary>
             /// This runs once, the first time the managed type is touched, and the steps must go in
@@ -248,6 +268,29 @@ namespace Il2CppRewired
                 // This is the last handle set. It is also the only public entry point here that
                 // takes a conflict response from outside.
                 InputMapper.Mapping2.NativeMethodInfoPtr_RespondToConflict_Public_Void_ConflictResponse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper.Mapping2>.NativeClassPtr, 100667097);
+                NativeMethodInfoPtr_NXlvAiXaNzAReJwwpIeRVjrViwADA_Private_Void_BcoBBVcwunVWzTXpVEJdLidJPTDcb___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "NXlvAiXaNzAReJwwpIeRVjrViwADA", "System.Void", "BcoBBVcwunVWzTXpVEJdLidJPTDcb", "", "");
+                NativeMethodInfoPtr_TmXeoOGfPQoepnGCtQaltIGQFlqFb_Public_get_Status_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "TmXeoOGfPQoepnGCtQaltIGQFlqFb", "Status");
+                NativeMethodInfoPtr_GbCujhZRFfPhxPHoyvGTyxVQgcCv_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "GbCujhZRFfPhxPHoyvGTyxVQgcCv", "System.Single");
+                NativeMethodInfoPtr_lFebUOfXjmEhBPnwJpayIeWxlWZk_Public_get_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "lFebUOfXjmEhBPnwJpayIeWxlWZk", "Context");
+                NativeMethodInfoPtr_kNFamNcSZVglNSupRusfSsOCpByJ_Private_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "kNFamNcSZVglNSupRusfSsOCpByJ", "System.Boolean");
+                NativeMethodInfoPtr__ctor_Public_Void_InputMapper_Dictionary_2_BcoBBVcwunVWzTXpVEJdLidJPTDcb_SafeDelegate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, ".ctor", "System.Void", "InputMapper", "Dictionary`2[BcoBBVcwunVWzTXpVEJdLidJPTDcb,SafeDelegate]");
+                NativeMethodInfoPtr_OtugzNEbyvbSdwQjMebazVHNTLue_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "OtugzNEbyvbSdwQjMebazVHNTLue", "System.Void");
+                NativeMethodInfoPtr_tSLIgozvKhclRqqzCRncRnczanXl_Public_Void_Context_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "tSLIgozvKhclRqqzCRncRnczanXl", "System.Void", "Context", "Options");
+                NativeMethodInfoPtr_IBHaSfuVZMsJsgxnSSKfHSgqFqve_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "IBHaSfuVZMsJsgxnSSKfHSgqFqve", "System.Void", "System.String");
+                NativeMethodInfoPtr_PSEvUlDcFlbRpVkwlipjxulleapK_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "PSEvUlDcFlbRpVkwlipjxulleapK", "System.Void");
+                NativeMethodInfoPtr_XVCCUdgIcyFbpWVYGclYIKcDitlb_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "XVCCUdgIcyFbpWVYGclYIKcDitlb", "System.Void");
+                NativeMethodInfoPtr_vAgwoYPUOgoLWGsEjKcKvWcAnjSu_Private_Static_Boolean_ControllerPollingInfo_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "vAgwoYPUOgoLWGsEjKcKvWcAnjSu", "System.Boolean", "ControllerPollingInfo", "Options");
+                NativeMethodInfoPtr_ADQfCFlapyPWjHnruJEicXOWGtqG_Private_Static_Boolean_YPLcgdxYuAjZYleCGjemWVlrGbCA_ControllerPollingInfo_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "ADQfCFlapyPWjHnruJEicXOWGtqG", "System.Boolean", "YPLcgdxYuAjZYleCGjemWVlrGbCA", "ControllerPollingInfo", "Options");
+                NativeMethodInfoPtr_oFcaCpfOrYwKIsPutOVxDLzhIgPnb_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "oFcaCpfOrYwKIsPutOVxDLzhIgPnb", "System.Void");
+                NativeMethodInfoPtr_ICfceBIIHTrIRGUiufhDAnhmkorBA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "ICfceBIIHTrIRGUiufhDAnhmkorBA", "System.Void");
+                NativeMethodInfoPtr_CbtbaEsswgrGJdjmOXiyJghvDhnB_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "CbtbaEsswgrGJdjmOXiyJghvDhnB", "System.Void");
+                NativeMethodInfoPtr_ECgTExQozXrGlLRsJctgPsbaHMMe_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "ECgTExQozXrGlLRsJctgPsbaHMMe", "System.Void");
+                NativeMethodInfoPtr_IpowiGvieDqLhpvrASRRiakWjzrE_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "IpowiGvieDqLhpvrASRRiakWjzrE", "System.Void");
+                NativeMethodInfoPtr_WPOdUfNfGJIxgOyhlgBOhZFcxPDv_Private_Void_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "WPOdUfNfGJIxgOyhlgBOhZFcxPDv", "System.Void", "ActionElementMap");
+                NativeMethodInfoPtr_NnGqCtJOjvTHAMiZXrVtXNCHkJuv_Private_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "NnGqCtJOjvTHAMiZXrVtXNCHkJuv", "System.Void", "System.String");
+                NativeMethodInfoPtr_mDFfHqwGgBjsBIUbPFXsFAqCUewf_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "mDFfHqwGgBjsBIUbPFXsFAqCUewf", "System.Void");
+                NativeMethodInfoPtr_xpZzdUxIocFHYXaRBmRAGiyJUfNW_Private_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "xpZzdUxIocFHYXaRBmRAGiyJUfNW", "System.Void", "System.String");
+                NativeMethodInfoPtr_RjILuQQOjfhSikedIYPpfiMDxoArA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Mapping2>.NativeClassPtr, false, "RjILuQQOjfhSikedIYPpfiMDxoArA", "System.Void");
             }
         }
     }

@@ -84,6 +84,10 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			}
 		}
 
+		public Mapping2(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// The chained constructor allocates the native object first; the native constructor then
 		/// runs on that allocation with mapper and delegates.

@@ -250,6 +250,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
+            private static readonly System.IntPtr NativeMethodInfoPtr_oYXuHsHNUQvWqGTUUuSCLXhJBsTr_Public_Void_Player_Context_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_zkyNnQGSivucBksvbJLRZBRWJtZf_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_kLlllLqhqoBDseXLShWaALHGJjTu_Public_ElementAssignment_ControllerPollingInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_pjsjyNCCBCTEneNtRqbvUWcBhVLh_Public_ElementAssignment_0;
+
             static AssignmentRequest()
             {
                 // The nested type is looked up by its native name under the enclosing Mapping2
@@ -286,6 +291,10 @@ public sealed partial class InputMapper : Il2CppSystem.Object
                 InputMapper.Mapping2.AssignmentRequest.nativeToAssignmentFromPollingInfoMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Mapping2.AssignmentRequest>.NativeClassPtr, 100667110);
                 InputMapper.Mapping2.AssignmentRequest.nativeToAssignmentWithModifiersMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Mapping2.AssignmentRequest>.NativeClassPtr, 100667111);
                 InputMapper.Mapping2.AssignmentRequest.nativeToAssignmentMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Mapping2.AssignmentRequest>.NativeClassPtr, 100667112);
+                NativeMethodInfoPtr_oYXuHsHNUQvWqGTUUuSCLXhJBsTr_Public_Void_Player_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentRequest>.NativeClassPtr, false, "oYXuHsHNUQvWqGTUUuSCLXhJBsTr", "System.Void", "Player", "Context");
+                NativeMethodInfoPtr_zkyNnQGSivucBksvbJLRZBRWJtZf_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentRequest>.NativeClassPtr, false, "zkyNnQGSivucBksvbJLRZBRWJtZf", "System.Void");
+                NativeMethodInfoPtr_kLlllLqhqoBDseXLShWaALHGJjTu_Public_ElementAssignment_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentRequest>.NativeClassPtr, false, "kLlllLqhqoBDseXLShWaALHGJjTu", "ElementAssignment", "ControllerPollingInfo");
+                NativeMethodInfoPtr_pjsjyNCCBCTEneNtRqbvUWcBhVLh_Public_ElementAssignment_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentRequest>.NativeClassPtr, false, "pjsjyNCCBCTEneNtRqbvUWcBhVLh", "ElementAssignment");
             }
         }
     }

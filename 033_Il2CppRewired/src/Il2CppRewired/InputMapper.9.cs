@@ -90,7 +90,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
                     // The field offset is looked up at each access rather than cached, so every
                     // read follows the native layout of the loaded class; the pointer found there
                     // is mapped back to a pooled managed wrapper.
-                    return Il2CppObjectPool.Get<Player>(*(System.IntPtr*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_KOrEqcdMSGxBmEsgoepxDSEjNXLY)));
+                    return Il2CppObjectPool.Get<Player>(*(System.IntPtr*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativePlayerFieldPtr)));
                 }
                 set
                 {
@@ -99,7 +99,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
                     // native garbage collector sees the new reference; a plain pointer store here
                     // could let the referenced object be collected. A null value stores a zero
                     // pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_KOrEqcdMSGxBmEsgoepxDSEjNXLY)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativePlayerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -121,12 +121,12 @@ public sealed partial class InputMapper : Il2CppSystem.Object
             {
                 get
                 {
-                    return Il2CppObjectPool.Get<InputMapper.Context>(*(System.IntPtr*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_YlymUoXPUAdwKRIvGlFkwmNyXwaP)));
+                    return Il2CppObjectPool.Get<InputMapper.Context>(*(System.IntPtr*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeContext2FieldPtr)));
                 }
                 set
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_YlymUoXPUAdwKRIvGlFkwmNyXwaP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeContext2FieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -134,11 +134,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
             {
                 get
                 {
-                    return *(ControllerType*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_qzNBioIYInxwoiibFFelUmglFQzqA));
+                    return *(ControllerType*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeControllerTypeFieldPtr));
                 }
                 set
                 {
-                    *(ControllerType*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_qzNBioIYInxwoiibFFelUmglFQzqA)) = value;
+                    *(ControllerType*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeControllerTypeFieldPtr)) = value;
                 }
             }
 
@@ -146,11 +146,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
             {
                 get
                 {
-                    return *(System.Int32*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_kWzEXbMqBmqfEUazGzDLURlQBUbM));
+                    return *(System.Int32*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeControllerIndexFieldPtr));
                 }
                 set
                 {
-                    *(Int32*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_kWzEXbMqBmqfEUazGzDLURlQBUbM)) = value;
+                    *(Int32*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeControllerIndexFieldPtr)) = value;
                 }
             }
 
@@ -161,7 +161,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
                     // The struct field is copied into a new box, so the returned wrapper is a
                     // snapshot; changing it does not change this request. There is no setter
                     // because writing back would need a copy in the other direction.
-                    return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_OADcJigAecKRNIQelUlRxPZwVqAv)));
+                    return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativePollingInfoFieldPtr)));
                 }
             }
 
@@ -169,11 +169,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
             {
                 get
                 {
-                    return *(ModifierKeyFlags*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_BTOmjtTWkhaBbIVkKxHGBkesYWPc));
+                    return *(ModifierKeyFlags*) ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeModifierFlagsFieldPtr));
                 }
                 set
                 {
-                    *(ModifierKeyFlags*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.NativeFieldInfoPtr_BTOmjtTWkhaBbIVkKxHGBkesYWPc)) = value;
+                    *(ModifierKeyFlags*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(InputMapper.Mapping2.AssignmentRequest.nativeModifierFlagsFieldPtr)) = value;
                 }
             }
         }

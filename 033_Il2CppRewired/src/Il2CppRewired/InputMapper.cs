@@ -218,6 +218,10 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 		}
 	}
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeNativeWithObject_Internal_Void_Object_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RunInternalAction_Internal_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ValidateContext_Private_Boolean_Context_Options_0;
+
 	static InputMapper()
 	{
 		// The class pointer must be resolved before any field or method lookup below, because
@@ -272,6 +276,9 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 		NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100667018);
 		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100667019);
 		NativeMethodInfoPtr_StartWithOptions_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100667020);
+		NativeMethodInfoPtr_InvokeNativeWithObject_Internal_Void_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "InvokeNativeWithObject", "System.Void", "System.Object");
+		NativeMethodInfoPtr_RunInternalAction_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "RunInternalAction", "System.Void");
+		NativeMethodInfoPtr_ValidateContext_Private_Boolean_Context_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ValidateContext", "System.Boolean", "Context", "Options");
 	}
 
 	/// <summary>

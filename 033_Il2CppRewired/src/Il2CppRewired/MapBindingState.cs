@@ -14,6 +14,19 @@ namespace Il2CppRewired {
         public unsafe sealed partial class ControllerHelper : Il2CppSystem.Object {
             public unsafe sealed partial class MapHelper : CodeHelper {
                 public unsafe sealed partial class MapBindingState : Il2CppSystem.Object {
+                    private static readonly System.IntPtr NativeIntFieldPtr;
+                    private static readonly System.IntPtr NativeControllerMapFieldPtr;
+                    private static readonly System.IntPtr NativeIntFieldPtrB;
+                    private static readonly System.IntPtr NativeMapHelperFieldPtr;
+                    private static readonly System.IntPtr NativeControllerTypeFieldPtr;
+                    private static readonly System.IntPtr NativeControllerTypeFieldPtrB;
+                    private static readonly System.IntPtr NativePrimaryMapFieldPtr;
+                    private static readonly System.IntPtr NativeValueFieldPtrB;
+                    private static readonly System.IntPtr NativeValueFieldPtrC;
+                    private static readonly System.IntPtr NativeSourceFieldPtr;
+                    private static readonly System.IntPtr NativeIndexFieldPtr;
+                    private static readonly System.IntPtr NativeCountFieldPtr;
+
                     static MapBindingState() {
                         // The nested native class is looked up by its name inside MapHelper, so
                         // the MapHelper class pointer must already be resolved when this runs.

@@ -29,14 +29,14 @@ public sealed partial class Player
                     // native object, so no read is ever made at address zero plus the offset.
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PbLojsgldLeffnCRYprzyEPFthtJ));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeStateIndexField));
                         return *(int*)offsetPtr;
                     }
                     // An int holds no object reference, so a plain store into the field's bytes is
                     // enough and no GC write barrier is involved.
                     set
                     {
-                        int* valuePtr = (int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PbLojsgldLeffnCRYprzyEPFthtJ));
+                        int* valuePtr = (int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeStateIndexField));
                         *valuePtr = value;
                     }
                 }
@@ -48,7 +48,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cIbxwMoNtinZDycNzVvCxqfZVARQ));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeConflictInfoField));
                         // The struct is copied out whole, by value. Changing the returned copy
                         // leaves the native field untouched until it is assigned back through the
                         // setter.
@@ -58,7 +58,7 @@ public sealed partial class Player
                     {
                         // This overwrites the whole struct in place, the same number of bytes the
                         // getter reads.
-                        ElementAssignmentConflictInfo* valuePtr = (ElementAssignmentConflictInfo*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cIbxwMoNtinZDycNzVvCxqfZVARQ));
+                        ElementAssignmentConflictInfo* valuePtr = (ElementAssignmentConflictInfo*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeConflictInfoField));
                         *valuePtr = value;
                     }
                 }
@@ -70,12 +70,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dIuvMtpfgoUMgmADrXWzugRfcqGU));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeElementIndexField));
                         return *(int*)offsetPtr;
                     }
                     set
                     {
-                        int* valuePtr = (int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dIuvMtpfgoUMgmADrXWzugRfcqGU));
+                        int* valuePtr = (int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeElementIndexField));
                         *valuePtr = value;
                     }
                 }
@@ -104,12 +104,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WgFghtboNPvqDQDzXWxsaJEbjHRab));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTotalCountField));
                         return *(int*)offsetPtr;
                     }
                     set
                     {
-                        int* valuePtr = (int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WgFghtboNPvqDQDzXWxsaJEbjHRab));
+                        int* valuePtr = (int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTotalCountField));
                         *valuePtr = value;
                     }
                 }
@@ -166,7 +166,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IEvoOvAcqdhGabvUWksEvXkcZxUnA));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeOwnerField));
                         nint intPtr = *(nint*)offsetPtr;
                         if(intPtr == 0) {return null;}
                         return Il2CppObjectPool.Get<Player.ControllerHelper.ConflictCheckingHelper>(intPtr);                    
@@ -175,7 +175,7 @@ public sealed partial class Player
                     {
                         nint nativePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Same write-barrier rule as OriginalMap. Assigning null stores zero.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(nativePtr, (nint)((byte*) nativePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IEvoOvAcqdhGabvUWksEvXkcZxUnA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(nativePtr, (nint)((byte*) nativePtr + (int)IL2CPP.il2cpp_field_get_offset(nativeOwnerField)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
@@ -186,13 +186,13 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nzIURJzAdSbNkcUFiYAvEaWQMHwL));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsReplacingField));
                         // The field is read and written as a single byte, the size of a C# bool.
                         return *(bool*)offsetPtr;
                     }
                     set
                     {
-                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nzIURJzAdSbNkcUFiYAvEaWQMHwL));
+                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsReplacingField));
                         *valuePtr = value;
                     }
                 }
@@ -204,12 +204,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FoOtxRzTQypuroepefMWEyPEaujFb));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsSwappedField));
                         return *(bool*)offsetPtr;
                     }
                     set
                     {
-                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FoOtxRzTQypuroepefMWEyPEaujFb));
+                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsSwappedField));
                         *valuePtr = value;
                     }
                 }
@@ -221,12 +221,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dkaBJAwxTiHZBvSbUXeNioGUwJOj));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsAlternateField));
                         return *(bool*)offsetPtr;
                     }
                     set
                     {
-                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dkaBJAwxTiHZBvSbUXeNioGUwJOj));
+                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsAlternateField));
                         *valuePtr = value;
                     }
                 }
@@ -238,12 +238,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EuIxfogwFmUaSTLRiVMtSssaeRIN));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsCompleteField));
                         return *(bool*)offsetPtr;
                     }
                     set
                     {
-                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EuIxfogwFmUaSTLRiVMtSssaeRIN));
+                        bool* valuePtr = (bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIsCompleteField));
                         *valuePtr = value;
                     }
                 }
@@ -272,7 +272,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qEjFgZkyqjFzAmfoylbziOvLwrDmA));
+                        nint offsetPtr = (nint)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeInnerEnumeratorField));
                         nint intPtr = *(nint*)offsetPtr;
                         if(intPtr == 0) {return null;}
                         // The result is typed as the Il2CppSystem generic enumerator interface,
@@ -283,7 +283,7 @@ public sealed partial class Player
                     set
                     {
                         nint nativePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(nativePtr, (nint)((byte*) nativePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qEjFgZkyqjFzAmfoylbziOvLwrDmA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(nativePtr, (nint)((byte*) nativePtr + (int)IL2CPP.il2cpp_field_get_offset(nativeInnerEnumeratorField)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 

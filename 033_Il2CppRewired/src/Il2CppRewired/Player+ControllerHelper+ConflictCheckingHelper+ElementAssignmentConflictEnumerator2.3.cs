@@ -9,11 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppRewired.Utils.Classes;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.Playables;
-using UnityEngine.Rendering;
-using UnityEngine.UI;
 
 namespace Il2CppRewired;
 
@@ -25,27 +20,6 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ElementAssignmentConflictEnumerator2 : Il2CppSystem.Object
 			{
-				/// <summary>
-				/// Each accessor looks up its field's byte offset from the native field handle on
-				/// every call and adds it to the address of the wrapped native object. Reads and
-				/// writes therefore go straight to the live iterator's memory rather than to a
-				/// managed copy. Il2CppObjectBaseToPtrNotNull requires that this wrapper still
-				/// points at a native object.
-				/// </summary>
-				public unsafe int State
-				{
-					get
-					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sjVXNltYCLCiXpzGAjrzAqqBUxO));
-						return *(int*)(void*)intPtr;
-					}
-					// An int field holds no object reference, so a direct store is enough and no
-					// garbage-collector write barrier is needed.
-					set
-					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sjVXNltYCLCiXpzGAjrzAqqBUxO)) = value;
-					}
-				}
 
 				public unsafe int SourceMapId
 				{
@@ -64,7 +38,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dTWvYuzbdgPgAMggLTVXucEZTRtI));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted3));
 						// The field holds a raw native object pointer, read here as a
 						// pointer-sized value.
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -92,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// NotNull form, turns a null value into a zero pointer, which the getter
 						// maps back to null.
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dTWvYuzbdgPgAMggLTVXucEZTRtI)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted3)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -150,7 +124,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OKAsIFaUXJLnBQGjCFQOAOuNWcIY));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted6));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						CustomControllerMap result;
 						if (intPtr2 == IntPtr.Zero)
@@ -167,7 +141,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OKAsIFaUXJLnBQGjCFQOAOuNWcIY)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted6)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -175,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UfYyDcIukDMbkEmTJsIgoNXvxHLk));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted7));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						CustomControllerMap result;
 						if (intPtr2 == IntPtr.Zero)
@@ -192,7 +166,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UfYyDcIukDMbkEmTJsIgoNXvxHLk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted7)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -204,12 +178,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RYiGDRlxFtaDRvTimnhzfLzIdjid));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted8));
 						return *(bool*)(void*)intPtr;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RYiGDRlxFtaDRvTimnhzfLzIdjid)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted8)) = value;
 					}
 				}
 
@@ -217,12 +191,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AQPuirnXJUOMaWVOLlBBquSxEuCw));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted9));
 						return *(bool*)(void*)intPtr;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AQPuirnXJUOMaWVOLlBBquSxEuCw)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted9)) = value;
 					}
 				}
 
@@ -230,12 +204,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aKkplYJwVjxdBPghFBoFWFHBAAdl));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted10));
 						return *(bool*)(void*)intPtr;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aKkplYJwVjxdBPghFBoFWFHBAAdl)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted10)) = value;
 					}
 				}
 
@@ -243,12 +217,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VbBCLERykOQmHrinWapIBVzqzaRA));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted11));
 						return *(bool*)(void*)intPtr;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VbBCLERykOQmHrinWapIBVzqzaRA)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted11)) = value;
 					}
 				}
 
@@ -256,12 +230,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sjHNXfBAkHkKPsBokFonAEYeKetLA));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted12));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sjHNXfBAkHkKPsBokFonAEYeKetLA)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted12)) = value;
 					}
 				}
 
@@ -273,7 +247,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cZbZzvfHemvsatXRAfSfrdpHhJqZ));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted13));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						if (intPtr2 == IntPtr.Zero)
@@ -292,7 +266,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Assigning only replaces the stored reference. The enumerator previously
 						// held is neither disposed nor otherwise touched here.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cZbZzvfHemvsatXRAfSfrdpHhJqZ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hoisted13)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

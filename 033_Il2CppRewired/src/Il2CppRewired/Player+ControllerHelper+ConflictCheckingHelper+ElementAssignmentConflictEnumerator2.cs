@@ -22,7 +22,6 @@ public sealed partial class Player
                 /// Native field handles for this iterator's state. Being static readonly, they are
                 /// assigned once for the type and shared by every instance.
                 /// </summary>
-                private static readonly nint NativeFieldInfoPtr_State;
                 private static readonly nint NativeFieldInfoPtr_Index;
                 private static readonly nint NativeFieldInfoPtr_ThreadId;
                 private static readonly nint NativeFieldInfoPtr_Current;
@@ -43,15 +42,7 @@ public sealed partial class Player
                 /// Int32, and the explicit interface members (Dispose, Reset, both Current getters
                 /// and both GetEnumerator methods) are marked Private in those names.
                 /// </summary>
-                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                 private static readonly nint NativeMethodInfoPtr_Finally_Private_Void_0;
-                private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
             }
         }
     }

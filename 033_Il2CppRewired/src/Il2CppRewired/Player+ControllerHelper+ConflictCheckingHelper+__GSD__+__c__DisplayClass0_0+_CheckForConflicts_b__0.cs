@@ -13,6 +13,29 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictInfoEnumerator4<TMap> : Il2CppSystem.Object where TMap : ControllerMap
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field01;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field02;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field03;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field04;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field05;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field06;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field07;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field08;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field09;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field10;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field11;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field12;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field13;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field14;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field15;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field16;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field17;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field18;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field19;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Field20;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Conflicts;
+				private static readonly System.IntPtr NativeMethodInfoPtr_ClearEnumerationState_Private_Void_0;
+
 				static ConflictInfoEnumerator4()
 				{
 					// Resolves the native class by closing the nested generic definition over

@@ -6,52 +6,73 @@ namespace Il2CppRewired
         {
             public sealed partial class ConflictCheckingHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
-                public sealed partial class ConflictInfoEnumerator<@_> : Il2CppSystem.Object where @_ : ControllerMap
+                public sealed partial class ConflictInfoEnumerator<TMap> : Il2CppSystem.Object where TMap : ControllerMap
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_kpEBKNWFnWBDqIRchsPNtVpBnvEg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_bvXXLdbHEWiRHSBkCauRXMhkbpdf;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_XzgdzLePPNHcpFPHDMRVNqdUplzAA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_vsHAjQclQTBZmBmJVNhzohFAdkyDb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_AXweStKcSEsIBuwCeyinqIkcMHJx;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_EZGemTEIWqVeNsgqkXKfPxiPRCvG;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_rpUJgKYAzofwAUmtdWaKafLgqzgr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ewCMfVMBaCGedjEtpMzVydXAgPXiA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_MqoRiakZwbSNZHbjZvyVKryEiRVC;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_dOcMCIoXTebxQtwCHzDltpTRgpRH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VejKCquTZhuOVTNSltzuskcjALSk;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_xIPvJpUhTXMwUMQnxbBebdYCwjvk;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CyPovdmMzIhYdWICCpTWCsXFvsC;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LcUFIYylaQVBdsVvigBEwwQLeqSO;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_lCgizUTxeGuCoyThZgbSRvdatkbD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_kxPFQiQiXqqxGXObQmYnuEPfaKdx;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_licAuoDTDmDOoTxiGLlpKOqTkWWmA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZSvzevVCFCbSjcfshNOhyjZbgTiFb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_etvIkoDEaGjqEkchSyluevSThGdA;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MiuwpXDQWFanPksRoAliSFKRKyATA_Private_Void_0;
+
                     static ConflictInfoEnumerator()
                     {
                         // The native type is found by its nested name under ConflictCheckingHelper
-                        // and then closed over @_, so the class pointer for @_ must already be
+                        // and then closed over TMap, so the class pointer for TMap must already be
                         // registered; if it is still zero, the type lookup here has nothing valid
                         // to work from.
-                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "FSQGWbhqNalCtCFHiKZEHPqlMhRfb"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<@_>.NativeClassPtr)) })).TypeHandle.value);
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "FSQGWbhqNalCtCFHiKZEHPqlMhRfb"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TMap>.NativeClassPtr)) })).TypeHandle.value);
                         // Native static initialization must run before any field or method pointer
                         // is looked up or any method is invoked on this class.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr);
                         // Each field is looked up by its exact native name, so renaming any of
                         // these strings breaks the lookup for that field.
-                        NativeFieldInfoPtr_kpEBKNWFnWBDqIRchsPNtVpBnvEg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "kpEBKNWFnWBDqIRchsPNtVpBnvEg");
-                        NativeFieldInfoPtr_bvXXLdbHEWiRHSBkCauRXMhkbpdf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "bvXXLdbHEWiRHSBkCauRXMhkbpdf");
-                        NativeFieldInfoPtr_XzgdzLePPNHcpFPHDMRVNqdUplzAA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "XzgdzLePPNHcpFPHDMRVNqdUplzAA");
-                        NativeFieldInfoPtr_vsHAjQclQTBZmBmJVNhzohFAdkyDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "vsHAjQclQTBZmBmJVNhzohFAdkyDb");
-                        NativeFieldInfoPtr_AXweStKcSEsIBuwCeyinqIkcMHJx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "AXweStKcSEsIBuwCeyinqIkcMHJx");
-                        NativeFieldInfoPtr_EZGemTEIWqVeNsgqkXKfPxiPRCvG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "EZGemTEIWqVeNsgqkXKfPxiPRCvG");
-                        NativeFieldInfoPtr_rpUJgKYAzofwAUmtdWaKafLgqzgr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "rpUJgKYAzofwAUmtdWaKafLgqzgr");
-                        NativeFieldInfoPtr_ewCMfVMBaCGedjEtpMzVydXAgPXiA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "ewCMfVMBaCGedjEtpMzVydXAgPXiA");
-                        NativeFieldInfoPtr_MqoRiakZwbSNZHbjZvyVKryEiRVC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "MqoRiakZwbSNZHbjZvyVKryEiRVC");
-                        NativeFieldInfoPtr_dOcMCIoXTebxQtwCHzDltpTRgpRH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "dOcMCIoXTebxQtwCHzDltpTRgpRH");
-                        NativeFieldInfoPtr_VejKCquTZhuOVTNSltzuskcjALSk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "VejKCquTZhuOVTNSltzuskcjALSk");
-                        NativeFieldInfoPtr_xIPvJpUhTXMwUMQnxbBebdYCwjvk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "xIPvJpUhTXMwUMQnxbBebdYCwjvk");
-                        NativeFieldInfoPtr_CyPovdmMzIhYdWICCpTWCsXFvsC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "CyPovdmMzIhYdWICCpTWCsXFvsC");
-                        NativeFieldInfoPtr_LcUFIYylaQVBdsVvigBEwwQLeqSO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "LcUFIYylaQVBdsVvigBEwwQLeqSO");
-                        NativeFieldInfoPtr_lCgizUTxeGuCoyThZgbSRvdatkbD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "lCgizUTxeGuCoyThZgbSRvdatkbD");
-                        NativeFieldInfoPtr_kxPFQiQiXqqxGXObQmYnuEPfaKdx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "kxPFQiQiXqqxGXObQmYnuEPfaKdx");
-                        NativeFieldInfoPtr_licAuoDTDmDOoTxiGLlpKOqTkWWmA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "licAuoDTDmDOoTxiGLlpKOqTkWWmA");
-                        NativeFieldInfoPtr_ZSvzevVCFCbSjcfshNOhyjZbgTiFb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "ZSvzevVCFCbSjcfshNOhyjZbgTiFb");
-                        NativeFieldInfoPtr_etvIkoDEaGjqEkchSyluevSThGdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, "etvIkoDEaGjqEkchSyluevSThGdA");
+                        NativeFieldInfoPtr_kpEBKNWFnWBDqIRchsPNtVpBnvEg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "kpEBKNWFnWBDqIRchsPNtVpBnvEg");
+                        NativeFieldInfoPtr_bvXXLdbHEWiRHSBkCauRXMhkbpdf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "bvXXLdbHEWiRHSBkCauRXMhkbpdf");
+                        NativeFieldInfoPtr_XzgdzLePPNHcpFPHDMRVNqdUplzAA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "XzgdzLePPNHcpFPHDMRVNqdUplzAA");
+                        NativeFieldInfoPtr_vsHAjQclQTBZmBmJVNhzohFAdkyDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "vsHAjQclQTBZmBmJVNhzohFAdkyDb");
+                        NativeFieldInfoPtr_AXweStKcSEsIBuwCeyinqIkcMHJx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "AXweStKcSEsIBuwCeyinqIkcMHJx");
+                        NativeFieldInfoPtr_EZGemTEIWqVeNsgqkXKfPxiPRCvG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "EZGemTEIWqVeNsgqkXKfPxiPRCvG");
+                        NativeFieldInfoPtr_rpUJgKYAzofwAUmtdWaKafLgqzgr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "rpUJgKYAzofwAUmtdWaKafLgqzgr");
+                        NativeFieldInfoPtr_ewCMfVMBaCGedjEtpMzVydXAgPXiA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "ewCMfVMBaCGedjEtpMzVydXAgPXiA");
+                        NativeFieldInfoPtr_MqoRiakZwbSNZHbjZvyVKryEiRVC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "MqoRiakZwbSNZHbjZvyVKryEiRVC");
+                        NativeFieldInfoPtr_dOcMCIoXTebxQtwCHzDltpTRgpRH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "dOcMCIoXTebxQtwCHzDltpTRgpRH");
+                        NativeFieldInfoPtr_VejKCquTZhuOVTNSltzuskcjALSk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "VejKCquTZhuOVTNSltzuskcjALSk");
+                        NativeFieldInfoPtr_xIPvJpUhTXMwUMQnxbBebdYCwjvk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "xIPvJpUhTXMwUMQnxbBebdYCwjvk");
+                        NativeFieldInfoPtr_CyPovdmMzIhYdWICCpTWCsXFvsC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "CyPovdmMzIhYdWICCpTWCsXFvsC");
+                        NativeFieldInfoPtr_LcUFIYylaQVBdsVvigBEwwQLeqSO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "LcUFIYylaQVBdsVvigBEwwQLeqSO");
+                        NativeFieldInfoPtr_lCgizUTxeGuCoyThZgbSRvdatkbD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "lCgizUTxeGuCoyThZgbSRvdatkbD");
+                        NativeFieldInfoPtr_kxPFQiQiXqqxGXObQmYnuEPfaKdx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "kxPFQiQiXqqxGXObQmYnuEPfaKdx");
+                        NativeFieldInfoPtr_licAuoDTDmDOoTxiGLlpKOqTkWWmA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "licAuoDTDmDOoTxiGLlpKOqTkWWmA");
+                        NativeFieldInfoPtr_ZSvzevVCFCbSjcfshNOhyjZbgTiFb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "ZSvzevVCFCbSjcfshNOhyjZbgTiFb");
+                        NativeFieldInfoPtr_etvIkoDEaGjqEkchSyluevSThGdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, "etvIkoDEaGjqEkchSyluevSThGdA");
                         // Methods are resolved by metadata token rather than name, so these
                         // numbers are only valid for the exact game assembly the bindings were
                         // produced from; a game update that shifts tokens makes every call below
                         // reach the wrong method or none.
-                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667622);
-                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667623);
-                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667624);
-                        NativeMethodInfoPtr_MiuwpXDQWFanPksRoAliSFKRKyATA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667625);
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667626);
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667627);
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667628);
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667629);
-                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<@_>>.NativeClassPtr, 100667630);
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667622);
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667623);
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667624);
+                        NativeMethodInfoPtr_MiuwpXDQWFanPksRoAliSFKRKyATA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667625);
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667626);
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667627);
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667628);
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667629);
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator<TMap>>.NativeClassPtr, 100667630);
                     }
 
                     /// <summary>

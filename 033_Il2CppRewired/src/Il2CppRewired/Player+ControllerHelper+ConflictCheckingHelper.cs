@@ -6,6 +6,109 @@ namespace Il2CppRewired
         {
             public sealed partial class ConflictCheckingHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
+                private static readonly System.IntPtr OwnerPlayerPtr;
+                private static readonly System.IntPtr ConflictCheckCachePtr;
+                private static readonly System.IntPtr ConflictHelperStatePtr;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesJoystickConflict_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesJoystickConflict_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesJoystickConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesKeyboardConflict_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesKeyboardConflict_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesKeyboardConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesMouseConflict_Private_Boolean_MouseMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesMouseConflict_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesMouseConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesCustomControllerConflict_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesCustomControllerConflict_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesCustomControllerConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetJoystickConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetJoystickConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetJoystickConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetKeyboardConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetKeyboardConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetKeyboardConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetMouseConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetMouseConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetMouseConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetCustomControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetCustomControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetCustomControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleJoystickConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleJoystickConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleJoystickConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleKeyboardConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleKeyboardConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleKeyboardConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleMouseConflicts_Private_Int32_MouseMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleMouseConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleMouseConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleCustomControllerConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectJoystickConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectJoystickConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectJoystickConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectKeyboardConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectKeyboardConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectKeyboardConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectMouseConflicts_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectMouseConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectMouseConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectCustomControllerConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesControllerConflict_Private_Boolean_ControllerType_Int32___Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesControllerConflict_Private_Boolean_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_DoesControllerConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleControllerConflicts_Private_Int32_ControllerType_Int32___Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleControllerConflicts_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleControllerConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_MapFilter___0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectControllerConflicts_Private_Int32_ControllerType_Int32___Boolean_Boolean_MapFilter___List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectControllerConflicts_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapFilter___List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CollectControllerConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_MapFilter___List_1_ActionElementMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_IsMapCategoryChecked_Private_Boolean_InputMapCategory_ControllerMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ZeuZdBxFDWieyIaFwJYCiioMoBEp_Private_Boolean_InputMapCategory_ControllerMap_0;
+
                 /// <summary>
                 /// Static constructor that runs once, before any member of this wrapper is used. It
                 /// fills in every native class, field and method pointer that the wrapper's calls
@@ -184,6 +287,7 @@ namespace Il2CppRewired
                     // This is the last token in the consecutive run. It checks whether a given
                     // InputMapCategory is included for a ControllerMap during conflict checks.
                     ConflictCheckingHelper.NativeMethodInfoPtr_IsMapCategoryChecked_Private_Boolean_InputMapCategory_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, 100667594);
+                    NativeMethodInfoPtr_ZeuZdBxFDWieyIaFwJYCiioMoBEp_Private_Boolean_InputMapCategory_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "ZeuZdBxFDWieyIaFwJYCiioMoBEp", "System.Boolean", "InputMapCategory", "ControllerMap");
                 }
             }
         }

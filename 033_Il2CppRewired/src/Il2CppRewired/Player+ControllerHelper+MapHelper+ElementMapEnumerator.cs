@@ -15,6 +15,23 @@ namespace Il2CppRewired
             {
                 public sealed partial class ElementMapEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ActiveIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ActiveMap;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Mode;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Parent;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKind;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SourceType;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Capacity;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsLoaded;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerMaps;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ActionElementMaps;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseEnumeration_Private_Void_0;
+
                     /// <summary>
                     /// Resolves the native class and every field and method handle once, before any
                     /// member below can run. Each accessor reads these static pointers, so a lookup

@@ -125,6 +125,23 @@ public sealed partial class Player : Il2CppSystem.Object
                     }
                 }
 
+                private static readonly System.IntPtr SelfFieldPtr;
+                private static readonly System.IntPtr CurrentFieldPtr;
+                private static readonly System.IntPtr NativeFieldInfoPtr_oguiUbVrGLEHDNAOinlDaMqzCBME;
+                private static readonly System.IntPtr NativeFieldInfoPtr_RwlLUledJrEvzaHxaioyCerrAmhz;
+                private static readonly System.IntPtr NativeFieldInfoPtr_RWDeGmZMzLSTUvbvtsLbKwXAvTRL;
+                private static readonly System.IntPtr EnumeratorFieldPtr;
+                private static readonly System.IntPtr NativeFieldInfoPtr_zxvCejKeRESkBMSpBmDBzSbswFeU;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_FiHsipgiazPdHEHgbisozUezGflT_Private_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
                 static ControllerPollingStateMachine()
                 {
                     // All later field and method lookups take this class pointer, so it has to be

@@ -58,7 +58,7 @@ public unsafe Player OwnerPlayer
 		{
 			// The field offset is looked up on every access rather than cached, so the address
 			// always follows the native class layout.
-			IntPtr intPtr = (nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.NativeFieldInfoPtr_vRUwEnQNNSatwHRdEGApkiuClUuhA);
+			IntPtr intPtr = (nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.OwnerPlayerPtr);
 			// A zero field maps to null; otherwise the pool returns a wrapper for that native
 			// object.
 			return (*(IntPtr*)intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Player>(*(IntPtr*)intPtr);
@@ -69,7 +69,7 @@ public unsafe Player OwnerPlayer
 			// Reference fields must be written through the GC write barrier so the native
 			// collector sees the new reference; a plain store could let the target be collected.
 			// Null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.NativeFieldInfoPtr_vRUwEnQNNSatwHRdEGApkiuClUuhA), (!(value != null)) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (int)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.OwnerPlayerPtr), (!(value != null)) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
 		}
 }
 

@@ -21,25 +21,15 @@ public sealed partial class Player : Object
 				/// byte offset again on each access, so the handles must be resolved before any
 				/// property is touched.
 				/// </summary>
-				private static readonly IntPtr NativeFieldInfoPtrSlot05;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot06;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot07;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot08;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot09;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot10;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot11;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot12;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot13;
 
-				private static readonly IntPtr NativeFieldInfoPtrSlot14;
 
 				/// <summary>
 				/// ElementIndex is a plain int stored in place. It needs no write barrier because

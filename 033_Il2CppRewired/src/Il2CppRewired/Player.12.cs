@@ -52,9 +52,6 @@ public sealed partial class Player : Il2CppSystem.Object
                 private static readonly nint ReplacementMapFieldInfoPtr;
                 private static readonly nint ParentHelperFieldInfoPtr;
                 private static readonly nint ConflictingJoystickMapFieldInfoPtr;
-                private static readonly nint ReplacementJoystickMapFieldInfoPtr;
-                private static readonly nint IsConflictingFieldInfoPtr;
-                private static readonly nint IsReplacingFieldInfoPtr;
                 private static readonly nint IsAssignedFieldInfoPtr;
                 private static readonly nint IsCancelledFieldInfoPtr;
                 private static readonly nint ConflictTypeFieldInfoPtr;

@@ -9,7 +9,7 @@ public sealed partial class Player : Il2CppSystem.Object
 {
 public sealed partial class ControllerHelper : Il2CppSystem.Object
 {
-public sealed partial class ControllerCollection<_, T1> : Il2CppSystem.Object where _ : Controller where T1 : ControllerMap
+public sealed partial class ControllerCollection<TController, TControllerMap> : Il2CppSystem.Object where TController : Controller where TControllerMap : ControllerMap
 {
 	public unsafe int Count
 	{
@@ -30,7 +30,7 @@ public sealed partial class ControllerCollection<_, T1> : Il2CppSystem.Object wh
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kwYmgxEpabiyIfHRPJmOngVINpRrA));
+			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryList));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			// A zero field pointer maps to null; otherwise the pool returns a managed wrapper for
 			// the native list, and changes made through it reach the native object.
@@ -42,28 +42,28 @@ public sealed partial class ControllerCollection<_, T1> : Il2CppSystem.Object wh
 			// The write barrier is needed so the IL2CPP garbage collector sees the new reference;
 			// a plain pointer store could let the referenced list be collected or missed while
 			// still reachable from this object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kwYmgxEpabiyIfHRPJmOngVINpRrA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<_> ControllerList
+	public unsafe Il2CppSystem.Collections.Generic.List<TController> ControllerList
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ApQuUIjXJkXmEXyHUMiphlUhPpDd));
+			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerList));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			return (Il2CppSystem.Collections.Generic.List<_>)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<_>>(intPtr));
+			return (Il2CppSystem.Collections.Generic.List<TController>)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TController>>(intPtr));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier rather than a raw pointer write, for the same
 			// reason as the entry list setter; passing null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ApQuUIjXJkXmEXyHUMiphlUhPpDd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.IList<_> Controllers7
+	public unsafe Il2CppSystem.Collections.Generic.IList<TController> Controllers7
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 2016, RefRangeEnd = 2018, XrefRangeStart = 2016, XrefRangeEnd = 2018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -76,24 +76,24 @@ public sealed partial class ControllerCollection<_, T1> : Il2CppSystem.Object wh
 			IntPtr intPtr2 = intPtr;
 			// A zero result from the native getter becomes null instead of a wrapper around a zero
 			// pointer.
-			return (Il2CppSystem.Collections.Generic.IList<_>)((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<_>>(intPtr2) : null);
+			return (Il2CppSystem.Collections.Generic.IList<TController>)((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TController>>(intPtr2) : null);
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<_> ReadOnlyControllers
+	public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController> ReadOnlyControllers
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IqlnlJeadKPcfgudMohDLbbaXTkT));
+			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyControllers));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			return (Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<_>)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<_>>(intPtr));
+			return (Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController>)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController>>(intPtr));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier like the other reference setters; a null value clears
 			// the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IqlnlJeadKPcfgudMohDLbbaXTkT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyControllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -118,14 +118,14 @@ public sealed partial class ControllerCollection<_, T1> : Il2CppSystem.Object wh
 		{
 			// Reads the enum straight from the field offset with no native call, so it can differ
 			// from ControllerType, which asks the native getter.
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vlHyhnZAIFTBSijAfWCdwDGLAaEkA));
+			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
 			return *(ControllerType*)(void*)num;
 		}
 		// The field holds an unboxed enum value, so a direct store is enough and no write barrier
 		// is involved, unlike the reference-typed fields.
 		set
 		{
-			*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vlHyhnZAIFTBSijAfWCdwDGLAaEkA)) = value;
+			*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
 		}
 	}
 
@@ -137,7 +137,7 @@ public sealed partial class ControllerCollection<_, T1> : Il2CppSystem.Object wh
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 594070, RefRangeEnd = 594074, XrefRangeStart = 594039, XrefRangeEnd = 594070)]
 	public unsafe ControllerCollection()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerCollection<_, T1>>.NativeClassPtr))
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerCollection<TController, TControllerMap>>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);

@@ -9,7 +9,7 @@ namespace Il2CppRewired
     {
         public sealed partial class ControllerHelper : Il2CppSystem.Object
         {
-            public sealed partial class ControllerCollection<TController, T1> : Il2CppSystem.Object where TController : Controller where T1 : ControllerMap
+            public sealed partial class ControllerCollection<TController, TControllerMap> : Il2CppSystem.Object where TController : Controller where TControllerMap : ControllerMap
             {
                 public partial class ControllerMapEntry : Il2CppSystem.Object
                 {
@@ -108,7 +108,7 @@ namespace Il2CppRewired
                         }
                     }
 
-                    public unsafe global::Rewired.Interop.ControllerMapSet<T1> ControllerMaps
+                    public unsafe global::Rewired.Interop.ControllerMapSet<TControllerMap> ControllerMaps
                     {
                         get
                         {
@@ -116,7 +116,7 @@ namespace Il2CppRewired
                             ptr += (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SYeOZTgTBzpCRvaSMSDtNBsRaIdX);
                             // Reads the slot as a 64-bit pointer, so this layout only holds in a
                             // 64-bit process. A zero slot yields null.
-                            return new IntPtr(*(long*)ptr) == default ? null : Il2CppObjectPool.Get<global::Rewired.Interop.ControllerMapSet<T1>>(new IntPtr(*(long*)ptr));
+                            return new IntPtr(*(long*)ptr) == default ? null : Il2CppObjectPool.Get<global::Rewired.Interop.ControllerMapSet<TControllerMap>>(new IntPtr(*(long*)ptr));
                         }
                         set
                         {
@@ -148,38 +148,44 @@ namespace Il2CppRewired
                             *(double*)ptr = value;
                         }
                     }
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_dBWjOjXnFJmUROzCVhQpynliVgPI_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_uaEfQbAhtXZGrUkNFqyJhBwdFZRC_Public_Void_0;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SYeOZTgTBzpCRvaSMSDtNBsRaIdX;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LEfcjJVaLdryzDpqqgVgZLBikcmL;
+                    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void___VgBeEuhSJyCTDoLCtPBvlHeZIRyMA___0;
+
                     static ControllerMapEntry()
                     {
                         // Resolves the native class for this exact closed generic. It finds the
                         // nested generic definition under the ControllerCollection class, then
-                        // closes it over the native classes of TController and T1. The CLR runs
+                        // closes it over the native classes of TController and TControllerMap. The CLR runs
                         // this static constructor once per type-argument pair, so each closed
                         // wrapper gets its own class pointer and member pointers. The class
-                        // pointers for the outer collection, TController and T1 must already be
+                        // pointers for the outer collection, TController and TControllerMap must already be
                         // registered in Il2CppClassPointerStore, or the lookups here get a zero
                         // pointer.
-                        Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>>.NativeClassPtr, "gkFtqSotlvjTxqHWDAWBgsGdsVUL"))).MakeGenericType(new Il2CppSystem.Type[]
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, "gkFtqSotlvjTxqHWDAWBgsGdsVUL"))).MakeGenericType(new Il2CppSystem.Type[]
                         {
                             Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TController>.NativeClassPtr)),
-                            Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr))
+                            Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TControllerMap>.NativeClassPtr))
                         }).TypeHandle.value);
                         // Runs the native class initializer before any field or method is looked
                         // up, so field offsets and static state are ready before first use.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr);
                         // Fields are bound by native name and methods by metadata token. If either
                         // no longer matches the loaded game assembly, the stored pointer is
                         // unusable, and every accessor below fails at call time rather than here.
-                        ControllerMapEntry.NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, "VLnBmkNlWHuWGKNvpysrhMLAvwWA");
-                        ControllerMapEntry.NativeFieldInfoPtr_SYeOZTgTBzpCRvaSMSDtNBsRaIdX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, "SYeOZTgTBzpCRvaSMSDtNBsRaIdX");
-                        ControllerMapEntry.NativeFieldInfoPtr_LEfcjJVaLdryzDpqqgVgZLBikcmL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, "LEfcjJVaLdryzDpqqgVgZLBikcmL");
+                        ControllerMapEntry.NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, "VLnBmkNlWHuWGKNvpysrhMLAvwWA");
+                        ControllerMapEntry.NativeFieldInfoPtr_SYeOZTgTBzpCRvaSMSDtNBsRaIdX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, "SYeOZTgTBzpCRvaSMSDtNBsRaIdX");
+                        ControllerMapEntry.NativeFieldInfoPtr_LEfcjJVaLdryzDpqqgVgZLBikcmL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, "LEfcjJVaLdryzDpqqgVgZLBikcmL");
                         // These method tokens are consecutive (100667723 to 100667727) and must
                         // match the order in the native metadata. Swapping two of them makes a
                         // getter invoke the wrong native method.
-                        ControllerMapEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, 100667723);
-                        ControllerMapEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_dBWjOjXnFJmUROzCVhQpynliVgPI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, 100667724);
-                        ControllerMapEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, 100667725);
-                        ControllerMapEntry.NativeMethodInfoPtr__ctor_Public_Void___VgBeEuhSJyCTDoLCtPBvlHeZIRyMA___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, 100667726);
-                        ControllerMapEntry.NativeMethodInfoPtr_uaEfQbAhtXZGrUkNFqyJhBwdFZRC_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, T1>.ControllerMapEntry>.NativeClassPtr, 100667727);
+                        ControllerMapEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, 100667723);
+                        ControllerMapEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_dBWjOjXnFJmUROzCVhQpynliVgPI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, 100667724);
+                        ControllerMapEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, 100667725);
+                        ControllerMapEntry.NativeMethodInfoPtr__ctor_Public_Void___VgBeEuhSJyCTDoLCtPBvlHeZIRyMA___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, 100667726);
+                        ControllerMapEntry.NativeMethodInfoPtr_uaEfQbAhtXZGrUkNFqyJhBwdFZRC_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerMapEntry>.NativeClassPtr, 100667727);
                     }
                 }
             }

@@ -11,6 +11,15 @@ namespace Il2CppRewired {
 
             public partial class ControllerMapper : Il2CppSystem.Object {
 
+                private static readonly System.IntPtr NativeFieldInfoPtr_ntgCyvWDCpanRSgrcrBiPnyAaWki;
+                private static readonly System.IntPtr NativeFieldInfoPtr_SwGMuQqfASiDTbGZTdKtoFgbmMGCA;
+                private static readonly System.IntPtr NativeMethodInfoPtr_OSpHixUgfVcOzstdFHaDJSJOYLpe_Public_Void_Joystick_VgBeEuhSJyCTDoLCtPBvlHeZIRyMA_JoystickMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_APGgjpZuidgONTMskLIciYQxfnqw_Public_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HSqSKFnVLMcRvAiAIrBvIaPWUIKw_Public_SBUTVOjkKRydKuamilavnmYyifhN_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_jXTpriuYnmBGYhSXzaEAtAOgFmfcA_Public_Boolean_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_WWaJUjzqiUiTNJOFwGegTLzZSPlN_Public_Int32_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_QxodsmJXvOGNjwtMOItjyZTjpPxaA_Public_Void_0;
+
                 static ControllerMapper()
                 {
                     // Resolves the native nested class by its runtime name under the outer

@@ -2,9 +2,7 @@ using System;
 using UnityEngine;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.IO;
 using Il2CppInterop.Runtime;
-using UnityEngine.UI;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -301,6 +299,13 @@ namespace Il2CppRewired
 
 					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+					private static readonly System.IntPtr ordinalFieldInfo;
+					private static readonly System.IntPtr isEnabledFieldInfo;
+					private static readonly System.IntPtr sequenceFieldInfo;
+					private static readonly System.IntPtr offsetFieldInfo;
+					private static readonly System.IntPtr groupFieldInfo;
+					private static readonly System.IntPtr elementsFieldInfo;
+
 					static ActionElementMapEnumerator5()
 					{
 						// Resolves the native class by its name nested inside MapHelper's native
@@ -341,6 +346,12 @@ namespace Il2CppRewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668085);
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668086);
 						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668087);
+						ordinalFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "ordinal");
+						isEnabledFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "isEnabled");
+						sequenceFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "sequence");
+						offsetFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "offset");
+						groupFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "group");
+						elementsFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "elements");
 					}
 				}
 			}

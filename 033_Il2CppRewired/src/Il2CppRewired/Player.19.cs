@@ -164,7 +164,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WMVfAvmmIJeXQBVHsbfdsEiFEqMe));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field2));
                             // The field holds a raw object reference; zero maps to null below.
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ActionElementMap result;
@@ -186,7 +186,7 @@ namespace Il2CppRewired
                             // barrier records the new reference. A plain store could leave the
                             // referenced object unseen by the collector, which could then free it
                             // while this field still points at it.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WMVfAvmmIJeXQBVHsbfdsEiFEqMe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -194,12 +194,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VYpOelWNLtfgHpPQRIibulpUoQUI));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field3));
                             return *(int*)(void*)intPtr;
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VYpOelWNLtfgHpPQRIibulpUoQUI));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field3));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -212,7 +212,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BvCsuDcrSDloLEARPwXeQltxDnsb));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             MapHelper result;
                             if (intPtr2 == IntPtr.Zero)
@@ -228,7 +228,7 @@ namespace Il2CppRewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BvCsuDcrSDloLEARPwXeQltxDnsb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -240,12 +240,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FMpdZfrFLaVjXIBQQUisuZYoBVIR));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5));
                             return *(int*)(void*)intPtr;
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FMpdZfrFLaVjXIBQQUisuZYoBVIR));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -257,12 +257,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zbqFPtcnGGBjwSHCvusRuEozfKuS));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6));
                             return *(int*)(void*)intPtr;
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zbqFPtcnGGBjwSHCvusRuEozfKuS));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -291,12 +291,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VxFbYMNTyOuFKJdriPLNIpnIfJncA));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8));
                             return *(bool*)(void*)intPtr;
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VxFbYMNTyOuFKJdriPLNIpnIfJncA));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8));
                             *(bool*)(void*)intPtr = value;
                         }
                     }
@@ -341,7 +341,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTiqcLdPAjwJIppayOFgdtRxfrIm));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ControllerEntry2 result;
                             if (intPtr2 == IntPtr.Zero)
@@ -357,7 +357,7 @@ namespace Il2CppRewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTiqcLdPAjwJIppayOFgdtRxfrIm)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -365,12 +365,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BbBuBsYbEpnOiVrDCGNHqoAZMbev));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12));
                             return *(int*)(void*)intPtr;
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BbBuBsYbEpnOiVrDCGNHqoAZMbev));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -379,12 +379,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jOpsshToCxPltADkzTmbWvwTIaIT));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13));
                             return *(int*)(void*)intPtr;
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jOpsshToCxPltADkzTmbWvwTIaIT));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -397,7 +397,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xpaxtjAKsTEyLIoznHdZClBaNOjd));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             global::Rewired.Interop.ControllerMapCollection result;
                             if (intPtr2 == IntPtr.Zero)
@@ -413,7 +413,7 @@ namespace Il2CppRewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xpaxtjAKsTEyLIoznHdZClBaNOjd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -421,12 +421,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XNVDQxQhizAlwdeZTWQmwubRStUmA));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field15));
                             return *(int*)(void*)intPtr;
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XNVDQxQhizAlwdeZTWQmwubRStUmA));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field15));
                             *(int*)(void*)intPtr = value;
                         }
                     }

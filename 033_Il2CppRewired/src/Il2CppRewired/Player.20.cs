@@ -17,6 +17,35 @@ namespace Il2CppRewired
             {
                 public sealed partial class ActionElementMapEnumerator4: Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_nKriRMEqnfZGsUHGpUAZfYXiEftV;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aoiXCAAVXundcOKMJMsOoOutszcr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_EZCjgrfzcyNuaZOEOwPaJrLCQUtj;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JgZtAMikcXJeWkoYmyNkesjjrqlO;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RCJGinRAqhZBzzvEmvtkCCbHPNaG;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_vIphEBmGQPiKTQnzNeiFUVRmyjMS;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_YwNCCEfkzcJhXhIFrrlkHJECeyMvA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LziDEKJVQpOWjiUsHgbhpNmPSBsMA;
+
+                    private static readonly System.IntPtr nativeFieldInfoPtr6;
+                    private static readonly System.IntPtr controllerKindFieldPtr;
+                    private static readonly System.IntPtr countFieldPtr;
+
+                    static ActionElementMapEnumerator4()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator4");
+                        NativeFieldInfoPtr_nKriRMEqnfZGsUHGpUAZfYXiEftV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "nKriRMEqnfZGsUHGpUAZfYXiEftV");
+                        NativeFieldInfoPtr_aoiXCAAVXundcOKMJMsOoOutszcr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "aoiXCAAVXundcOKMJMsOoOutszcr");
+                        NativeFieldInfoPtr_EZCjgrfzcyNuaZOEOwPaJrLCQUtj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "EZCjgrfzcyNuaZOEOwPaJrLCQUtj");
+                        NativeFieldInfoPtr_JgZtAMikcXJeWkoYmyNkesjjrqlO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "JgZtAMikcXJeWkoYmyNkesjjrqlO");
+                        NativeFieldInfoPtr_RCJGinRAqhZBzzvEmvtkCCbHPNaG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "RCJGinRAqhZBzzvEmvtkCCbHPNaG");
+                        NativeFieldInfoPtr_vIphEBmGQPiKTQnzNeiFUVRmyjMS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "vIphEBmGQPiKTQnzNeiFUVRmyjMS");
+                        NativeFieldInfoPtr_YwNCCEfkzcJhXhIFrrlkHJECeyMvA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "YwNCCEfkzcJhXhIFrrlkHJECeyMvA");
+                        NativeFieldInfoPtr_LziDEKJVQpOWjiUsHgbhpNmPSBsMA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "LziDEKJVQpOWjiUsHgbhpNmPSBsMA");
+                        nativeFieldInfoPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "6");
+                        controllerKindFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "controllerKind");
+                        countFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "count");
+                    }
+
                     /// <summary>
                     /// Value fields are read and written in place, at the offset the runtime
                     /// reports for the field, and that offset is looked up again on every access.

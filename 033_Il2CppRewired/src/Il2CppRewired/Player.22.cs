@@ -11,6 +11,23 @@ namespace Il2CppRewired
             {
                 public sealed partial class ActionElementMapEnumerator7 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aXJvZrThadknXBCArbZDnQuBtYHu;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RfrsUSplfsXRzjPZorzByipKEvYi;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RFdGshMJsjsEKlixWbyfccDtsdKiA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_qUOzwNuSYkHahbjVeAxCfhoABDZEA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_WZsXaiGIgEfoJCcUfMcWPTFSnnnw;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IblBuHttIOprvnKPbaVyscHYFCRgA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_MaVUHvHrlPDFdCSNWKWEtQwNRutl;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_jJcqkjEYDYoHNkEvHLBhfaHxAFUBA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_msDGGHhaiITGetqxBDGpnUxXABveA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ixDTqFWOEMNOiNpVfvrVFkSwNQfV;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_OYSfvFEpPCwAXsDeTgxwJTBNcyccb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UgDfOnltJdBjCNvDaHRXeLHRZHXRA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TvdjRaaOZfcpyPgddtSIEzHWfLhU;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_zqAWBhzfLwmHQBTOReUwGgWejbIK;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PfUhytoqfGCvMbfdNAwUuYFxQttY;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_vrWByXpUBslpRhapEPbInELEMIBV_Private_Void_0;
+
                     static ActionElementMapEnumerator7()
                     {
                         // The nested native class is found by its native name under MapHelper's

@@ -13,8 +13,19 @@ namespace Il2CppRewired
         {
             public sealed partial class MapHelper : CodeHelper
             {
-                public sealed partial class MapListHolder<@_> : Il2CppSystem.Object where @_ : ControllerMap
+                public sealed partial class MapListHolder<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_WnySxiuEVjdzhpTddySHbhPkKfZR;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aZFZPwbieLFuzEGJwZVOyxknUtVq;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_lNadFCJspKawYxiRKCIVhybzHwDk;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pPSbKwjghZFTZBTXAxdMYNEHbSAZB;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JBScdhWkhtWxSIkGKVBMkbPZjHg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_GSVGZTHjrzvozrKhNWVjUJajNdwcb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NzpXwxdfLASkRVpcVEmaEKnoPWlTA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NZrYzUZyODcePoLwgBFsFNZZLIpd;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FlRgWCicpMGHKzazaauaTjwHIvKy;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_xVoOrWZJQpIoZqoaaSBoqlzXMoMS;
+
                     /// <summary>
                     /// Resolves the native generic class once per closed type argument, so every
                     /// static pointer below is per instantiation of the type parameter. The nested
@@ -27,38 +38,38 @@ namespace Il2CppRewired
                         // native class of the type parameter through MakeGenericType, and taking
                         // the resulting type handle's class pointer as this wrapper's native
                         // class.
-                        Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "sJyraLywLZLewyGcvmocflZyduWP"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                        Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "sJyraLywLZLewyGcvmocflZyduWP"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                         {
-                            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr))
+                            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                         })).TypeHandle.value);
                         // Runs the native static initializer before any field or method is
                         // resolved or invoked, so native static state is ready before first use.
-                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr);
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr);
                         // Field handles are looked up by their native names on the closed class;
                         // the properties below read offsets from these handles on every access, so
                         // a renamed native field yields a null handle and broken reads.
-                        NativeFieldInfoPtr_WnySxiuEVjdzhpTddySHbhPkKfZR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "WnySxiuEVjdzhpTddySHbhPkKfZR");
-                        NativeFieldInfoPtr_aZFZPwbieLFuzEGJwZVOyxknUtVq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "aZFZPwbieLFuzEGJwZVOyxknUtVq");
-                        NativeFieldInfoPtr_lNadFCJspKawYxiRKCIVhybzHwDk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "lNadFCJspKawYxiRKCIVhybzHwDk");
-                        NativeFieldInfoPtr_pPSbKwjghZFTZBTXAxdMYNEHbSAZB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "pPSbKwjghZFTZBTXAxdMYNEHbSAZB");
-                        NativeFieldInfoPtr_JBScdhWkhtWxSIkGKVBMkbPZjHg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "JBScdhWkhtWxSIkGKVBMkbPZjHg");
-                        NativeFieldInfoPtr_GSVGZTHjrzvozrKhNWVjUJajNdwcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "GSVGZTHjrzvozrKhNWVjUJajNdwcb");
-                        NativeFieldInfoPtr_NzpXwxdfLASkRVpcVEmaEKnoPWlTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "NzpXwxdfLASkRVpcVEmaEKnoPWlTA");
-                        NativeFieldInfoPtr_NZrYzUZyODcePoLwgBFsFNZZLIpd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "NZrYzUZyODcePoLwgBFsFNZZLIpd");
-                        NativeFieldInfoPtr_FlRgWCicpMGHKzazaauaTjwHIvKy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "FlRgWCicpMGHKzazaauaTjwHIvKy");
-                        NativeFieldInfoPtr_xVoOrWZJQpIoZqoaaSBoqlzXMoMS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, "xVoOrWZJQpIoZqoaaSBoqlzXMoMS");
+                        NativeFieldInfoPtr_WnySxiuEVjdzhpTddySHbhPkKfZR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "WnySxiuEVjdzhpTddySHbhPkKfZR");
+                        NativeFieldInfoPtr_aZFZPwbieLFuzEGJwZVOyxknUtVq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "aZFZPwbieLFuzEGJwZVOyxknUtVq");
+                        NativeFieldInfoPtr_lNadFCJspKawYxiRKCIVhybzHwDk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "lNadFCJspKawYxiRKCIVhybzHwDk");
+                        NativeFieldInfoPtr_pPSbKwjghZFTZBTXAxdMYNEHbSAZB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "pPSbKwjghZFTZBTXAxdMYNEHbSAZB");
+                        NativeFieldInfoPtr_JBScdhWkhtWxSIkGKVBMkbPZjHg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "JBScdhWkhtWxSIkGKVBMkbPZjHg");
+                        NativeFieldInfoPtr_GSVGZTHjrzvozrKhNWVjUJajNdwcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "GSVGZTHjrzvozrKhNWVjUJajNdwcb");
+                        NativeFieldInfoPtr_NzpXwxdfLASkRVpcVEmaEKnoPWlTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "NzpXwxdfLASkRVpcVEmaEKnoPWlTA");
+                        NativeFieldInfoPtr_NZrYzUZyODcePoLwgBFsFNZZLIpd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "NZrYzUZyODcePoLwgBFsFNZZLIpd");
+                        NativeFieldInfoPtr_FlRgWCicpMGHKzazaauaTjwHIvKy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "FlRgWCicpMGHKzazaauaTjwHIvKy");
+                        NativeFieldInfoPtr_xVoOrWZJQpIoZqoaaSBoqlzXMoMS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, "xVoOrWZJQpIoZqoaaSBoqlzXMoMS");
                         // Methods are resolved by metadata token rather than by name, because the
                         // interface methods are explicit implementations whose native names are
                         // not usable for lookup. The tokens are consecutive, one per wrapped
                         // member, and must match the loaded native metadata.
-                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668159);
-                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668160);
-                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668161);
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668162);
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668163);
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668164);
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668165);
-                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<@_>>.NativeClassPtr, 100668166);
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668159);
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668160);
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668161);
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668162);
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668163);
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668164);
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668165);
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapListHolder<T>>.NativeClassPtr, 100668166);
                     }
 
                     /// <summary>
@@ -105,7 +116,7 @@ namespace Il2CppRewired
                     /// Typed current element from the generic IEnumerator implementation, converted
                     /// to the wrapper type of the type parameter.
                     /// </summary>
-                    public unsafe @_ Current
+                    public unsafe T Current
                     {
                         [CallerCount(0)]
                         get
@@ -117,7 +128,7 @@ namespace Il2CppRewired
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // The flags differ from those in CurrentItem: here the value is a
                             // returned object pointer, not the address of a field.
-                            return IL2CPP.PointerToValueGeneric<@_>(valuePtr, false, true);
+                            return IL2CPP.PointerToValueGeneric<T>(valuePtr, false, true);
                         }
                     }
 
@@ -172,7 +183,7 @@ namespace Il2CppRewired
                     /// </summary>
                     [CallerCount(0)]
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 594930, XrefRangeEnd = 594935, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<@_> System_Collections_Generic_IEnumerable_T__GetEnumerator()
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T> System_Collections_Generic_IEnumerable_T__GetEnumerator()
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr;
@@ -180,14 +191,14 @@ namespace Il2CppRewired
                         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr3 = intPtr2;
-                        Il2CppSystem.Collections.Generic.IEnumerator<@_> result;
+                        Il2CppSystem.Collections.Generic.IEnumerator<T> result;
                         if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
                         else
                         {
-                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<@_>>(intPtr3);
+                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(intPtr3);
                         }
                         return result;
                     }
@@ -249,13 +260,13 @@ namespace Il2CppRewired
                     /// Read-only view of the stored current element field; it does not invoke any
                     /// native method.
                     /// </summary>
-                    public unsafe @_ CurrentItem
+                    public unsafe T CurrentItem
                     {
                         get
                         {
                             // The flags tell the conversion that it is given the address of a
                             // field holding the value, not the value itself.
-                            return IL2CPP.PointerToValueGeneric<@_>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aZFZPwbieLFuzEGJwZVOyxknUtVq)), true, false);
+                            return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aZFZPwbieLFuzEGJwZVOyxknUtVq)), true, false);
                         }
                     }
 

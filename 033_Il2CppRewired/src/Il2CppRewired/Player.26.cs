@@ -7,10 +7,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.Rendering;
-using UnityEngine.Serialization;
-using UnityEngine.Scripting;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppRewired.Utils.Classes;
 
@@ -22,13 +18,13 @@ namespace Il2CppRewired
 		{
 			public sealed partial class MapHelper : CodeHelper
 			{
-				public sealed partial class MapListHolder<_> : Il2CppSystem.Object where _ : ControllerMap
+				public sealed partial class MapListHolder<T> : Il2CppSystem.Object where T : ControllerMap
 				{
 					/// <summary>
 					/// Holds a native list of controller maps together with an integer position
 					/// into it.
 					/// </summary>
-					public unsafe Il2CppSystem.Collections.Generic.IList<_>? Maps
+					public unsafe Il2CppSystem.Collections.Generic.IList<T>? Maps
 					{
 						get
 						{
@@ -41,7 +37,7 @@ namespace Il2CppRewired
 							{
 								// The pool returns a managed wrapper for the native list; writes
 								// through it change the native list itself.
-								return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<_>>(intPtr);
+								return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<T>>(intPtr);
 							}
 
 							return null;

@@ -5,6 +5,24 @@ namespace Il2CppRewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper {
                 public sealed partial class ControllerMapSlot : Il2CppSystem.Object {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_yeXeTNgTWCFPqKeaQmXEDPGrmcfTA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_oDcsYrMVJnImWgBccbnJnphlnsnf;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ibwaskNdoNYpIuwnnkEbfmctImIDA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UFhZdpcKmYbQXkOkFMHegNKxPiuXA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aVttxypSrbRsIJBdJcITOPpGENDb;
+
+                    static ControllerMapSlot()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapSlot");
+                        NativeFieldInfoPtr_yeXeTNgTWCFPqKeaQmXEDPGrmcfTA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "yeXeTNgTWCFPqKeaQmXEDPGrmcfTA");
+                        NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "Version");
+                        NativeFieldInfoPtr_oDcsYrMVJnImWgBccbnJnphlnsnf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "oDcsYrMVJnImWgBccbnJnphlnsnf");
+                        NativeFieldInfoPtr_ibwaskNdoNYpIuwnnkEbfmctImIDA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "ibwaskNdoNYpIuwnnkEbfmctImIDA");
+                        NativeFieldInfoPtr_UFhZdpcKmYbQXkOkFMHegNKxPiuXA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "UFhZdpcKmYbQXkOkFMHegNKxPiuXA");
+                        NativeFieldInfoPtr_aVttxypSrbRsIJBdJcITOPpGENDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "aVttxypSrbRsIJBdJcITOPpGENDb");
+                    }
+
                     public unsafe Player.ControllerHelper.ControllerEntry2 MapReference { get {
                             // Address of the native field is this object's native pointer plus the
                             // runtime-reported field offset. Il2CppObjectBaseToPtrNotNull throws

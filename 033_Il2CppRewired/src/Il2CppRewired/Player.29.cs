@@ -8,6 +8,41 @@ namespace Il2CppRewired
             {
                 public sealed unsafe partial class ControllerMapCollection<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_miJaknrXhdpLRCAZnWHQVuKRiVTL;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_cbLfZFyFeqCkcMgaFXPDklfrdOAJA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_hmvTndMDKGQlSAaDUdJgYAxUsNOS;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ifXyqCqLdDakGYRFqYkZwNSSTPYC;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZYZXBZVhYLWXqeefrTmDWCURuasm;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JxxwIhinApVFnvearEAeCfDeRHYI;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_eTnRWhWYFsDQbmyEJCfSdyetupti;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ycYnLeDidKjXyMEjbtevhCMQHHdl;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_oaUoDPcLpxVLoEYdyAsvFUFNEkkx;
+
+                    private static readonly System.IntPtr FlagsFieldInfoPtr;
+                    private static readonly System.IntPtr CapacityFieldInfoPtr;
+                    private static readonly System.IntPtr IndexFieldInfoPtr;
+
+                    static ControllerMapCollection()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapCollection");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "IEnumerator`1[]", "");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeFieldInfoPtr_miJaknrXhdpLRCAZnWHQVuKRiVTL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "miJaknrXhdpLRCAZnWHQVuKRiVTL");
+                        NativeFieldInfoPtr_cbLfZFyFeqCkcMgaFXPDklfrdOAJA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "cbLfZFyFeqCkcMgaFXPDklfrdOAJA");
+                        NativeFieldInfoPtr_hmvTndMDKGQlSAaDUdJgYAxUsNOS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "hmvTndMDKGQlSAaDUdJgYAxUsNOS");
+                        NativeFieldInfoPtr_ifXyqCqLdDakGYRFqYkZwNSSTPYC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "ifXyqCqLdDakGYRFqYkZwNSSTPYC");
+                        NativeFieldInfoPtr_ZYZXBZVhYLWXqeefrTmDWCURuasm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "ZYZXBZVhYLWXqeefrTmDWCURuasm");
+                        NativeFieldInfoPtr_JxxwIhinApVFnvearEAeCfDeRHYI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "JxxwIhinApVFnvearEAeCfDeRHYI");
+                        NativeFieldInfoPtr_eTnRWhWYFsDQbmyEJCfSdyetupti = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "eTnRWhWYFsDQbmyEJCfSdyetupti");
+                        NativeFieldInfoPtr_ycYnLeDidKjXyMEjbtevhCMQHHdl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "ycYnLeDidKjXyMEjbtevhCMQHHdl");
+                        NativeFieldInfoPtr_oaUoDPcLpxVLoEYdyAsvFUFNEkkx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "oaUoDPcLpxVLoEYdyAsvFUFNEkkx");
+                        FlagsFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "flags");
+                        CapacityFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "capacity");
+                        IndexFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr, "index");
+                    }
+
                     /// <summary>
                     /// Calls the native generic GetEnumerator on this object and wraps the returned
                     /// enumerator, or returns null when the native call yields a zero pointer.

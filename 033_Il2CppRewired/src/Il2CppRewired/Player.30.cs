@@ -168,7 +168,7 @@ namespace Il2CppRewired
                     /// so the collector sees the new reference. A plain pointer write would skip
                     /// that notification.
                     /// </summary>
-                    private unsafe void SetReferenceField(nint fieldInfoPtr, Il2CppSystem.Object value)
+                    private unsafe void SetReferenceField(nint fieldInfoPtr, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase value)
                     {
                         nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // The value may be null, and then a zero pointer is stored. The owning
@@ -180,7 +180,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint valuePtr = *(nint*)FieldAddress(NativeFieldInfoPtr_cYTgcRkjXehMdpBjZkwIMQapZKye);
+                            nint valuePtr = *(nint*)FieldAddress(NativePrimaryMapFieldPtr);
                             // A zero stored pointer reads back as null, which keeps the getter
                             // symmetric with assigning null through the setter.
                             return valuePtr == 0 ? null : Il2CppObjectPool.Get<ControllerHelper.ControllerEntry2>(valuePtr);
@@ -189,7 +189,7 @@ namespace Il2CppRewired
                         {
                             // Reference-typed fields always go through the barrier helper, never
                             // through a raw pointer write like the int properties.
-                            SetReferenceField(NativeFieldInfoPtr_cYTgcRkjXehMdpBjZkwIMQapZKye, value);
+                            SetReferenceField(NativePrimaryMapFieldPtr, value);
                         }
                     }
 
@@ -223,14 +223,14 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint valuePtr = *(nint*)FieldAddress(NativeFieldInfoPtr_NRAhUGBLuxvetRSQJMhkfpLhQhYVA);
+                            nint valuePtr = *(nint*)FieldAddress(NativeSourceFieldPtr);
                             // Same null rule as PrimaryMap: an unset collection field reads back
                             // as null.
                             return valuePtr == 0 ? null : Il2CppObjectPool.Get<ControllerMapCollection>(valuePtr);
                         }
                         set
                         {
-                            SetReferenceField(NativeFieldInfoPtr_NRAhUGBLuxvetRSQJMhkfpLhQhYVA, value);
+                            SetReferenceField(NativeSourceFieldPtr, value);
                         }
                     }
 
@@ -240,11 +240,11 @@ namespace Il2CppRewired
                         {
                             // Written as a raw int with no range check. Keeping it consistent with
                             // Count and Source is up to the caller.
-                            return *(int*)FieldAddress(NativeFieldInfoPtr_BpIonhgeVMoLIbAUSiiWugYQqXl);
+                            return *(int*)FieldAddress(NativeIndexFieldPtr);
                         }
                         set
                         {
-                            *(int*)FieldAddress(NativeFieldInfoPtr_BpIonhgeVMoLIbAUSiiWugYQqXl) = value;
+                            *(int*)FieldAddress(NativeIndexFieldPtr) = value;
                         }
                     }
 
@@ -254,11 +254,11 @@ namespace Il2CppRewired
                         {
                             // Like Index, this is a plain field write. Changing it does not resize
                             // or validate anything on the native side.
-                            return *(int*)FieldAddress(NativeFieldInfoPtr_oOnVamUQrNnsWOnlNABBfkkskYFFA);
+                            return *(int*)FieldAddress(NativeCountFieldPtr);
                         }
                         set
                         {
-                            *(int*)FieldAddress(NativeFieldInfoPtr_oOnVamUQrNnsWOnlNABBfkkskYFFA) = value;
+                            *(int*)FieldAddress(NativeCountFieldPtr) = value;
                         }
                     }
                 }

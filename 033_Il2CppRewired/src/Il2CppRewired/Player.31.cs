@@ -126,6 +126,13 @@ namespace Il2CppRewired
                     private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
                     private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+                    private static readonly System.IntPtr currentMapFieldInfo;
+                    private static readonly System.IntPtr priorityFieldInfo;
+                    private static readonly System.IntPtr sourceTypeFieldInfo;
+                    private static readonly System.IntPtr flagsFieldInfo;
+                    private static readonly System.IntPtr countFieldInfo;
+                    private static readonly System.IntPtr heightFieldInfo;
+
                     /// <summary>
                     /// The class pointer must be resolved before any field or method lookup, since
                     /// each lookup takes it as input. The runtime class initializer runs before the
@@ -162,6 +169,12 @@ namespace Il2CppRewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100668231);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100668232);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100668233);
+                        currentMapFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "currentMap");
+                        priorityFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "priority");
+                        sourceTypeFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "sourceType");
+                        flagsFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "flags");
+                        countFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "count");
+                        heightFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "height");
                     }
 
                     /// <summary>

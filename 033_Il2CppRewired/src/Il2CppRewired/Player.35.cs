@@ -146,6 +146,16 @@ public sealed partial class Player : Il2CppSystem.Object
                     : base(pointer)
                 { }
 
+                private static readonly System.IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                private static readonly System.IntPtr NativeFieldInfoPtr_CurrentInfo;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Length;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Joysticks5;
+                private static readonly System.IntPtr NativeFieldInfoPtr_PollingMode;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Timeout;
+                private static readonly System.IntPtr NativeFieldInfoPtr_PollingEnumerator;
+
                 static PollingInfoEnumerable()
                 {
                     // The nested type is looked up by its native name under PollingHelper's class

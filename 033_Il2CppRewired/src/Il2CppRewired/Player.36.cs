@@ -16,6 +16,21 @@ namespace Il2CppRewired
             {
                 public sealed partial class PollingInfoEnumerator2 : global::Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_QRrkqAnRzxDTdIlHgstMgqurOLvtA;
+
+                    private static readonly System.IntPtr indexPtr;
+                    private static readonly System.IntPtr totalPtr;
+                    private static readonly System.IntPtr enumeratorPtr;
+
+                    static PollingInfoEnumerator2()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator2");
+                        NativeFieldInfoPtr_QRrkqAnRzxDTdIlHgstMgqurOLvtA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "QRrkqAnRzxDTdIlHgstMgqurOLvtA");
+                        indexPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "index");
+                        totalPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "total");
+                        enumeratorPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "enumerator");
+                    }
+
                     public unsafe global::Il2CppSystem.Collections.Generic.IList<Joystick> Joysticks6
                     {
                         get

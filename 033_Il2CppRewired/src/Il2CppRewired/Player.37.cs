@@ -26,12 +26,12 @@ public sealed partial class Player : Il2CppSystem.Object
                         // is looked up again on every call rather than cached.
                         // Il2CppObjectBaseToPtrNotNull throws for a wrapper with no native object,
                         // so a disposed or null-backed wrapper fails here, not with a bad read.
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bfIEjaDTqIklAxdEjncNjiUloBQLA);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
                         return *(int*)field;
                     }
                     set
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bfIEjaDTqIklAxdEjncNjiUloBQLA);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
                         *(int*)field = value;
                     }
                 }
@@ -40,7 +40,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eiLhQsfrCmEbWOXIoorwUyJitwLG);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPollingInfo);
                         // The field holds a value-type struct inline, so its address is boxed into
                         // a fresh managed object; the returned wrapper is a copy, and changing it
                         // does not write back into the enumerator. This is why the property has no
@@ -53,12 +53,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWIOltsISfSmDtzoloEpBSSeKSjc);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex);
                         return *(int*)field;
                     }
                     set
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWIOltsISfSmDtzoloEpBSSeKSjc);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex);
                         *(int*)field = value;
                     }
                 }
@@ -67,7 +67,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enYeNCBWiZBuinTzaectOVxkUwidA);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
                         var pointer = *(IntPtr*)field;
                         // A zero pointer maps to null; otherwise the object pool returns a wrapper
                         // for the native object, so repeated reads of the same field can share one
@@ -82,7 +82,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // could let the referenced object be collected or moved while still held.
                         // Assigning null stores a zero pointer, which the getter then reports as
                         // null.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enYeNCBWiZBuinTzaectOVxkUwidA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -90,14 +90,14 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lOkoOLYUPpthQgdgluzibaybvAQl);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickList);
                         var pointer = *(IntPtr*)field;
                         return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Joystick>>(pointer);
                     }
                     set
                     {
                         var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lOkoOLYUPpthQgdgluzibaybvAQl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickList)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -105,12 +105,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PUbTgkRbEEpenNibqrTtiuzobRrV);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
                         return *(int*)field;
                     }
                     set
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PUbTgkRbEEpenNibqrTtiuzobRrV);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
                         *(int*)field = value;
                     }
                 }
@@ -136,14 +136,14 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KCQpReerAgeexpwqtawWCXPioEkDA);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator);
                         var pointer = *(IntPtr*)field;
                         return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(pointer);
                     }
                     set
                     {
                         var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KCQpReerAgeexpwqtawWCXPioEkDA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

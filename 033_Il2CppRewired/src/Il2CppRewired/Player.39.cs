@@ -21,6 +21,16 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class PollingHelperState : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_mdNFpLjQBIfmsbMYBFGGaXWEQhWaB;
+                private static readonly System.IntPtr NativeFieldInfoPtr_NplerlFCbFEucxlBIZNXkVMrZhCRA;
+
+                static PollingHelperState()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingHelperState");
+                    NativeFieldInfoPtr_mdNFpLjQBIfmsbMYBFGGaXWEQhWaB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "mdNFpLjQBIfmsbMYBFGGaXWEQhWaB");
+                    NativeFieldInfoPtr_NplerlFCbFEucxlBIZNXkVMrZhCRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "NplerlFCbFEucxlBIZNXkVMrZhCRA");
+                }
+
                 /// <summary>
                 /// Wraps the native object field that points back to the polling helper which owns
                 /// this state. A native null reads back as a managed null.

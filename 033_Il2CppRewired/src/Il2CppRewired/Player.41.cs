@@ -100,12 +100,12 @@ public sealed partial class Player : Il2CppSystem.Object
 						// runtime reports. The offset is looked up on every access rather than
 						// cached, and the pointer conversion throws if this wrapper has no native
 						// object behind it.
-						return *(int*)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itPNMLfMcJPABWljqiaPGOcyEHaeb));
+						return *(int*)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 					}
 					set
 					{
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						*(int*)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itPNMLfMcJPABWljqiaPGOcyEHaeb)) = value;
+						*(int*)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -116,7 +116,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 						// This points into the enumerator's own memory, where the struct is stored
 						// inline.
-						IntPtr ptr = (IntPtr)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scxPgUkRWLLFaqlcboTGRPIGGTAcA));
+						IntPtr ptr = (IntPtr)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
 						// Boxing copies the struct's current bytes into a new native object. The
 						// returned wrapper is therefore a snapshot, and later steps of the
 						// enumerator do not change it.
@@ -195,13 +195,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						nint value = *(nint*)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iQhFhwNpaVHyghCJgadxNaYLjecQA));
+						nint value = *(nint*)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
 						return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(value);
 					}
 					set
 					{
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						nint num2 = (nint)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iQhFhwNpaVHyghCJgadxNaYLjecQA));
+						nint num2 = (nint)((byte*)(void*)num + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
 						// Same rule as Helper: the write barrier is required for any reference
 						// field, and null clears the field.
 						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)num2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));

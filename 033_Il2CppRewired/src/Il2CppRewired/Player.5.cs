@@ -10,7 +10,7 @@ namespace Il2CppRewired;
 /// static field handle, to the object's native address. Value fields are plain stores, and
 /// reference fields go through the GC write barrier.
 /// </summary>
-public sealed class Player : Il2CppSystem.Object
+public sealed partial class Player : Il2CppSystem.Object
 {
 	private static readonly nint NameFieldPtr;
 
@@ -141,7 +141,7 @@ public sealed class Player : Il2CppSystem.Object
 	/// Nested native type whose static handles bind its fields and methods. Each handle must refer
 	/// to the matching native member, because reads and calls go straight to that address.
 	/// </summary>
-	public sealed class ControllerHelper : Il2CppSystem.Object
+	public sealed partial class ControllerHelper : Il2CppSystem.Object
 	{
 		private static readonly nint fieldPtr01;
 

@@ -13,15 +13,15 @@ namespace Il2CppRewired
         {
             public sealed partial class ConflictCheckingHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
-                public sealed partial class ConflictInfoEnumerator4<T> : Il2CppSystem.Object where T : ControllerMap
+                public sealed partial class ConflictInfoEnumerator4<TMap> : Il2CppSystem.Object where TMap : ControllerMap
                 {
                     public unsafe int ConflictIndex
                     {
                         // The field offset is looked up on every get and set rather than cached.
                         // Reads and writes go straight to the native object's memory, with no
                         // range or state checks.
-                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PIjGPAnhYEOMaDYrQpJbZcMkyKef)); }
-                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PIjGPAnhYEOMaDYrQpJbZcMkyKef)) = value; }
+                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field01)); }
+                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field01)) = value; }
                     }
 
                     /// <summary>
@@ -43,7 +43,7 @@ namespace Il2CppRewired
                         set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(conflictCountFieldPtr)) = value; }
                     }
 
-                    public unsafe ControllerMapSet<T> Maps
+                    public unsafe ControllerMapSet<TMap> Maps
                     {
                         get
                         {
@@ -52,7 +52,7 @@ namespace Il2CppRewired
                             nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(mapsFieldPtr));
                             // Non-null pointers go through the object pool, which hands back a
                             // managed wrapper for the native object.
-                            return __result == 0 ? null : Il2CppObjectPool.Get<ControllerMapSet<T>>(__result);
+                            return __result == 0 ? null : Il2CppObjectPool.Get<ControllerMapSet<TMap>>(__result);
                         }
                         set
                         {
@@ -66,19 +66,19 @@ namespace Il2CppRewired
                         }
                     }
 
-                    public unsafe ControllerMapSet<T> ControllerMaps
+                    public unsafe ControllerMapSet<TMap> ControllerMaps
                     {
                         get
                         {
                             // Same null and pool handling as Maps, but read from a separate native
                             // field. The two properties are not kept in step.
-                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qTRBTjjYlAuxgdhiNYEjsxaJNEXz));
-                            return __result == 0 ? null : Il2CppObjectPool.Get<ControllerMapSet<T>>(__result);
+                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field05));
+                            return __result == 0 ? null : Il2CppObjectPool.Get<ControllerMapSet<TMap>>(__result);
                         }
                         set
                         {
                             IntPtr ptrValue = IL2CPP.Il2CppObjectBaseToPtr(value);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qTRBTjjYlAuxgdhiNYEjsxaJNEXz)), ptrValue);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field05)), ptrValue);
                         }
                     }
 
@@ -86,13 +86,13 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhLfQOgohiNrUfLpoaGGywUtpNAIA));
+                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field06));
                             return __result == 0 ? null : Il2CppObjectPool.Get<ActionElementMap>(__result);
                         }
                         set
                         {
                             IntPtr ptrValue = IL2CPP.Il2CppObjectBaseToPtr(value);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhLfQOgohiNrUfLpoaGGywUtpNAIA)), ptrValue);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field06)), ptrValue);
                         }
                     }
 
@@ -100,64 +100,64 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nMxIYuEDdnLomaEBHrXIdfRBXTwH));
+                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field07));
                             return __result == 0 ? null : Il2CppObjectPool.Get<ActionElementMap>(__result);
                         }
                         set
                         {
                             IntPtr ptrValue = IL2CPP.Il2CppObjectBaseToPtr(value);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nMxIYuEDdnLomaEBHrXIdfRBXTwH)), ptrValue);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field07)), ptrValue);
                         }
                     }
 
                     /// <summary>
-                    /// T is read generically because its concrete map type is only known per
+                    /// TMap is read generically because its concrete map type is only known per
                     /// instantiation. There is no setter, so this binding exposes the field as
                     /// read-only.
                     /// </summary>
-                    public unsafe T Map => IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(mapFieldPtr)), true, false);
+                    public unsafe TMap Map => IL2CPP.PointerToValueGeneric<TMap>((IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(mapFieldPtr)), true, false);
 
                     /// <summary>
                     /// Read the same way as Map, but from its own field; there is no setter either.
                     /// </summary>
-                    public unsafe T Source => IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vMxtVYbmFMampCFlhiBlmaawEBEkA)), true, false);
+                    public unsafe TMap Source => IL2CPP.PointerToValueGeneric<TMap>((IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field09)), true, false);
 
                     public unsafe bool IsConflicting
                     {
                         // Reads and writes a single bool-sized slot at the field offset.
-                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eyqwAFTixAffiFLflsqpZmGLRaNnA)); }
-                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eyqwAFTixAffiFLflsqpZmGLRaNnA)) = value; }
+                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)); }
+                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)) = value; }
                     }
 
                     public unsafe bool HasConflicts
                     {
-                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XDNgoSivVUrVgjryuHZAzFSngsqt)); }
-                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XDNgoSivVUrVgjryuHZAzFSngsqt)) = value; }
+                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)); }
+                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)) = value; }
                     }
 
                     public unsafe bool IsEnabled
                     {
-                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kmrUYHlWceLriKHuxowFEusdmRCS)); }
-                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kmrUYHlWceLriKHuxowFEusdmRCS)) = value; }
+                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12)); }
+                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12)) = value; }
                     }
 
                     public unsafe bool IsChecking
                     {
-                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cHCzjvrkGceDvcMPWhEQcOlGnjag)); }
-                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cHCzjvrkGceDvcMPWhEQcOlGnjag)) = value; }
+                        get { return *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13)); }
+                        set { *(bool*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13)) = value; }
                     }
 
                     public unsafe ConflictCheckingHelper Parent
                     {
                         get
                         {
-                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QsweZphDyehgvkWPWMibOnCqkHvwA));
+                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14));
                             return __result == 0 ? null : Il2CppObjectPool.Get<ConflictCheckingHelper>(__result);
                         }
                         set
                         {
                             IntPtr ptrValue = IL2CPP.Il2CppObjectBaseToPtr(value);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QsweZphDyehgvkWPWMibOnCqkHvwA)), ptrValue);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14)), ptrValue);
                         }
                     }
 
@@ -165,14 +165,14 @@ namespace Il2CppRewired
                     {
                         // Reads and writes the enum by its own size, so the native field must
                         // share ControllerType's underlying type.
-                        get { return *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sJNlyQlsrsEtcyfCYCshwwtEcKmFA)); }
-                        set { *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sJNlyQlsrsEtcyfCYCshwwtEcKmFA)) = value; }
+                        get { return *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field15)); }
+                        set { *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field15)) = value; }
                     }
 
                     public unsafe ControllerType DefaultKind
                     {
-                        get { return *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EDvHrGkiYCSHGsEAmKrujwbMRlZj)); }
-                        set { *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EDvHrGkiYCSHGsEAmKrujwbMRlZj)) = value; }
+                        get { return *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field16)); }
+                        set { *(ControllerType*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field16)) = value; }
                     }
 
                     /// <summary>
@@ -180,14 +180,14 @@ namespace Il2CppRewired
                     /// </summary>
                     public unsafe int Flags
                     {
-                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NpetmGQxPWBpEJtEZhSyMQouaXel)); }
-                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NpetmGQxPWBpEJtEZhSyMQouaXel)) = value; }
+                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field17)); }
+                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field17)) = value; }
                     }
 
                     public unsafe int Offset
                     {
-                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IOSpdhFlPntptarWQpeuGqosHnCbA)); }
-                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IOSpdhFlPntptarWQpeuGqosHnCbA)) = value; }
+                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field18)); }
+                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field18)) = value; }
                     }
 
                     public unsafe InputMapCategory Category
@@ -195,20 +195,20 @@ namespace Il2CppRewired
                         get
                         {
                             // A zero pointer yields null rather than an empty category.
-                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dCfAAfLkftxyIRjEvLtkGasMNRPf));
+                            nint __result = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field19));
                             return __result == 0 ? null : Il2CppObjectPool.Get<InputMapCategory>(__result);
                         }
                         set
                         {
                             IntPtr ptrValue = IL2CPP.Il2CppObjectBaseToPtr(value);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dCfAAfLkftxyIRjEvLtkGasMNRPf)), ptrValue);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field19)), ptrValue);
                         }
                     }
 
                     public unsafe int Version
                     {
-                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wIUuATgZnlLgLSgeneByFExPApndA)); }
-                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wIUuATgZnlLgLSgeneByFExPApndA)) = value; }
+                        get { return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field20)); }
+                        set { *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field20)) = value; }
                     }
 
                     [CallerCount(0)]

@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppRewired.Config.PlayerSettings;
 using Il2CppRewired.Data;
 using Il2CppRewired.Data.Mapping;
 using Il2CppRewired.Utils;
@@ -18,7 +17,7 @@ public sealed partial class Player : Il2CppSystem.Object
     {
         public sealed partial class ConflictCheckingHelper : CodeHelper
         {
-            public sealed partial class ConflictInfoEnumerator4<T> : Il2CppSystem.Object where T : ControllerMap
+            public sealed partial class ConflictInfoEnumerator4<TMap> : Il2CppSystem.Object where TMap : ControllerMap
             {
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Conflicts
                 {
@@ -27,7 +26,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Reads the raw object reference stored at the field's native offset
                         // inside this instance; the offset is looked up at runtime, so it follows
                         // the native class layout rather than any managed layout.
-                        nint pointer = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOQNzLRhplKHIHyspWSJHcCoSWCk));
+                        nint pointer = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts));
                         // A zero reference means the native field is unset and maps to null; any
                         // other value is wrapped through the object pool rather than constructed
                         // directly.
@@ -36,7 +35,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Stores through the GC write barrier instead of a plain pointer write, so the
                     // native collector sees the new reference held by this object. A null value is
                     // passed as a zero pointer, which clears the field.
-                    set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOQNzLRhplKHIHyspWSJHcCoSWCk), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

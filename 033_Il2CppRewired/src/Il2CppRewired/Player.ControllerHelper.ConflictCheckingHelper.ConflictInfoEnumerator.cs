@@ -10,7 +10,7 @@ namespace Il2CppRewired
         {
             public sealed partial class ConflictCheckingHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
-                public sealed partial class ConflictInfoEnumerator<_> : Il2CppSystem.Object where _ : ControllerMap
+                public sealed partial class ConflictInfoEnumerator<TMap> : Il2CppSystem.Object where TMap : ControllerMap
                 {
                     /// <summary>
                     /// These are static handles to native field descriptors, and every instance

@@ -21,7 +21,7 @@ namespace Il2CppRewired
                             // The offset is looked up from the native field handle on every
                             // access, so this follows the native layout rather than a fixed
                             // number. The trailing + 0 adds nothing.
-                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sftgapoplaFmWHEkeOdwPUJYuKyRA) + 0;
+                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source) + 0;
                             // A zero slot means no helper and maps to null. Any other address is
                             // wrapped through Il2CppObjectPool.
                             return *(nint*)ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppRewired.Player.ControllerHelper.ConflictCheckingHelper>(*(System.IntPtr*)ptr);
@@ -31,7 +31,7 @@ namespace Il2CppRewired
                             // Reference stores go through the GC write barrier so the native
                             // collector sees the new pointer. A plain pointer write would skip
                             // that step.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sftgapoplaFmWHEkeOdwPUJYuKyRA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe bool IsActive
@@ -52,24 +52,24 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LYJAGyNtTlcRkJlJuiAPzyqjxymsA) + 0;
+                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode) + 0;
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LYJAGyNtTlcRkJlJuiAPzyqjxymsA) + 0) = value;
+                            *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode) + 0) = value;
                         }
                     }
                     public unsafe bool IsSwapped
                     {
                         get
                         {
-                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLbsAnaFGThmevMbYrITqtrWiKTj) + 0;
+                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator) + 0;
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLbsAnaFGThmevMbYrITqtrWiKTj) + 0) = value;
+                            *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator) + 0) = value;
                         }
                     }
                     public unsafe bool IsCancelled
@@ -102,7 +102,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HaxzaKkeFgAxqBFooOXvFXHMsoEgb) + 0;
+                            System.IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context) + 0;
                             // Uses the same null mapping as ConflictHelper, so a zero slot gives
                             // null.
                             return *(nint*)ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(*(System.IntPtr*)ptr);
@@ -111,7 +111,7 @@ namespace Il2CppRewired
                         {
                             // Uses the same write-barrier rule as ConflictHelper, because this
                             // slot holds an object reference.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HaxzaKkeFgAxqBFooOXvFXHMsoEgb), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

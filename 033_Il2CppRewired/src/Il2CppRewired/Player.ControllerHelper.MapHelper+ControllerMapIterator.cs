@@ -17,6 +17,28 @@ public sealed partial class Player
         {
             public sealed partial class ControllerMapIterator : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_Position;
+                private static readonly System.IntPtr NativeFieldInfoPtr_CurrentMap;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Count;
+                private static readonly System.IntPtr NativeFieldInfoPtr_MapReference;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Order;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Parent;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Version2;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Slot;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
+
+                private static readonly System.IntPtr NativeFieldInfoPtr_Revision;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Length;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
                 static unsafe ControllerMapIterator()
                 {
                     // The nested type is resolved through MapHelper's class pointer, so

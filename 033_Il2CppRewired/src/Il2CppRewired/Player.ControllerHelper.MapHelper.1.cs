@@ -239,6 +239,23 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
+				private static readonly System.IntPtr NativeFieldInfoPtr_MsQnOZQJWcnvShkaFKewgrHEHrAg;
+				private static readonly System.IntPtr NativeFieldInfoPtr_gEKaotidvUBdZqcYVnpebhJdRYDXA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_njCQZnkwLgBrPEjrUShFKYxBSoMA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_neLehcaupZaQiJQcNmPjmteifkGKA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_UmxcpthvpEVebcwrhQzikSFRnbPPA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_drEUOTNgvENCfZllzCKdKEURdxTEA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_xQCRkUWxmXoecDJtOByZOChKIGREA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_twTpeCgNiZkDGBcjzTmkIKsPpyxE;
+				private static readonly System.IntPtr NativeMethodInfoPtr_qJVHJvsAKZAjOuHkCecjPiJLkOOl_Private_Void_0;
+				private static readonly System.IntPtr NativeFieldInfoPtr_pucPFTSwSGzTSHurhlNEHDkQaXBD;
+				private static readonly System.IntPtr NativeFieldInfoPtr_MtNNeSZFmyUpVbhmAkcueQSLjBQf;
+				private static readonly System.IntPtr NativeFieldInfoPtr_wXIfxurxPxRefkIMzHxWPKaFWgKV;
+				private static readonly System.IntPtr NativeFieldInfoPtr_EsXcCXfDXCUhFWsnNvNSgFYQVdO;
+				private static readonly System.IntPtr NativeFieldInfoPtr_XTNXytdWUXGDgJxKjufcHHFDrunj;
+				private static readonly System.IntPtr NativeFieldInfoPtr_smNabBfpamGfvUCgKVLjLXNNqRxbA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_zHovbXlhyYOTxuBgzwPwwVUWJkHr;
+
 				static ActionElementMapEnumerator2()
 				{
 					// Resolve the nested native class from the parent's class pointer first; every

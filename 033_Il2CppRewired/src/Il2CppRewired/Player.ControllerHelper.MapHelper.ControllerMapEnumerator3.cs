@@ -11,7 +11,7 @@ namespace Il2CppRewired
         {
             public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
-                public sealed partial class ControllerMapEnumerator3<T> : Il2CppSystem.Object where T : ControllerMap
+                public sealed partial class ControllerMapEnumerator3<TControllerMap> : Il2CppSystem.Object where TControllerMap : ControllerMap
                 {
                     public unsafe int StartIndex
                     {
@@ -20,23 +20,23 @@ namespace Il2CppRewired
                             // Reads the int straight from native memory at this object's base
                             // address plus the field's runtime offset. The offset is looked up on
                             // every access instead of being cached in managed code.
-                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_OLXOZFCdeKzrnrIdMegsUAatDhxq));
+                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_OLXOZFCdeKzrnrIdMegsUAatDhxq));
                         }
 
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_OLXOZFCdeKzrnrIdMegsUAatDhxq)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_OLXOZFCdeKzrnrIdMegsUAatDhxq)) = value;
                         }
                     }
 
-                    public unsafe T Element
+                    public unsafe TControllerMap Element
                     {
                         get
                         {
                             // The element is read in place from inside this object's native memory
                             // rather than returned by a call, so the result reflects the field at
                             // the moment of the read.
-                            return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_ydNBNuZIWIkXjZQhBbmcTiGbeNChA)), true, false);
+                            return IL2CPP.PointerToValueGeneric<TControllerMap>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_ydNBNuZIWIkXjZQhBbmcTiGbeNChA)), true, false);
                         }
                     }
 
@@ -44,12 +44,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_VLiwMBLxjJIIejAoEFmhGPDkFxPEA));
+                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_VLiwMBLxjJIIejAoEFmhGPDkFxPEA));
                         }
 
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_VLiwMBLxjJIIejAoEFmhGPDkFxPEA)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_VLiwMBLxjJIIejAoEFmhGPDkFxPEA)) = value;
                         }
                     }
 
@@ -60,7 +60,7 @@ namespace Il2CppRewired
                             // The native field holds a raw object pointer. It is wrapped through
                             // the object pool, so repeated reads of the same native object can
                             // share one managed wrapper.
-                            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_NhMtqatbFUbtiagVViJmlzWKIjBL));
+                            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_NhMtqatbFUbtiagVViJmlzWKIjBL));
                             Player.ControllerHelper.MapHelper result;
                             // A zero pointer means the native field is empty, and that is reported
                             // as null rather than as a wrapper around address zero.
@@ -85,7 +85,7 @@ namespace Il2CppRewired
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // A null value is converted with the non-throwing pointer conversion,
                             // so assigning null clears the native field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_NhMtqatbFUbtiagVViJmlzWKIjBL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_NhMtqatbFUbtiagVViJmlzWKIjBL)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -97,12 +97,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_SuatRonKcFqsaocJINcqlmpjcHpM));
+                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_SuatRonKcFqsaocJINcqlmpjcHpM));
                         }
 
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_SuatRonKcFqsaocJINcqlmpjcHpM)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_SuatRonKcFqsaocJINcqlmpjcHpM)) = value;
                         }
                     }
 
@@ -110,59 +110,82 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_ukrtsUfmNJCUpNOkEuUphDvolBuN));
+                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_ukrtsUfmNJCUpNOkEuUphDvolBuN));
                         }
 
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<T>.NativeFieldInfoPtr_ukrtsUfmNJCUpNOkEuUphDvolBuN)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_ukrtsUfmNJCUpNOkEuUphDvolBuN)) = value;
                         }
                     }
 
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aLHLTIgOTiBxXrqxojwjhKJsiCkQ;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_oaeyvttDenNgRLBBBWDVXeXdBqnD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_kIdjvSXcxvlXEssSrDlcJhjwLFaA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_QcpTjrCsRXmaiIcsUidxkDqKNJUr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_BUmqtMuANvERayBMCvGYKXBHpKwh;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_mRHMdmBMpgAdROJirHkkbmQxYPCSA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_nVjLpNnOAxbOLtcjtRcuOBTlqlHj;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aJOJVSWXGwMuYxiIcwVasvHqHNox;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_OLXOZFCdeKzrnrIdMegsUAatDhxq;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ydNBNuZIWIkXjZQhBbmcTiGbeNChA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VLiwMBLxjJIIejAoEFmhGPDkFxPEA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NhMtqatbFUbtiagVViJmlzWKIjBL;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SuatRonKcFqsaocJINcqlmpjcHpM;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ukrtsUfmNJCUpNOkEuUphDvolBuN;
+                    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
                     /// <summary>
-                    /// Runs once per closed generic T, before first use of the type. It builds the
-                    /// native generic class for this T, then caches field and method handles that
+                    /// Runs once per closed generic TControllerMap, before first use of the type. It builds the
+                    /// native generic class for this TControllerMap, then caches field and method handles that
                     /// every accessor below reads, so all later accesses depend on this having
                     /// completed.
                     /// </summary>
                     static ControllerMapEnumerator3()
                     {
                         // The native type is found as a nested type of MapHelper by its metadata
-                        // name and then closed over T's native type. If T has no native class
-                        // pointer registered yet, this lookup fails, so T must be a type already
+                        // name and then closed over TControllerMap's native type. If TControllerMap has no native class
+                        // pointer registered yet, this lookup fails, so TControllerMap must be a type already
                         // known to the interop layer.
-                        Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "srrxhfuqcffbpTMIsCMditSugpjj"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                        Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "srrxhfuqcffbpTMIsCMditSugpjj"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TControllerMap>.NativeClassPtr)) })).TypeHandle.value);
                         // The native class must be initialised before its fields or methods are
                         // resolved or used, so this call has to stay ahead of the lookups that
                         // follow.
-                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr);
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr);
                         // Field handles are resolved by their exact metadata names. A name that
                         // does not match the running game's metadata leaves a handle that the
                         // property accessors then use unchecked.
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_OLXOZFCdeKzrnrIdMegsUAatDhxq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "OLXOZFCdeKzrnrIdMegsUAatDhxq");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_ydNBNuZIWIkXjZQhBbmcTiGbeNChA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "ydNBNuZIWIkXjZQhBbmcTiGbeNChA");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_VLiwMBLxjJIIejAoEFmhGPDkFxPEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "VLiwMBLxjJIIejAoEFmhGPDkFxPEA");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_NhMtqatbFUbtiagVViJmlzWKIjBL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "NhMtqatbFUbtiagVViJmlzWKIjBL");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_SuatRonKcFqsaocJINcqlmpjcHpM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "SuatRonKcFqsaocJINcqlmpjcHpM");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_ukrtsUfmNJCUpNOkEuUphDvolBuN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "ukrtsUfmNJCUpNOkEuUphDvolBuN");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_aLHLTIgOTiBxXrqxojwjhKJsiCkQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "aLHLTIgOTiBxXrqxojwjhKJsiCkQ");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_oaeyvttDenNgRLBBBWDVXeXdBqnD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "oaeyvttDenNgRLBBBWDVXeXdBqnD");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_kIdjvSXcxvlXEssSrDlcJhjwLFaA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "kIdjvSXcxvlXEssSrDlcJhjwLFaA");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_QcpTjrCsRXmaiIcsUidxkDqKNJUr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "QcpTjrCsRXmaiIcsUidxkDqKNJUr");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_BUmqtMuANvERayBMCvGYKXBHpKwh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "BUmqtMuANvERayBMCvGYKXBHpKwh");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_mRHMdmBMpgAdROJirHkkbmQxYPCSA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "mRHMdmBMpgAdROJirHkkbmQxYPCSA");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_nVjLpNnOAxbOLtcjtRcuOBTlqlHj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "nVjLpNnOAxbOLtcjtRcuOBTlqlHj");
-                        MapHelper.ControllerMapEnumerator3<T>.NativeFieldInfoPtr_aJOJVSWXGwMuYxiIcwVasvHqHNox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, "aJOJVSWXGwMuYxiIcwVasvHqHNox");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_OLXOZFCdeKzrnrIdMegsUAatDhxq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "OLXOZFCdeKzrnrIdMegsUAatDhxq");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_ydNBNuZIWIkXjZQhBbmcTiGbeNChA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "ydNBNuZIWIkXjZQhBbmcTiGbeNChA");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_VLiwMBLxjJIIejAoEFmhGPDkFxPEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "VLiwMBLxjJIIejAoEFmhGPDkFxPEA");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_NhMtqatbFUbtiagVViJmlzWKIjBL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "NhMtqatbFUbtiagVViJmlzWKIjBL");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_SuatRonKcFqsaocJINcqlmpjcHpM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "SuatRonKcFqsaocJINcqlmpjcHpM");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_ukrtsUfmNJCUpNOkEuUphDvolBuN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "ukrtsUfmNJCUpNOkEuUphDvolBuN");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_aLHLTIgOTiBxXrqxojwjhKJsiCkQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "aLHLTIgOTiBxXrqxojwjhKJsiCkQ");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_oaeyvttDenNgRLBBBWDVXeXdBqnD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "oaeyvttDenNgRLBBBWDVXeXdBqnD");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_kIdjvSXcxvlXEssSrDlcJhjwLFaA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "kIdjvSXcxvlXEssSrDlcJhjwLFaA");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_QcpTjrCsRXmaiIcsUidxkDqKNJUr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "QcpTjrCsRXmaiIcsUidxkDqKNJUr");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_BUmqtMuANvERayBMCvGYKXBHpKwh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "BUmqtMuANvERayBMCvGYKXBHpKwh");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_mRHMdmBMpgAdROJirHkkbmQxYPCSA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "mRHMdmBMpgAdROJirHkkbmQxYPCSA");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_nVjLpNnOAxbOLtcjtRcuOBTlqlHj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "nVjLpNnOAxbOLtcjtRcuOBTlqlHj");
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeFieldInfoPtr_aJOJVSWXGwMuYxiIcwVasvHqHNox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, "aJOJVSWXGwMuYxiIcwVasvHqHNox");
                         // Methods are resolved by metadata token rather than name, so these tokens
                         // must match the exact game build in use.
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668218);
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668219);
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668220);
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668221);
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668222);
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668223);
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668224);
-                        MapHelper.ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<T>>.NativeClassPtr, 100668225);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668218);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668219);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668220);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668221);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668222);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668223);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668224);
+                        MapHelper.ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator3<TControllerMap>>.NativeClassPtr, 100668225);
                     }
 
                     /// <summary>
@@ -180,7 +203,7 @@ namespace Il2CppRewired
                         IntPtr exc = default(IntPtr);
                         // No arguments are passed, so the argument array is null. The instance
                         // pointer is the only input the native method receives.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -194,7 +217,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The native call returns a boxed bool, which has to be unboxed before its
                         // value can be read. A null return here would dereference address zero, so
@@ -203,22 +226,22 @@ namespace Il2CppRewired
                     }
 
                     /// <summary>
-                    /// Typed current item from the native generic IEnumerator of T. The value is
+                    /// Typed current item from the native generic IEnumerator of TControllerMap. The value is
                     /// only meaningful after MoveNext has returned true.
                     /// </summary>
-                    public unsafe T Current
+                    public unsafe TControllerMap Current
                     {
                         [Il2CppInterop.Common.Attributes.CallerCount(0)]
                         get
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default(IntPtr);
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // Unlike Element, which reads a field, this value comes from a native
                             // call's return pointer. The two flags passed differ from Element's
                             // read for that reason.
-                            return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+                            return IL2CPP.PointerToValueGeneric<TControllerMap>(intPtr, false, true);
                         }
                     }
 
@@ -228,7 +251,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -243,7 +266,7 @@ namespace Il2CppRewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default(IntPtr);
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             IntPtr intPtr2 = intPtr;
                             Il2CppSystem.Object result;
@@ -269,14 +292,14 @@ namespace Il2CppRewired
                     /// </summary>
                     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 595239, XrefRangeEnd = 595244)]
                     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T> System_Collections_Generic_IEnumerable_T__GetEnumerator()
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<TControllerMap> System_Collections_Generic_IEnumerable_T__GetEnumerator()
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr intPtr2 = intPtr;
-                        Il2CppSystem.Collections.Generic.IEnumerator<T> result;
+                        Il2CppSystem.Collections.Generic.IEnumerator<TControllerMap> result;
                         // A native null result maps to a managed null.
                         if (intPtr == IntPtr.Zero)
                         {
@@ -284,7 +307,7 @@ namespace Il2CppRewired
                         }
                         else
                         {
-                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(intPtr2);
+                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TControllerMap>>(intPtr2);
                         }
 
                         return result;
@@ -299,7 +322,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator3<TControllerMap>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.IEnumerator result;

@@ -12,6 +12,35 @@ namespace Il2CppRewired {
             {
                 public sealed partial class PollingInfoEnumerable2 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_kOdQDJodSwCwDedgMHNKSwZCgNRE;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_iRRWJoLhnFSIYxGRWiupbNaTzwON;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_bLVcDibTMlZdtiELAheBaLaUNoRBb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZscYWarZWNGImzjOocLYJGHYLkRsA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_OQmYrxwDUypLAthrQGDAIObmcpeVA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LKJUeOSehTjLhFlMggbWQtYkaXhA;
+
+                    private static readonly System.IntPtr nativeFieldInfoPtrIndex;
+                    private static readonly System.IntPtr nativeFieldInfoPtrCount;
+
+                    static PollingInfoEnumerable2()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerable2");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator`1[ControllerPollingInfo]");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeFieldInfoPtr_kOdQDJodSwCwDedgMHNKSwZCgNRE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "kOdQDJodSwCwDedgMHNKSwZCgNRE");
+                        NativeFieldInfoPtr_iRRWJoLhnFSIYxGRWiupbNaTzwON = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "iRRWJoLhnFSIYxGRWiupbNaTzwON");
+                        NativeFieldInfoPtr_bLVcDibTMlZdtiELAheBaLaUNoRBb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "bLVcDibTMlZdtiELAheBaLaUNoRBb");
+                        NativeFieldInfoPtr_ZscYWarZWNGImzjOocLYJGHYLkRsA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "ZscYWarZWNGImzjOocLYJGHYLkRsA");
+                        NativeFieldInfoPtr_OQmYrxwDUypLAthrQGDAIObmcpeVA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "OQmYrxwDUypLAthrQGDAIObmcpeVA");
+                        NativeFieldInfoPtr_LKJUeOSehTjLhFlMggbWQtYkaXhA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "LKJUeOSehTjLhFlMggbWQtYkaXhA");
+                        nativeFieldInfoPtrIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "index");
+                        nativeFieldInfoPtrCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "count");
+                    }
+
                     public unsafe Il2CppSystem.Object CurrentItem
                     {
                         [CallerCount(0)]
@@ -122,6 +151,8 @@ namespace Il2CppRewired {
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+                    private static readonly System.IntPtr NativeMethodInfoPtr_OtpGZlANJwpNjdROehOtTxLabhVmB_Private_Void_0;
+
                     static PollingInfoEnumerator()
                     {
                         // Binds this wrapper to the nested native type by its stored name; every
@@ -154,6 +185,7 @@ namespace Il2CppRewired {
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100668350);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100668351);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100668352);
+                        NativeMethodInfoPtr_OtpGZlANJwpNjdROehOtTxLabhVmB_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, false, "OtpGZlANJwpNjdROehOtTxLabhVmB", "System.Void");
                     }
 
                     [CallerCount(0)]

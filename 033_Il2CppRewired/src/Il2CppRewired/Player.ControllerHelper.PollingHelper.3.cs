@@ -29,14 +29,14 @@ public sealed partial class Player : Il2CppSystem.Object
                         // cached, so the address always matches the loaded class layout. The
                         // NotNull conversion throws if this wrapper no longer points at a native
                         // object.
-                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_irQHCsvSOjeFhnyMHIblzevscQJC));
+                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_ElementIndex));
                         return *(System.Int32*)(void*)intPtr;
                     }
                     // Value fields are written directly through the pointer; no write barrier is
                     // needed because no reference is stored.
                     set
                     {
-                        *(System.Int32*)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_irQHCsvSOjeFhnyMHIblzevscQJC)) = value;
+                        *(System.Int32*)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_ElementIndex)) = value;
                     }
                 }
                 /// <summary>
@@ -46,7 +46,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_VyhBnhyaOofLUbBZTZmvmOxUSPKUA));
+                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_PollingInfo));
                         // The field is a struct stored inline in the native object, so it is boxed
                         // first; the returned wrapper holds a copy, and changing it never changes
                         // the field in place. That is also why this property has no setter.
@@ -60,12 +60,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_WhEHPapWGWorMnVUTKLTZhypteGv));
+                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_InitialThreadId));
                         return *(System.Int32*)(void*)intPtr;
                     }
                     set
                     {
-                        *(System.Int32*)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_WhEHPapWGWorMnVUTKLTZhypteGv)) = value;
+                        *(System.Int32*)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_InitialThreadId)) = value;
                     }
                 }
                 /// <summary>
@@ -76,7 +76,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_EGadpLlczscoocRuhdESrfOviAKib));
+                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Owner));
                         System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
                         // A zero pointer means the native field holds null; it is mapped to a
                         // managed null instead of being passed to the object pool.
@@ -100,7 +100,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Reference fields must be written through the GC write barrier, not by a
                         // raw pointer store, so the native collector sees the new reference. A
                         // null value is passed as a zero pointer, which clears the field.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((System.Byte*)(void*)ptr + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_EGadpLlczscoocRuhdESrfOviAKib)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((System.Byte*)(void*)ptr + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Owner)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     }
                 }
                 /// <summary>
@@ -110,7 +110,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_imKdUhFShTFAtefMhlHtBFYsiDoC));
+                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Joysticks4));
                         System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
                         // A zero pointer is mapped to null, as for Owner.
                         bool flag = intPtr2 == (System.IntPtr)0;
@@ -130,7 +130,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // This is written through the write barrier for the same reason as Owner;
                         // assigning null stores zero.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((System.Byte*)(void*)ptr + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_imKdUhFShTFAtefMhlHtBFYsiDoC)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((System.Byte*)(void*)ptr + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Joysticks4)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     }
                 }
                 /// <summary>
@@ -155,12 +155,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_WUIDCtCcbYSTsrwmiBxzQWEyrHei));
+                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Remaining));
                         return *(System.Int32*)(void*)intPtr;
                     }
                     set
                     {
-                        *(System.Int32*)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_WUIDCtCcbYSTsrwmiBxzQWEyrHei)) = value;
+                        *(System.Int32*)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Remaining)) = value;
                     }
                 }
                 /// <summary>
@@ -171,7 +171,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_ddulGuAPCGnOvQEmRBfIXRlTeecf));
+                        System.IntPtr intPtr = (System.IntPtr)((System.Byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Enumerator));
                         System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
                         // A zero pointer is mapped to null, as for Owner.
                         bool flag = intPtr2 == (System.IntPtr)0;
@@ -191,7 +191,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // This is written through the write barrier for the same reason as Owner;
                         // assigning null stores zero.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((System.Byte*)(void*)ptr + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_ddulGuAPCGnOvQEmRBfIXRlTeecf)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((System.Byte*)(void*)ptr + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperFields.NativeFieldInfoPtr_Enumerator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     }
                 }
             }

@@ -153,6 +153,31 @@ namespace Il2CppRewired
                 }
                 public sealed partial class PollingInfoEnumerable3 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VbVGMtRdIjHnhEWzZkwTSpHsQdhR;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SCDRrhdvyKsyZtVboNIFhLiJdBfm;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_lIUKiIVoPwKitxnkJJASBkHeDfrr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VouVoIaLdFPaJguxYeMOWqCCfUrA;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    private static readonly System.IntPtr pollingIndexFieldPtr;
+                    private static readonly System.IntPtr pollingIntervalFieldPtr;
+                    private static readonly System.IntPtr enumeratorFieldPtr;
+
+                    static PollingInfoEnumerable3()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerable3");
+                        NativeFieldInfoPtr_VbVGMtRdIjHnhEWzZkwTSpHsQdhR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, "VbVGMtRdIjHnhEWzZkwTSpHsQdhR");
+                        NativeFieldInfoPtr_SCDRrhdvyKsyZtVboNIFhLiJdBfm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, "SCDRrhdvyKsyZtVboNIFhLiJdBfm");
+                        NativeFieldInfoPtr_lIUKiIVoPwKitxnkJJASBkHeDfrr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, "lIUKiIVoPwKitxnkJJASBkHeDfrr");
+                        NativeFieldInfoPtr_VouVoIaLdFPaJguxYeMOWqCCfUrA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, "VouVoIaLdFPaJguxYeMOWqCCfUrA");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator`1[ControllerPollingInfo]");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        pollingIndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, "pollingIndex");
+                        pollingIntervalFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, "pollingInterval");
+                        enumeratorFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable3>.NativeClassPtr, "enumerator");
+                    }
+
                     /// <summary>
                     /// PollingCount, PollingIndex, PollingTimeout and PollingInterval all map
                     /// directly onto native int fields, with no validation on set.

@@ -15,6 +15,21 @@ namespace Il2CppRewired
             {
                 public sealed partial class PollingState : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_YWfkcRAQlBzGnBuFgWjWOGZEbSjEA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_eEIiBKwPmIpedCywhFNtMqctMReX;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_zrxnGwButzaNjWJppHumEYahGgyx;
+
+                    private static readonly System.IntPtr nativeLimitFieldPtr;
+
+                    static PollingState()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingState");
+                        NativeFieldInfoPtr_YWfkcRAQlBzGnBuFgWjWOGZEbSjEA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingState>.NativeClassPtr, "YWfkcRAQlBzGnBuFgWjWOGZEbSjEA");
+                        NativeFieldInfoPtr_eEIiBKwPmIpedCywhFNtMqctMReX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingState>.NativeClassPtr, "eEIiBKwPmIpedCywhFNtMqctMReX");
+                        NativeFieldInfoPtr_zrxnGwButzaNjWJppHumEYahGgyx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingState>.NativeClassPtr, "zrxnGwButzaNjWJppHumEYahGgyx");
+                        nativeLimitFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingState>.NativeClassPtr, "limit");
+                    }
+
                     public unsafe Il2CppSystem.Collections.Generic.IList<Il2CppRewired.CustomController> Controllers6 { get {
                             // Reads the raw reference stored in the native object at this field's
                             // offset. The offset is asked of the runtime on every access, not

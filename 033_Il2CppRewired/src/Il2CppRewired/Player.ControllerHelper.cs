@@ -18,7 +18,7 @@ public sealed partial class Player : Il2CppSystem.Object
     /// The backing field behind this property has an unreadable name, so the property name alone
     /// identifies it.
     /// </summary>
-    public unsafe ControllerData CurrentData
+    public unsafe ControllerInterop.ControllerData CurrentData
     {
       get
       {
@@ -33,7 +33,7 @@ public sealed partial class Player : Il2CppSystem.Object
         }
         // Wraps the native pointer through the object pool, so repeated reads of the same native
         // object can reuse a wrapper.
-        return Il2CppObjectPool.Get<ControllerData>(intPtr);
+        return Il2CppObjectPool.Get<ControllerInterop.ControllerData>(intPtr);
       }
       set
       {

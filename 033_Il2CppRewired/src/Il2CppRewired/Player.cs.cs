@@ -4,34 +4,16 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppRewired.__Il2CppGeneratedEnums;
 using Il2CppRewired.Internal;
-using Il2CppRewired.Platforms.Windows;
 using Il2CppRewired.Utils;
-using Il2CppRewired.Utils.Interfaces;
 using Il2CppRewired.Utils.Classes;
-using Il2CppRewired.Utils.Classes.UpdateLoopHelper;
 using Il2CppRewired.Utils.Classes.Utility;
-using Il2CppRewired.Utils.Attributes;
-using Il2CppRewired.UI;
-using Il2CppRewired.UI.ControlMapping;
-using Il2CppRewired.UI.ControlMapping.Panel;
 using Il2CppSystem;
 using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Runtime.Versioning;
-using Il2CppSystem.Security.Policy;
-using Il2CppSystem.Text;
-using Il2CppSystem.Threading;
-using Il2CppSystem.Xml;
-using Il2CppSystem.Xml.Schema;
-using Il2CppSystem.Xml.Serialization;
 using Guid = System.Guid;
 
 namespace Il2CppRewired;
@@ -51,14 +33,14 @@ public sealed partial class Player : Object
 						// The field offset is fetched from the runtime on every access, not
 						// cached. The int is then read in place from the native object's memory,
 						// so the value always reflects the native state.
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CcUWFdoGZErBcTGjFDLlpxTSJZTc));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Counter));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
 						// Writes straight into native memory with no range check. Any int is
 						// accepted, and the native code sees it immediately.
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CcUWFdoGZErBcTGjFDLlpxTSJZTc));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Counter));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -67,12 +49,12 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SgNcgzOvsTAsjHuLVESBFWvFoLlMb));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SgNcgzOvsTAsjHuLVESBFWvFoLlMb));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -81,7 +63,7 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cFQYFdChnDYInIIWQtAKsmizIyDeA));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						PollingHelper result;
 						// A zero pointer means the native field holds null. It is returned as null
@@ -105,7 +87,7 @@ public sealed partial class Player : Object
 						// A reference field must be written through the GC write barrier so the
 						// collector sees the new reference. Writing the pointer directly would let
 						// the referenced object be collected while still stored here.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cFQYFdChnDYInIIWQtAKsmizIyDeA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -115,7 +97,7 @@ public sealed partial class Player : Object
 					{
 						// A zero pointer here means no inner enumerator is set, and the getter
 						// then returns null.
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TGhaQIYconNGJgKOFHowcJNPbWxC));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inner));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						IEnumerator<ControllerPollingInfo> result;
 						if (intPtr2 == IntPtr.Zero)
@@ -133,7 +115,7 @@ public sealed partial class Player : Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Same write-barrier rule as Owner: the stored enumerator stays reachable
 						// only if the GC is told about the store.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TGhaQIYconNGJgKOFHowcJNPbWxC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

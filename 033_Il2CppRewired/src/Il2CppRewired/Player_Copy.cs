@@ -14,6 +14,23 @@ namespace Il2CppRewired
             {
                 public sealed partial class ActionElementMapEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ValueIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementTarget;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryTarget;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsLocked;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsDirty;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RowIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ColumnIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerMaps;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Capacity;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementMapList;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_RunInternalStep_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_RunInternalCleanup_Private_Void_0;
+
                     /// <summary>
                     /// Runs once before any member of this wrapper is used; every native field and
                     /// method pointer below comes from here, so a failed lookup leaves later calls

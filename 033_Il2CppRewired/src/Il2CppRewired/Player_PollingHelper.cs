@@ -17,6 +17,100 @@ namespace Il2CppRewired
         {
             public sealed partial class PollingHelper : global::Il2CppRewired.Utils.Classes.CodeHelper
             {
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_oVrBbDGhwVSZPIcilycrqoBewHdFA_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_TwbeTEfTNBGFnbolgaXmHmBBRCXcb_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_kvAjxFkKOYJRFnHBwryATUcWSfoS_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RrEjHXibBEnwNVQJCCXnJweTQIUR_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RdVAUyIHWhUsytjPoIkBFpNckbOf_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_YorVxVDHWsWSADSjoQZvPhJTJer_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_sECLJOrMnPAjuIrUEWIoAJbgQouAb_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_INRJWnsUIOdgsHUpAjxEpXVHejAT_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_sLWxoJqwSRqWZSyWhgRjWrgPdlSg_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_jRdLyDTccVcobccsqNxAHLzyWnsE_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_YyqHynGXEZuctllJNJuYBbpRdopY_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_izabOCEbHnWBQSFewBmvBoRWParYA_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HMCEqgSPVwcwKLbOpQrSvCeLwNci_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_qiNiTuDrrafGSAfZpAToKqAEHKqL_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_mOkFEoevEMkwXELzlSZlgYjDtathB_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_TjhkiMrKcbFioDpqhQIocmtpwvsCA_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_VSpTaidDMCHSIDVfjElAWhkpvUCY_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_KImHirENeZMDgdiJSAzWUmMfqvLP_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_IRsVRWhPPeyTBJmlRjVNByZNuQMvA_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos1_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos2_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos3_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos4_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos5_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfo1_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfo2_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfo3_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfo4_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfo5_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos6_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos7_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos8_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos9_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetPollingInfos10_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr CachedFieldInfoPtrOne;
+                private static readonly System.IntPtr CachedFieldInfoPtrTwo;
+                private static readonly System.IntPtr NativeFieldInfoPtr_PollingFlags;
+                private static readonly System.IntPtr NativeFieldInfoPtr_JRxlPnbkXhlPpKrNxTHoRCSWAgOFA;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForFirstButton_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElement_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButton_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_yiHManzwHZApJXIKxGOnjkKDdhYz_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_owOdOFZbMIRVCElTxGbghqBPBqmB_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ytqszYYTJkxdNuFlYajOKdqDbDanA_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_mVGmrfynsrGBKkkaWKHUbFDdNAUdc_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GanQFgecYnFovRdZgAQOgirvSZwTA_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_lYVJCtdRYKQIzmGjLSLqJaHCatXEA_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_JBDhWOkkaQQDvUwUCCVErDLvcsAFA_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_QPUtvsiELIgNbWQFyxmAlrmHFQeM_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_bmgbDXJSITDqXcmBbSwHrRrVjDkPc_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ZckquomERWIEvNtixHYllYAPuqYd_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_SHrNuRMVnCCeVSTpeTBjZMisvGCG_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_AlrhQpKDudJFHbKxsZkKfqgVsWdE_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_VMxJQtnvyaHIiVnlhvTFmcrrGcAdA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_iuVddGIcCbCtoEFAEhAsqAIrDQvz_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_jsTWFHNSMlPDUxbsHBdWUhDZBpFGA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_SgYemhlNZbUkJUMtwfBksJPzfAxl_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_AjDKzubivRcsmCquAeevxXiTcyRw_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ufHqsaAAaCfoGCqxlwbnZBZvasxg_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_xcAVNjcDEVaHVchjuTQJPFvhiXfgb_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_XiPHmttzLpDAbGfrmYGtwEImxktc_Private_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CAKWyMmQFwPcqETYGaPVfJCJaoDKA_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_SbmAjSCCxUiFzdCsaOpdfYdgwgPgB_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_VPdKqMUMVfBjsTNJGyhQOckpxmrE_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_KhSYZJbsqKZiJFzAlEFxHuiOQChk_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_cjKyrglNlFhsHSgEsrEiHodOCrYL_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_AekEyXqcDfXCkYGMTNsYoIkWkfsn_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_aMHjFxUllKHYUREviCKkdEiRhRoeA_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_hEsZXtjoQGaVcQiXaAFosIeammVL_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_CcODhfMjQOCsBFUyCSVIFswjwsctA_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HXKaUAAldtCaopirbGbqaIDijjmGc_Private_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_EsDvuTfkMTZzzYlNQynUSoBtpalB_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_KCmTUTWCcwIiRIOwZelkuSsgFyGab_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_jeOtLylEwUAlUhquTZJoyzpPhNqF_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_YayRxjHbcEZICnjZbwKwDJMNvBco_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_SsDaUfgtKeOXqTUyhOiOyQlFuFmm_Private_IEnumerable_1_ControllerPollingInfo_0;
+
                 static PollingHelper()
                 {
                     // The nested type is found by name inside the ControllerHelper class pointer,
@@ -154,6 +248,22 @@ namespace Il2CppRewired
                     // wrapper method runs, and that holds because the static constructor finishes
                     // before the first member access.
                     global::Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_SsDaUfgtKeOXqTUyhOiOyQlFuFmm_Private_IEnumerable_1_ControllerPollingInfo_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppRewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, 100668307);
+                    NativeMethodInfoPtr_GetPollingInfos1_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos1", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos2_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos2", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos3_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos3", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos4_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos4", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos5_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos5", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfo1_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfo1", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfo2_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfo2", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfo3_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfo3", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfo4_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfo4", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfo5_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfo5", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfos6_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos6", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos7_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos7", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos8_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos8", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos9_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos9", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeMethodInfoPtr_GetPollingInfos10_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "GetPollingInfos10", "IEnumerable`1[ControllerPollingInfo]");
+                    NativeFieldInfoPtr_PollingFlags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingFlags");
                 }
             }
         }

@@ -4,24 +4,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Linq;
-using Il2CppSystem.IO;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Xml.Serialization;
-using Il2CppSystem.Xml;
-using static UnityEngine.UI.Button;
 using Object = Il2CppSystem.Object;
 using Exception = Il2CppSystem.Exception;
 using Type = Il2CppSystem.Type;
@@ -43,6 +33,26 @@ namespace Il2CppRewired
             {
                 public sealed partial class ElementAssignmentConflictEnumerator : Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CurrentInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field3;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field4;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field5;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field6;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field7;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field8;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field9;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field10;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field11;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field12;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field13;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field14;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field15;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field16;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field17;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field18;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0;
+
                     static ElementAssignmentConflictEnumerator()
                     {
                         // The native class is found by its nested name under

@@ -236,6 +236,19 @@ namespace Il2CppRewired
                 }
             }
             
+            private static readonly System.IntPtr NativeMethodInfoPtr_lKLobxykkevAQKAIZRbvvsgUIncD_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_WrUceRNcWSFecHUojEtXGlKvcjqXA_Public_Void_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_rutBILBASpvjbeYJDZwPjebprXZE;
+            private static readonly System.IntPtr NativeMethodInfoPtr_FKWcRrkYgHaYzbJDFKoLruzhVnuGA_Public_get_Int32_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_vTNPtZUVycarxkTOqGBONWkQuALF;
+            private static readonly System.IntPtr NativeFieldInfoPtr_XMNvTburyIayJJDEFBSXnOZvwCCR;
+            private static readonly System.IntPtr NativeFieldInfoPtr_rvKQZFRPikQMpTaHPHQxcySywmJC;
+            private static readonly System.IntPtr NativeFieldInfoPtr_OOxSVUylnEuKCUKdDAfvdTkvRofcA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_GecIUVAmgQPOFjYTdiCzxTvdfgAoA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_LbTqjNISjELbhtYROrjuJOavnZue;
+            private static readonly System.IntPtr NativeFieldInfoPtr_qmBKdstolEHlfIaRYAWNDJbHlRmKB;
+            private static readonly System.IntPtr NativeFieldInfoPtr_FbGcFkNdMcblgammXXqplOkOvHih;
+
             /// <summary>
             /// The class pointer must be resolved and the native class initialised before any field
             /// or method lookup here, since every lookup takes that pointer; reordering these

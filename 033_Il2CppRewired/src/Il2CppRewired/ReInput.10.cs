@@ -21,6 +21,11 @@ namespace Il2CppRewired
 		
 		public sealed partial class ConfigHelper : CodeHelper
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_SharedInstance;
+			private static readonly System.IntPtr NativeFieldInfoPtr_CachedSingleValue;
+			private static readonly System.IntPtr NativeFieldInfoPtr_SecondCachedSingleValue;
+			private static readonly System.IntPtr NativeMethodInfoPtr_GetInstance_Internal_Static_get_ConfigHelper_0;
+
 			/// <summary>
 			/// Runs once, before the first use of any ConfigHelper member. Every native pointer the
 			/// wrapper uses is resolved here, so a failure in this constructor makes the whole type

@@ -10,6 +10,84 @@ public abstract partial class ReInput : Il2CppSystem.Object
 {
     public sealed partial class ControllerHelper : CodeHelper
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance2;
+        private static readonly System.IntPtr NativeFieldInfoPtr_polling;
+        private static readonly System.IntPtr NativeFieldInfoPtr_conflictChecking;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetController_Public_T_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetControllerCount_Public_Int32_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetController_Public_Controller_ControllerType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetControllers_Public_Il2CppReferenceArray_1_Controller_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetControllerNames_Public_Il2CppStringArray_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsControllerAssigned_Public_Boolean_ControllerType_Controller_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsControllerAssigned_Public_Boolean_ControllerType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsControllerAssignedToPlayer_Public_Boolean_ControllerType_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveControllerFromAllPlayers_Public_Void_Controller_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveControllerFromAllPlayers_Public_Void_ControllerType_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_keyboardEnabled_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_keyboardEnabled_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetJoystick_Public_Joystick_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsJoystickAssignedToPlayer_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveJoystickFromAllPlayers_Public_Void_Joystick_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveJoystickFromAllPlayers_Public_Void_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonPress_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonOrAxisPress_Public_Int32_Single_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Void_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetUnityJoystickIdFromAnyButtonPress_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetUnityJoystickIdFromAnyButtonOrAxisPress_Public_Boolean_Int32_Single_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCustomController_Public_CustomController_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_CustomController_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsCustomControllerAssignedToPlayer_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveCustomControllerFromAllPlayers_Public_Void_CustomController_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveCustomControllerFromAllPlayers_Public_Void_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateCustomController_Public_CustomController_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateCustomController_Public_CustomController_Int32_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstCustomControllerWithSourceId_Public_CustomController_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CustomControllersWithSourceId_Public_IEnumerable_1_CustomController_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_T_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButton_Public_Boolean_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_ControllerType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_zgqblqCHHlgzLGstHGqbaefHlIFEC;
+
         static ControllerHelper()
         {
             // The native class must be resolved as a nested type of the outer class before
@@ -109,6 +187,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_ControllerType_0 = Method(100668815);
             NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0 = Method(100668816);
             NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0 = Method(100668817);
+            NativeFieldInfoPtr_zgqblqCHHlgzLGstHGqbaefHlIFEC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "zgqblqCHHlgzLGstHGqbaefHlIFEC");
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_zZrZxsrPpnRvyfdhfTPRvBfckxwE));
+                            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_PollingInfo));
                             // The field holds the struct inline, not a pointer to it, so its
                             // address is boxed into a fresh managed-side copy. Later writes to the
                             // native field do not show up in a value already returned.
@@ -34,11 +34,11 @@ namespace Il2CppRewired
                             // Reads the int straight from the object's memory at the field's
                             // runtime offset. No native call is made and no exception can come
                             // back from the game side.
-                            return *(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_qtCCUcEgKXrpxqffUhqbjSXPprjVA));
+                            return *(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_PollingIndex));
                         }
                         set
                         {
-                            *(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_qtCCUcEgKXrpxqffUhqbjSXPprjVA)) = value;
+                            *(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_PollingIndex)) = value;
                         }
                     }
 
@@ -49,7 +49,7 @@ namespace Il2CppRewired
                             // Reference fields store a pointer. Zero maps to null, and any other
                             // value is wrapped through the object pool, so repeated reads can hand
                             // back the same wrapper.
-                            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_ljJaEuKEUrrHkMVllOipeRbQIMvgA));
+                            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_Controllers));
                             return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<IList<CustomController>>(intPtr);
                         }
                         set
@@ -60,7 +60,7 @@ namespace Il2CppRewired
                             IntPtr pointer = base.Pointer;
                             // A null value is converted to a zero pointer, which clears the native
                             // field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_ljJaEuKEUrrHkMVllOipeRbQIMvgA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_Controllers))), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -82,7 +82,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_QWwifgnEchWJzaVMLGPWjeHBcTEjA));
+                            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_PollingInfoEnumerator));
                             return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<IEnumerator<ControllerPollingInfo>>(intPtr);
                         }
                         set
@@ -90,7 +90,7 @@ namespace Il2CppRewired
                             IntPtr pointer = base.Pointer;
                             // Stored with a write barrier for the same reason as the Controllers12
                             // setter.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_QWwifgnEchWJzaVMLGPWjeHBcTEjA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator3.NativeFieldInfoPtr_PollingInfoEnumerator))), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

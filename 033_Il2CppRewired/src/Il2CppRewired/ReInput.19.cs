@@ -54,7 +54,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint address = FieldAddress(NativeFieldInfoPtr_dSRXIXQJxxbCyZDBrztRlGEluNkt);
+                            nint address = FieldAddress(infoFieldPtr);
                             // The field holds a value type inline, so its address is boxed into a
                             // fresh native object; the wrapper therefore gets a copy, and changes
                             // made through it do not reach this enumerator's field.
@@ -66,11 +66,11 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            return *(int*)FieldAddress(NativeFieldInfoPtr_kRbEamljCcDTKlhKpVraFtJquYRg);
+                            return *(int*)FieldAddress(flagsFieldPtr);
                         }
                         set
                         {
-                            *(int*)FieldAddress(NativeFieldInfoPtr_kRbEamljCcDTKlhKpVraFtJquYRg) = value;
+                            *(int*)FieldAddress(flagsFieldPtr) = value;
                         }
                     }
 
@@ -106,13 +106,13 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_xPeXbsmbyFEPSNVlPAPdiOTznCaib);
+                            nint pointer = *(nint*)FieldAddress(enumeratorFieldPtr);
                             // Same null mapping as the list field: a zero pointer yields null.
                             return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(pointer);
                         }
                         set
                         {
-                            SetReferenceField(NativeFieldInfoPtr_xPeXbsmbyFEPSNVlPAPdiOTznCaib, (Il2CppObjectBase)value);
+                            SetReferenceField(enumeratorFieldPtr, (Il2CppObjectBase)value);
                         }
                     }
                 }

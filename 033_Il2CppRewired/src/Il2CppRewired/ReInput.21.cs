@@ -38,13 +38,13 @@ public abstract partial class ReInput
                         // Il2CppObjectBaseToPtrNotNull throws rather than handing back a zero
                         // base, so a disposed or empty wrapper never dereferences address 0 plus
                         // the offset.
-                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QEiWSiebjcEJZbiqlekarvQgnYeCb));
+                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex));
                         return *(int*) ptr;
                     }
 
                     set
                     {
-                        var pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QEiWSiebjcEJZbiqlekarvQgnYeCb));
+                        var pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex));
                         *(int*) pointer = value;
                     }
                 }
@@ -58,7 +58,7 @@ public abstract partial class ReInput
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IvuvPNJXACubjZOtgeaYEYWhDeeuA));
+                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
                         // The class pointer tells the runtime which value type to box and how many
                         // bytes to copy from the address.
                         return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppRewired.ControllerPollingInfo>.NativeClassPtr, ptr));
@@ -72,13 +72,13 @@ public abstract partial class ReInput
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qLuXpIxOcDWAmrtmuNweHHUtBqI));
+                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
                         return *(int*) ptr;
                     }
 
                     set
                     {
-                        var pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qLuXpIxOcDWAmrtmuNweHHUtBqI));
+                        var pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
                         *(int*) pointer = value;
                     }
                 }
@@ -91,7 +91,7 @@ public abstract partial class ReInput
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ysLMWdjizTDGnzdYtXOiXuFLahOn));
+                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickSource));
                         IntPtr il2cppObject = *(IntPtr*) ptr;
                         // A zero slot becomes null instead of a wrapper around address 0.
                         // Otherwise the object pool hands out a managed wrapper for the native
@@ -101,7 +101,7 @@ public abstract partial class ReInput
 
                     set
                     {
-                        var pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ysLMWdjizTDGnzdYtXOiXuFLahOn));
+                        var pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickSource));
                         // A reference is stored through the runtime's write barrier so the native
                         // garbage collector notices the new reference. Writing the pointer
                         // directly could let that collector free or move the target. A null value
@@ -118,13 +118,13 @@ public abstract partial class ReInput
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WWYkIHMFiFQLziEvDVAnDloXNdve));
+                        var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemainingCount));
                         return *(int*) ptr;
                     }
 
                     set
                     {
-                        var pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WWYkIHMFiFQLziEvDVAnDloXNdve));
+                        var pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemainingCount));
                         *(int*) pointer = value;
                     }
                 }

@@ -11,7 +11,6 @@ using Il2CppRewired.Data;
 using Il2CppRewired.Data.Mapping;
 using Il2CppRewired.Utils;
 using Il2CppRewired.Utils.Classes.Data;
-using Il2CppRewired.Utils.Interfaces;
 using UnityEngine;
 
 namespace Il2CppRewired

@@ -14,6 +14,45 @@ namespace Il2CppRewired
             {
                 public sealed partial class ConflictCheckResults : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_miQXgvUMJneFIAvtSIeFvCCSSaTGb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_wQwGHpGMETDsDFuEKwuCOibPfydeA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_nLUHEJWLZlpRAzyQTIiioeaDvAUI;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_HOnDONGgBYvVOIHEtpZzOXCnuXzSA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_bARhsSdfLliDoBHYGuTDAIbVAizic;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_gnYjNqQOrtZAnBJhKbSUARdnxFWoA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TuXKtizLVnSMDbsThopJTcyRNwvt;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UaTIiIjmkJjBymuzQyBLukYTSrHPA;
+
+                    private static readonly System.IntPtr nativeFieldInfoPtrConflictTotal;
+                    private static readonly System.IntPtr nativeFieldInfoPtrIsReplacing;
+                    private static readonly System.IntPtr nativeFieldInfoPtrIsJoystickConflict;
+                    private static readonly System.IntPtr nativeFieldInfoPtrIsAllowed;
+                    private static readonly System.IntPtr nativeFieldInfoPtrIsChecked;
+                    private static readonly System.IntPtr nativeFieldInfoPtrConflictEnumerator;
+
+                    static ConflictCheckResults()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckResults");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator`1[ElementAssignmentConflictInfo]");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeFieldInfoPtr_miQXgvUMJneFIAvtSIeFvCCSSaTGb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "miQXgvUMJneFIAvtSIeFvCCSSaTGb");
+                        NativeFieldInfoPtr_wQwGHpGMETDsDFuEKwuCOibPfydeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "wQwGHpGMETDsDFuEKwuCOibPfydeA");
+                        NativeFieldInfoPtr_nLUHEJWLZlpRAzyQTIiioeaDvAUI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "nLUHEJWLZlpRAzyQTIiioeaDvAUI");
+                        NativeFieldInfoPtr_HOnDONGgBYvVOIHEtpZzOXCnuXzSA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "HOnDONGgBYvVOIHEtpZzOXCnuXzSA");
+                        NativeFieldInfoPtr_bARhsSdfLliDoBHYGuTDAIbVAizic = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "bARhsSdfLliDoBHYGuTDAIbVAizic");
+                        NativeFieldInfoPtr_gnYjNqQOrtZAnBJhKbSUARdnxFWoA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "gnYjNqQOrtZAnBJhKbSUARdnxFWoA");
+                        NativeFieldInfoPtr_TuXKtizLVnSMDbsThopJTcyRNwvt = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "TuXKtizLVnSMDbsThopJTcyRNwvt");
+                        NativeFieldInfoPtr_UaTIiIjmkJjBymuzQyBLukYTSrHPA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "UaTIiIjmkJjBymuzQyBLukYTSrHPA");
+                        nativeFieldInfoPtrConflictTotal = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "conflictTotal");
+                        nativeFieldInfoPtrIsReplacing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "isReplacing");
+                        nativeFieldInfoPtrIsJoystickConflict = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "isJoystickConflict");
+                        nativeFieldInfoPtrIsAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "isAllowed");
+                        nativeFieldInfoPtrIsChecked = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "isChecked");
+                        nativeFieldInfoPtrConflictEnumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckResults>.NativeClassPtr, "conflictEnumerator");
+                    }
+
                     /// <summary>
                     /// This is the explicit generic IEnumerable GetEnumerator. It is invoked on the
                     /// native object through its method handle.

@@ -19,20 +19,20 @@ namespace Il2CppRewired
 					/// </summary>
 					public ElementAssignmentConflictCheck ConflictCheck2
 					{
-						get { return ReadValue<ElementAssignmentConflictCheck>(NativeFieldInfoPtr_tmAVzFoBQSTrNcVzKJPndGEKebGu); }
-						set { WriteValue(NativeFieldInfoPtr_tmAVzFoBQSTrNcVzKJPndGEKebGu, value); }
+						get { return ReadValue<ElementAssignmentConflictCheck>(NativeFieldInfoPtr_Local1); }
+						set { WriteValue(NativeFieldInfoPtr_Local1, value); }
 					}
 
 					public bool AllowSameElement
 					{
-						get { return ReadValue<bool>(NativeFieldInfoPtr_gYJtFZUNyXrMxgmEcopBEnbCKatX); }
-						set { WriteValue(NativeFieldInfoPtr_gYJtFZUNyXrMxgmEcopBEnbCKatX, value); }
+						get { return ReadValue<bool>(NativeFieldInfoPtr_Local2); }
+						set { WriteValue(NativeFieldInfoPtr_Local2, value); }
 					}
 
 					public bool AllowModifierConflicts
 					{
-						get { return ReadValue<bool>(NativeFieldInfoPtr_dFHXUxFeDsVvbqHZokltrLvbGsUL); }
-						set { WriteValue(NativeFieldInfoPtr_dFHXUxFeDsVvbqHZokltrLvbGsUL, value); }
+						get { return ReadValue<bool>(NativeFieldInfoPtr_Local3); }
+						set { WriteValue(NativeFieldInfoPtr_Local3, value); }
 					}
 
 					public bool AllowUnassigned
@@ -49,26 +49,26 @@ namespace Il2CppRewired
 
 					public bool ReportWarnings
 					{
-						get { return ReadValue<bool>(NativeFieldInfoPtr_sryLBHpJlzumLKCwBRcizbyIjoCX); }
-						set { WriteValue(NativeFieldInfoPtr_sryLBHpJlzumLKCwBRcizbyIjoCX, value); }
+						get { return ReadValue<bool>(NativeFieldInfoPtr_Local6); }
+						set { WriteValue(NativeFieldInfoPtr_Local6, value); }
 					}
 
 					public bool AllowFullConflictSet
 					{
-						get { return ReadValue<bool>(NativeFieldInfoPtr_FHoqxULJsvEGGYbnThMUSCWHtwOC); }
-						set { WriteValue(NativeFieldInfoPtr_FHoqxULJsvEGGYbnThMUSCWHtwOC, value); }
+						get { return ReadValue<bool>(NativeFieldInfoPtr_Local7); }
+						set { WriteValue(NativeFieldInfoPtr_Local7, value); }
 					}
 
 					public Il2CppSystem.Collections.Generic.IList<Player> Players
 					{
-						get { return ReadObject<Il2CppSystem.Collections.Generic.IList<Player>>(NativeFieldInfoPtr_TwGDcXTNSOEKsoszOJyBAUwgRPTH); }
-						set { WriteObject(NativeFieldInfoPtr_TwGDcXTNSOEKsoszOJyBAUwgRPTH, value); }
+						get { return ReadObject<Il2CppSystem.Collections.Generic.IList<Player>>(NativeFieldInfoPtr_Local8); }
+						set { WriteObject(NativeFieldInfoPtr_Local8, value); }
 					}
 
 					public int MaxConflicts
 					{
-						get { return ReadValue<int>(NativeFieldInfoPtr_qnEwVBcOQCvBfOVIzKFAiogOqFGM); }
-						set { WriteValue(NativeFieldInfoPtr_qnEwVBcOQCvBfOVIzKFAiogOqFGM, value); }
+						get { return ReadValue<int>(NativeFieldInfoPtr_Local9); }
+						set { WriteValue(NativeFieldInfoPtr_Local9, value); }
 					}
 
 					public Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> ConflictInfos

@@ -10,12 +10,8 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Il2CppRewired;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppSystem.Xml;
 using Microsoft.Win32;
 using Il2CppInterop.Common;
-using UnityEngine.Profiling;
-using UnityEngine.Internal;
-using UnityEngine.UI;
 
 namespace Il2CppRewired
 {

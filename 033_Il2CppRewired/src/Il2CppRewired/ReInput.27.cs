@@ -1,7 +1,6 @@
 #pragma warning disable CS0109, CS1591, CS1573, CA1050, CA1707, CA1711, CA1720, CA1724, IDE1006
 
 using System;
-using Il2CppSystem.IO;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -307,6 +306,18 @@ public abstract partial class ReInput : Il2CppSystem.Object {
         static readonly nint NativeMethodInfoPtr_Reset_Public_Void_0;
         static readonly nint NativeMethodInfoPtr_SetUpdateLoop_Public_Void_UpdateLoopType_0;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_irUGJUHXTAIAWeLcqPbuiEQGACAq_Public_get_Double_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BRZnyrIxbjCFYhLzVafxkbVReLfc_Public_get_Double_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_sjXONxvZijAFfYvvQkcIgByGPDZS_Public_get_Double_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ZzZHHteyqVrshDqUUMuWOUQrgOEG_Internal_get_Double_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_slrACryzCpmGjmcdXKDuBBHzeqKn_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_JGMpFYMKcmyvwnPqOplZPJDVhtIcA_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_zpgGhBayUNksWLJnNsxJkaNzWnQEA_Public_get_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_gdHTkwWipgwtWTVyCjMWWJzuFfIb_Public_get_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ddLUnJNSinIwgCcHvBpwAMNoown_Public_get_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ycOVuRXlpIqefQIexjoTAwZPjfvT_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_hkYCrBIcCQfyrzVWUbikCRJCWylgb_Public_Void_0;
+
         static InputData() {
             // The nested type is found by its native name, not by "InputData"; the managed name is
             // a local alias, so renaming this class changes nothing natively, but the string must
@@ -355,6 +366,17 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputData>.NativeClassPtr, 100669327);
             NativeMethodInfoPtr_SetUpdateLoop_Public_Void_UpdateLoopType_0 =
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputData>.NativeClassPtr, 100669328);
+            NativeMethodInfoPtr_irUGJUHXTAIAWeLcqPbuiEQGACAq_Public_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "irUGJUHXTAIAWeLcqPbuiEQGACAq", "System.Double");
+            NativeMethodInfoPtr_BRZnyrIxbjCFYhLzVafxkbVReLfc_Public_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "BRZnyrIxbjCFYhLzVafxkbVReLfc", "System.Double");
+            NativeMethodInfoPtr_sjXONxvZijAFfYvvQkcIgByGPDZS_Public_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "sjXONxvZijAFfYvvQkcIgByGPDZS", "System.Double");
+            NativeMethodInfoPtr_ZzZHHteyqVrshDqUUMuWOUQrgOEG_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "ZzZHHteyqVrshDqUUMuWOUQrgOEG", "System.Double");
+            NativeMethodInfoPtr_slrACryzCpmGjmcdXKDuBBHzeqKn_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "slrACryzCpmGjmcdXKDuBBHzeqKn", "System.Single");
+            NativeMethodInfoPtr_JGMpFYMKcmyvwnPqOplZPJDVhtIcA_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "JGMpFYMKcmyvwnPqOplZPJDVhtIcA", "System.Single");
+            NativeMethodInfoPtr_zpgGhBayUNksWLJnNsxJkaNzWnQEA_Public_get_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "zpgGhBayUNksWLJnNsxJkaNzWnQEA", "System.UInt32");
+            NativeMethodInfoPtr_gdHTkwWipgwtWTVyCjMWWJzuFfIb_Public_get_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "gdHTkwWipgwtWTVyCjMWWJzuFfIb", "System.UInt32");
+            NativeMethodInfoPtr_ddLUnJNSinIwgCcHvBpwAMNoown_Public_get_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "ddLUnJNSinIwgCcHvBpwAMNoown", "System.UInt32");
+            NativeMethodInfoPtr_ycOVuRXlpIqefQIexjoTAwZPjfvT_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "ycOVuRXlpIqefQIexjoTAwZPjfvT", "System.Void");
+            NativeMethodInfoPtr_hkYCrBIcCQfyrzVWUbikCRJCWylgb_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputData>.NativeClassPtr, false, "hkYCrBIcCQfyrzVWUbikCRJCWylgb", "System.Void");
         }
     }
 }

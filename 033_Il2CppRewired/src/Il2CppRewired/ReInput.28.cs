@@ -38,13 +38,13 @@ namespace Il2CppRewired
                         // Same pattern as FirstValue, but through a separately resolved field
                         // pointer; the two properties must never share a field info pointer or one
                         // would overwrite the other.
-                        IntPtr num = (IntPtr)(objectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TimingSettings.NativeFieldInfoPtr_thrOgGyBgPFBIKDqrtmqtgljIBgL));
+                        IntPtr num = (IntPtr)(objectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TimingSettings.NativeFieldInfoPtr_Timeout));
                         return *(float*)(void*)num;
                     }
                     set
                     {
                         byte* objectPointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        *(float*)(objectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TimingSettings.NativeFieldInfoPtr_thrOgGyBgPFBIKDqrtmqtgljIBgL)) = value;
+                        *(float*)(objectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TimingSettings.NativeFieldInfoPtr_Timeout)) = value;
                     }
                 }
             }

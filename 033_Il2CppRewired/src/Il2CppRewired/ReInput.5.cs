@@ -1,3 +1,4 @@
+using Il2CppRewired.Data.Mapping;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

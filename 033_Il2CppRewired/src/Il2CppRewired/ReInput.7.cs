@@ -26,7 +26,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			// The native call copies the raw object pointer out of the static field into the
 			// local. The local has to be pointer-sized because the field holds a reference, not a
 			// value type.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_iliqmShLhblOLYhCIGhxClgafyrPA, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ControllerHelperInstance, &pointer);
 			// A zero pointer means the native static is unset, and null is returned rather than
 			// wrapped. Any other pointer goes through the object pool, so callers get a managed
 			// wrapper for the native object instead of the raw address.
@@ -36,7 +36,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			// The managed wrapper is turned back into its native pointer before it is stored.
 			// Assigning null writes a zero pointer, and the getter then reads that back as null.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_iliqmShLhblOLYhCIGhxClgafyrPA, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -45,12 +45,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_JiKRQVFHGBzBTmqWMvyTKSqlQdGS, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MappingHelperInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.ReInput.MappingHelper>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_JiKRQVFHGBzBTmqWMvyTKSqlQdGS, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MappingHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -59,12 +59,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VbrjeHoRYeDhCvqJTVrngNWnpXab, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TimeHelperInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.ReInput.TimeHelper>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VbrjeHoRYeDhCvqJTVrngNWnpXab, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TimeHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -73,12 +73,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HUtHeWufhdeaXbdzWwoBbcALbloG, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ConfigHelperInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.ReInput.ConfigHelper>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HUtHeWufhdeaXbdzWwoBbcALbloG, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ConfigHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -87,12 +87,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vLgMoSdsOEragzlVFcTXghEYbkzB, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LocalizationHelperInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.ReInput.LocalizationHelper>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_vLgMoSdsOEragzlVFcTXghEYbkzB, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LocalizationHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -101,12 +101,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uMqGrfIEEonQheSIdedIvQcwpner, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GlyphHelperInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.ReInput.GlyphHelper>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_uMqGrfIEEonQheSIdedIvQcwpner, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GlyphHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -120,12 +120,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_wIVMmklqRlJFLVoFwVUpyBHUGnFf, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoreHelperInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Interop.CoreHelper>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_wIVMmklqRlJFLVoFwVUpyBHUGnFf, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CoreHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -134,12 +134,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WdvksUXhQSpBQcjqotpyebeIkYYo, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UserDataStoreInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Data.UserDataStore>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WdvksUXhQSpBQcjqotpyebeIkYYo, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UserDataStoreInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -152,12 +152,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LARxGpRiFQszeNcnBADOlhVZSQhQ, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ControllerAssignerInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Interfaces.IControllerAssigner>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LARxGpRiFQszeNcnBADOlhVZSQhQ, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerAssignerInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -170,12 +170,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YSnkwlMizJgJyPRFvRWlfEFzEzFE, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_InputStateHelperInstance, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.ReInput.InputSnapshot>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_YSnkwlMizJgJyPRFvRWlfEFzEzFE, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_InputStateHelperInstance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -189,14 +189,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UEFYKTaOUSSTqBbviFjsxmENJYBc, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ControllerConnectedAction, &pointer);
 			// The generic SafeAction wrapper is resolved with the full closed type. A wrapper
 			// fetched under a different type argument would not match what the native field holds.
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction<ControllerStatusChangedEventArgs>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UEFYKTaOUSSTqBbviFjsxmENJYBc, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerConnectedAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -205,12 +205,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zfIKshnBBvAXDAiCCLdHCtlvsQjB, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ControllerDisconnectedAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction<ControllerStatusChangedEventArgs>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zfIKshnBBvAXDAiCCLdHCtlvsQjB, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerDisconnectedAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -219,12 +219,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UUfjdHbAElCbsJpQiClpEvhUJbfbA, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ControllerPreDisconnectAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction<ControllerStatusChangedEventArgs>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UUfjdHbAElCbsJpQiClpEvhUJbfbA, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerPreDisconnectAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -237,12 +237,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LVjqYCpNsZAXwAnqIcFhOFCwcUlW, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ShutdownAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LVjqYCpNsZAXwAnqIcFhOFCwcUlW, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ShutdownAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -251,12 +251,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fZajzRVhDEGhvytHDdFhqmbPWsDb, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StartupAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_fZajzRVhDEGhvytHDdFhqmbPWsDb, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_StartupAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -270,12 +270,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pMhcTAFlcJqmTpaHlLZPdxDHRDDNA, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReloadAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_pMhcTAFlcJqmTpaHlLZPdxDHRDDNA, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReloadAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -284,12 +284,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pjpHdphDZijFqFNmXwtKlGxDrtvr, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SaveAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_pjpHdphDZijFqFNmXwtKlGxDrtvr, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SaveAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -298,12 +298,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_jKDzEiwUQFWZuVavFxOqwDVYJDlH, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LoadAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Utils.SafeAction>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_jKDzEiwUQFWZuVavFxOqwDVYJDlH, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LoadAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -352,12 +352,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xLWAJzJccOGCvFYeBwmUXBWvHVXd, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ShutdownEvent, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_xLWAJzJccOGCvFYeBwmUXBWvHVXd, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ShutdownEvent, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -370,12 +370,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_nrVnSODkTzGKxbQKscgdIPWdTPCj, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PreUpdateAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<UpdateLoopType>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_nrVnSODkTzGKxbQKscgdIPWdTPCj, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PreUpdateAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -384,12 +384,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PuQGzkZlCPpQpEoVZkrvOjMiMuny, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UpdateAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<UpdateLoopType>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PuQGzkZlCPpQpEoVZkrvOjMiMuny, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UpdateAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -398,12 +398,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_gELAMhcZqpKghQLfsIpYglpczIKGb, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PostUpdateAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<UpdateLoopType>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_gELAMhcZqpKghQLfsIpYglpczIKGb, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PostUpdateAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -412,12 +412,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LOrHsxecguMdqinqBqxuHnfUvZbC, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReInitializedAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LOrHsxecguMdqinqBqxuHnfUvZbC, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReInitializedAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -426,12 +426,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LLFgTpfdbygzgBYpKYAixPcVfGWPA, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_InputEnabledAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LLFgTpfdbygzgBYpKYAixPcVfGWPA, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_InputEnabledAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -440,12 +440,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_wqsGNskAhqmEMBbFOxiqPMJrycHB, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_JoystickConnectedAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_wqsGNskAhqmEMBbFOxiqPMJrycHB, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_JoystickConnectedAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -454,12 +454,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_QQWawwrzcmBejonOKMpssNUXrEOd, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ControllerPollingAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_QQWawwrzcmBejonOKMpssNUXrEOd, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerPollingAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -471,12 +471,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		get
 		{
 			nint pointer;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KBoRXrwTuYDuZHopkwTDxKJLGiGkA, &pointer);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FullScreenModeChangedAction, &pointer);
 			return pointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<FullScreenMode>>(pointer);
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_KBoRXrwTuYDuZHopkwTDxKJLGiGkA, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_FullScreenModeChangedAction, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -18,11 +18,11 @@ namespace Il2CppRewired
                 // Static fields are read by copying the raw object pointer into a local. A zero
                 // pointer becomes null, and any other pointer is mapped to a managed wrapper
                 // through the object pool rather than a new wrapper being built each time.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_ZWoXUiShIAZgqiIefJqzsBpgslLE, &value); IntPtr intPtr2 = value; return intPtr2 == IntPtr.Zero ? null : (Il2CppSystem.Action)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_ShutdownRequested, &value); IntPtr intPtr2 = value; return intPtr2 == IntPtr.Zero ? null : (Il2CppSystem.Action)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
             }
             // Assigning null stores a zero pointer into the native field, which clears the
             // callback. The pointer is written directly, so no native setter or event logic runs.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_ZWoXUiShIAZgqiIefJqzsBpgslLE, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_ShutdownRequested, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         /// <summary>
@@ -35,11 +35,11 @@ namespace Il2CppRewired
                 IntPtr value;
                 // The pattern matches ShutdownRequested: an unset native field reads back as null
                 // rather than throwing.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_hlKLGuFZViiMwhOZYgOQilkPoQYkA, &value); IntPtr intPtr2 = value; return intPtr2 == IntPtr.Zero ? null : (Il2CppSystem.Action<Boolean>)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Boolean>>(intPtr2);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_PauseChanged, &value); IntPtr intPtr2 = value; return intPtr2 == IntPtr.Zero ? null : (Il2CppSystem.Action<Boolean>)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Boolean>>(intPtr2);
             }
             // Null clears the native callback. The field is written directly without going through
             // any native accessor.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_hlKLGuFZViiMwhOZYgOQilkPoQYkA, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_PauseChanged, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         /// <summary>

@@ -16,6 +16,26 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             public sealed partial class ConflictInfoEnumerator4 : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_CRdgFihCCUieYawnBzLEdRVKbxQVb;
+                private static readonly System.IntPtr NativeFieldInfoPtr_xFktnrippQCBFAScTglzNiQKkfTS;
+                private static readonly System.IntPtr NativeFieldInfoPtr_rTzzWmYaeVdIhYJmJahqJfhSzDZZ;
+                private static readonly System.IntPtr NativeFieldInfoPtr_XOveabSIqhASYuyskgaIBSnlehbF;
+                private static readonly System.IntPtr NativeFieldInfoPtr_hWpdokUkDchAVPFTshPZrURfhsay;
+                private static readonly System.IntPtr NativeFieldInfoPtr_YkMJOzDhjulDjicAmMTntDpPIsHn;
+                private static readonly System.IntPtr NativeFieldInfoPtr_GaQefgGWQFbnDFHwRHzyuNTUKKC;
+                private static readonly System.IntPtr NativeFieldInfoPtr_mQbeqZXXQElUoimjEuMatBPGiEQJ;
+                private static readonly System.IntPtr NativeFieldInfoPtr_eiUMmxKOYBjTFqWyclohzNoOIOmp;
+                private static readonly System.IntPtr NativeFieldInfoPtr_hkekkDLWTDJyQIfLwNuXHznHhqCK;
+                private static readonly System.IntPtr NativeFieldInfoPtr_GaYRfraFVBkCcBNgNTfkKYvwPRCt;
+                private static readonly System.IntPtr NativeFieldInfoPtr_bGWltlsyKWFuXejUJNJbIuvNmRAE;
+                private static readonly System.IntPtr NativeFieldInfoPtr_nmOxYtxKVuprWVCVasANEmKweINN;
+                private static readonly System.IntPtr NativeFieldInfoPtr_qiDcmyDpWporLUnXMZxhqnkJDbMc;
+                private static readonly System.IntPtr NativeFieldInfoPtr_DBaiBscPfocFTaCFKiLZEgZtsPPkA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_fmyoSIfEoqiPAKpjQSEumFtdkzaJ;
+                private static readonly System.IntPtr NativeFieldInfoPtr_XqzCadceTRrUhTYkMBEyqHxMuXjf;
+                private static readonly System.IntPtr NativeFieldInfoPtr_KcNCJjinRWBemSbVCCFgXwPuwtmV;
+                private static readonly System.IntPtr NativeMethodInfoPtr_WLgUGQXCjLDTJAvhQzomDVdHKeqhA_Private_Void_0;
+
                 static ConflictInfoEnumerator4()
                 {
                     // The native class is looked up as a nested type of ConflictCheckingHelper

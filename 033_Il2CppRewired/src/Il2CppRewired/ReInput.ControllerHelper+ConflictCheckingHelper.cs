@@ -75,42 +75,42 @@ public abstract unsafe partial class ReInput {
                         // The field offset is looked up on every access and added to the native
                         // address of this object. The value is then read in place, so each get
                         // reflects the native state at that moment.
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DiiYGbkldLqSygxTREowILnRaOKL);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field3);
                         // This reads 4 bytes, matching the native Int32 field. For example, a
                         // field at offset 16 in an object at address 0x1000 is read from 0x1010.
                         return *(int*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DiiYGbkldLqSygxTREowILnRaOKL);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field3);
                         *(int*)fieldPtr = value;
                     }
                 }
 
                 public int ActionIndex {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aGDcHHbYqQttCFXMQlXorLekyKVL);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4);
                         return *(int*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aGDcHHbYqQttCFXMQlXorLekyKVL);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4);
                         *(int*)fieldPtr = value;
                     }
                 }
 
                 public int ControllerId {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GsdFkozOBctvXaGkeXPxRSvGbyNs);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5);
                         return *(int*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GsdFkozOBctvXaGkeXPxRSvGbyNs);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5);
                         *(int*)fieldPtr = value;
                     }
                 }
 
                 public ActionElementMap FirstElementMap {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQrRkatzIwOGIuhQerhDplxBJTiV);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6);
                         nint objectPtr = *(nint*)fieldPtr;
                         // A zero native pointer comes back as null rather than as a wrapper around
                         // address zero. Any other pointer goes to the object pool, which supplies
@@ -122,7 +122,7 @@ public abstract unsafe partial class ReInput {
                         // The store goes through the IL2CPP write barrier instead of a raw pointer
                         // write, so the native garbage collector records the new reference held by
                         // this object.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQrRkatzIwOGIuhQerhDplxBJTiV), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -143,13 +143,13 @@ public abstract unsafe partial class ReInput {
 
                 public bool IsAssigned {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_THEaFaBaQFLuICVsBsydiiDpsWyzA);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8);
                         // A native bool takes one byte, the same size as a C# bool, so the byte is
                         // read and written without conversion.
                         return *(bool*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_THEaFaBaQFLuICVsBsydiiDpsWyzA);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8);
                         *(bool*)fieldPtr = value;
                     }
                 }
@@ -179,45 +179,45 @@ public abstract unsafe partial class ReInput {
 
                 public KeyboardMap SecondKeyboardMap {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TYmGFsbulXlBanCyVymxOWqRjwmV);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11);
                         nint objectPtr = *(nint*)fieldPtr;
                         return objectPtr == 0 ? null : Il2CppObjectPool.Get<KeyboardMap>(objectPtr);
                     }
                     set {
                         nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TYmGFsbulXlBanCyVymxOWqRjwmV), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
                 public bool HasConflict {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EdLByOsavaUitIwkcoEhcUiJrLWO);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12);
                         return *(bool*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EdLByOsavaUitIwkcoEhcUiJrLWO);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12);
                         *(bool*)fieldPtr = value;
                     }
                 }
 
                 public bool IsUserAssignable {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SunVKxgjXDuwRFCQuHeYQvYnFDJn);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13);
                         return *(bool*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SunVKxgjXDuwRFCQuHeYQvYnFDJn);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13);
                         *(bool*)fieldPtr = value;
                     }
                 }
 
                 public bool IsModifierKey {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rsmKCjfNgznIoxNcYEmObVXdJgNb);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14);
                         return *(bool*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rsmKCjfNgznIoxNcYEmObVXdJgNb);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14);
                         *(bool*)fieldPtr = value;
                     }
                 }
@@ -252,11 +252,11 @@ public abstract unsafe partial class ReInput {
                 /// </summary>
                 public int ConflictCount {
                     get {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adDnOLgPhkhTgJeeyXTXqAKgSJssA);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field17);
                         return *(int*)fieldPtr;
                     }
                     set {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adDnOLgPhkhTgJeeyXTXqAKgSJssA);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field17);
                         *(int*)fieldPtr = value;
                     }
                 }

@@ -267,15 +267,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 				private static readonly IntPtr currentConflictFieldPtr;
 
-				private static readonly IntPtr conflictCheckModeFieldPtr;
 
 				private static readonly IntPtr playerIndexFieldPtr;
 
 				private static readonly IntPtr playerFieldPtr;
 
-				private static readonly IntPtr actionIdFieldPtr;
 
-				private static readonly IntPtr elementMapFieldPtr;
 
 				private static readonly IntPtr mapIndexFieldPtr;
 
@@ -283,7 +280,6 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 				private static readonly IntPtr elementIndexFieldPtr;
 
-				private static readonly IntPtr conflictCountFieldPtr;
 
 				/// <summary>
 				/// The disposed flag is native state and is kept apart from managed object

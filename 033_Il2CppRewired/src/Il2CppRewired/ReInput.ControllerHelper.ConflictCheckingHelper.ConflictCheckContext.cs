@@ -13,6 +13,38 @@ namespace Il2CppRewired
 			{
 				public sealed partial class ConflictCheckContext : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeFieldInfoPtr_ojBVeqVgAoJLKpNYedXBGeuzWIKI;
+					private static readonly System.IntPtr NativeFieldInfoPtr_dgqgHldvkShaBaTBeMFARUnZnlNgc;
+					private static readonly System.IntPtr NativeFieldInfoPtr_hhiZviZcEcXEJZYURSPMhGjjHKwU;
+					private static readonly System.IntPtr NativeFieldInfoPtr_sJSIBCCPwKQeCeDEehQjhnEACTjPA;
+					private static readonly System.IntPtr NativeFieldInfoPtr_OckpYwVtzYlBsauMtBfHlTyJoWEh;
+					private static readonly System.IntPtr NativeFieldInfoPtr_KeBqyhDAJaMKXIFofrCcqHnGDHaq;
+					private static readonly System.IntPtr NativeFieldInfoPtr_wOxYLtwTxzkrQLQXVBijkcOgDOGP;
+					private static readonly System.IntPtr NativeFieldInfoPtr_TQhFKVACLqPugcwPXDLrNSSYNIINA;
+					private static readonly System.IntPtr NativeFieldInfoPtr_OCwbnXBKItiAmFldRXOOALxpsgwO;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IumABqfShabEKRXPxOpWtXhSdlMu;
+					private static readonly System.IntPtr NativeFieldInfoPtr_VzKuFzwHSCitziuYhCbpSrAsjOpf;
+					private static readonly System.IntPtr NativeFieldInfoPtr_LJuBHHtjcyxFxcAeIdIHyWNyElgm;
+					private static readonly System.IntPtr NativeFieldInfoPtr_WObQpUDKVcrYYhICcHqyyPvGAIMdA;
+
+					static ConflictCheckContext()
+					{
+						Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckContext");
+						NativeFieldInfoPtr_ojBVeqVgAoJLKpNYedXBGeuzWIKI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "ojBVeqVgAoJLKpNYedXBGeuzWIKI");
+						NativeFieldInfoPtr_dgqgHldvkShaBaTBeMFARUnZnlNgc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "dgqgHldvkShaBaTBeMFARUnZnlNgc");
+						NativeFieldInfoPtr_hhiZviZcEcXEJZYURSPMhGjjHKwU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "hhiZviZcEcXEJZYURSPMhGjjHKwU");
+						NativeFieldInfoPtr_sJSIBCCPwKQeCeDEehQjhnEACTjPA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "sJSIBCCPwKQeCeDEehQjhnEACTjPA");
+						NativeFieldInfoPtr_OckpYwVtzYlBsauMtBfHlTyJoWEh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "OckpYwVtzYlBsauMtBfHlTyJoWEh");
+						NativeFieldInfoPtr_KeBqyhDAJaMKXIFofrCcqHnGDHaq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "KeBqyhDAJaMKXIFofrCcqHnGDHaq");
+						NativeFieldInfoPtr_wOxYLtwTxzkrQLQXVBijkcOgDOGP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "wOxYLtwTxzkrQLQXVBijkcOgDOGP");
+						NativeFieldInfoPtr_TQhFKVACLqPugcwPXDLrNSSYNIINA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "TQhFKVACLqPugcwPXDLrNSSYNIINA");
+						NativeFieldInfoPtr_OCwbnXBKItiAmFldRXOOALxpsgwO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "OCwbnXBKItiAmFldRXOOALxpsgwO");
+						NativeFieldInfoPtr_IumABqfShabEKRXPxOpWtXhSdlMu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "IumABqfShabEKRXPxOpWtXhSdlMu");
+						NativeFieldInfoPtr_VzKuFzwHSCitziuYhCbpSrAsjOpf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "VzKuFzwHSCitziuYhCbpSrAsjOpf");
+						NativeFieldInfoPtr_LJuBHHtjcyxFxcAeIdIHyWNyElgm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "LJuBHHtjcyxFxcAeIdIHyWNyElgm");
+						NativeFieldInfoPtr_WObQpUDKVcrYYhICcHqyyPvGAIMdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "WObQpUDKVcrYYhICcHqyyPvGAIMdA");
+					}
+
 					/// <summary>
 					/// The conflict record is a struct embedded in the native object, so this
 					/// property copies it out and back by value. Changing a field on the returned

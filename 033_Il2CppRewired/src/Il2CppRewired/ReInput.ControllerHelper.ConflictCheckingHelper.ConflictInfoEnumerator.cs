@@ -10,6 +10,22 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed unsafe partial class ConflictInfoEnumerator : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+				private static readonly System.IntPtr NativeFieldInfoPtr_CurrentConflict;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ConflictIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ConflictCheck;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField1;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField2;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField3;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField4;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField5;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField6;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField7;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField8;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField9;
+				private static readonly System.IntPtr NativeFieldInfoPtr_StateField10;
+				private static readonly System.IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
+
 				static ConflictInfoEnumerator()
 				{
 					// The nested native type is located by name under the parent's class pointer,

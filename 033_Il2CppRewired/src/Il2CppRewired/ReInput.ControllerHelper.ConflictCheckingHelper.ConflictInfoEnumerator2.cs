@@ -80,6 +80,22 @@ public abstract partial class ReInput
                         *dest = value;
                     }
                 }
+                private static readonly System.IntPtr NativeFieldInfoPtr_KaqgpAcucOCoDKhRUpDNCyMgHqvt;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UoRGRNhamLGJDiRHiObGkZGiEJbX;
+                private static readonly System.IntPtr NativeFieldInfoPtr_iIxHYZkWFxrcAxclPgAcMBwVglvo;
+                private static readonly System.IntPtr NativeFieldInfoPtr_RePbGmKKVdNXhoOqFTOlXRTptwYc;
+                private static readonly System.IntPtr NativeFieldInfoPtr_RHALNHGoMIbBJoRuPqivBQVwnpAU;
+                private static readonly System.IntPtr NativeFieldInfoPtr_eRcIzxzJBbtNvWEpgoRdBpIHiQpjA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_nHRXHUEuQiECdEyGResKszqpBCyQ;
+                private static readonly System.IntPtr NativeFieldInfoPtr_ikdvnkDabmArHZsCcwtmqwDAMSJx;
+                private static readonly System.IntPtr NativeFieldInfoPtr_ShoNzKuRwOyMeMWIXRjlNzetKJHj;
+                private static readonly System.IntPtr NativeFieldInfoPtr_OciiktGEnfxdCVxsJbwDeFwhQzMuB;
+                private static readonly System.IntPtr NativeFieldInfoPtr_MsFyCTiFHxgKDfunxrGVCiCslRKeb;
+                private static readonly System.IntPtr NativeFieldInfoPtr_oTAbBKBMeLksRaWdPXjPBFdBfLRKB;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UvgDhVjBXKSZAeRqoGDCyRMJpKJNA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_pEWZEBDNwLggyyYLFmvDkPYuCCpkA;
+                private static readonly System.IntPtr NativeMethodInfoPtr_JQndkWvdUUUOlnMzepmOLYiueLAj_Private_Void_0;
+
                 static ConflictInfoEnumerator2()
                 {
                     // The nested type is found by its native name, and every field and method

@@ -9,6 +9,14 @@ namespace Il2CppRewired
         {
             public sealed partial class ConflictCheckingHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_HelperField;
+
+                static ConflictCheckingHelper()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
+                    NativeFieldInfoPtr_HelperField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "HelperField");
+                }
+
                 public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object
                 {
                     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -181,6 +189,22 @@ namespace Il2CppRewired
                     public  ConflictInfoEnumerator3(IntPtr pointer) : base(pointer)
                     {
                     }
+
+                    private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseState_Private_Void_0;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Position;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ConflictCheck;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local1;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local2;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local3;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local4;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local5;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local6;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local7;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local8;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local9;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Local10;
 
                     static ConflictInfoEnumerator3()
                     {

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppRewired.Utils.Classes;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.CompilerServices;
 
 namespace Il2CppRewired;
 
@@ -19,6 +18,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class PollingEnumerator5 : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_Enumerator;
+
 				static PollingEnumerator5()
 				{
 					// The native class is looked up by its name as nested in PollingHelper, so the
@@ -48,6 +49,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator5>.NativeClassPtr, 100668943);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator5>.NativeClassPtr, 100668944);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator5>.NativeClassPtr, 100668945);
+					NativeFieldInfoPtr_Enumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator5>.NativeClassPtr, "Enumerator");
 				}
 
 				[CallerCount(0)]

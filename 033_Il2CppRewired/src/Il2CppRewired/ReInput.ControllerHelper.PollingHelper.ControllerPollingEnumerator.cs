@@ -22,11 +22,11 @@ public abstract partial class ReInput
                 {
                     get
                     {
-                        return *(Int32*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_RcswggXUMYHrBmclpAoMMAkilzMn));
+                        return *(Int32*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_RcswggXUMYHrBmclpAoMMAkilzMn));
                     }
                     set
                     {
-                        *(Int32*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_RcswggXUMYHrBmclpAoMMAkilzMn)) = value;
+                        *(Int32*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_RcswggXUMYHrBmclpAoMMAkilzMn)) = value;
                     }
                 }
 
@@ -36,7 +36,7 @@ public abstract partial class ReInput
                     {
                         // Reads the raw object reference stored in the field; a zero pointer maps
                         // to null instead of a wrapper.
-                        IntPtr ptr = *(IntPtr*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_JvHDmNinLhPvOchvypEvgTrDlIiab));
+                        IntPtr ptr = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_JvHDmNinLhPvOchvypEvgTrDlIiab));
                         return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(ptr) : null;
                     }
                     set
@@ -44,7 +44,7 @@ public abstract partial class ReInput
                         // Reference writes go through the garbage collector's write barrier so the
                         // native collector sees the new reference; a plain pointer store would
                         // bypass it.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer.Get(this), (IntPtr)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_JvHDmNinLhPvOchvypEvgTrDlIiab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_JvHDmNinLhPvOchvypEvgTrDlIiab)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -52,11 +52,11 @@ public abstract partial class ReInput
                 {
                     get
                     {
-                        return *(Int32*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_cVIfNjGlzOndzPXYxYawbQLYaNRhb));
+                        return *(Int32*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_cVIfNjGlzOndzPXYxYawbQLYaNRhb));
                     }
                     set
                     {
-                        *(Int32*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_cVIfNjGlzOndzPXYxYawbQLYaNRhb)) = value;
+                        *(Int32*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_cVIfNjGlzOndzPXYxYawbQLYaNRhb)) = value;
                     }
                 }
 
@@ -68,12 +68,12 @@ public abstract partial class ReInput
                 {
                     get
                     {
-                        IntPtr ptr = *(IntPtr*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_nsaHouPAbrBzRVNtMivTBgQMFRex));
+                        IntPtr ptr = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_nsaHouPAbrBzRVNtMivTBgQMFRex));
                         return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(ptr) : null;
                     }
                     set
                     {
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer.Get(this), (IntPtr)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_nsaHouPAbrBzRVNtMivTBgQMFRex)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_nsaHouPAbrBzRVNtMivTBgQMFRex)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

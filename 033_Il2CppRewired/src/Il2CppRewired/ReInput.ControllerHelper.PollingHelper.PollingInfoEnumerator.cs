@@ -166,11 +166,11 @@ public abstract partial class ReInput
 				{
 					get
 					{
-						return *(Int32*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Count));
+						return *(Int32*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Count));
 					}
 					set
 					{
-						*(Int32*)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Count)) = value;
+						*(Int32*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Count)) = value;
 					}
 				}
 
@@ -182,7 +182,7 @@ public abstract partial class ReInput
 				{
 					get
 					{
-						IntPtr address = (IntPtr)((byte*)(Pointer.Get(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Info));
+						IntPtr address = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Info));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, address));
 					}
 				}

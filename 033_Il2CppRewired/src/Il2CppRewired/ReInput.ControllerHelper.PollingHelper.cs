@@ -4,10 +4,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
-using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Collections.Generic;
 using System;
-using Il2CppRewired.Utils.Attributes;
 using Il2CppRewired.Utils;
 using Il2CppRewired.Utils.Classes;
 

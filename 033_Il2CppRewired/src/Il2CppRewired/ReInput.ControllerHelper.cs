@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppRewired.Utils;
-using Il2CppRewired.Utils.Attributes;
 using Il2CppRewired.Utils.Classes;
-using Il2CppRewired.Utils.Interfaces;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -137,7 +135,7 @@ namespace Il2CppRewired
 
 			[Il2CppInterop.Common.Attributes.CallerCount(5)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 609644, RefRangeEnd = 609649, XrefRangeStart = 609634, XrefRangeEnd = 609644, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe void AddLastActiveControllerChangedDelegate(ReInput.ActiveControllerChangedDelegate callback)
+			public unsafe void AddLastActiveControllerChangedDelegate(ActiveControllerChangedDelegate callback)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr objectPointer = default(IntPtr);
@@ -153,7 +151,7 @@ namespace Il2CppRewired
 
 			[Il2CppInterop.Common.Attributes.CallerCount(10)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 609669, RefRangeEnd = 609679, XrefRangeStart = 609659, XrefRangeEnd = 609669, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe void RemoveLastActiveControllerChangedDelegate(ReInput.ActiveControllerChangedDelegate callback)
+			public unsafe void RemoveLastActiveControllerChangedDelegate(ActiveControllerChangedDelegate callback)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr objectPointer = default(IntPtr);

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace Il2CppRewired
 {
@@ -10,6 +9,21 @@ namespace Il2CppRewired
         {
             public partial class TimingSettings : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_UpdateLoop;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Threshold;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Sensitivity;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Mask;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RawDelay_Public_get_Double_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RawOffset_Public_get_Double_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RawScale_Public_get_Double_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RepeatCount_Public_get_UInt32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_RepeatInterval_Public_get_UInt32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Weight_Public_get_Single_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Smoothing_Public_get_Single_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Reset2_Public_Void_0;
+
                 /// <summary>
                 /// Runs once, before first use of any static member, so every native pointer below
                 /// is resolved before a getter, setter or Reset2 can read it. If the nested type or

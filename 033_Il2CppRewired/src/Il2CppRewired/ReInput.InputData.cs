@@ -15,7 +15,7 @@ namespace Il2CppRewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PHRvbSoCezngLKVXpLuCzSEQuZaS);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stopwatch);
                     IntPtr value = *(IntPtr*)fieldAddress;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<StopwatchBase>(value);
                 }
@@ -25,7 +25,7 @@ namespace Il2CppRewired
                 set
                 {
                     IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PHRvbSoCezngLKVXpLuCzSEQuZaS), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stopwatch), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -37,12 +37,12 @@ namespace Il2CppRewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nAzoxNqMwepfHTusfseUKBxHAXpGA);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime);
                     return *(double*)fieldAddress;
                 }
                 set
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nAzoxNqMwepfHTusfseUKBxHAXpGA);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime);
                     *(double*)fieldAddress = value;
                 }
             }
@@ -176,7 +176,7 @@ namespace Il2CppRewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REACXfhjOsgAsJLfYvVlRHYYZmal);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveSettings);
                     IntPtr value = *(IntPtr*)fieldAddress;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TimingSettings>(value);
                 }
@@ -185,7 +185,7 @@ namespace Il2CppRewired
                 set
                 {
                     IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REACXfhjOsgAsJLfYvVlRHYYZmal), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveSettings), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -218,12 +218,12 @@ namespace Il2CppRewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WkUcxyBrEAzXAJWJBkHhjLutbBctA);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrameCount2);
                     return *(uint*)fieldAddress;
                 }
                 set
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WkUcxyBrEAzXAJWJBkHhjLutbBctA);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrameCount2);
                     *(uint*)fieldAddress = value;
                 }
             }

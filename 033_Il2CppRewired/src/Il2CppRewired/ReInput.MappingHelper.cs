@@ -8,6 +8,13 @@ namespace Il2CppRewired
     {
         public sealed partial class MappingHelper : CodeHelper
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_FhRgKgKcVBRHqRzBhEtVRaegpqDm_Internal_Static_get_MappingHelper_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_HEVzSJAZAZwyYFjeLrsyzWkQIFIp_Internal_InputBehavior_String_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Instance2;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Instance_Internal_Static_get_MappingHelper_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstTemplateElementIdentifier_Private_ControllerElementIdentifier_Guid_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetTemplateElementTargets_Internal_Int32_Guid_Guid_Int32_List_1_TemplateElementTarget_0;
+
             /// <summary>
             /// Runs once, before the first use of MappingHelper. Every pointer assigned below
             /// depends on the class pointer resolved first, so the order of the first three
@@ -156,6 +163,8 @@ namespace Il2CppRewired
                 NativeMethodInfoPtr_GetControllerMapLayoutManagerRuleSetInstance_Public_RuleSet_String_0 = Method(100669293);
                 NativeMethodInfoPtr_GetControllerMapEnablerRuleSetInstance_Public_RuleSet_Int32_0 = Method(100669294);
                 NativeMethodInfoPtr_GetControllerMapEnablerRuleSetInstance_Public_RuleSet_String_0 = Method(100669295);
+                NativeMethodInfoPtr_FhRgKgKcVBRHqRzBhEtVRaegpqDm_Internal_Static_get_MappingHelper_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "FhRgKgKcVBRHqRzBhEtVRaegpqDm", "MappingHelper");
+                NativeMethodInfoPtr_HEVzSJAZAZwyYFjeLrsyzWkQIFIp_Internal_InputBehavior_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "HEVzSJAZAZwyYFjeLrsyzWkQIFIp", "InputBehavior", "System.String");
             }
         }
     }

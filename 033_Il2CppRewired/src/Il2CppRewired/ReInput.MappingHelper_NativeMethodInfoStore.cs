@@ -20,7 +20,7 @@ namespace Il2CppRewired
                 get
                 {
                     IntPtr intPtr;
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.MappingHelper.NativeFieldInfoPtr_ZfqTOtxpSXTFoIaCOiPevzncTWrr, (void*)(&intPtr));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.MappingHelper.NativeFieldInfoPtr_Instance2, (void*)(&intPtr));
                     IntPtr intPtr2 = intPtr;
                     ReInput.MappingHelper mappingHelper;
                     // A zero pointer means the native field is unset, and null is returned rather
@@ -42,7 +42,7 @@ namespace Il2CppRewired
                 {
                     // A null value is converted to a zero pointer, which clears the native static
                     // field.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.MappingHelper.NativeFieldInfoPtr_ZfqTOtxpSXTFoIaCOiPevzncTWrr, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.MappingHelper.NativeFieldInfoPtr_Instance2, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

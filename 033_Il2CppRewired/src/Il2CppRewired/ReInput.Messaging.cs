@@ -14,7 +14,7 @@ namespace Il2CppRewired
                 {
                     // Reads the raw reference stored at the field's offset; a zero pointer maps to
                     // null, otherwise the pooled wrapper for that native object is returned.
-                    nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_znbaxGxhRXbWvmLUUUVcTfglolBA));
+                    nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
                     return pointer == 0 ? null : Il2CppObjectPool.Get<ElementAction>(pointer);
                 }
                 set
@@ -25,7 +25,7 @@ namespace Il2CppRewired
                     // Reference fields are written through the GC write barrier so the native
                     // collector sees the new reference; a plain pointer store could let the target
                     // be collected while still referenced.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_znbaxGxhRXbWvmLUUUVcTfglolBA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe int Index
@@ -45,37 +45,37 @@ namespace Il2CppRewired
             {
                 get
                 {
-                    nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LKHdGzaUtOjlAXoGCxNOPVjCeYNe));
+                    nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Controller>(pointer);
                 }
                 set
                 {
                     nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LKHdGzaUtOjlAXoGCxNOPVjCeYNe), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe int Order
             {
                 get
                 {
-                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sWTAlEgpBQeNSPmSTlNnOVWyIsycA));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order));
                 }
                 set
                 {
-                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sWTAlEgpBQeNSPmSTlNnOVWyIsycA)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order)) = value;
                 }
             }
             public unsafe CompoundElement Compound
             {
                 get
                 {
-                    nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NicVmABVGMUOhDMBqgfmaClVOaIh));
+                    nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Compound));
                     return pointer == 0 ? null : Il2CppObjectPool.Get<CompoundElement>(pointer);
                 }
                 set
                 {
                     nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NicVmABVGMUOhDMBqgfmaClVOaIh), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Compound), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public partial class ElementAction : Il2CppSystem.Object

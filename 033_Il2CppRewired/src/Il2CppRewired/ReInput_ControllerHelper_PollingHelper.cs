@@ -284,7 +284,7 @@ namespace Il2CppRewired
                         {
                             // The state holds the current polling info inline, so boxing here
                             // copies it and the getter gives a snapshot, not a live view.
-                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TOpLZUyplVSwSFdhQWABoIlCNZhn));
+                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, ptr));
                         }
                     }
@@ -295,12 +295,12 @@ namespace Il2CppRewired
                         {
                             // Index is read straight from native memory as a 32-bit integer at the
                             // field offset.
-                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tKJYjgKcxkasJkAlLiGraupMYjunA));
+                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             return *(int*)ptr;
                         }
                         set
                         {
-                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tKJYjgKcxkasJkAlLiGraupMYjunA));
+                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             *(int*)ptr = value;
                         }
                     }
@@ -309,7 +309,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REaiRqZKOsAyGWNbaDkfrMgVsDuN));
+                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
                             // The field holds a native object reference, read here as a raw
                             // pointer before being wrapped.
                             nint intPtr = *(nint*)ptr;
@@ -334,7 +334,7 @@ namespace Il2CppRewired
                             // Object fields must be stored through the garbage collector's write
                             // barrier so the collector sees the new reference; a plain pointer
                             // write could let it miss the object. Null stores zero.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REaiRqZKOsAyGWNbaDkfrMgVsDuN)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : 0);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : 0);
                         }
                     }
 
@@ -342,7 +342,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yvgcPauKQzZRrjmofutvLOgZReDF));
+                            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             // The stored enumerator is a native reference; zero means none has
                             // been assigned.
                             nint intPtr = *(nint*)ptr;
@@ -362,7 +362,7 @@ namespace Il2CppRewired
                             // As with Helper, the enumerator reference is written through the
                             // write barrier, and assigning null clears the field to zero.
                             nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yvgcPauKQzZRrjmofutvLOgZReDF)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : 0);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : 0);
                         }
                     }
                 }

@@ -23,11 +23,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kmeoGEwRaEoDpkinuzUbftIZaSeN));
+						return *(int*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(pollingIndexFieldInfo));
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kmeoGEwRaEoDpkinuzUbftIZaSeN)) = value;
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(pollingIndexFieldInfo)) = value;
 					}
 				}
 
@@ -38,7 +38,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// Throws if this wrapper has no native object; a null field, by contrast,
 						// comes back as null below.
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint num = *(nint*)(void*)(obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xtaCaGxaUewSAcLZtffsgfILExKGb));
+						nint num = *(nint*)(void*)(obj + (nint)IL2CPP.il2cpp_field_get_offset(controllersFieldInfo));
 						IList<CustomController> result;
 						// A zero pointer means the native field is null, so null is returned
 						// instead of asking the pool for a wrapper.
@@ -59,7 +59,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// The store goes through the GC write barrier so the native collector
 						// tracks the new reference; a plain pointer write could let it be
 						// collected. Assigning null stores a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xtaCaGxaUewSAcLZtffsgfILExKGb), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (nint)IL2CPP.il2cpp_field_get_offset(controllersFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -68,11 +68,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LkNFfsrFPpgoGdNrNYEyJXGScpRn));
+						return *(int*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(pollCountFieldInfo));
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LkNFfsrFPpgoGdNrNYEyJXGScpRn)) = value;
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(pollCountFieldInfo)) = value;
 					}
 				}
 
@@ -85,7 +85,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint num = *(nint*)(void*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AcFdNnoGzjadBNJxQPigQKFuwWaH));
+						nint num = *(nint*)(void*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(pollingEnumeratorFieldInfo));
 						IEnumerator<ControllerPollingInfo> result;
 						if (num != 0)
 						{
@@ -101,7 +101,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					set
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AcFdNnoGzjadBNJxQPigQKFuwWaH), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(pollingEnumeratorFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -101,7 +100,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint num = (nint)(IL2CPP.Il2CppObjectBaseToPtr(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JbFAiweCbiYYkgleOuMthbCnvmEX));
+                            nint num = (nint)(IL2CPP.Il2CppObjectBaseToPtr(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos));
                             nint num2 = *(nint*)(void*)num;
                             Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                             if (num2 == 0)
@@ -118,7 +117,7 @@ namespace Il2CppRewired
                         {
                             nint num = IL2CPP.Il2CppObjectBaseToPtr(this);
                             nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JbFAiweCbiYYkgleOuMthbCnvmEX)), value2);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos)), value2);
                         }
                     }
                 }

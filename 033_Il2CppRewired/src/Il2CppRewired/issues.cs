@@ -29,7 +29,7 @@ public unsafe Il2CppSystem.Collections.Generic.IList<Il2CppRewired.CustomControl
 {
 get
 {
-System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SevhOfAVwwDdNbhEDsaHISBEXIonB));
+System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrControllers8));
 System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
 // A zero pointer means the native field holds no list; null is returned instead of asking the
 // object pool to wrap address zero.
@@ -46,7 +46,7 @@ set
 System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 // Reference fields are written through the GC write barrier rather than a raw store, so the native
 // collector sees the new reference. A null value stores a zero pointer.
-Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SevhOfAVwwDdNbhEDsaHISBEXIonB)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrControllers8)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 }
 }
 /// <summary>

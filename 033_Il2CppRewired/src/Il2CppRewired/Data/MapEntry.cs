@@ -10,6 +10,9 @@ namespace Il2CppRewired.Data
         {
             public sealed partial class MapEntry : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_RcpUdPhuPHRNcLVNVmGoCsRDDgCW;
+                private static readonly System.IntPtr NativeMethodInfoPtr_zBhhyzCuDOBrduRiiMBCfYDywfWS_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0;
+
                 /// <summary>
                 /// The type is resolved by nested name under ControllerMapData, so
                 /// ControllerMapData's class pointer must already be set before this runs; a zero

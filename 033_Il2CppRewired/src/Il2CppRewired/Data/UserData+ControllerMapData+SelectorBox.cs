@@ -87,7 +87,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					nint fieldPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.Slot<T>.NativeFieldInfoPtr_Value));
 					// Read with T's generic marshalling, which handles both reference and value
 					// layouts for T.
-					return IL2CPP.PointerToValueGeneric<T>(fieldPtr, objectIsByRef: true, isWeakRef: false);
+					return IL2CPP.PointerToValueGeneric<T>(fieldPtr, true, false);
 				}
 			}
 

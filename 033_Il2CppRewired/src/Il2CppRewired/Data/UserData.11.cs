@@ -62,6 +62,15 @@ public sealed partial class UserData : Il2CppSystem.Object
 
             private static readonly IntPtr NativeMethodInfoPtr_GetPlayer;
 
+            private static readonly System.IntPtr NativeMethodInfoPtr_kvPtpQtpVWAPQccKocTwfdcoalcLA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_KxgWjSDPsZAOdXMXNKGzktsuvxWA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OXAAMOONDzxPLaADTuTpTexrDESiA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_sZLGfGoKHKpGVJOabdcgFHHdMfedA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_oYdeqtvKbRtdhOCPtbScgLiCEQHL_Internal_CustomController_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_CustomController_Editor_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_iTJpmUjsQMwPqoyarbgtcZlRSZlv_Internal_ControllerMapLayoutManager_RuleSet_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_ControllerMapLayoutManager_RuleSet_Editor_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_UFYWxkvgLAUVwOfjeyZURkQmqoSx_Internal_ControllerMapEnabler_RuleSet_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_ControllerMapEnabler_RuleSet_Editor_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_fvFWOQAgDCBQvxnShDJXDdbKiMahb_Internal_Player_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_Player_Editor_0;
+
             static MapOptions()
             {
                 // The nested type is resolved by its native name inside ControllerMapData, so the
@@ -102,6 +111,14 @@ public sealed partial class UserData : Il2CppSystem.Object
                 NativeMethodInfoPtr_GetLayoutManagerRuleSet = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapOptions>.NativeClassPtr, 100670793);
                 NativeMethodInfoPtr_GetEnablerRuleSet = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapOptions>.NativeClassPtr, 100670794);
                 NativeMethodInfoPtr_GetPlayer = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapOptions>.NativeClassPtr, 100670795);
+                NativeMethodInfoPtr_kvPtpQtpVWAPQccKocTwfdcoalcLA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "kvPtpQtpVWAPQccKocTwfdcoalcLA", "InputLayout", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "InputLayout");
+                NativeMethodInfoPtr_KxgWjSDPsZAOdXMXNKGzktsuvxWA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "KxgWjSDPsZAOdXMXNKGzktsuvxWA", "InputLayout", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "InputLayout");
+                NativeMethodInfoPtr_OXAAMOONDzxPLaADTuTpTexrDESiA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "OXAAMOONDzxPLaADTuTpTexrDESiA", "InputLayout", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "InputLayout");
+                NativeMethodInfoPtr_sZLGfGoKHKpGVJOabdcgFHHdMfedA_Internal_InputLayout_qhqAqJjrgQjQZqLevMnzCLQkxnwm_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "sZLGfGoKHKpGVJOabdcgFHHdMfedA", "InputLayout", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "InputLayout");
+                NativeMethodInfoPtr_oYdeqtvKbRtdhOCPtbScgLiCEQHL_Internal_CustomController_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_CustomController_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "oYdeqtvKbRtdhOCPtbScgLiCEQHL", "CustomController", "Editor", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "CustomController", "Editor");
+                NativeMethodInfoPtr_iTJpmUjsQMwPqoyarbgtcZlRSZlv_Internal_ControllerMapLayoutManager_RuleSet_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_ControllerMapLayoutManager_RuleSet_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "iTJpmUjsQMwPqoyarbgtcZlRSZlv", "ControllerMapLayoutManager", "RuleSet", "Editor", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "ControllerMapLayoutManager", "RuleSet", "Editor");
+                NativeMethodInfoPtr_UFYWxkvgLAUVwOfjeyZURkQmqoSx_Internal_ControllerMapEnabler_RuleSet_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_ControllerMapEnabler_RuleSet_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "UFYWxkvgLAUVwOfjeyZURkQmqoSx", "ControllerMapEnabler", "RuleSet", "Editor", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "ControllerMapEnabler", "RuleSet", "Editor");
+                NativeMethodInfoPtr_fvFWOQAgDCBQvxnShDJXDdbKiMahb_Internal_Player_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_Player_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapOptions>.NativeClassPtr, false, "fvFWOQAgDCBQvxnShDJXDdbKiMahb", "Player", "Editor", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "Player", "Editor");
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(287)]

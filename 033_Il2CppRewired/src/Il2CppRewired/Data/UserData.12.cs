@@ -219,14 +219,14 @@ namespace Il2CppRewired.Data
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_xPXJJfgbXluybZaZVCLcPOWlEtcIA));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.mapElementsFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UserData.ControllerMapData.MapItem>>(intPtr2);
                     }
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_xPXJJfgbXluybZaZVCLcPOWlEtcIA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.mapElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -238,14 +238,14 @@ namespace Il2CppRewired.Data
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_FLNdjYqHZZxHrTujPRIonxZNtWgw));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.primaryElementsFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UserData.ControllerMapData.MapItem>>(intPtr2);
                     }
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_FLNdjYqHZZxHrTujPRIonxZNtWgw)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.primaryElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -257,14 +257,14 @@ namespace Il2CppRewired.Data
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_KXzABAdDSsYrclZcfwrnFvyQMDRhb));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.secondaryElementsFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UserData.ControllerMapData.MapItem>>(intPtr2);
                     }
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_KXzABAdDSsYrclZcfwrnFvyQMDRhb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.secondaryElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -276,14 +276,14 @@ namespace Il2CppRewired.Data
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_fpzXioQXJgTWCZuxfiXwpaesvytT));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.pendingElementsFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UserData.ControllerMapData.MapItem>>(intPtr2);
                     }
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.NativeFieldInfoPtr_fpzXioQXJgTWCZuxfiXwpaesvytT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.MapOptions.pendingElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

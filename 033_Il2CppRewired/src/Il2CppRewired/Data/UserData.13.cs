@@ -17,7 +17,7 @@ namespace Il2CppRewired.Data
 						// The field address is the object start plus the runtime-reported offset.
 						// For example, an offset of 24 means the reference sits 24 bytes into the
 						// native object.
-						IntPtr intPtr = (IntPtr)((byte*)this.Pointer) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.ControllerMapData.BindingHolder.NativeFieldInfoPtr_UbDaoCSvmLGIPiSUfZEGcZeHJVgDA);
+						IntPtr intPtr = (IntPtr)((byte*)this.Pointer) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.ControllerMapData.BindingHolder.bindingFieldPtr);
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						global::Il2CppRewired.Data.UserData.ControllerMapData.MapOptions result;
 						// A zero pointer means the field is unset and maps to null. Without this
@@ -42,7 +42,7 @@ namespace Il2CppRewired.Data
 						// The write barrier is needed because the native garbage collector must
 						// learn about the new reference; a raw pointer store could let it miss the
 						// object or free it while still in use.
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.ControllerMapData.BindingHolder.NativeFieldInfoPtr_UbDaoCSvmLGIPiSUfZEGcZeHJVgDA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.ControllerMapData.BindingHolder.bindingFieldPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

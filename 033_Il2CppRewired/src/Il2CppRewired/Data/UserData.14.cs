@@ -223,6 +223,9 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 			private static readonly IntPtr NativeMethodInfoPtr_AcceptsEntry_Internal_Boolean_MapItem_0;
 
+			private static readonly System.IntPtr NativeMethodInfoPtr_uQGXdLRQLSLVnkqfyLheEYtYXqeH_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_hAbPcMjHxKBvqvwlNZjbodaSjPYkA_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0;
+
 			/// <summary>
 			/// Same one-time setup as EditorItemFilter: class, then class init, then the field
 			/// handles and method tokens for the constructor and the two entry checks.
@@ -236,6 +239,8 @@ public sealed partial class UserData : Il2CppSystem.Object
 				UserData.ControllerMapData.ControllerMapSlot.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapData.ControllerMapSlot>.NativeClassPtr, 100670820);
 				UserData.ControllerMapData.ControllerMapSlot.NativeMethodInfoPtr_MatchesEntry_Internal_Boolean_MapItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapData.ControllerMapSlot>.NativeClassPtr, 100670821);
 				UserData.ControllerMapData.ControllerMapSlot.NativeMethodInfoPtr_AcceptsEntry_Internal_Boolean_MapItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapData.ControllerMapSlot>.NativeClassPtr, 100670822);
+				NativeMethodInfoPtr_uQGXdLRQLSLVnkqfyLheEYtYXqeH_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, false, "uQGXdLRQLSLVnkqfyLheEYtYXqeH", "System.Boolean", "pXpGLbrhxqscZSyHiAaoHyHmQeA");
+				NativeMethodInfoPtr_hAbPcMjHxKBvqvwlNZjbodaSjPYkA_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, false, "hAbPcMjHxKBvqvwlNZjbodaSjPYkA", "System.Boolean", "pXpGLbrhxqscZSyHiAaoHyHmQeA");
 			}
 
 			[CallerCount(287)]

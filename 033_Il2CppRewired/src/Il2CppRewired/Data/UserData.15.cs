@@ -22,7 +22,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					// runtime-reported offset; a zero pointer maps to null, anything else goes
 					// through the object pool so the same native object yields the same managed
 					// wrapper.
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ytHlUWQjfyzBbtRiQhCieOFTEanO));
+					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeControllerMapRefFieldPtr));
 					IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 					return (valuePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EditorList<ControllerMap_Editor>>(valuePtr);
 				}
@@ -32,7 +32,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					// Stores through the GC write barrier instead of writing the pointer directly,
 					// so the native garbage collector sees the new reference; passing null stores
 					// a zero pointer and clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ytHlUWQjfyzBbtRiQhCieOFTEanO), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeControllerMapRefFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -40,14 +40,14 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vPzFxysaGbRAGbaABKsUJDESSkjX));
+					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeControllerMapEditorFieldPtr));
 					IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 					return (valuePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ControllerMap_Editor>(valuePtr);
 				}
 				set
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vPzFxysaGbRAGbaABKsUJDESSkjX), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeControllerMapEditorFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

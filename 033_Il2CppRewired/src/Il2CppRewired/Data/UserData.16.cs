@@ -2,7 +2,6 @@ using System;
 using Il2CppRewired.Data;
 using Il2CppRewired.Data.Mapping;
 using Il2CppRewired;
-using Il2CppSystem.Xml;
 
 namespace Il2CppRewired.Data
 {
@@ -12,6 +11,14 @@ namespace Il2CppRewired.Data
 		{
 			public sealed partial class MatcherHolder : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr nativeFilterFieldPtr;
+
+				static MatcherHolder()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<MatcherHolder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, "MatcherHolder");
+					nativeFilterFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatcherHolder>.NativeClassPtr, "filter");
+				}
+
 				public unsafe Il2CppSystem.Predicate<UserData.ControllerMapData.MapItem> Matcher
 				{
 					get

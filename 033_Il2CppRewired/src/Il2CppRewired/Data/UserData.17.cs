@@ -11,6 +11,10 @@ namespace Il2CppRewired.Data
         {
             public sealed partial class ControllerMapList : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_nBQeiACNYMIPAGRHmwEoDdDJVAXiA;
+                private static readonly System.IntPtr NativeMethodInfoPtr_JpdOtBQdLATtxfpHJQVVaLsTyMXw_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_rXLtxPoypdfKMMmNkbQQiydSwHaNA_Internal_ControllerMap_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_ControllerMap_Editor_0;
+
                 static ControllerMapList()
                 {
                     // Resolves the native class by its nested name under ControllerMapData; every

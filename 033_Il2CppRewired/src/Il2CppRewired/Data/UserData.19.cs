@@ -11,6 +11,20 @@ namespace Il2CppRewired.Data
         {
             public sealed partial class FilterSet : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_YpTJdWmBsmZowJXLaKvXrmxLjONm;
+                private static readonly System.IntPtr NativeFieldInfoPtr_qRYZCIsrLNWybODcMeZdTgzhbIDX;
+                private static readonly System.IntPtr NativeFieldInfoPtr_sYxSgTChNUgDFbTRJTvgOpBqftuO;
+                private static readonly System.IntPtr NativeFieldInfoPtr_wHzevPbRJhEHJaRVKdadMoBmmZSGc;
+
+                static FilterSet()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<FilterSet>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, "FilterSet");
+                    NativeFieldInfoPtr_YpTJdWmBsmZowJXLaKvXrmxLjONm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<FilterSet>.NativeClassPtr, "YpTJdWmBsmZowJXLaKvXrmxLjONm");
+                    NativeFieldInfoPtr_qRYZCIsrLNWybODcMeZdTgzhbIDX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<FilterSet>.NativeClassPtr, "qRYZCIsrLNWybODcMeZdTgzhbIDX");
+                    NativeFieldInfoPtr_sYxSgTChNUgDFbTRJTvgOpBqftuO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<FilterSet>.NativeClassPtr, "sYxSgTChNUgDFbTRJTvgOpBqftuO");
+                    NativeFieldInfoPtr_wHzevPbRJhEHJaRVKdadMoBmmZSGc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<FilterSet>.NativeClassPtr, "wHzevPbRJhEHJaRVKdadMoBmmZSGc");
+                }
+
                 /// <summary>
                 /// Wraps an existing native object; no native constructor runs, so the fields keep
                 /// whatever the native side already holds.
@@ -233,6 +247,8 @@ namespace Il2CppRewired.Data
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
                 private static readonly nint NativeMethodInfoPtr_Matches_Internal_Boolean_MapItem_0;
 
+                private static readonly System.IntPtr NativeMethodInfoPtr_QgNisoBiTPgnFuDStvIRdYZJrOkI_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0;
+
                 /// <summary>
                 /// Same setup order as ElementMapRef: resolve the nested class, initialize it, then
                 /// fetch the field and method handles.
@@ -247,6 +263,7 @@ namespace Il2CppRewired.Data
                     // and must match the loaded native assembly.
                     NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionMapHolder>.NativeClassPtr, 100670862);
                     NativeMethodInfoPtr_Matches_Internal_Boolean_MapItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionMapHolder>.NativeClassPtr, 100670863);
+                    NativeMethodInfoPtr_QgNisoBiTPgnFuDStvIRdYZJrOkI_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionMapHolder>.NativeClassPtr, false, "QgNisoBiTPgnFuDStvIRdYZJrOkI", "System.Boolean", "pXpGLbrhxqscZSyHiAaoHyHmQeA");
                 }
 
                 [CallerCount(287)]

@@ -41,7 +41,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				{
 					// The field offset is queried from the runtime on every access rather than
 					// cached, and the slot holds a raw object pointer.
-					nint ptr = *(nint*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_uZHgCqzangvOOXFZhnzWLJukKNIg));
+					nint ptr = *(nint*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_ActionElement));
 					// A zero slot maps to null; otherwise the pool returns a wrapper for the same
 					// native object.
 					return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ActionElementMap>(ptr);
@@ -52,7 +52,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					// Reference stores go through the write barrier so the native garbage
 					// collector sees the new reference; a plain pointer write here could let the
 					// referenced object be collected. A null value stores zero.
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_uZHgCqzangvOOXFZhnzWLJukKNIg)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_ActionElement)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -60,13 +60,13 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				get
 				{
-					nint ptr = *(nint*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_XGEcIEHCLAtfuVXPBJeZoyioynjfA));
+					nint ptr = *(nint*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_ButtonRef));
 					return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UserData.ControllerMapData.ElementMapRef>(ptr);
 				}
 				set
 				{
 					nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_XGEcIEHCLAtfuVXPBJeZoyioynjfA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapData.ActionMapHolder.NativeFieldInfoPtr_ButtonRef)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

@@ -17,11 +17,11 @@ namespace Il2CppRewired.Data
                         // Field offsets are resolved at each access from the field handle and
                         // added to the object's base address; the value is read in place, so
                         // nothing is cached on the managed side.
-                        return *(int*)(((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hzTcsGECrlbwNNdvumGQVuFHAsENA)));
+                        return *(int*)(((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeIndexFieldInfo)));
                     }
                     set
                     {
-                        *(int*)(((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hzTcsGECrlbwNNdvumGQVuFHAsENA))) = value;
+                        *(int*)(((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeIndexFieldInfo))) = value;
                     }
                 }
 

@@ -12,6 +12,25 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
     public sealed partial class InputActionEnumerator : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_tFCBTZZEicTdITJMDTNvUaxQAbxp;
+        private static readonly System.IntPtr NativeFieldInfoPtr_JATkDLainofaRgxMpnQrVTDGQeMn;
+        private static readonly System.IntPtr NativeFieldInfoPtr_OjozIzQKWReYOwHjZSYuNXJOUPxJ;
+        private static readonly System.IntPtr NativeFieldInfoPtr_tkDYzYRUjeZShvuRyufedfEXMxLG;
+        private static readonly System.IntPtr NativeFieldInfoPtr_wbAXaqNmCDKtOIStbvsCjgoyanyc;
+        private static readonly System.IntPtr NativeFieldInfoPtr_wTcEQREKmmLsbyIsUavKdOBNKgjJ;
+        private static readonly System.IntPtr NativeFieldInfoPtr_imNFlBpjdHMWUdshbJRavYClaPrX;
+        private static readonly System.IntPtr NativeFieldInfoPtr_cwTayHfqZZKQuApfgUOSsBORbkNhB;
+        private static readonly System.IntPtr NativeFieldInfoPtr_WDlpxemjxtgVhXmNxHorjxfEJVGfA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_jDWPATMLMQligAvWSHviDwRogPNq;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
         static InputActionEnumerator()
         {
             // The native class is looked up by its nested name inside UserData, so UserData's

@@ -11,6 +11,33 @@ namespace Il2CppRewired.Data
 	{
 		public sealed partial class ActionBinding : Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_DNIqfiVxreNtTCHzyaHPjaFoqSIDA;
+			private static readonly System.IntPtr NativeFieldInfoPtr_BxYCFbeJjvuHAuAynCmraRFbsFsRc;
+			private static readonly System.IntPtr NativeFieldInfoPtr_vArnHZizwGEaCdzVGviwmDJBQfkA;
+			private static readonly System.IntPtr NativeFieldInfoPtr_iOMaEUtDhTZmEoojdGMNkckmeUHx;
+			private static readonly System.IntPtr NativeFieldInfoPtr_BassKtslQaGrPUmkdaNFCoaarBgTA;
+			private static readonly System.IntPtr NativeFieldInfoPtr_avlDLhTfZvDWYbOdGcfzvaSYBTnbb;
+			private static readonly System.IntPtr NativeFieldInfoPtr_rzZiFVhiGVlmHQEFZaexELYFDAfXA;
+
+			private static readonly System.IntPtr ActionFieldInfoPtr;
+			private static readonly System.IntPtr OwnerFieldInfoPtr;
+			private static readonly System.IntPtr IsVisibleFieldInfoPtr;
+
+			static ActionBinding()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "ActionBinding");
+				NativeFieldInfoPtr_DNIqfiVxreNtTCHzyaHPjaFoqSIDA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "DNIqfiVxreNtTCHzyaHPjaFoqSIDA");
+				NativeFieldInfoPtr_BxYCFbeJjvuHAuAynCmraRFbsFsRc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "BxYCFbeJjvuHAuAynCmraRFbsFsRc");
+				NativeFieldInfoPtr_vArnHZizwGEaCdzVGviwmDJBQfkA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "vArnHZizwGEaCdzVGviwmDJBQfkA");
+				NativeFieldInfoPtr_iOMaEUtDhTZmEoojdGMNkckmeUHx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "iOMaEUtDhTZmEoojdGMNkckmeUHx");
+				NativeFieldInfoPtr_BassKtslQaGrPUmkdaNFCoaarBgTA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "BassKtslQaGrPUmkdaNFCoaarBgTA");
+				NativeFieldInfoPtr_avlDLhTfZvDWYbOdGcfzvaSYBTnbb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "avlDLhTfZvDWYbOdGcfzvaSYBTnbb");
+				NativeFieldInfoPtr_rzZiFVhiGVlmHQEFZaexELYFDAfXA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "rzZiFVhiGVlmHQEFZaexELYFDAfXA");
+				ActionFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "action");
+				OwnerFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "owner");
+				IsVisibleFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "isVisible");
+			}
+
 #pragma warning disable CS0252, CS0253
 
 			/// <summary>

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using UnityEngine;
-using UnityEngine.UI;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -22,6 +21,31 @@ namespace Il2CppRewired.Data
 	{
 		public sealed partial class RecordSet : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly System.IntPtr NativeFieldInfoPtr_zXdSVvzCuFNfoaHzyogiAPrNRyaV;
+			private static readonly System.IntPtr NativeFieldInfoPtr_XCSqGtjALtYJDrErBhEZINfHHQwu;
+			private static readonly System.IntPtr NativeFieldInfoPtr_hAldpqgbqxBsqeVqMbKvsOOKmirEA;
+			private static readonly System.IntPtr NativeFieldInfoPtr_xIiajQxyryzAkSIPSaWChpWFCgxg;
+
+			private static readonly System.IntPtr positionFieldPtr;
+			private static readonly System.IntPtr labelFieldPtr;
+			private static readonly System.IntPtr sizeFieldPtr;
+
+			static RecordSet()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "RecordSet");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_System_String__GetEnumerator", "IEnumerator`1[String]");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+				NativeFieldInfoPtr_zXdSVvzCuFNfoaHzyogiAPrNRyaV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "zXdSVvzCuFNfoaHzyogiAPrNRyaV");
+				NativeFieldInfoPtr_XCSqGtjALtYJDrErBhEZINfHHQwu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "XCSqGtjALtYJDrErBhEZINfHHQwu");
+				NativeFieldInfoPtr_hAldpqgbqxBsqeVqMbKvsOOKmirEA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "hAldpqgbqxBsqeVqMbKvsOOKmirEA");
+				NativeFieldInfoPtr_xIiajQxyryzAkSIPSaWChpWFCgxg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "xIiajQxyryzAkSIPSaWChpWFCgxg");
+				positionFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "position");
+				labelFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "label");
+				sizeFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "size");
+			}
+
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 624572, XrefRangeEnd = 624578, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<string> System_Collections_Generic_IEnumerable_System_String__GetEnumerator()

@@ -55,11 +55,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// Value fields are read straight from the native object's memory at the
 				// runtime-reported offset; no managed copy exists, so writes take effect on the
 				// native object at once.
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XoRpCPovfehlmTuuqefwFKSjfROY));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(startFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XoRpCPovfehlmTuuqefwFKSjfROY)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(startFieldPtr)) = value;
 			}
 		}
 
@@ -67,11 +67,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EEvNGahvIenaynWztnfiRedcVJPc));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(endIndexFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EEvNGahvIenaynWztnfiRedcVJPc)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(endIndexFieldPtr)) = value;
 			}
 		}
 
@@ -79,11 +79,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TdSQMlytmjohuEGlatxaIQuSDxFE));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(positionFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TdSQMlytmjohuEGlatxaIQuSDxFE)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(positionFieldPtr)) = value;
 			}
 		}
 
@@ -110,11 +110,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SxJHFStlVfQMTTntIYWPGGEJMAYc));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(capacityFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SxJHFStlVfQMTTntIYWPGGEJMAYc)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(capacityFieldPtr)) = value;
 			}
 		}
 
@@ -122,11 +122,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uwebENPjGomNDNlUsMfIfXSnvnFK));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(totalFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uwebENPjGomNDNlUsMfIfXSnvnFK)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(totalFieldPtr)) = value;
 			}
 		}
 
@@ -134,7 +134,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr objectPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XyoUOhbHxcEIIjfxmsWnBGyiksVIA));
+				IntPtr objectPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(innerFieldPtr));
 				return (objectPointer != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(objectPointer) : null;
 			}
 			set
@@ -142,7 +142,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as Parent: a raw store here could let the collector free
 				// or miss the referenced enumerator.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XyoUOhbHxcEIIjfxmsWnBGyiksVIA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(innerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -8,6 +8,25 @@ namespace Il2CppRewired.Data
     {
         public sealed partial class CategoryNode : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_QKBDtyjMUrNzTJkFpcAGcosqnYapA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_loKXShChLovHRHNjkckdJUKBVLecA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_PmiZNqKeyBgApAVhjmAsgeLjpWVwb;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HuntSNhMHsCTQCppEqiHIQQDlBDxB;
+
+            private static readonly System.IntPtr categoryFieldPtr;
+            private static readonly System.IntPtr ownerFieldPtr;
+
+            static CategoryNode()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<CategoryNode>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "CategoryNode");
+                NativeFieldInfoPtr_QKBDtyjMUrNzTJkFpcAGcosqnYapA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CategoryNode>.NativeClassPtr, "QKBDtyjMUrNzTJkFpcAGcosqnYapA");
+                NativeFieldInfoPtr_loKXShChLovHRHNjkckdJUKBVLecA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CategoryNode>.NativeClassPtr, "loKXShChLovHRHNjkckdJUKBVLecA");
+                NativeFieldInfoPtr_PmiZNqKeyBgApAVhjmAsgeLjpWVwb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CategoryNode>.NativeClassPtr, "PmiZNqKeyBgApAVhjmAsgeLjpWVwb");
+                NativeFieldInfoPtr_HuntSNhMHsCTQCppEqiHIQQDlBDxB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CategoryNode>.NativeClassPtr, "HuntSNhMHsCTQCppEqiHIQQDlBDxB");
+                categoryFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CategoryNode>.NativeClassPtr, "category");
+                ownerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CategoryNode>.NativeClassPtr, "owner");
+            }
+
             public unsafe InputCategory Category
             {
                 get

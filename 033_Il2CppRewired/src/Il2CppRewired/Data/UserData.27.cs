@@ -9,6 +9,22 @@ public sealed partial class UserData : Object
 {
 		public sealed partial class InputMapCategoryEnumerator2 : Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_nfDBuzYPBdGvoUUROmPjtkrGnLJe;
+			private static readonly System.IntPtr NativeFieldInfoPtr_dwOuogDfceqZcKwBlkBNlnEiiSKFA;
+			private static readonly System.IntPtr IntValueTwoFieldInfoPtr;
+			private static readonly System.IntPtr NativeFieldInfoPtr_ablEEGtGMBhbaKDVAobbyVZXKnwv;
+			private static readonly System.IntPtr NativeFieldInfoPtr_ybMlIhgEAzULoVugBxlTjoScblgq;
+			private static readonly System.IntPtr NativeFieldInfoPtr_mhFxvyHuMrNQOUkbOZPDqUKUiaAM;
+			private static readonly System.IntPtr NativeFieldInfoPtr_aELqRoWKWdWlJuULWWjsIcPqfQTV;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current_Private_Virtual_Final_New_get_InputMapCategory_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
 			static InputMapCategoryEnumerator2()
 			{
 				// The nested type is looked up by name inside UserData's native class, so

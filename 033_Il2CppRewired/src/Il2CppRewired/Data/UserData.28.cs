@@ -8,6 +8,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
     public sealed partial class InputCategoryEnumerator : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_cEZBHWqcACJZeanKkOJgVvOIvcdi;
+        private static readonly System.IntPtr NativeFieldInfoPtr_kAbipqeiKoVViqFsvKRcTqSSDWGy;
+        private static readonly System.IntPtr NativeFieldInfoPtr_aAMFMrsjyWFmmBJIeoHtwprPFlkK;
+        private static readonly System.IntPtr NativeFieldInfoPtr_GHLMZoLLHIURcmafAUklHFHvLZCV;
+
         static InputCategoryEnumerator()
         {
             // The nested type is found by its native name under the outer class, so the outer

@@ -7,12 +7,10 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.Serialization;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections;
 using Il2CppSystem;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace Il2CppRewired.Data
 {
@@ -20,6 +18,8 @@ namespace Il2CppRewired.Data
 	{
 		public sealed partial class InputActionEnumerator5 : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_pchKzPPFLrlaxMGxLyxbArgXWWke;
+
 			static InputActionEnumerator5()
 			{
 				// The nested native class is looked up by its stored name under the outer class.

@@ -201,6 +201,9 @@ namespace Il2CppRewired.Data
 
             private static readonly IntPtr NativeMethodInfoPtr_BuildMapItems_Private_Static_Void_String_IList_1___IList_1___IList_1___Boolean_List_1_MapItem_Func_2___Int32_Func_2___String_Func_3___IList_1___Int32_Func_2_EditorList_____0;
 
+            private static readonly System.IntPtr NativeMethodInfoPtr_ibIXMOIyZyQiLuUrnTBiDAGaiiaA_Private_Static_Void_String_IList_1___IList_1___IList_1___Boolean_List_1_pXpGLbrhxqscZSyHiAaoHyHmQeA_Func_2___Int32_Func_2___String_Func_3___IList_1___Int32_Func_2_qhqAqJjrgQjQZqLevMnzCLQkxnwm_____0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_avuVkvQFILgIfEGrxGDwxeMERIqs_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0;
+
             static ControllerMapData()
             {
                 // The nested class must be looked up through the UserData class pointer, so
@@ -214,6 +217,8 @@ namespace Il2CppRewired.Data
                 NativeMethodInfoPtr_InvokeObjectMethod_Private_Static_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, 100670723);
                 NativeMethodInfoPtr_InvokePartitionLists_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, 100670724);
                 NativeMethodInfoPtr_BuildMapItems_Private_Static_Void_String_IList_1___IList_1___IList_1___Boolean_List_1_MapItem_Func_2___Int32_Func_2___String_Func_3___IList_1___Int32_Func_2_EditorList_____0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, 100670725);
+                NativeMethodInfoPtr_ibIXMOIyZyQiLuUrnTBiDAGaiiaA_Private_Static_Void_String_IList_1___IList_1___IList_1___Boolean_List_1_pXpGLbrhxqscZSyHiAaoHyHmQeA_Func_2___Int32_Func_2___String_Func_3___IList_1___Int32_Func_2_qhqAqJjrgQjQZqLevMnzCLQkxnwm_____0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, false, "ibIXMOIyZyQiLuUrnTBiDAGaiiaA", "System.Void", "System.String", "IList`1[]", "", "IList`1[]", "", "IList`1[]", "", "System.Boolean", "List`1[pXpGLbrhxqscZSyHiAaoHyHmQeA]", "Func`2[,]", "System.Int32", "Func`2[,]", "System.String", "Func`3[,,IList]", "1", "", "", "System.Int32", "Func`2[qhqAqJjrgQjQZqLevMnzCLQkxnwm,]", "", "", "");
+                NativeMethodInfoPtr_avuVkvQFILgIfEGrxGDwxeMERIqs_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, false, "avuVkvQFILgIfEGrxGDwxeMERIqs", "System.Void", "IList`1[]", "", "IList`1[]", "", "IList`1[]", "", "Func`3[,,IList]", "1", "", "", "System.Int32");
             }
 
             [CallerCount(0)]

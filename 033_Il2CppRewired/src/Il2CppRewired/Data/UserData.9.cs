@@ -22,14 +22,14 @@ namespace Il2CppRewired.Data
                         // The field offset is looked up on each access and added to the native
                         // object address; the NotNull conversion throws when this wrapper has no
                         // native object behind it.
-                        IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hKjjFvxQBmljyopHwiFLYAlFcKBi));
+                        IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Primary));
                         // Reads four bytes in place; changes made by native code show up on the
                         // next read, with no caching.
                         return *(int*)fieldPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hKjjFvxQBmljyopHwiFLYAlFcKBi)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Primary)) = value;
                     }
                 }
 
@@ -41,12 +41,12 @@ namespace Il2CppRewired.Data
                 {
                     get
                     {
-                        IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwFTVpPSBzdkLrIFZGPvCREGTptkA));
+                        IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Secondary));
                         return *(int*)fieldPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwFTVpPSBzdkLrIFZGPvCREGTptkA)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Secondary)) = value;
                     }
                 }
 
@@ -209,6 +209,48 @@ namespace Il2CppRewired.Data
             [Serializable]
             public sealed partial class ControllerLayoutQuery : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeMethodInfoPtr_hQNNFQeCzNITRyfEEUamWGfySrEg_Internal_Int32_InputActionCategory_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GTSevdTlzUWqUJNPlxPDBSOGzdSh_Internal_String_InputActionCategory_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_rNRkrYGmWbIXfSeTlPZHHRutEUAn_Internal_Int32_InputActionCategory_IList_1_InputActionCategory_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_npjlTIKdrbYviYbprFZmdHJKvqMvA_Internal_Int32_InputBehavior_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_LRyVsNuGKfrYGDubIhFCYELleINH_Internal_String_InputBehavior_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GlYsGCKGuVxSfNiZqyBQJjSfptmI_Internal_Int32_InputBehavior_IList_1_InputBehavior_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_muxLRVepwjNqPKGUDvTnqseXUCHl_Internal_Int32_InputAction_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_TMcmsYVBGafuCuLAkSGRMhmCpxpG_Internal_String_InputAction_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_KTtgWmOfCTklwyrjKsKRvGFWJpdH_Internal_Int32_InputAction_IList_1_InputAction_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_vjVrlsgWYRIbdYYDoTquZokQpJXv_Internal_Int32_InputMapCategory_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_rogApVZfZGqqXvwhFyPOShebEyZd_Internal_String_InputMapCategory_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_eeiffXnvdxDVdcnTbkbFYqKEZoYW_Internal_Int32_InputMapCategory_IList_1_InputMapCategory_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_KNZBLTIRorXzNsEgGoZRAHdkQafFc_Internal_Int32_InputLayout_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_UVDriuBsGoAPyApayIFGJQfAazRuA_Internal_String_InputLayout_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_FkPPhbVSHizIiWhQRrJvYmVfzCpT_Internal_Int32_InputLayout_IList_1_InputLayout_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_apqJGJGXLlmLHGDWYiiUCkPkIeXi_Internal_Int32_InputLayout_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_yNREqIIpyUdAFzowfBlCtgImnexR_Internal_String_InputLayout_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_KyeseojbEbxOwbHsNtVLOqqudyMhA_Internal_Int32_InputLayout_IList_1_InputLayout_0;
+
+                static ControllerLayoutQuery()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapData>.NativeClassPtr, "ControllerLayoutQuery");
+                    NativeMethodInfoPtr_hQNNFQeCzNITRyfEEUamWGfySrEg_Internal_Int32_InputActionCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "hQNNFQeCzNITRyfEEUamWGfySrEg", "System.Int32", "InputActionCategory");
+                    NativeMethodInfoPtr_GTSevdTlzUWqUJNPlxPDBSOGzdSh_Internal_String_InputActionCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "GTSevdTlzUWqUJNPlxPDBSOGzdSh", "System.String", "InputActionCategory");
+                    NativeMethodInfoPtr_rNRkrYGmWbIXfSeTlPZHHRutEUAn_Internal_Int32_InputActionCategory_IList_1_InputActionCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "rNRkrYGmWbIXfSeTlPZHHRutEUAn", "System.Int32", "InputActionCategory", "IList`1[InputActionCategory]");
+                    NativeMethodInfoPtr_npjlTIKdrbYviYbprFZmdHJKvqMvA_Internal_Int32_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "npjlTIKdrbYviYbprFZmdHJKvqMvA", "System.Int32", "InputBehavior");
+                    NativeMethodInfoPtr_LRyVsNuGKfrYGDubIhFCYELleINH_Internal_String_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "LRyVsNuGKfrYGDubIhFCYELleINH", "System.String", "InputBehavior");
+                    NativeMethodInfoPtr_GlYsGCKGuVxSfNiZqyBQJjSfptmI_Internal_Int32_InputBehavior_IList_1_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "GlYsGCKGuVxSfNiZqyBQJjSfptmI", "System.Int32", "InputBehavior", "IList`1[InputBehavior]");
+                    NativeMethodInfoPtr_muxLRVepwjNqPKGUDvTnqseXUCHl_Internal_Int32_InputAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "muxLRVepwjNqPKGUDvTnqseXUCHl", "System.Int32", "InputAction");
+                    NativeMethodInfoPtr_TMcmsYVBGafuCuLAkSGRMhmCpxpG_Internal_String_InputAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "TMcmsYVBGafuCuLAkSGRMhmCpxpG", "System.String", "InputAction");
+                    NativeMethodInfoPtr_KTtgWmOfCTklwyrjKsKRvGFWJpdH_Internal_Int32_InputAction_IList_1_InputAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "KTtgWmOfCTklwyrjKsKRvGFWJpdH", "System.Int32", "InputAction", "IList`1[InputAction]");
+                    NativeMethodInfoPtr_vjVrlsgWYRIbdYYDoTquZokQpJXv_Internal_Int32_InputMapCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "vjVrlsgWYRIbdYYDoTquZokQpJXv", "System.Int32", "InputMapCategory");
+                    NativeMethodInfoPtr_rogApVZfZGqqXvwhFyPOShebEyZd_Internal_String_InputMapCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "rogApVZfZGqqXvwhFyPOShebEyZd", "System.String", "InputMapCategory");
+                    NativeMethodInfoPtr_eeiffXnvdxDVdcnTbkbFYqKEZoYW_Internal_Int32_InputMapCategory_IList_1_InputMapCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "eeiffXnvdxDVdcnTbkbFYqKEZoYW", "System.Int32", "InputMapCategory", "IList`1[InputMapCategory]");
+                    NativeMethodInfoPtr_KNZBLTIRorXzNsEgGoZRAHdkQafFc_Internal_Int32_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "KNZBLTIRorXzNsEgGoZRAHdkQafFc", "System.Int32", "InputLayout");
+                    NativeMethodInfoPtr_UVDriuBsGoAPyApayIFGJQfAazRuA_Internal_String_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "UVDriuBsGoAPyApayIFGJQfAazRuA", "System.String", "InputLayout");
+                    NativeMethodInfoPtr_FkPPhbVSHizIiWhQRrJvYmVfzCpT_Internal_Int32_InputLayout_IList_1_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "FkPPhbVSHizIiWhQRrJvYmVfzCpT", "System.Int32", "InputLayout", "IList`1[InputLayout]");
+                    NativeMethodInfoPtr_apqJGJGXLlmLHGDWYiiUCkPkIeXi_Internal_Int32_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "apqJGJGXLlmLHGDWYiiUCkPkIeXi", "System.Int32", "InputLayout");
+                    NativeMethodInfoPtr_yNREqIIpyUdAFzowfBlCtgImnexR_Internal_String_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "yNREqIIpyUdAFzowfBlCtgImnexR", "System.String", "InputLayout");
+                    NativeMethodInfoPtr_KyeseojbEbxOwbHsNtVLOqqudyMhA_Internal_Int32_InputLayout_IList_1_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "KyeseojbEbxOwbHsNtVLOqqudyMhA", "System.Int32", "InputLayout", "IList`1[InputLayout]");
+                }
+
                 /// <summary>
                 /// Static field handles for the compiler-made lambda cache class; each caches one
                 /// delegate instance.

@@ -277,6 +277,10 @@ namespace Il2CppRewired.Data
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.InputMapCategoryEnumerator.nativeFieldInfoPtrVersion)) = value;
                 }
             }
+            private static readonly System.IntPtr NativeFieldInfoPtr_aKLPXsHfepYqwCEaNXMwKuZVnmuF;
+            private static readonly System.IntPtr NativeFieldInfoPtr_eYrZyvsSqfDoBjCTUuwakpGdPOQs;
+            private static readonly System.IntPtr NativeFieldInfoPtr_rUBibUwizJgyumtkUDlbFJLYDnUn;
+
             /// <summary>
             /// Runs once, before any member here is used, and fills every native class, field and
             /// method handle the members read. It must finish first, or the invoke and field-offset

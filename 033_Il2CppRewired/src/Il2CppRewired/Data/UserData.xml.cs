@@ -63,6 +63,11 @@ namespace Il2CppRewired.Data {
                     return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
                 }
 
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+                private static readonly System.IntPtr NativeFieldInfoPtr_yYfbnWCCeTcedEwennIsTqHJBrhXA;
+                private static readonly System.IntPtr detailsFieldPtr;
+                private static readonly System.IntPtr NativeMethodInfoPtr_NNOtmjHfwtjcOvkIKcxkuseuccLQ_Internal_Boolean_pXpGLbrhxqscZSyHiAaoHyHmQeA_0;
+
                 static DetailsPredicate() {
                     // The nested type is looked up by its native name under ControllerMapData, so
                     // that outer class pointer must already be set; a renamed native type leaves

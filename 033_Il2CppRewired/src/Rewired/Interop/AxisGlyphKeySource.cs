@@ -151,7 +151,7 @@ public class AxisGlyphKeySource : GlyphKeySourceProxy
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646428, XrefRangeEnd = 646430, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool Equals(GlyphKeySourceProxy other)
+	public virtual unsafe bool Equals(GlyphKeySourceProxy other)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

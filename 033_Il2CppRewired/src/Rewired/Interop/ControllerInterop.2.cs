@@ -11,12 +11,7 @@ using System;
 using System.Buffers;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine.SceneManagement;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.Rendering;
-using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
 
 namespace Rewired.Interop

@@ -209,7 +209,7 @@ namespace Rewired.Interop
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 580229, RefRangeEnd = 580230, XrefRangeStart = 580218, XrefRangeEnd = 580229, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe bool ContainsCustomController(CustomController customController)
+		public unsafe bool ContainsCustomController2(CustomController customController)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
@@ -274,7 +274,7 @@ namespace Rewired.Interop
 				// The field offset is looked up from the runtime on every access rather than
 				// cached, so the read follows whatever layout the loaded native class reports; the
 				// slot holds a raw object pointer, and zero maps to null.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.NativeFieldInfoPtr_UbwRgnOnrybDDRQGflveHOxETQxK);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.FieldPointer01);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				List<Joystick> result;
 				if (intPtr == IntPtr.Zero)
@@ -293,7 +293,7 @@ namespace Rewired.Interop
 				// The store goes through the GC write barrier instead of a plain pointer write so
 				// the native collector sees the new reference; a direct write could let the list
 				// be collected while this object still points at it. A null value stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.NativeFieldInfoPtr_UbwRgnOnrybDDRQGflveHOxETQxK)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.FieldPointer01)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace Rewired.Interop
 			get
 			{
 				// Same pattern as Joysticks but for a different native field; zero maps to null.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.NativeFieldInfoPtr_rrwshdvoiWQuWIBqDKDLUyFIhZag);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.FieldPointer02);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				List<Joystick> result;
 				if (intPtr == IntPtr.Zero)
@@ -319,7 +319,7 @@ namespace Rewired.Interop
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Write-barrier store keeps the native collector aware of the new list.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.NativeFieldInfoPtr_rrwshdvoiWQuWIBqDKDLUyFIhZag)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.FieldPointer02)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -328,7 +328,7 @@ namespace Rewired.Interop
 			get
 			{
 				// Reads the native custom-controller list field; zero maps to null.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.NativeFieldInfoPtr_IjvYEbGJscNPgzZqTUAgbsHenfTr);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.FieldPointer03);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				List<CustomController> result;
 				if (intPtr == IntPtr.Zero)
@@ -345,7 +345,7 @@ namespace Rewired.Interop
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Replacing the list goes through the write barrier, like the other list setters.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.NativeFieldInfoPtr_IjvYEbGJscNPgzZqTUAgbsHenfTr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInterop.FieldPointer03)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

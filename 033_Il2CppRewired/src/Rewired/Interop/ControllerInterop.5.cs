@@ -23,7 +23,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
             // The field offset is queried on every access instead of cached. The object pointer
             // comes from Il2CppObjectBaseToPtrNotNull, so a wrapper with no native object throws
             // here rather than reading through a bad address.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zUSvEBgGkGUZOMjzscoKRGPnnVEq);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer21);
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             // A zero pointer in the field maps to a managed null. Any other pointer is wrapped
             // through Il2CppObjectPool, which may hand back an existing wrapper for the same
@@ -38,7 +38,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning null stores a zero pointer, because Il2CppObjectBaseToPtr returns zero for
             // a null wrapper.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zUSvEBgGkGUZOMjzscoKRGPnnVEq), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer21), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -76,12 +76,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PHTphyfeVEZEPCHwKVXYfBXaJwCB);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer24);
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PHTphyfeVEZEPCHwKVXYfBXaJwCB)) = value;
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer24)) = value;
         }
     }
 
@@ -89,12 +89,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BqofeAJDdKsupXkLyIJNptjwMCxR);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer25);
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BqofeAJDdKsupXkLyIJNptjwMCxR)) = value;
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer25)) = value;
         }
     }
 
@@ -102,14 +102,14 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmDLkaAYWRDTujFiAkNWylMcBFey);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer26);
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppRewired.Interfaces.IUnifiedKeyboardSource>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmDLkaAYWRDTujFiAkNWylMcBFey), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer26), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -132,12 +132,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PBcYOeYqjAASCHMmfsHZsLwQnnhd);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer28);
             return *(int*)(void*)ptr;
         }
         set
         {
-            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PBcYOeYqjAASCHMmfsHZsLwQnnhd)) = value;
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer28)) = value;
         }
     }
 
@@ -145,14 +145,14 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duMGvhBQWmQOaNghmuoCtxbyHqRiA);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer29);
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputSettings>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duMGvhBQWmQOaNghmuoCtxbyHqRiA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer29), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -160,14 +160,14 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wEwcfmITTSquheyvVLbSeCbDfKcu);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer30);
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayerControllerRegistry>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wEwcfmITTSquheyvVLbSeCbDfKcu), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer30), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -175,12 +175,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uwdJDUjGnCEspMlnHLCzeqqwGzYo);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer31);
             return *(int*)(void*)ptr;
         }
         set
         {
-            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uwdJDUjGnCEspMlnHLCzeqqwGzYo)) = value;
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer31)) = value;
         }
     }
 
@@ -188,12 +188,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TawUCoDrBIQqyYaxHLlDpJguMKDR);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer32);
             return *(int*)(void*)ptr;
         }
         set
         {
-            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TawUCoDrBIQqyYaxHLlDpJguMKDR)) = value;
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer32)) = value;
         }
     }
 
@@ -205,14 +205,14 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qmvHlpKUStAEIqrItmRrKZSDebpe);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer33);
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, global::Il2CppRewired.ControllerDataUpdater>>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qmvHlpKUStAEIqrItmRrKZSDebpe), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer33), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -254,14 +254,14 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FhsDKOndKmDeNLaHPEwpBBFWHSgUA);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer36);
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<global::Il2CppRewired.ControllerType, int>>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FhsDKOndKmDeNLaHPEwpBBFWHSgUA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer36), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -273,12 +273,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zocKAyTmTQYuEfjdVxuXeDsoazeiA);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer37);
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zocKAyTmTQYuEfjdVxuXeDsoazeiA)) = value;
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer37)) = value;
         }
     }
 

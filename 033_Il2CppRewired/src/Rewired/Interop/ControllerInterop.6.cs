@@ -18,7 +18,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
 				// The field address is the object's native pointer plus the runtime-reported
 				// offset. The offset is queried on every access instead of being cached, and this
 				// getter throws if the managed wrapper has no native object.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OUAMITcAdcKJppCqAjdyJhxMUVFu));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorMap));
 				// This reads the raw reference stored in the field. A zero reference maps to a
 				// null wrapper instead of a pooled object.
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -42,7 +42,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
 				// The write goes through the GC write barrier, not a plain pointer store, so the
 				// native collector sees the new reference. A null value stores a zero pointer and
 				// clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OUAMITcAdcKJppCqAjdyJhxMUVFu)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 
@@ -77,7 +77,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hYgdawDgHAudLSApZeXDPepHjMhtA));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorIndexList));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				object result;
 				if (intPtr2 == IntPtr.Zero)
@@ -96,7 +96,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				// The same write-barrier rule applies. Any object implementing the native IList
 				// can be stored here, not just a List.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hYgdawDgHAudLSApZeXDPepHjMhtA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorIndexList)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 	}

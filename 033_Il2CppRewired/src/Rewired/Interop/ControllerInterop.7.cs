@@ -19,12 +19,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
             {
                 // The field offset is queried from the runtime on every access rather than cached.
                 // The value is read as a 32-bit int at the object base plus that offset.
-                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XyxgonslMwtiVQmQSSVbEwJmCXjo);
+                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id2);
                 return *(int*)value;
             }
             set
             {
-                nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XyxgonslMwtiVQmQSSVbEwJmCXjo);
+                nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id2);
                 *(int*)value2 = value;
             }
         }
@@ -33,7 +33,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
         {
             get
             {
-                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CjMwIqBBepXyMOMlkCHWGPhgGzvG);
+                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
                 nint num = *(nint*)value;
                 // A zero native pointer means the field holds no reference and maps to null.
                 // Otherwise the object pool hands back a managed wrapper for that native object.
@@ -42,7 +42,7 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint value2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CjMwIqBBepXyMOMlkCHWGPhgGzvG);
+                nint value2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
                 // Reference stores go through the runtime's write barrier instead of a raw pointer
                 // write, so the native garbage collector sees the new reference. A null value is
                 // passed as a zero pointer, which clears the field.
@@ -85,12 +85,12 @@ public sealed partial class ControllerInterop : Il2CppSystem.Object
         {
             get
             {
-                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xyOqHCHaXeRBIknYxTFqlmbcyBNJ);
+                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Marker);
                 return *(int*)value;
             }
             set
             {
-                nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xyOqHCHaXeRBIknYxTFqlmbcyBNJ);
+                nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Marker);
                 *(int*)value2 = value;
             }
         }

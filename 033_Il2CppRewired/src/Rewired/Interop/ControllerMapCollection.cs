@@ -116,15 +116,20 @@ namespace Rewired.Interop
             ControllerMapCollection.NativeMethodInfoPtr_Method30_Public_Abstract_Virtual_New_Int32_List_1___Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr, 100666737);
         }
 
-        /// <summary>
-        /// Declared without a body, so reading by index does not go through the native get_Item
-        /// pointer resolved above.
-        /// </summary>
         [System.Runtime.CompilerServices.IndexerName("Item")]
-        public virtual Il2CppRewired.ControllerMap this[int index]
+        public virtual unsafe Il2CppRewired.ControllerMap this[int index]
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
-            get;
+            get
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ___exception = default;
+                void** ___args = stackalloc void*[1];
+                ___args[0] = &index;
+                var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_ControllerMap_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, ref ___exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
+                return ___retval == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.ControllerMap>(___retval);
+            }
         }
 
         public virtual unsafe int Count

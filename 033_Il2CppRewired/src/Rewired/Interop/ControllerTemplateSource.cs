@@ -1,3 +1,5 @@
+using Il2CppRewired;
+
 namespace Rewired.Interop {
 
     /// <summary>

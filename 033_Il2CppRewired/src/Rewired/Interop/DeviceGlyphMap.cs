@@ -16,7 +16,7 @@ public sealed class DeviceGlyphMap : KeyGlyphMap
 
 	private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
 
-	public unsafe override Il2CppSystem.Object Source
+	public unsafe Il2CppSystem.Object Source
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 646362L, XrefRangeEnd = 646378L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -33,7 +33,7 @@ public sealed class DeviceGlyphMap : KeyGlyphMap
 		}
 	}
 
-	public unsafe override string Label
+	public unsafe string Label
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -85,7 +85,7 @@ public sealed class DeviceGlyphMap : KeyGlyphMap
 
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 646413L, XrefRangeEnd = 646421L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe override bool Matches2(LocalizationFilter filter)
+	public unsafe bool Matches2(LocalizationFilter filter)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* obj = stackalloc IntPtr[1];

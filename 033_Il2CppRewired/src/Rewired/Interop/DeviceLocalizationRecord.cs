@@ -75,7 +75,7 @@ public sealed class DeviceLocalizationRecord : NativeObjectBase
         }
     }
 
-    public unsafe override string DisplayText
+    public unsafe string DisplayText
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645026, XrefRangeEnd = 645041, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -61,7 +61,7 @@ public class ExtendedItemRecord : GlyphProvider
         ExtendedItemRecord.NativeMethodInfoPtr_Create_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtendedItemRecord>.NativeClassPtr, 100674797);
     }
 
-    public override unsafe Il2CppSystem.Object Instance
+    public virtual unsafe Il2CppSystem.Object Instance
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646205, XrefRangeEnd = 646216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -119,7 +119,7 @@ public class ExtendedItemRecord : GlyphProvider
         }
     }
 
-    public override unsafe string Name
+    public virtual unsafe string Name
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

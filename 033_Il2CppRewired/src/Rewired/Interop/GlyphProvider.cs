@@ -132,7 +132,7 @@ public unsafe class GlyphProvider : NativeMirror
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void OnReset2()
+    public virtual void OnReset2()
     {
         var selfPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;
@@ -158,7 +158,7 @@ public unsafe class GlyphProvider : NativeMirror
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645992, XrefRangeEnd = 645996, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void Bind(GlyphSource source)
+    public virtual void Bind(GlyphSource source)
     {
         var selfPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;
@@ -170,7 +170,7 @@ public unsafe class GlyphProvider : NativeMirror
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645996, XrefRangeEnd = 646000, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void Initialize()
+    public virtual void Initialize()
     {
         var selfPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;
@@ -205,7 +205,7 @@ public unsafe class GlyphProvider : NativeMirror
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646004, XrefRangeEnd = 646010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override bool IsCompatible(LocalizationFilter filter)
+    public virtual bool IsCompatible(LocalizationFilter filter)
     {
         var selfPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;
@@ -222,7 +222,7 @@ public unsafe class GlyphProvider : NativeMirror
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646010, XrefRangeEnd = 646014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void OnDisable()
+    public virtual void OnDisable()
     {
         var selfPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;
@@ -249,7 +249,7 @@ public unsafe class GlyphProvider : NativeMirror
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public override void OnDispose2()
+    public virtual void OnDispose2()
     {
         var selfPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;
@@ -259,7 +259,7 @@ public unsafe class GlyphProvider : NativeMirror
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public override void OnRelease()
+    public virtual void OnRelease()
     {
         var selfPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;

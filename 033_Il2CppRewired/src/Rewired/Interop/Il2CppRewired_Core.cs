@@ -19,7 +19,7 @@ namespace Rewired.Interop
         private static readonly IntPtr NativeMethodInfoPtr_Create_0;
         private static readonly IntPtr NativeMethodInfoPtr_Create_1;
 
-        public override unsafe System.String Text
+        public virtual unsafe System.String Text
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644906, XrefRangeEnd = 644917, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -86,7 +86,7 @@ namespace Rewired.Interop
         private static readonly IntPtr NativeMethodInfoPtr_Create_0;
         private static readonly IntPtr NativeMethodInfoPtr_Create_1;
 
-        public override unsafe System.String Title2
+        public virtual unsafe System.String Title2
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644940, XrefRangeEnd = 644954, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -103,7 +103,7 @@ namespace Rewired.Interop
             }
         }
 
-        public override unsafe System.String Title
+        public virtual unsafe System.String Title
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644954, XrefRangeEnd = 644980, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -118,7 +118,7 @@ namespace Rewired.Interop
             }
         }
 
-        public override unsafe System.String Description
+        public virtual unsafe System.String Description
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644980, XrefRangeEnd = 645006, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

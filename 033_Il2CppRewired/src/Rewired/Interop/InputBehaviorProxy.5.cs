@@ -133,12 +133,12 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LktQdLgzjAhaaEfiaANGESLYEyQw));return *(System.Int32*) ptr;
+            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(versionFieldInfo));return *(System.Int32*) ptr;
         }
 
         set
         {
-            System.IntPtr ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LktQdLgzjAhaaEfiaANGESLYEyQw));*(System.Int32*) ptr = value;
+            System.IntPtr ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(versionFieldInfo));*(System.Int32*) ptr = value;
         }
     }
 
@@ -146,14 +146,14 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jjPovPtetSHbMSjORRJKMHTpfOzY)); var objPtr = *(IntPtr*)ptr; return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerMapContext2>>(objPtr);
+            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(actionMapsFieldInfo)); var objPtr = *(IntPtr*)ptr; return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerMapContext2>>(objPtr);
         }
 
         set
         {
             // Stored through the write barrier so the collector keeps the new array alive; a null
             // value clears the field.
-            System.IntPtr owner = IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value_ptr = (System.IntPtr)((byte*) owner + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jjPovPtetSHbMSjORRJKMHTpfOzY));IL2CPP.il2cpp_gc_wbarrier_set_field(owner, value_ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr owner = IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value_ptr = (System.IntPtr)((byte*) owner + (int)IL2CPP.il2cpp_field_get_offset(actionMapsFieldInfo));IL2CPP.il2cpp_gc_wbarrier_set_field(owner, value_ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -161,14 +161,14 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ozEBRqhkACPNflMPraesEvZcPnRfB)); var objPtr = *(IntPtr*)ptr; return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppRewired.InputActionSourceData>>(objPtr);
+            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(actionSourcesFieldInfo)); var objPtr = *(IntPtr*)ptr; return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppRewired.InputActionSourceData>>(objPtr);
         }
 
         set
         {
             // Replacing this list does not update ReadOnlyActionSources, which is a separate field
             // holding its own reference.
-            System.IntPtr owner = IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value_ptr = (System.IntPtr)((byte*) owner + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ozEBRqhkACPNflMPraesEvZcPnRfB));IL2CPP.il2cpp_gc_wbarrier_set_field(owner, value_ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr owner = IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value_ptr = (System.IntPtr)((byte*) owner + (int)IL2CPP.il2cpp_field_get_offset(actionSourcesFieldInfo));IL2CPP.il2cpp_gc_wbarrier_set_field(owner, value_ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -191,12 +191,12 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wKfHTGVDPIGADpQtOqmVPTTkalKs));return *(System.Boolean*) ptr;
+            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(isEnabled3FieldInfo));return *(System.Boolean*) ptr;
         }
 
         set
         {
-            System.IntPtr ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wKfHTGVDPIGADpQtOqmVPTTkalKs));*(System.Boolean*) ptr = value;
+            System.IntPtr ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(isEnabled3FieldInfo));*(System.Boolean*) ptr = value;
         }
     }
 
@@ -219,13 +219,13 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
         {
             // The struct is copied out by value, so changing the returned copy does not touch
             // native memory; assign the whole struct back through the setter.
-            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KtabwngytZNqqQLTKorCaAvKHyzX));return *(NativeStateBlock*) ptr;
+            var ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(dataFieldInfo));return *(NativeStateBlock*) ptr;
         }
 
         set
         {
             // Copies the whole struct over the field with no write barrier.
-            System.IntPtr ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KtabwngytZNqqQLTKorCaAvKHyzX));*(NativeStateBlock*) ptr = value;
+            System.IntPtr ptr = (System.IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(dataFieldInfo));*(NativeStateBlock*) ptr = value;
         }
     }
 }

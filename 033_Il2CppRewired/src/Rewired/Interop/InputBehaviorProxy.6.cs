@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Rendering;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -28,7 +26,7 @@ namespace Rewired.Interop
                     // The field's byte offset comes from the native runtime at call time, so the
                     // read follows the native layout rather than a fixed managed offset; the
                     // NotNull conversion throws when this wrapper has no native object.
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iRrquiPiIMlLaxufvrKRVDrGeMneA);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(deviceFieldInfo);
                     IntPtr num = *(IntPtr*)intPtr;
                     // A zero native pointer maps to null; otherwise the object pool returns the
                     // managed wrapper for that native object instead of constructing a fresh one
@@ -42,7 +40,7 @@ namespace Rewired.Interop
                     // raw pointer write, so the native collector sees the new reference; writing
                     // the slot directly could let the assigned object be collected or moved
                     // unnoticed.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iRrquiPiIMlLaxufvrKRVDrGeMneA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(deviceFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -70,6 +70,11 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 				}
 			}
 
+			private static readonly System.IntPtr NativeFieldInfoPtr_NtYIsUlsdEBSYYCVLoHxXOpLlGQG;
+			private static readonly System.IntPtr NativeFieldInfoPtr_zrhDrCrHKjbkKiNykEIcBLejNvunc;
+			private static readonly System.IntPtr NativeMethodInfoPtr_AFOncfacylONgKliykuZMHQxGQUh_Internal_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_BPVFnAQrJMVnRQqMDYPoAGNuYTVs_Internal_Void_0;
+
 			static SpatialState()
 			{
 				// The native class is looked up by name nested inside Movement's class, so

@@ -48,7 +48,7 @@ public class ItemRecord : NativeMirror
         ItemRecord.NativeMethodInfoPtr_Create_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRecord>.NativeClassPtr, 100674787);
     }
 
-    public override unsafe Il2CppSystem.Object Instance
+    public virtual unsafe Il2CppSystem.Object Instance
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646188, XrefRangeEnd = 646196, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -71,7 +71,7 @@ public class ItemRecord : NativeMirror
         }
     }
 
-    public override unsafe string Name
+    public virtual unsafe string Name
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -106,7 +106,7 @@ public class KeyGlyphMap : NativeMirror
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646086, XrefRangeEnd = 646102, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe void Rebuild()
+    public virtual unsafe void Rebuild()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -132,7 +132,7 @@ public class KeyGlyphMap : NativeMirror
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646102, XrefRangeEnd = 646106, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe void Attach(GlyphSource source)
+    public virtual unsafe void Attach(GlyphSource source)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -144,7 +144,7 @@ public class KeyGlyphMap : NativeMirror
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646106, XrefRangeEnd = 646113, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe void Detach()
+    public virtual unsafe void Detach()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -155,7 +155,7 @@ public class KeyGlyphMap : NativeMirror
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646113, XrefRangeEnd = 646119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe bool Matches(LocalizationFilter filter)
+    public virtual unsafe bool Matches(LocalizationFilter filter)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -168,7 +168,7 @@ public class KeyGlyphMap : NativeMirror
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646119, XrefRangeEnd = 646122, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe void Flush()
+    public virtual unsafe void Flush()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -204,7 +204,7 @@ public class KeyGlyphMap : NativeMirror
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646184, XrefRangeEnd = 646188, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe void Invalidate()
+    public virtual unsafe void Invalidate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -219,7 +219,7 @@ public class KeyGlyphMap : NativeMirror
     /// </summary>
     [CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(287)]
-    public override unsafe void Release()
+    public virtual unsafe void Release()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);

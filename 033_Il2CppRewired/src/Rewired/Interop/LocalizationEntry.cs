@@ -49,7 +49,7 @@ public sealed class LocalizationEntry : NativeMirror
         NativeMethodInfoPtr_Accepts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizationEntry>.NativeClassPtr, 100674812);
     }
 
-    public override unsafe Il2CppSystem.Object ObjectValue {
+    public unsafe Il2CppSystem.Object ObjectValue {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646264, XrefRangeEnd = 646277, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get {
@@ -64,7 +64,7 @@ public sealed class LocalizationEntry : NativeMirror
         var __result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___ret);
         return __result; } }
 
-    public override unsafe string Label {
+    public unsafe string Label {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get {
@@ -89,7 +89,7 @@ public sealed class LocalizationEntry : NativeMirror
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646288, XrefRangeEnd = 646293, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool Accepts(LocalizationFilter filter)
+    public unsafe bool Accepts(LocalizationFilter filter)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;

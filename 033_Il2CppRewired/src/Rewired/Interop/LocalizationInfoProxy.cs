@@ -41,7 +41,7 @@ public sealed class LocalizationInfoProxy : GlyphProvider
 
     private static readonly nint NativeMethodInfoPtr_Validate;
 
-    public unsafe override Il2CppSystem.Object ContextObject
+    public unsafe Il2CppSystem.Object ContextObject
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646293, XrefRangeEnd = 646309, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -125,7 +125,7 @@ public sealed class LocalizationInfoProxy : GlyphProvider
         }
     }
 
-    public unsafe override string DisplayName
+    public unsafe string DisplayName
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -266,7 +266,7 @@ public sealed class LocalizationInfoProxy : GlyphProvider
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646354, XrefRangeEnd = 646362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override bool Validate(LocalizationFilter filter)
+    public unsafe bool Validate(LocalizationFilter filter)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

@@ -53,7 +53,7 @@ public sealed class LocalizationProxy : NativeObjectBase2
 		NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationProxy>.NativeClassPtr, 100674595);
 	}
 
-	public unsafe override string DeviceName
+	public unsafe string DeviceName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645170, XrefRangeEnd = 645188, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -32,7 +32,7 @@ namespace Rewired.Interop
             LocalizedDeviceElement.NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizedDeviceElement>.NativeClassPtr, 100674587);
         }
 
-        public unsafe override string Name
+        public unsafe string Name
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645069, XrefRangeEnd = 645087, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -52,7 +52,7 @@ namespace Rewired.Interop
             }
         }
 
-        public unsafe override string Title
+        public unsafe string Title
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645087, XrefRangeEnd = 645117, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -66,7 +66,7 @@ namespace Rewired.Interop
             }
         }
 
-        public unsafe override string Description
+        public unsafe string Description
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645117, XrefRangeEnd = 645147, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

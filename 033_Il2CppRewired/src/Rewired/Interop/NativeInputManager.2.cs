@@ -19,6 +19,25 @@ namespace Rewired.Interop
         {
             public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_jHlfhUwvBRDUZbOtYZcrWXooBaNkA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_WONfjNxIvhlNHunxibDYjsmhFIPb;
+                private static readonly System.IntPtr NativeFieldInfoPtr_zqKMCLIJtSUsOCQxbcwirNsMACxE;
+                private static readonly System.IntPtr NativeFieldInfoPtr_mIgnuMHutEUqDZLdtXFXSEJpFJVFA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_uPGtKZktUCsJGsLmbupulIvaQLTl;
+                private static readonly System.IntPtr NativeFieldInfoPtr_XVlEsmxJokgZEcUBomgIhOjgcpSe;
+                private static readonly System.IntPtr NativeFieldInfoPtr_THiItfUebbCtXjuWftLEpFznLTzl;
+                private static readonly System.IntPtr NativeFieldInfoPtr_GpRHBpwFqlBRHTHBbhOpTPWnimSq;
+                private static readonly System.IntPtr NativeFieldInfoPtr_xFicfiANeBJZyEgxxBvjGnOTaffb;
+                private static readonly System.IntPtr NativeFieldInfoPtr_fOwNIpCiJatBPgaRCqOdmLZtDNco;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_IWSglNMsKKXCXIszFMVrWJKGqpOx_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IWSglNMsKKXCXIszFMVrWJKGqpOx_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
                 static JoystickRecordEnumerator()
                 {
                     // The nested type is found by its name inside the parent class, so every

@@ -46,7 +46,7 @@ public class NativeObject : LocalizationFilter
         NativeMethodInfoPtr_CreateFrom = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeObject>.NativeClassPtr, 100674726);
     }
 
-    public override unsafe Il2CppSystem.Object ObjectValue
+    public virtual unsafe Il2CppSystem.Object ObjectValue
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645931, XrefRangeEnd = 645939, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -68,7 +68,7 @@ public class NativeObject : LocalizationFilter
         }
     }
 
-    public override unsafe string TextValue
+    public virtual unsafe string TextValue
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645939, XrefRangeEnd = 645941, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -93,7 +93,7 @@ namespace Rewired.Interop
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644782, XrefRangeEnd = 644798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override void Initialize()
+        public virtual void Initialize()
         {
             var ___encoded_this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___temp_object_ptr = new IntPtr();
@@ -120,7 +120,7 @@ namespace Rewired.Interop
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644798, XrefRangeEnd = 644802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override void Apply(EntryObserver A_1)
+        public virtual void Apply(EntryObserver A_1)
         {
             var ___encoded_this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___temp_object_ptr = new IntPtr();
@@ -132,7 +132,7 @@ namespace Rewired.Interop
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644802, XrefRangeEnd = 644803, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override void Refresh()
+        public virtual void Refresh()
         {
             var ___encoded_this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___temp_object_ptr = new IntPtr();
@@ -142,7 +142,7 @@ namespace Rewired.Interop
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644803, XrefRangeEnd = 644809, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override void Flush()
+        public virtual void Flush()
         {
             var ___encoded_this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___temp_object_ptr = new IntPtr();
@@ -152,7 +152,7 @@ namespace Rewired.Interop
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644815, XrefRangeEnd = 644817, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override void Release()
+        public virtual void Release()
         {
             var ___encoded_this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___temp_object_ptr = new IntPtr();
@@ -178,7 +178,7 @@ namespace Rewired.Interop
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644900, XrefRangeEnd = 644904, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override void Shutdown()
+        public virtual void Shutdown()
         {
             var ___encoded_this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___temp_object_ptr = new IntPtr();
@@ -188,7 +188,7 @@ namespace Rewired.Interop
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 644904, XrefRangeEnd = 644906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override void Unload()
+        public virtual void Unload()
         {
             var ___encoded_this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___temp_object_ptr = new IntPtr();

@@ -9,6 +9,88 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         public partial class AxisTuning : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_LKTgToGaVCqnzcaNQaDKWSKRCPoAb_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DaqoYIqofNYTZALzfgZfQDUTIBGB_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_lNToTlvJKlfWcDZrytriWkEjECeNA_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_hTDVGlYzGQqahZwXtgdAwrGJeneo_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_qvKBmEnbZAeTmPyesKUyOrffJwiU_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_KuHKldRbkYqOxLzQdOdHGWhwbHLE_Internal_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_TByBGlXPAwVGjCoojRCUpltYNdrE_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_aAsOuNJkRHeCVBNSnwZjWnlbLjBi_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_NoDGjsPLPZAuyWMERbEiauRrFidl_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_feXfeQgtmxfkhYMCKJZlfqtVpzwY_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_afQpBvJDYhDkETpBDgQLmwaFWXFR_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_XaKfzSWqhGCMoAJwaMCFzEwOwpaA_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_XUkJgxfmvYKUMzdWhiQydnhLFOMK_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_sAlPmwCFSdBFoaxrTOeQoziDXnRK_Internal_get_Double_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OVSBjVjnQvcgjKCJMlNGevEOAptj_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_VDjwiQcEaCwJeAFFpfsHncZrfubd_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_flMaPUdHHQPjtaepKEnFWokhHXvWB_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_fzSCplCPnZbQEZQUgchXULgJlqqV_Internal_Void_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_YlRNihEsuSGDdslApCwbLwhqWlWK;
+            private static readonly System.IntPtr NativeFieldInfoPtr_oasLTjvytYRRxCRrSpvqrPYskPEO;
+            private static readonly System.IntPtr NativeFieldInfoPtr_GfYitGKmPeEuZKGFmfzayTwXLoyWA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_LwLTiurhpQHchoddCwYjtwBvkfpd;
+            private static readonly System.IntPtr NativeFieldInfoPtr_KajzFKihNEjWuehiOXCCIxwYfdMwA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_KOrCdgLQnDavzpHwTiQPalMvXzXS;
+            private static readonly System.IntPtr NativeFieldInfoPtr_qbhaOciqzCkNCIlwEwJKotfknFjBc;
+            private static readonly System.IntPtr NativeFieldInfoPtr_qBCyQtIYqovqpZllKdBfaaYGidap;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ryopNaHJTYcuRbBnPpNTlmNjQMYw;
+            private static readonly System.IntPtr NativeFieldInfoPtr_iZHcfyoRntXaXezNLwLqfRMJEaTy;
+            private static readonly System.IntPtr NativeFieldInfoPtr_tqrZORUfVoRNQtHUbKEdCOkcDqes;
+            private static readonly System.IntPtr NativeFieldInfoPtr_sINqeaEGWWfQZJxTtWkQbJFXdScb;
+            private static readonly System.IntPtr NativeFieldInfoPtr_WiNEJPbkwaKTIyaDurzMQGTRrrfaA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_DvrckxzHAgNiAEXcdZPkHiPGYQdH;
+            private static readonly System.IntPtr NativeFieldInfoPtr_OUdUbxVCluiCMZwlIwaRveownPxj;
+            private static readonly System.IntPtr NativeFieldInfoPtr_IWPJaMtdUHbReRrCNEiBCXPsABvgb;
+            private static readonly System.IntPtr NativeFieldInfoPtr_lQORlLqHceBLlYnxCzyKsdzprFAS;
+            private static readonly System.IntPtr NativeFieldInfoPtr_CzUABhBolSgnjDZCiSwrbuZsNPcec;
+            private static readonly System.IntPtr NativeFieldInfoPtr_FpjEdiSudHSPKLXGpTmqphnhZEku;
+            private static readonly System.IntPtr NativeFieldInfoPtr_KtjcFUXwwpcTBjLUMfNcoBivcqnl;
+
+            static AxisTuning()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerWrappers>.NativeClassPtr, "AxisTuning");
+                NativeMethodInfoPtr_LKTgToGaVCqnzcaNQaDKWSKRCPoAb_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "LKTgToGaVCqnzcaNQaDKWSKRCPoAb", "System.Void");
+                NativeMethodInfoPtr_DaqoYIqofNYTZALzfgZfQDUTIBGB_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "DaqoYIqofNYTZALzfgZfQDUTIBGB", "System.Double");
+                NativeMethodInfoPtr_lNToTlvJKlfWcDZrytriWkEjECeNA_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "lNToTlvJKlfWcDZrytriWkEjECeNA", "System.Double");
+                NativeMethodInfoPtr_hTDVGlYzGQqahZwXtgdAwrGJeneo_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "hTDVGlYzGQqahZwXtgdAwrGJeneo", "System.Double");
+                NativeMethodInfoPtr_qvKBmEnbZAeTmPyesKUyOrffJwiU_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "qvKBmEnbZAeTmPyesKUyOrffJwiU", "System.Double");
+                NativeMethodInfoPtr_KuHKldRbkYqOxLzQdOdHGWhwbHLE_Internal_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "KuHKldRbkYqOxLzQdOdHGWhwbHLE", "System.Boolean");
+                NativeMethodInfoPtr_TByBGlXPAwVGjCoojRCUpltYNdrE_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "TByBGlXPAwVGjCoojRCUpltYNdrE", "System.Double");
+                NativeMethodInfoPtr_aAsOuNJkRHeCVBNSnwZjWnlbLjBi_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "aAsOuNJkRHeCVBNSnwZjWnlbLjBi", "System.Double");
+                NativeMethodInfoPtr_NoDGjsPLPZAuyWMERbEiauRrFidl_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "NoDGjsPLPZAuyWMERbEiauRrFidl", "System.Double");
+                NativeMethodInfoPtr_feXfeQgtmxfkhYMCKJZlfqtVpzwY_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "feXfeQgtmxfkhYMCKJZlfqtVpzwY", "System.Double");
+                NativeMethodInfoPtr_afQpBvJDYhDkETpBDgQLmwaFWXFR_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "afQpBvJDYhDkETpBDgQLmwaFWXFR", "System.Double");
+                NativeMethodInfoPtr_XaKfzSWqhGCMoAJwaMCFzEwOwpaA_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "XaKfzSWqhGCMoAJwaMCFzEwOwpaA", "System.Double");
+                NativeMethodInfoPtr_XUkJgxfmvYKUMzdWhiQydnhLFOMK_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "XUkJgxfmvYKUMzdWhiQydnhLFOMK", "System.Double");
+                NativeMethodInfoPtr_sAlPmwCFSdBFoaxrTOeQoziDXnRK_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "sAlPmwCFSdBFoaxrTOeQoziDXnRK", "System.Double");
+                NativeMethodInfoPtr_OVSBjVjnQvcgjKCJMlNGevEOAptj_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "OVSBjVjnQvcgjKCJMlNGevEOAptj", "System.Void");
+                NativeMethodInfoPtr_VDjwiQcEaCwJeAFFpfsHncZrfubd_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "VDjwiQcEaCwJeAFFpfsHncZrfubd", "System.Void");
+                NativeMethodInfoPtr_flMaPUdHHQPjtaepKEnFWokhHXvWB_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "flMaPUdHHQPjtaepKEnFWokhHXvWB", "System.Void");
+                NativeMethodInfoPtr_fzSCplCPnZbQEZQUgchXULgJlqqV_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, "fzSCplCPnZbQEZQUgchXULgJlqqV", "System.Void");
+                NativeFieldInfoPtr_YlRNihEsuSGDdslApCwbLwhqWlWK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "YlRNihEsuSGDdslApCwbLwhqWlWK");
+                NativeFieldInfoPtr_oasLTjvytYRRxCRrSpvqrPYskPEO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "oasLTjvytYRRxCRrSpvqrPYskPEO");
+                NativeFieldInfoPtr_GfYitGKmPeEuZKGFmfzayTwXLoyWA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "GfYitGKmPeEuZKGFmfzayTwXLoyWA");
+                NativeFieldInfoPtr_LwLTiurhpQHchoddCwYjtwBvkfpd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "LwLTiurhpQHchoddCwYjtwBvkfpd");
+                NativeFieldInfoPtr_KajzFKihNEjWuehiOXCCIxwYfdMwA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "KajzFKihNEjWuehiOXCCIxwYfdMwA");
+                NativeFieldInfoPtr_KOrCdgLQnDavzpHwTiQPalMvXzXS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "KOrCdgLQnDavzpHwTiQPalMvXzXS");
+                NativeFieldInfoPtr_qbhaOciqzCkNCIlwEwJKotfknFjBc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "qbhaOciqzCkNCIlwEwJKotfknFjBc");
+                NativeFieldInfoPtr_qBCyQtIYqovqpZllKdBfaaYGidap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "qBCyQtIYqovqpZllKdBfaaYGidap");
+                NativeFieldInfoPtr_ryopNaHJTYcuRbBnPpNTlmNjQMYw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "ryopNaHJTYcuRbBnPpNTlmNjQMYw");
+                NativeFieldInfoPtr_iZHcfyoRntXaXezNLwLqfRMJEaTy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "iZHcfyoRntXaXezNLwLqfRMJEaTy");
+                NativeFieldInfoPtr_tqrZORUfVoRNQtHUbKEdCOkcDqes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "tqrZORUfVoRNQtHUbKEdCOkcDqes");
+                NativeFieldInfoPtr_sINqeaEGWWfQZJxTtWkQbJFXdScb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "sINqeaEGWWfQZJxTtWkQbJFXdScb");
+                NativeFieldInfoPtr_WiNEJPbkwaKTIyaDurzMQGTRrrfaA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "WiNEJPbkwaKTIyaDurzMQGTRrrfaA");
+                NativeFieldInfoPtr_DvrckxzHAgNiAEXcdZPkHiPGYQdH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "DvrckxzHAgNiAEXcdZPkHiPGYQdH");
+                NativeFieldInfoPtr_OUdUbxVCluiCMZwlIwaRveownPxj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "OUdUbxVCluiCMZwlIwaRveownPxj");
+                NativeFieldInfoPtr_IWPJaMtdUHbReRrCNEiBCXPsABvgb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "IWPJaMtdUHbReRrCNEiBCXPsABvgb");
+                NativeFieldInfoPtr_lQORlLqHceBLlYnxCzyKsdzprFAS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "lQORlLqHceBLlYnxCzyKsdzprFAS");
+                NativeFieldInfoPtr_CzUABhBolSgnjDZCiSwrbuZsNPcec = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "CzUABhBolSgnjDZCiSwrbuZsNPcec");
+                NativeFieldInfoPtr_FpjEdiSudHSPKLXGpTmqphnhZEku = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "FpjEdiSudHSPKLXGpTmqphnhZEku");
+                NativeFieldInfoPtr_KtjcFUXwwpcTBjLUMfNcoBivcqnl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "KtjcFUXwwpcTBjLUMfNcoBivcqnl");
+            }
+
             /// <summary>
             /// Reference field: the getter reads the stored native pointer and the setter goes
             /// through the IL2CPP write barrier, so the native collector sees the new reference.

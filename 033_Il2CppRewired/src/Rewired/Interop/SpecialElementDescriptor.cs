@@ -9,9 +9,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Xml.Schema;
-using Il2CppSystem.Xml;
-using Il2CppSystem.ComponentModel;
 namespace Rewired.Interop;
 
 /// <summary>

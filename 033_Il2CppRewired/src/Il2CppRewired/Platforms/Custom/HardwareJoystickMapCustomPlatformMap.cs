@@ -566,7 +566,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMapCustomPlatformMap<TMatchingCriteria>>.NativeClassPtr, 100669966);
 	}
 
-	public override unsafe bool hasData
+	public virtual unsafe bool hasData
 	{
 		[CallerCount(0)]
 		get
@@ -582,7 +582,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 		}
 	}
 
-	public override unsafe bool disabled
+	public virtual unsafe bool disabled
 	{
 		[CallerCount(0)]
 		get
@@ -595,7 +595,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 		}
 	}
 
-	public override unsafe bool isAllowed
+	public virtual unsafe bool isAllowed
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 618214, XrefRangeEnd = 618215, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -611,7 +611,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 618225, XrefRangeEnd = 618228, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<HardwareJoystickMap.Platform_Custom.Axis> IterateAxes()
+	public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<HardwareJoystickMap.Platform_Custom.Axis> IterateAxes()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = (nint)default(IntPtr);
@@ -627,7 +627,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 618228, XrefRangeEnd = 618231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<HardwareJoystickMap.Platform_Custom.Button> IterateButtons()
+	public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<HardwareJoystickMap.Platform_Custom.Button> IterateButtons()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = (nint)default(IntPtr);
@@ -643,7 +643,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 618305, XrefRangeEnd = 618316, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppReferenceArray<AxisCalibrationData> GetAxisCalibrationData()
+	public virtual unsafe Il2CppReferenceArray<AxisCalibrationData> GetAxisCalibrationData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = (nint)default(IntPtr);
@@ -658,7 +658,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 	}
 
 	[CallerCount(0)]
-	public override unsafe ControllerElementType GetEffectiveElementIdentifierType(ControllerElementIdentifier elementIdentifier)
+	public virtual unsafe ControllerElementType GetEffectiveElementIdentifierType(ControllerElementIdentifier elementIdentifier)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = (nint)default(IntPtr);
@@ -674,7 +674,7 @@ public class HardwareJoystickMapCustomPlatformMap<TMatchingCriteria> : HardwareJ
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 618343, XrefRangeEnd = 618356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void CopyVars(HardwareJoystickMap.Platform destination)
+	public virtual unsafe void CopyVars(HardwareJoystickMap.Platform destination)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = (nint)default(IntPtr);

@@ -36,7 +36,7 @@ public sealed class HardwareJoystickMapCustomPlatformMapSimple : HardwareJoystic
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 3506, RefRangeEnd = 3507, XrefRangeStart = 3506, XrefRangeEnd = 3507, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IList<Il2CppRewired.Data.Mapping.HardwareJoystickMap.Platform> GetVariants()
+	public unsafe Il2CppSystem.Collections.Generic.IList<Il2CppRewired.Data.Mapping.HardwareJoystickMap.Platform> GetVariants()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -59,7 +59,7 @@ public sealed class HardwareJoystickMapCustomPlatformMapSimple : HardwareJoystic
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 618364, XrefRangeEnd = 618368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Object CreateInstance()
+	public unsafe Il2CppSystem.Object CreateInstance()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

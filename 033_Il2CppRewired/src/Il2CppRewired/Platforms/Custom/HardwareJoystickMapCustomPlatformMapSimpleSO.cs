@@ -39,7 +39,7 @@ public class HardwareJoystickMapCustomPlatformMapSimpleSO : HardwareJoystickMapC
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 2016, RefRangeEnd = 2018, XrefRangeStart = 2016, XrefRangeEnd = 2018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override HardwareJoystickMap.Platform GetPlatformMap()
+    public unsafe virtual HardwareJoystickMap.Platform GetPlatformMap()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);

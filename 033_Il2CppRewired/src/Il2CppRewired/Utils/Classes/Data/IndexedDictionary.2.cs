@@ -54,11 +54,11 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
             // Field offsets are read from the runtime on every access, so the address is this
             // object's pointer plus that offset. The flag is written in place without a write
             // barrier, which is enough for a plain bool.
-            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BiTzfeyJInNGwJnmmelMdAiXlzpE);
+            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModified);
             return *(bool*)fieldPtr;
         }
         set {
-            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BiTzfeyJInNGwJnmmelMdAiXlzpE);
+            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModified);
             *(bool*)fieldPtr = value;
         }
     }
@@ -68,7 +68,7 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
             bool value;
             // Static fields do not live in the instance, so their value is copied out through the
             // runtime into a local.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StsbfyFCjdTghAEDyoFxqnatrNpu, &value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsInitialized, &value);
             return value;
         }
     }
@@ -76,7 +76,7 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
     public static unsafe bool IsVersioned {
         get {
             bool value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yrqPtqUJFUNdvXwkRGRkpHOjslhW, &value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsVersioned, &value);
             return value;
         }
     }
@@ -297,7 +297,7 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
         get {
             // Entries and IndexMap are separate native fields. Replacing one without the other can
             // leave indices in IndexMap pointing at the wrong or missing entries.
-            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HVTdMFWGJXIvFwxGrdIAGAAoUnyUA);
+            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries);
             nint value = *(nint*)fieldPtr;
             return value == 0 ? null : Il2CppObjectPool.Get<AList<Entry>>(value);
         }
@@ -305,7 +305,7 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The new list is stored as is and IndexMap is not rebuilt. Keep the entry order the
             // same as the indices recorded in IndexMap.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HVTdMFWGJXIvFwxGrdIAGAAoUnyUA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -316,7 +316,7 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
         get {
             // Each value in this map is a position in Entries. For example, a key mapped to 2
             // refers to Entries[2].
-            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nLcEXKeLyEBJkENhAdwUmcqChWscc);
+            nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IndexMap);
             nint value = *(nint*)fieldPtr;
             return value == 0 ? null : Il2CppObjectPool.Get<ADictionary<TKey, int>>(value);
         }
@@ -324,7 +324,7 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning a map whose indices do not match the current Entries breaks lookups that
             // go through the index.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nLcEXKeLyEBJkENhAdwUmcqChWscc), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IndexMap), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

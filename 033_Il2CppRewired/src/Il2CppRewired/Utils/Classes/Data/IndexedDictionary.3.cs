@@ -32,7 +32,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     // This uses the same addressing as Key, but with the value field's handle.
                     // Both handles must belong to this closed Entry class, or the offset will
                     // point into the wrong field.
-                    nint fieldPointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_IJSoOyhwKDltQGHjONzvDvMUCpgl));
+                    nint fieldPointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Entry.nativeValueFieldPtr));
                     return IL2CPP.PointerToValueGeneric<TValue>(fieldPointer, true, false);
                 }
             }

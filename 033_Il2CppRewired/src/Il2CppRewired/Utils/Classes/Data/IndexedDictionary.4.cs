@@ -48,12 +48,12 @@ namespace Il2CppRewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qrKJcYmHaHLwjfxmjstTEzcSPgDJ));
+						IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qrKJcYmHaHLwjfxmjstTEzcSPgDJ)) = value;
+						*(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -61,12 +61,12 @@ namespace Il2CppRewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HRLfggUpNoANbDMGdSuKeHFoJPCQA));
+						IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HRLfggUpNoANbDMGdSuKeHFoJPCQA)) = value;
+						*(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 					}
 				}
 
@@ -74,7 +74,7 @@ namespace Il2CppRewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSwfLalYlIBhNgrgjEGdIaaqbGhP));
+						IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentKey));
 						// Reads the key straight from the field storage inside the struct. Current
 						// instead receives a boxed object from runtime_invoke, which is why the
 						// two pass different flags.
@@ -273,6 +273,8 @@ namespace Il2CppRewired.Utils.Classes.Data
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
+			private static readonly System.IntPtr NativeMethodInfoPtr_thVZIozAZbUmWgXnVOWkIsDmZkgL_Private_Virtual_Final_New_IEnumerator_1_TValue_0;
+
 			/// <summary>
 			/// Every method pointer below depends on the class pointer set first. Any member used
 			/// before this constructor finishes would call with a zero method pointer.
@@ -310,6 +312,7 @@ namespace Il2CppRewired.Utils.Classes.Data
 				NativeMethodInfoPtr_System_Collections_ICollection_CopyTo_Private_Virtual_Final_New_Void_Array_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, 100676376);
 				NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, 100676377);
 				NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, 100676378);
+				NativeMethodInfoPtr_thVZIozAZbUmWgXnVOWkIsDmZkgL_Private_Virtual_Final_New_IEnumerator_1_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, false, "thVZIozAZbUmWgXnVOWkIsDmZkgL", "IEnumerator`1[TValue]");
 			}
 
 			private static readonly IntPtr nativeDictionaryFieldPtr;

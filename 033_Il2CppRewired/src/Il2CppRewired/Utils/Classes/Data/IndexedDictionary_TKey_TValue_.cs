@@ -3,6 +3,85 @@ using System;
 
 namespace Il2CppRewired.Utils.Classes.Data {
 	public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
+		private static readonly System.IntPtr NativeMethodInfoPtr_zUMepijVNdxDJxrvCBTERLmlyOZo_Private_Virtual_Final_New_Int32_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DmhGykimKXjfMMMwNdnFjiIgvqdlB_Private_Virtual_Final_New_Boolean_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GcMXDrGUENHRygmMNxhUkxebcCay_Private_Virtual_Final_New_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr_Field3;
+		private static readonly System.IntPtr NativeFieldInfoPtr_Field4;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_KeyComparer_Public_get_IEqualityComparer_1_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_KeyComparer_Public_set_Void_IEqualityComparer_1_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_ValueComparer_Public_set_Void_IEqualityComparer_1_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ContainsDuplicateKeys_Public_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_AllowDuplicateKeys_Public_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_ICollection_1_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_ICollection_1_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IDictionary_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TrimExcess_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RsJJjFtbWHzXCXpKMeuHWGbWBXQy_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_rPmSgpdgQKkLtRojWgLvhafXCTAx_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_avHDDGjbKyAoLfmqJILsWLPbyHzTB_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsInitialized;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsVersioned;
+		private static readonly System.IntPtr NativeFieldInfoPtr_Entries;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IndexMap;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsModified;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_AllowDuplicateKeys_Public_set_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IDictionary_2_TKey_TValue_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Item_Public_get_TValue_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetValue_Public_TValue_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryGetValue_Public_Virtual_Final_New_Boolean_TKey_byref_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetKeyAt_Public_TKey_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetEntry_Public_KeyValuePair_2_TKey_TValue_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetEntryAt_Public_KeyValuePair_2_TKey_TValue_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryGetEntry_Public_Boolean_TKey_byref_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetValue_Public_Void_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RemoveAt_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RemoveValue_Public_Void_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RemoveAll_Public_Int32_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_IndexOfKey_Public_Int32_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_IndexOfValue_Public_Int32_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ContainsKey_Public_Virtual_Final_New_Boolean_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ContainsValue_Public_Boolean_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CollectionAdd_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CollectionContains_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CollectionCopyTo_Private_Virtual_Final_New_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_CollectionIsReadOnly_Private_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CollectionRemove_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ItemByKey_Private_Virtual_Final_New_get_TValue_TKey_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_ItemByKey_Private_Virtual_Final_New_set_Void_TKey_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_ICollection_CopyTo_Private_Virtual_Final_New_Void_Array_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ListItem_Private_Virtual_Final_New_get_TValue_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ListIndexOf_Private_Virtual_Final_New_Int32_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ListContains_Private_Virtual_Final_New_Boolean_TValue_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ListCount_Private_Virtual_Final_New_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ObjectItem_Private_Virtual_Final_New_get_Object_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ObjectIndexOf_Private_Virtual_Final_New_Int32_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ObjectContains_Private_Virtual_Final_New_Boolean_Object_0;
+
 		/// <summary>
 		/// The static constructor binds the managed generic to its closed native type and caches
 		/// every field and method pointer once per TKey/TValue pair, so every instance and call
@@ -101,6 +180,12 @@ namespace Il2CppRewired.Utils.Classes.Data {
 			IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_get_ObjectItem_Private_Virtual_Final_New_get_Object_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, 100676330);
 			IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_ObjectIndexOf_Private_Virtual_Final_New_Int32_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, 100676331);
 			IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_ObjectContains_Private_Virtual_Final_New_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, 100676332);
+			NativeMethodInfoPtr_zUMepijVNdxDJxrvCBTERLmlyOZo_Private_Virtual_Final_New_Int32_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "zUMepijVNdxDJxrvCBTERLmlyOZo", "System.Int32", "System.Object");
+			NativeMethodInfoPtr_DmhGykimKXjfMMMwNdnFjiIgvqdlB_Private_Virtual_Final_New_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "DmhGykimKXjfMMMwNdnFjiIgvqdlB", "System.Boolean", "System.Object");
+			NativeMethodInfoPtr_GcMXDrGUENHRygmMNxhUkxebcCay_Private_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "GcMXDrGUENHRygmMNxhUkxebcCay", "System.Int32");
+			NativeMethodInfoPtr_RsJJjFtbWHzXCXpKMeuHWGbWBXQy_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "RsJJjFtbWHzXCXpKMeuHWGbWBXQy", "System.Void", "KeyValuePair`2[TKey,TValue]");
+			NativeMethodInfoPtr_rPmSgpdgQKkLtRojWgLvhafXCTAx_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "rPmSgpdgQKkLtRojWgLvhafXCTAx", "System.Boolean", "KeyValuePair`2[TKey,TValue]");
+			NativeMethodInfoPtr_avHDDGjbKyAoLfmqJILsWLPbyHzTB_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "avHDDGjbKyAoLfmqJILsWLPbyHzTB", "System.Boolean", "KeyValuePair`2[TKey,TValue]");
 		}
 
 		/// <summary>

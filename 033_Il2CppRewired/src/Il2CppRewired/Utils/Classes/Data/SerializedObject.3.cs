@@ -38,14 +38,14 @@ namespace Il2CppRewired.Utils.Classes.Data
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_IxoBqzEMYXrSXulbNkPQgYShZYCvA);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_Metadata);
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializedObject.XmlInfo>(intPtr2);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_IxoBqzEMYXrSXulbNkPQgYShZYCvA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_Metadata), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -68,7 +68,7 @@ namespace Il2CppRewired.Utils.Classes.Data
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_DACIrtfBTenFaoSkcLCSYVGuKwjeA);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ContainerKind);
                 // The kind is an unmanaged value stored inline, so it is read and written directly
                 // with no barrier and no null check.
                 return *(SerializedObject.ObjectType*)((void*)intPtr);
@@ -76,7 +76,7 @@ namespace Il2CppRewired.Utils.Classes.Data
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(SerializedObject.ObjectType*)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_DACIrtfBTenFaoSkcLCSYVGuKwjeA))) = value;
+                *(SerializedObject.ObjectType*)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ContainerKind))) = value;
             }
         }
 
@@ -87,7 +87,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 IntPtr intPtr;
                 // Static native fields have no instance address, so the value is copied out
                 // through the runtime into this local before being wrapped.
-                IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_VpaPJLpYhSYoJsTFiHrwjRPDeRGl, &intPtr);
+                IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_FieldInfoCache, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 // A zero static slot means the shared cache has not been created, and null is
                 // returned rather than an empty dictionary.
@@ -97,7 +97,7 @@ namespace Il2CppRewired.Utils.Classes.Data
             {
                 // Writes the shared cache for every instance; passing null clears it, and the
                 // runtime performs the store, so no explicit write barrier is used here.
-                IL2CPP.il2cpp_field_static_set_value(SerializedObject.NativeFieldInfoPtr_VpaPJLpYhSYoJsTFiHrwjRPDeRGl, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(SerializedObject.NativeFieldInfoPtr_FieldInfoCache, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -106,7 +106,7 @@ namespace Il2CppRewired.Utils.Classes.Data
             get
             {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_YpjUrroboETtbWnTqJPTUKmTgevbA, &intPtr);
+                IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_PropertyInfoCache, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Reflection.PropertyInfo>>>(intPtr2);
             }
@@ -114,7 +114,7 @@ namespace Il2CppRewired.Utils.Classes.Data
             {
                 // Like the field cache setter, this replaces the one shared dictionary seen by all
                 // instances.
-                IL2CPP.il2cpp_field_static_set_value(SerializedObject.NativeFieldInfoPtr_YpjUrroboETtbWnTqJPTUKmTgevbA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(SerializedObject.NativeFieldInfoPtr_PropertyInfoCache, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -355,6 +355,8 @@ namespace Il2CppRewired.Utils.Classes.Data
 
         public partial class XmlInfo : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_attributes_Public_get_List_1_oJHDRzAtXKnwfdsseCCuHcTJyEqGB_0;
+
             /// <summary>
             /// Only the handles are resolved here; the attribute list, getter, constructor and
             /// ToString wrappers that use them live in another part of this partial class.
@@ -369,6 +371,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 SerializedObject.XmlInfo.NativeMethodInfoPtr_get_attributes_Public_get_List_1_XmlAttribute_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializedObject.XmlInfo>.NativeClassPtr, 100676648);
                 SerializedObject.XmlInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializedObject.XmlInfo>.NativeClassPtr, 100676649);
                 SerializedObject.XmlInfo.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializedObject.XmlInfo>.NativeClassPtr, 100676650);
+                NativeMethodInfoPtr_get_attributes_Public_get_List_1_oJHDRzAtXKnwfdsseCCuHcTJyEqGB_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<XmlInfo>.NativeClassPtr, false, "get_attributes", "List`1[oJHDRzAtXKnwfdsseCCuHcTJyEqGB]");
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_AttributeList;

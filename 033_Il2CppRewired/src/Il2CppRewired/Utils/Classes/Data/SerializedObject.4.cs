@@ -177,7 +177,7 @@ public sealed partial class SerializedObject : Il2CppSystem.Object
 			{
 				// Reads the backing field directly and bypasses the native getter used by the
 				// attributes property.
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eXqviTmvLnNUdmLvlMrNFfzpISxl);
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttributeList);
 				IntPtr value = *(IntPtr*)(void*)field;
 				// A zero reference becomes null. Otherwise the pool supplies the wrapper for that
 				// native list.
@@ -187,7 +187,7 @@ public sealed partial class SerializedObject : Il2CppSystem.Object
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A null value stores a zero reference, which clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eXqviTmvLnNUdmLvlMrNFfzpISxl), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttributeList), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

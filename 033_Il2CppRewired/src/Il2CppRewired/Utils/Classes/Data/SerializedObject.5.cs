@@ -67,9 +67,6 @@ namespace Il2CppRewired.Utils.Classes.Data
                     IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (System.IntPtr)((byte*)objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pairs)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
             // Constructors
             public Enumerator(System.IntPtr pointer) : base(pointer)
@@ -101,7 +98,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
-            public unsafe Il2CppSystem.Object Current
+            public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 660549, XrefRangeEnd = 660552, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

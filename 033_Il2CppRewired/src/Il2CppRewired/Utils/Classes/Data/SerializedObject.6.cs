@@ -11,6 +11,20 @@ namespace Il2CppRewired.Utils.Classes.Data
         {
             public partial class Node : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_WSdFEiKKsSZZwSfGXNLqnGiuzMfCA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_TBQNwcYIqnRmiseDJDajEpcEkoFJ;
+                private static readonly System.IntPtr NativeFieldInfoPtr_kCfqHnATdyCafrUVQbabgUXOQloS;
+                private static readonly System.IntPtr NativeFieldInfoPtr_YuZVdABLmqobGrcyDtyvqQxRfpSn;
+                private static readonly System.IntPtr NativeMethodInfoPtr_OHjfcOwXVqniKrGFkaYREDkGAzJjA_Public_get_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_hXADIHIKYShKgdgkmNEfbMxiZNBbB_Public_get_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_sNJVXMUspUVtKqtMNAjYwCczjJgd_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_FzwapeGGbuqhhSFejeOvuOXuqwffA_Public_Void_sNJVXMUspUVtKqtMNAjYwCczjJgd_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_mwhMGDfwWayXlEUNdHuWqyoPTVOC_Public_Void_String_String_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_WPdFWAfJObbJHFDmzGAlnGZNKbwHA_Public_Boolean_String_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_gDGAVDqPiRdqvdKxedsKzUlYaSvj_Public_Object_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_rmElDLOFbJCIywcHIIiCcRmdmWIX_Public_Virtual_String_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_IqPVOSHKQGPuwrgwqxUZgnbctrAh_Private_String_String_Int32_0;
+
                 static Node()
                 {
                     // The native class is found as a nested type of Hierarchy, so Hierarchy's

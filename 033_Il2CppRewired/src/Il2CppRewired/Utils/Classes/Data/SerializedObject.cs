@@ -1,5 +1,13 @@
 namespace Il2CppRewired.Utils.Classes.Data {
     public sealed partial class SerializedObject : Il2CppSystem.Object {
+        private static readonly System.IntPtr NativeMethodInfoPtr_XuYwYbWaDrAssHvmXvfJHetsMGYeA_Private_Void_XmlWriter_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BETcERFUKnKqOHwJHlsAekIHqCeA_Private_Void_XmlWriter_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TKbhMYQdrVeBkANvnyBranfTwoaEA_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ydDmcYalzKSEzefOcRVAxCiGGzchA_Private_Virtual_Final_New_Void_XmlWriter_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_gkgVBlSJypPcJyUfhjhDjiIMWmhN_Private_Virtual_Final_New_Void_StringBuilder_Action_2_StringBuilder_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HPMrSRLGUSzAmUifoPATDtddIewQ_Private_Virtual_Final_New_Void_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_sfFEABRPXYfvSgHWhExCRaYfAzvvA_Private_Virtual_Final_New_Void_String_Object_0;
+
         /// <summary>
         /// Binds the native class once per process, before any instance or member of this wrapper
         /// is used. Every later native call depends on the pointers filled in here, so the class
@@ -78,6 +86,13 @@ namespace Il2CppRewired.Utils.Classes.Data {
             SerializedObject.NativeMethodInfoPtr_TryConvertSerializedObject_Private_Static_Boolean_Type_SerializedObject_byref_Object_NumberStyles_CultureInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, 100676640);
             SerializedObject.NativeMethodInfoPtr_FromJson_Public_Static_SerializedObject_Type_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, 100676641);
             SerializedObject.NativeMethodInfoPtr_FromXml_Public_Static_SerializedObject_Type_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, 100676642);
+            NativeMethodInfoPtr_XuYwYbWaDrAssHvmXvfJHetsMGYeA_Private_Void_XmlWriter_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, false, "XuYwYbWaDrAssHvmXvfJHetsMGYeA", "System.Void", "XmlWriter");
+            NativeMethodInfoPtr_BETcERFUKnKqOHwJHlsAekIHqCeA_Private_Void_XmlWriter_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, false, "BETcERFUKnKqOHwJHlsAekIHqCeA", "System.Void", "XmlWriter");
+            NativeMethodInfoPtr_TKbhMYQdrVeBkANvnyBranfTwoaEA_Private_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, false, "TKbhMYQdrVeBkANvnyBranfTwoaEA", "System.Boolean");
+            NativeMethodInfoPtr_ydDmcYalzKSEzefOcRVAxCiGGzchA_Private_Virtual_Final_New_Void_XmlWriter_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, false, "ydDmcYalzKSEzefOcRVAxCiGGzchA", "System.Void", "XmlWriter");
+            NativeMethodInfoPtr_gkgVBlSJypPcJyUfhjhDjiIMWmhN_Private_Virtual_Final_New_Void_StringBuilder_Action_2_StringBuilder_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, false, "gkgVBlSJypPcJyUfhjhDjiIMWmhN", "System.Void", "StringBuilder", "Action`2[StringBuilder,Object]");
+            NativeMethodInfoPtr_HPMrSRLGUSzAmUifoPATDtddIewQ_Private_Virtual_Final_New_Void_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, false, "HPMrSRLGUSzAmUifoPATDtddIewQ", "System.Void", "System.Object");
+            NativeMethodInfoPtr_sfFEABRPXYfvSgHWhExCRaYfAzvvA_Private_Virtual_Final_New_Void_String_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, false, "sfFEABRPXYfvSgHWhExCRaYfAzvvA", "System.Void", "System.String", "System.Object");
         }
         
         /// <summary>

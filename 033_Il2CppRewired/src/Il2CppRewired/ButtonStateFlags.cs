@@ -1,0 +1,7 @@
+namespace Il2CppRewired
+{
+    [System.Flags]
+    public enum ButtonStateFlags
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Il2CppRewired.Config
+{
+    [System.Flags]
+    public enum LogLevelFlags
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppRewired
+{
+    public class ControllerPollingInfo : Il2CppSystem.Object
+    {
+        static ControllerPollingInfo()
+        {
+            Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerPollingInfo");
+        }
+
+        public ControllerPollingInfo(IntPtr pointer) : base(pointer) { }
+    }
+}

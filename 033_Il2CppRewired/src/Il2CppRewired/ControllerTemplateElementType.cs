@@ -1,0 +1,8 @@
+namespace Il2CppRewired
+{
+    public enum ControllerTemplateElementType
+    {
+        Axis,
+        Button
+    }
+}

@@ -1,0 +1,6 @@
+namespace Il2CppRewired
+{
+    public enum DeadZone2DType
+    {
+    }
+}

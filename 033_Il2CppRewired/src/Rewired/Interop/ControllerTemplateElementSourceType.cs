@@ -1,0 +1,9 @@
+namespace Rewired.Interop
+{
+    public enum ControllerTemplateElementSourceType
+    {
+        None,
+        Axis,
+        Button
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace Rewired.Interop
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct LocalizationId
+    {
+    }
+}

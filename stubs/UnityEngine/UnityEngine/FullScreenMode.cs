@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.CoreModule's FullScreenMode.
+namespace UnityEngine
+{
+    public enum FullScreenMode
+    {
+    }
+}

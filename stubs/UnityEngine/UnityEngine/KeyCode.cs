@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.InputLegacyModule's KeyCode.
+namespace UnityEngine
+{
+    public enum KeyCode
+    {
+    }
+}
