@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.UI.Button (UnityEngine.UI interop).
+using System;
+
+namespace UnityEngine.UI
+{
+    public class Button : Selectable
+    {
+        public Button(IntPtr pointer) : base(pointer) { }
+    }
+}
