@@ -42,6 +42,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public static implicit operator T[](Il2CppArrayBase<T> il2CppArray) => il2CppArray?.ToArray();
+
+        /// <summary>Wraps a native array of T in the array wrapper that fits T: struct, string or reference.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero)
+                return null;
+            if (typeof(T) == typeof(string))
+                return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+            Type array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
+        }
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
@@ -51,7 +62,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppStructArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] arr) : this(arr.Length)
+        public Il2CppStructArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
@@ -81,7 +92,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppReferenceArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+        public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
@@ -112,7 +123,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppStringArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<string>.NativeClassPtr, size, IntPtr.Size)) { }
 
-        public Il2CppStringArray(string[] arr) : this(arr.Length)
+        public Il2CppStringArray(string[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
