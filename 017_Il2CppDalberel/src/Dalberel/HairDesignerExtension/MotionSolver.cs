@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
-namespace Dalberel.HairDesignerExtension
+namespace Il2CppDalberel.HairDesignerExtension
 {
     public partial class MotionSolver
     {

@@ -15,6 +15,12 @@ public partial class HairDesignerGeneratorLongHairBase
 {
 	public sealed partial class __c__DisplayClass48_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_strandId;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__GenerateMeshFromCollection_b__0_Internal_Boolean_StrandMesh_0;
+
 		[CallerCount(287)]
 		[CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass48_0()
