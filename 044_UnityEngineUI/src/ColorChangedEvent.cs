@@ -12,4 +12,9 @@ public class ColorChangedEvent : UnityEvent<Color>
 	public ColorChangedEvent()
 	{
 	}
+
+	public ColorChangedEvent(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

@@ -14,6 +14,13 @@ public static class MenuExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetMenu_Public_Static_Menu_GameObject_0;
 
+    static MenuExtensions()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UnityUIExtensions.dll", "UnityEngine.UI.Extensions", "MenuExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_GetMenu_Public_Static_Menu_GameObject_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetMenu", "UnityEngine.UI.Extensions.Menu", "UnityEngine.GameObject");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1262344, XrefRangeEnd = 1262348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe Menu GetMenu(this GameObject go)

@@ -518,7 +518,7 @@ namespace UnityEngine.UI.Extensions
             /// Calls the generic IEnumerator&lt;object&gt;.Current getter. This reads whatever the
             /// last MoveNext stored and does not advance the iterator.
             /// </summary>
-            public unsafe Il2CppSystem.Object ag
+            public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
             {
                 [CallerCount(0)]
                 get
@@ -537,9 +537,10 @@ namespace UnityEngine.UI.Extensions
 
             /// <summary>
             /// Calls the non-generic IEnumerator.Current getter. It returns the same stored value
-            /// as ag, reached through the other interface.
+            /// as System_Collections_Generic_IEnumerator_System_Object__Current, reached through the
+            /// other interface.
             /// </summary>
-            public unsafe Il2CppSystem.Object ah
+            public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
             {
                 [CallerCount(0)]
                 get

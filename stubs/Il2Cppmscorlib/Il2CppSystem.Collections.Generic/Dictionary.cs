@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (Il2Cppmscorlib interop).
+// Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (Il2Cppmscorlib interop): the native dictionary class.
 using System;
 
 namespace Il2CppSystem.Collections.Generic

@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem
 {
-    public sealed class AsyncCallback : MulticastDelegate
+    public class AsyncCallback : Il2CppSystem.MulticastDelegate
     {
         public AsyncCallback(IntPtr pointer) : base(pointer) { }
     }

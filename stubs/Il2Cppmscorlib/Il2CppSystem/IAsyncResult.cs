@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem
 {
-    public class IAsyncResult : Object
+    public class IAsyncResult : Il2CppSystem.Object
     {
         public IAsyncResult(IntPtr pointer) : base(pointer) { }
     }

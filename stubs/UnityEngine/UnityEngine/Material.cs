@@ -6,5 +6,9 @@ namespace UnityEngine
     public class Material : Object
     {
         public Material(IntPtr pointer) : base(pointer) { }
+
+        private readonly System.Collections.Generic.Dictionary<string, Color> colors = new();
+
+        public void SetColor(string name, Color value) => colors[name] = value;
     }
 }

@@ -6,5 +6,7 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public Renderer(IntPtr pointer) : base(pointer) { }
+
+        public Material material { get; set; }
     }
 }

@@ -1,0 +1,7 @@
+namespace UnityEngine.UI.Extensions;
+
+public enum ScrollDirection
+{
+    Vertical = 0,
+    Horizontal = 1
+}
