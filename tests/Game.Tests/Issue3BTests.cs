@@ -3,9 +3,12 @@ using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2Cppch.zentafen.Combine;
+using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Controls;
+using UnityEngine.UI.Extensions;
+using UnityEngine.UI.Extensions.ColorPicker;
 using UnityEngine.XR.Management;
 using UnityEngine.XR.OpenXR.Features.ConformanceAutomation;
 using Xunit;
@@ -82,6 +85,43 @@ namespace Game.Tests
 
             Assert.Equal(keys.Pointer, keyboard.m_Keys.Pointer);
             Assert.Same(key, keyboard.m_Keys[0]);
+        }
+        // 044: the menu lookup reaches the native static method with the game object.
+        [Fact]
+        public void MenuLookupReachesNativeStatic()
+        {
+            var go = new GameObject("Menu");
+
+            go.GetMenu();
+
+            NativeCall call = LastCall("MenuExtensions.GetMenu");
+            Assert.Equal("UnityEngine.UI.Extensions.MenuExtensions", call.ClassName);
+            Assert.StartsWith("GetMenu(", call.MethodName);
+            Assert.Equal(new object[] { go.Pointer }, call.Arguments);
+        }
+
+        // 044: a colour label's channel is stored in the native component and read back.
+        [Fact]
+        public void ColorLabelChannelReachesNativeMemory()
+        {
+            var label = new ColorLabel(NativeRuntime.NewObject(Il2CppClassPointerStore<ColorLabel>.NativeClassPtr));
+
+            label.type = ColorValues.Saturation;
+
+            Assert.Equal(ColorValues.Saturation, label.type);
+        }
+
+        // 044: the segment iterator's non-generic Current reaches its own native getter.
+        [Fact]
+        public void SegmentIteratorCurrentReachesNativeGetter()
+        {
+            var iterator = new Segment._DelayedInit_d__14(NativeRuntime.NewObject(Il2CppClassPointerStore<Segment._DelayedInit_d__14>.NativeClassPtr));
+
+            _ = iterator.System_Collections_IEnumerator_Current;
+
+            NativeCall call = NativeRuntime.Calls.Last();
+            Assert.Equal("UnityEngine.UI.Extensions.Segment/<DelayedInit>d__14", call.ClassName);
+            Assert.Equal(iterator.Pointer, call.Instance);
         }
     }
 }
