@@ -12,7 +12,7 @@ namespace Il2Cpp;
 /// below is a handle into the native class for one field or method, and all of them are filled once
 /// by the static constructor.
 /// </summary>
-public class TownIntro : EntityEventListener<IIntroState>
+public partial class TownIntro : EntityEventListener<IIntroState>
 {
 	/// <summary>
 	/// The field handles follow the native field order; each one is only an offset handle and holds
@@ -270,6 +270,8 @@ public class TownIntro : EntityEventListener<IIntroState>
 		// constructor that calls it is shown.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669745);
 	}
+
+	public TownIntro(IntPtr pointer) : base(pointer) { }
 
 	/// <summary>
 	/// CallerCount(0) means the scan found no native callers; Attached is reached through the
