@@ -99,8 +99,19 @@ namespace Il2CppInterop.Runtime
             Type type = typeof(T);
             if (type.IsPrimitive || type == typeof(string) || type == typeof(object))
                 nativeClassPtr = NativeRuntime.Class("mscorlib.dll", "System", type == typeof(object) ? "Object" : type.Name);
+            else if (ArrayElementOf(type) is Type element)
+                nativeClassPtr = NativeRuntime.Class("mscorlib.dll", "", NativeRuntime.NameOf((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(element).GetProperty(nameof(NativeClassPtr)).GetValue(null)) + "[]");
             else if (!type.IsGenericParameter)
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+        }
+
+        /// <summary>The element type of an array wrapper (the native array class is that of its element), or null.</summary>
+        private static Type ArrayElementOf(Type type)
+        {
+            for (Type t = type; t != null; t = t.BaseType)
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(InteropTypes.Arrays.Il2CppArrayBase<>))
+                    return t.GetGenericArguments()[0];
+            return null;
         }
 
         public static IntPtr NativeClassPtr

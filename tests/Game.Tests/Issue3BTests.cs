@@ -123,5 +123,18 @@ namespace Game.Tests
             Assert.Equal("UnityEngine.UI.Extensions.Segment/<DelayedInit>d__14", call.ClassName);
             Assert.Equal(iterator.Pointer, call.Instance);
         }
+        // 044: a cell group over an array of items passes the array to its native UpdateContent.
+        [Fact]
+        public void CellGroupPassesItemArray()
+        {
+            var group = new FancyCellGroup<FancyScrollRectContext, FancyScrollRectContext>(NativeRuntime.NewObject(Il2CppClassPointerStore<FancyCellGroup<FancyScrollRectContext, FancyScrollRectContext>>.NativeClassPtr));
+            var items = new Il2CppReferenceArray<FancyScrollRectContext>(2);
+
+            group.UpdateContent(items);
+
+            NativeCall call = LastCall("FancyCellGroup`2.UpdateContent");
+            Assert.Equal("UnityEngine.UI.Extensions.FancyCellGroup`2<UnityEngine.UI.Extensions.FancyScrollRectContext,UnityEngine.UI.Extensions.FancyScrollRectContext>", call.ClassName);
+            Assert.Equal(new object[] { items.Pointer }, call.Arguments);
+        }
     }
 }
