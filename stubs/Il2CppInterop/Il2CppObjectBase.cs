@@ -102,7 +102,16 @@ namespace Il2CppInterop.Runtime
             else if (ArrayElementOf(type) is Type element)
                 nativeClassPtr = NativeRuntime.Class("mscorlib.dll", "", NativeRuntime.NameOf((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(element).GetProperty(nameof(NativeClassPtr)).GetValue(null)) + "[]");
             else if (!type.IsGenericParameter)
+            {
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+                // Stand-ins declared without a class lookup (the engine and mscorlib wrappers in stubs/)
+                // stand for the native class of their own name, Il2Cpp prefix dropped as the interop adds it.
+                if (nativeClassPtr == IntPtr.Zero && !type.IsGenericType && typeof(Il2CppObjectBase).IsAssignableFrom(type))
+                {
+                    string ns = type.Namespace ?? "";
+                    NativeClassPtr = NativeRuntime.Class(type.Assembly.GetName().Name + ".dll", ns.StartsWith("Il2Cpp") ? ns.Substring(6) : ns, type.Name);
+                }
+            }
         }
 
         /// <summary>The element type of an array wrapper (the native array class is that of its element), or null.</summary>

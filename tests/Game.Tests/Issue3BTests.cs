@@ -37,6 +37,18 @@ namespace Game.Tests
             Assert.Equal(new object[] { target.Pointer, source.Pointer }, call.Arguments);
         }
 
+        // 037: the mesh combiner's cached material selector, a delegate over an engine type, is kept in a native static field.
+        [Fact]
+        public void MeshCombinerSelectorStaticFieldRoundTrips()
+        {
+            EasyCombine.RendererPropertySelector<UnityEngine.Material> selector = (Func<UnityEngine.Renderer, UnityEngine.Material>)(renderer => renderer.material);
+
+            EasyCombine.field_Private_Static_RendererPropertySelector_1_Material_0 = selector;
+
+            Assert.Same(selector, EasyCombine.field_Private_Static_RendererPropertySelector_1_Material_0);
+            Assert.NotEqual(IntPtr.Zero, selector.Pointer);
+        }
+
         // 029: a closure of AddressablesImpl resolves under its outer class; its constructor and captured key reach native memory.
         [Fact]
         public void AddressablesClosureResolvesUnderOuterClass()
