@@ -3,8 +3,10 @@ using System;
 
 namespace UnityEngine.Events
 {
-    public class UnityEventBase : Il2CppSystem.Object
+    public abstract class UnityEventBase : Il2CppSystem.Object
     {
         public UnityEventBase(IntPtr pointer) : base(pointer) { }
+
+        public UnityEventBase() { }
     }
 }

@@ -1,10 +1,14 @@
-// Stand-in for UnityEngine.Serialization.FormerlySerializedAsAttribute (UnityEngine.CoreModule interop).
+// Stand-in for UnityEngine.Serialization.FormerlySerializedAsAttribute (UnityEngine.CoreModule): names a field's
+// earlier serialized name; no effect here.
 using System;
 
 namespace UnityEngine.Serialization
 {
-    public class FormerlySerializedAsAttribute : Il2CppSystem.Attribute
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+    public class FormerlySerializedAsAttribute : Attribute
     {
-        public FormerlySerializedAsAttribute(IntPtr pointer) : base(pointer) { }
+        public FormerlySerializedAsAttribute(string oldName) => this.oldName = oldName;
+
+        public string oldName { get; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Button (UnityEngine.UI interop).
+// Stand-in for UnityEngine.UI.Button (UnityEngine.UI interop, no part holds it).
 using System;
 
 namespace UnityEngine.UI
@@ -6,5 +6,7 @@ namespace UnityEngine.UI
     public class Button : Selectable
     {
         public Button(IntPtr pointer) : base(pointer) { }
+
+        public Button() { }
     }
 }
