@@ -13,6 +13,9 @@ namespace Il2CppSystem
         public Object() { }
 
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        // The wrappers of native Finalize methods override or hide this (as the interop of mscorlib declares it).
+        public virtual void Finalize() { }
     }
 
     public class ValueType : Object
