@@ -52,7 +52,7 @@ public class CodeSnippetTypeMember : CodeTypeMember
     {
         System.IntPtr exception;
         void** param = stackalloc void*[1];
-        *param = IL2CPP.ManagedStringToIl2Cpp(text);
+        *param = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -81,7 +81,7 @@ public class CodeSnippetTypeMember : CodeTypeMember
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception;
             void** param = stackalloc void*[1];
-            *param = IL2CPP.ManagedStringToIl2Cpp(value);
+            *param = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

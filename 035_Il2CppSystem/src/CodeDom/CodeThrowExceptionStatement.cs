@@ -50,7 +50,7 @@ public class CodeThrowExceptionStatement : CodeStatement
     {
         System.IntPtr exception;
         void** param = stackalloc void*[1];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(toThrow);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(toThrow);
         // Runs the native constructor with the expression pointer as its only argument.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -79,7 +79,7 @@ public class CodeThrowExceptionStatement : CodeStatement
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception;
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ToThrow_Public_set_Void_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -15,7 +15,7 @@ namespace Il2CppSystem.Diagnostics;
 /// This is a sealed managed proxy: every member forwards to the native System.Diagnostics.Trace in
 /// System.dll. It keeps no trace state of its own.
 /// </summary>
-public sealed class Trace : Il2CppSystem.Object
+public sealed unsafe class Trace : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_correlationManager;
 

@@ -83,6 +83,28 @@ public partial class Win32IPAddressCollection : IPAddressCollection
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe Win32IPAddressCollection(Il2CppStructArray<IntPtr> heads)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Win32IPAddressCollection>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(heads);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe Win32IPAddressCollection(Il2CppReferenceArray<Win32_IP_ADDR_STRING> al)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Win32IPAddressCollection>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(al);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Win32_IP_ADDR_STRING_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Copies the managed array into a new native struct array and hands it to the array-taking
 	/// overload.

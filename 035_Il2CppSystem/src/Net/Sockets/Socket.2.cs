@@ -4,6 +4,14 @@ public partial class Socket : Il2CppSystem.Object
 {
 	public sealed partial class SendFileHandler : Il2CppSystem.MulticastDelegate
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+		
+		private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_TransmitFileOptions_0;
+		
+		private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_TransmitFileOptions_AsyncCallback_Object_0;
+		
+		private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+		
 		static SendFileHandler()
 		{
 			// Each handle below is looked up from this class pointer, so the class pointer has to
@@ -464,5 +472,83 @@ public partial class Socket : Il2CppSystem.Object
 		private static readonly System.IntPtr NativeMethodInfoPtr___cctor_b__367_16_Internal_Void_IOAsyncResult_0;
 		
 		private static readonly System.IntPtr NativeMethodInfoPtr___cctor_b__367_17_Internal_Void_IAsyncResult_0;
+		
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__7_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__7_0");
+			NativeFieldInfoPtr___9__8_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__8_0");
+			NativeFieldInfoPtr___9__9_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__9_0");
+			NativeFieldInfoPtr___9__10_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__10_0");
+			NativeFieldInfoPtr___9__11_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__11_0");
+			NativeFieldInfoPtr___9__12_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__12_0");
+			NativeFieldInfoPtr___9__14_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__14_0");
+			NativeFieldInfoPtr___9__14_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__14_1");
+			NativeFieldInfoPtr___9__15_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__15_0");
+			NativeFieldInfoPtr___9__15_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__15_1");
+			NativeFieldInfoPtr___9__17_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__17_0");
+			NativeFieldInfoPtr___9__18_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__18_0");
+			NativeFieldInfoPtr___9__19_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__19_0");
+			NativeFieldInfoPtr___9__21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__21_0");
+			NativeFieldInfoPtr___9__21_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__21_1");
+			NativeFieldInfoPtr___9__22_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__22_0");
+			NativeFieldInfoPtr___9__22_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__22_1");
+			NativeFieldInfoPtr___9__23_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__23_0");
+			NativeFieldInfoPtr___9__23_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__23_1");
+			NativeFieldInfoPtr___9__25_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_0");
+			NativeFieldInfoPtr___9__26_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_0");
+			NativeFieldInfoPtr___9__34_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__34_0");
+			NativeFieldInfoPtr___9__295_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__295_0");
+			NativeFieldInfoPtr___9__297_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__297_0");
+			NativeFieldInfoPtr___9__308_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__308_0");
+			NativeFieldInfoPtr___9__310_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__310_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__AcceptAsync_b__7_0_Internal_CachedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AcceptAsync>b__7_0", "System.Net.Sockets.Socket/CachedEventArgs");
+			NativeMethodInfoPtr__AcceptAsyncApm_b__8_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AcceptAsyncApm>b__8_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ConnectAsync_b__9_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ConnectAsync>b__9_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ConnectAsync_b__10_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ConnectAsync>b__10_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ConnectAsync_b__11_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ConnectAsync>b__11_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ConnectAsync_b__12_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ConnectAsync>b__12_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ReceiveAsync_b__14_0_Internal_CachedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ReceiveAsync>b__14_0", "System.Net.Sockets.Socket/CachedEventArgs");
+			NativeMethodInfoPtr__ReceiveAsync_b__14_1_Internal_AwaitableSocketAsyncEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ReceiveAsync>b__14_1", "System.Net.Sockets.Socket/AwaitableSocketAsyncEventArgs");
+			NativeMethodInfoPtr__ReceiveAsyncApm_b__15_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ReceiveAsyncApm>b__15_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ReceiveAsyncApm_b__15_1_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ReceiveAsyncApm>b__15_1", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ReceiveAsyncApm_b__17_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ReceiveAsyncApm>b__17_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ReceiveFromAsync_b__18_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ReceiveFromAsync>b__18_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__ReceiveMessageFromAsync_b__19_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ReceiveMessageFromAsync>b__19_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__SendAsync_b__21_0_Internal_CachedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsync>b__21_0", "System.Net.Sockets.Socket/CachedEventArgs");
+			NativeMethodInfoPtr__SendAsync_b__21_1_Internal_AwaitableSocketAsyncEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsync>b__21_1", "System.Net.Sockets.Socket/AwaitableSocketAsyncEventArgs");
+			NativeMethodInfoPtr__SendAsyncForNetworkStream_b__22_0_Internal_CachedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsyncForNetworkStream>b__22_0", "System.Net.Sockets.Socket/CachedEventArgs");
+			NativeMethodInfoPtr__SendAsyncForNetworkStream_b__22_1_Internal_AwaitableSocketAsyncEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsyncForNetworkStream>b__22_1", "System.Net.Sockets.Socket/AwaitableSocketAsyncEventArgs");
+			NativeMethodInfoPtr__SendAsyncApm_b__23_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsyncApm>b__23_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__SendAsyncApm_b__23_1_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsyncApm>b__23_1", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__SendAsyncApm_b__25_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsyncApm>b__25_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__SendToAsync_b__26_0_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendToAsync>b__26_0", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr__RentSocketAsyncEventArgs_b__34_0_Internal_CachedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RentSocketAsyncEventArgs>b__34_0", "System.Net.Sockets.Socket/CachedEventArgs");
+			NativeMethodInfoPtr__SendAsync_b__295_0_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendAsync>b__295_0", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr__BeginSend_b__297_0_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginSend>b__297_0", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr__SendToAsync_b__308_0_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SendToAsync>b__308_0", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr__BeginSendTo_b__310_0_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginSendTo>b__310_0", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_0_Internal_Void_Object_SocketAsyncEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_0", "System.Void", "System.Object", "System.Net.Sockets.SocketAsyncEventArgs");
+			NativeMethodInfoPtr___cctor_b__367_1_Internal_Void_Object_SocketAsyncEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_1", "System.Void", "System.Object", "System.Net.Sockets.SocketAsyncEventArgs");
+			NativeMethodInfoPtr___cctor_b__367_2_Internal_Void_Object_SocketAsyncEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_2", "System.Void", "System.Object", "System.Net.Sockets.SocketAsyncEventArgs");
+			NativeMethodInfoPtr___cctor_b__367_3_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_3", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_4_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_4", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_5_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_5", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_6_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_6", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_7_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_7", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_8_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_8", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_9_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_9", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_10_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_10", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_11_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_11", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_12_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_12", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_13_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_13", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_14_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_14", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_15_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_15", "System.Void", "System.IAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_16_Internal_Void_IOAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_16", "System.Void", "System.IOAsyncResult");
+			NativeMethodInfoPtr___cctor_b__367_17_Internal_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__367_17", "System.Void", "System.IAsyncResult");
+		}
 	}
 }

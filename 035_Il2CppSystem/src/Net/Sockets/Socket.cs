@@ -393,4 +393,95 @@ public partial class Socket : Il2CppSystem.Object
 			return *(short*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
 		}
 	}
+
+	// Pointers
+
+	private static readonly nint NativeMethodInfoPtr_AcceptAsyncApm_Private_Task_1_Socket_Socket_0;
+
+	private static readonly nint NativeMethodInfoPtr_AcceptAsync_Internal_Task_1_Socket_Socket_0;
+
+	private static readonly nint NativeMethodInfoPtr_CompleteAccept_Private_Static_Void_Socket_TaskSocketAsyncEventArgs_1_Socket_0;
+
+	private static readonly nint NativeMethodInfoPtr_ConnectAsync_Internal_Task_EndPoint_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisposeCachedTaskSocketAsyncEventArgs_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ReturnSocketAsyncEventArgs_Private_Void_TaskSocketAsyncEventArgs_1_Socket_0;
+
+	private static readonly nint NativeMethodInfoPtr_ValidateBuffer_Private_Static_Void_ArraySegment_1_Byte_0;
+
+	private static readonly nint NativeMethodInfoPtr_ValidateBuffersList_Private_Static_Void_IList_1_ArraySegment_1_Byte_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_AddressFamily_Public_get_AddressFamily_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ExclusiveAddressUse_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Handle_Public_get_IntPtr_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LegacySupportsIPv6_Internal_Static_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LingerState_Public_get_LingerOption_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_OSSupportsIPv4_Public_Static_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_OSSupportsIPv6_Public_Static_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ProtocolType_Public_get_ProtocolType_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ReceiveBufferSize_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ReceiveTimeout_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SendBufferSize_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SendTimeout_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SocketType_Public_get_SocketType_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SupportsIPv4_Public_Static_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SupportsIPv6_Public_Static_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Ttl_Public_get_Int16_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UseOnlyOverlappedIO_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_LingerState_Public_set_Void_LingerOption_0;
+
+	static Socket()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.dll", "System.Net.Sockets", "Socket");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr);
+		NativeMethodInfoPtr_AcceptAsyncApm_Private_Task_1_Socket_Socket_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "AcceptAsyncApm", "System.Threading.Tasks.Task<System.Net.Sockets.Socket>", "System.Net.Sockets.Socket");
+		NativeMethodInfoPtr_AcceptAsync_Internal_Task_1_Socket_Socket_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "AcceptAsync", "System.Threading.Tasks.Task<System.Net.Sockets.Socket>", "System.Net.Sockets.Socket");
+		NativeMethodInfoPtr_CompleteAccept_Private_Static_Void_Socket_TaskSocketAsyncEventArgs_1_Socket_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "CompleteAccept", "System.Void", "System.Net.Sockets.Socket", "System.Net.Sockets.Socket/TaskSocketAsyncEventArgs<System.Net.Sockets.Socket>");
+		NativeMethodInfoPtr_ConnectAsync_Internal_Task_EndPoint_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "ConnectAsync", "System.Threading.Tasks.Task", "System.Net.EndPoint");
+		NativeMethodInfoPtr_DisposeCachedTaskSocketAsyncEventArgs_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "DisposeCachedTaskSocketAsyncEventArgs", "System.Void");
+		NativeMethodInfoPtr_ReturnSocketAsyncEventArgs_Private_Void_TaskSocketAsyncEventArgs_1_Socket_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "ReturnSocketAsyncEventArgs", "System.Void", "System.Net.Sockets.Socket/TaskSocketAsyncEventArgs<System.Net.Sockets.Socket>");
+		NativeMethodInfoPtr_ValidateBuffer_Private_Static_Void_ArraySegment_1_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "ValidateBuffer", "System.Void", "System.ArraySegment<System.Byte>");
+		NativeMethodInfoPtr_ValidateBuffersList_Private_Static_Void_IList_1_ArraySegment_1_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "ValidateBuffersList", "System.Void", "System.Collections.Generic.IList<System.ArraySegment<System.Byte>>");
+		NativeMethodInfoPtr_get_AddressFamily_Public_get_AddressFamily_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_AddressFamily", "System.Net.Sockets.AddressFamily");
+		NativeMethodInfoPtr_get_ExclusiveAddressUse_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_ExclusiveAddressUse", "System.Boolean");
+		NativeMethodInfoPtr_get_Handle_Public_get_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_Handle", "System.IntPtr");
+		NativeMethodInfoPtr_get_LegacySupportsIPv6_Internal_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_LegacySupportsIPv6", "System.Boolean");
+		NativeMethodInfoPtr_get_LingerState_Public_get_LingerOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_LingerState", "System.Net.Sockets.LingerOption");
+		NativeMethodInfoPtr_get_OSSupportsIPv4_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_OSSupportsIPv4", "System.Boolean");
+		NativeMethodInfoPtr_get_OSSupportsIPv6_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_OSSupportsIPv6", "System.Boolean");
+		NativeMethodInfoPtr_get_ProtocolType_Public_get_ProtocolType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_ProtocolType", "System.Net.Sockets.ProtocolType");
+		NativeMethodInfoPtr_get_ReceiveBufferSize_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_ReceiveBufferSize", "System.Int32");
+		NativeMethodInfoPtr_get_ReceiveTimeout_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_ReceiveTimeout", "System.Int32");
+		NativeMethodInfoPtr_get_SendBufferSize_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_SendBufferSize", "System.Int32");
+		NativeMethodInfoPtr_get_SendTimeout_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_SendTimeout", "System.Int32");
+		NativeMethodInfoPtr_get_SocketType_Public_get_SocketType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_SocketType", "System.Net.Sockets.SocketType");
+		NativeMethodInfoPtr_get_SupportsIPv4_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_SupportsIPv4", "System.Boolean");
+		NativeMethodInfoPtr_get_SupportsIPv6_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_SupportsIPv6", "System.Boolean");
+		NativeMethodInfoPtr_get_Ttl_Public_get_Int16_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_Ttl", "System.Int16");
+		NativeMethodInfoPtr_get_UseOnlyOverlappedIO_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "get_UseOnlyOverlappedIO", "System.Boolean");
+		NativeMethodInfoPtr_set_LingerState_Public_set_Void_LingerOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "set_LingerState", "System.Void", "System.Net.Sockets.LingerOption");
+	}
+
+	public Socket(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }
