@@ -38,6 +38,8 @@ namespace Il2CppSystem
     {
         public Exception(IntPtr pointer) : base(pointer) { }
 
+        public virtual string Message => null;
+
         public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) { }
     }
 

@@ -12,7 +12,7 @@ namespace Il2Cpp
     /// field directly at its run-time offset, so a change goes straight into the live game object
     /// and no managed copy is kept.
     /// </summary>
-    public class SurvivalVR : UnityEngine.MonoBehaviour
+    public partial class SurvivalVR : UnityEngine.MonoBehaviour
     {
         /// <summary>
         /// Each of these pointers identifies one native field. They must be resolved before any
@@ -62,6 +62,103 @@ namespace Il2Cpp
         private static readonly System.IntPtr NativeFieldInfoPtr_uiFlashlightBatteryCircleBonus;
 
         private static readonly System.IntPtr NativeFieldInfoPtr_uiFlashlightBatteryCircleBonusHard;
+        private static readonly IntPtr NativeFieldInfoPtr_m_Survival;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CameraController;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRInputTracker;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRCamera;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRCameraTrackedPoseDriver;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRCameraAnimator;
+        private static readonly IntPtr NativeFieldInfoPtr_m_IntroLight;
+        private static readonly IntPtr NativeFieldInfoPtr_m_MainCamera;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRFollowMainCamera;
+        private static readonly IntPtr NativeFieldInfoPtr_m_OculusTouchControllerPrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_m_BRARIBEXObrirexControllerPrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ValveIndexControllerPrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_m_HPReverbG2ControllerPrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_m_SamsungOdysseyControllerPrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRUserPresence;
+        private static readonly IntPtr NativeFieldInfoPtr_m_GamepadMode;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRUICamera;
+        private static readonly IntPtr NativeFieldInfoPtr_m_MainCanvas;
+        private static readonly IntPtr NativeFieldInfoPtr_m_UIToDisable;
+        private static readonly IntPtr NativeFieldInfoPtr_m_RewiredEventSystem;
+        private static readonly IntPtr NativeFieldInfoPtr_m_VREventSystem;
+        private static readonly IntPtr NativeFieldInfoPtr_m_DebugCanvas;
+        private static readonly IntPtr NativeFieldInfoPtr_m_TrackedDeviceRaycaster;
+        private static readonly IntPtr NativeFieldInfoPtr_m_OverlayCanvas;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectParent;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectGoat;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectFirstAid;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectBleach;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectHay;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectGasoline;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectFuse;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectRat;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectRottenFood;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectBattery;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectEgg;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectMatchbox;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectRitualBook;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectBone;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectPig;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectCake;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectHead;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectSpade;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectCoin;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectDollHead;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectMusicBox;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectRitualBookAudio;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectEggRenderer;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectMatchboxRenderer;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectRitualRenderer;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectHeadRenderer;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectBleachParticleSystem;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectEggParticleSystem;
+        private static readonly IntPtr NativeFieldInfoPtr_carryObjectAnimals;
+        private static readonly IntPtr NativeFieldInfoPtr_pigAnchor;
+        private static readonly IntPtr NativeFieldInfoPtr__m_CustomController_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__m_FollowVRCameraCanvas_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_m_MainCanvasRT;
+        private static readonly IntPtr NativeFieldInfoPtr_m_HandMaterialInstance;
+        private static readonly IntPtr NativeFieldInfoPtr__m_GameUI_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_m_LeftHandControllerCharacteristics;
+        private static readonly IntPtr NativeFieldInfoPtr_m_RightHandControllerCharacteristics;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CustomControllerCreated;
+        private static readonly IntPtr NativeFieldInfoPtr_m_LastLeftHandPose;
+        private static readonly IntPtr NativeFieldInfoPtr_m_LastRightHandPose;
+        private static readonly IntPtr NativeFieldInfoPtr__m_IsUsingObrirexControllers_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr_get_m_CustomController_Public_get_VRCustomController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_m_CustomController_Private_set_Void_VRCustomController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_m_FollowVRCameraCanvas_Public_get_FollowVRCameraCanvas_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_m_FollowVRCameraCanvas_Private_set_Void_FollowVRCameraCanvas_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_m_GameUI_Public_get_GameUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_m_GameUI_Private_set_Void_GameUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_m_IsUsingObrirexControllers_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_m_IsUsingObrirexControllers_Private_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartVR_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateFollowVRCameraCanvas_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IntroComplete_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetupHands_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DropObject_Public_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetCarryObjects_Public_Void_NorlelioBehaviour_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCarryObjectName_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetInteractHandPose_Public_Void_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SwitchHands_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetVRHandTriggerExtenders_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetVRHandCarryObjectTransforms_Private_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDeviceConnected_Private_Void_InputDevice_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDeviceDisconnected_Private_Void_InputDevice_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LoadCustomController_Private_Void_InputDevice_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetHandsVisible_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetVRCameraForwardOnXZPlane_Public_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetGamepadMode_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartXR_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__100_0_Private_Void_PlayableDirector_0;
 
         /// <summary>
         /// Reading this property looks up the field offset on every access; callers in hot loops

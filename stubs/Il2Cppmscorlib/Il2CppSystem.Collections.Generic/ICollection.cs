@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Collections.Generic.ICollection<T> (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
+// Stand-in for Il2CppSystem.Collections.Generic.ICollection<T> (interop of mscorlib's interface, a class in interop).
 using System;
 
 namespace Il2CppSystem.Collections.Generic

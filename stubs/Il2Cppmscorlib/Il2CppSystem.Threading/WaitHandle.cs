@@ -1,9 +1,9 @@
-// Stand-in for Il2CppSystem.Threading.WaitHandle (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
+// Stand-in for Il2CppSystem.Threading.WaitHandle (Il2Cppmscorlib interop): the base of the native wait handles.
 using System;
 
 namespace Il2CppSystem.Threading
 {
-    public class WaitHandle : MarshalByRefObject
+    public class WaitHandle : Il2CppSystem.MarshalByRefObject
     {
         public WaitHandle(IntPtr pointer) : base(pointer) { }
     }

@@ -1,9 +1,9 @@
-// Stand-in for Il2CppSystem.MarshalByRefObject (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
+// Stand-in for Il2CppSystem.MarshalByRefObject (Il2Cppmscorlib interop): a base class.
 using System;
 
 namespace Il2CppSystem
 {
-    public class MarshalByRefObject : Object
+    public class MarshalByRefObject : Il2CppSystem.Object
     {
         public MarshalByRefObject(IntPtr pointer) : base(pointer) { }
     }
