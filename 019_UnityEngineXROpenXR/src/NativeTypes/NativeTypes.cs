@@ -60,6 +60,25 @@ namespace UnityEngine.XR.OpenXR.NativeTypes
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Quaternion_0;
     }
 
+    [StructLayout(LayoutKind.Explicit)]
+    public struct XrVector3f
+    {
+        [FieldOffset(0)]
+        public float X;
+
+        [FieldOffset(4)]
+        public float Y;
+
+        [FieldOffset(8)]
+        public float Z;
+
+        static XrVector3f()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<XrVector3f>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.XR.OpenXR.dll", "UnityEngine.XR.OpenXR.NativeTypes", "XrVector3f");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<XrVector3f>.NativeClassPtr);
+        }
+    }
+
     /// <summary>
     /// Orientation takes bytes 0 to 15, the size of XrQuaternionf, so Position starts at offset 16.
     /// If the quaternion layout changes, this offset has to change with it.

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.InputSystem.Controls;
 using UnityEngine.XR.OpenXR.Input;
 
@@ -16,6 +15,14 @@ namespace UnityEngine.XR.OpenXR.Features.Interactions
     /// <seealso cref="OpenXRInteractionFeature"/>
     public partial class MetaQuestTouchProControllerProfile : OpenXRInteractionFeature
     {
+        public MetaQuestTouchProControllerProfile(IntPtr pointer) : base(pointer) { }
+
+        static MetaQuestTouchProControllerProfile()
+        {
+            Il2CppClassPointerStore<MetaQuestTouchProControllerProfile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.XR.OpenXR.dll", "UnityEngine.XR.OpenXR.Features.Interactions", "MetaQuestTouchProControllerProfile");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile>.NativeClassPtr);
+        }
+
         /// <summary>
         /// Use this class to provide access to XRInputDevice for Oculus Touch Pro controller.
         /// </summary>
@@ -27,6 +34,208 @@ namespace UnityEngine.XR.OpenXR.Features.Interactions
             /// constructor.
             /// </summary>
             public QuestProTouchController(IntPtr pointer) : base(pointer) { }
+
+            private static readonly nint NativeFieldInfoPtr__devicePose_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__devicePosition_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__deviceRotation_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__gripPressed_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__grip_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__haptic_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__isTracked_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__menu_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__pointerPosition_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__pointerRotation_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__pointer_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__primaryButton_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__primaryTouched_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__secondaryButton_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__secondaryTouched_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__stylusForce_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__thumbrestForce_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__thumbrestTouched_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__thumbstickClicked_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__thumbstickTouched_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__thumbstick_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__trackingState_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__triggerCurl_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__triggerPressed_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__triggerSlide_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__triggerTouched_k__BackingField;
+
+            private static readonly nint NativeFieldInfoPtr__trigger_k__BackingField;
+
+            private static readonly nint NativeMethodInfoPtr_FinishSetup_Protected_Virtual_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_gripPressed_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_grip_Public_get_AxisControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_hapticThumb_Public_get_HapticControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_hapticTrigger_Public_get_HapticControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_menu_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_primaryButton_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_primaryTouched_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_secondaryButton_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_secondaryTouched_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_thumbProximity_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_thumbstickClicked_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_thumbstick_Public_get_Vector2Control_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_triggerCurl_Public_get_AxisControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_triggerPressed_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_triggerProximity_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_triggerSlide_Public_get_AxisControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_triggerTouched_Public_get_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_trigger_Public_get_AxisControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_gripPressed_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_grip_Private_set_Void_AxisControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_hapticThumb_Private_set_Void_HapticControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_hapticTrigger_Private_set_Void_HapticControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_menu_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_primaryButton_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_primaryTouched_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_secondaryButton_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_secondaryTouched_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_thumbProximity_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_thumbstickClicked_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_thumbstick_Private_set_Void_Vector2Control_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_triggerCurl_Private_set_Void_AxisControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_triggerPressed_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_triggerProximity_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_triggerSlide_Private_set_Void_AxisControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_triggerTouched_Private_set_Void_ButtonControl_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_trigger_Private_set_Void_AxisControl_0;
+
+            static QuestProTouchController()
+            {
+                Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile>.NativeClassPtr, "QuestProTouchController");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr);
+                NativeFieldInfoPtr__devicePose_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<devicePose>k__BackingField");
+                NativeFieldInfoPtr__devicePosition_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<devicePosition>k__BackingField");
+                NativeFieldInfoPtr__deviceRotation_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<deviceRotation>k__BackingField");
+                NativeFieldInfoPtr__gripPressed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<gripPressed>k__BackingField");
+                NativeFieldInfoPtr__grip_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<grip>k__BackingField");
+                NativeFieldInfoPtr__haptic_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<haptic>k__BackingField");
+                NativeFieldInfoPtr__isTracked_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<isTracked>k__BackingField");
+                NativeFieldInfoPtr__menu_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<menu>k__BackingField");
+                NativeFieldInfoPtr__pointerPosition_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<pointerPosition>k__BackingField");
+                NativeFieldInfoPtr__pointerRotation_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<pointerRotation>k__BackingField");
+                NativeFieldInfoPtr__pointer_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<pointer>k__BackingField");
+                NativeFieldInfoPtr__primaryButton_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<primaryButton>k__BackingField");
+                NativeFieldInfoPtr__primaryTouched_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<primaryTouched>k__BackingField");
+                NativeFieldInfoPtr__secondaryButton_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<secondaryButton>k__BackingField");
+                NativeFieldInfoPtr__secondaryTouched_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<secondaryTouched>k__BackingField");
+                NativeFieldInfoPtr__stylusForce_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<stylusForce>k__BackingField");
+                NativeFieldInfoPtr__thumbrestForce_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<thumbrestForce>k__BackingField");
+                NativeFieldInfoPtr__thumbrestTouched_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<thumbrestTouched>k__BackingField");
+                NativeFieldInfoPtr__thumbstickClicked_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<thumbstickClicked>k__BackingField");
+                NativeFieldInfoPtr__thumbstickTouched_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<thumbstickTouched>k__BackingField");
+                NativeFieldInfoPtr__thumbstick_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<thumbstick>k__BackingField");
+                NativeFieldInfoPtr__trackingState_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<trackingState>k__BackingField");
+                NativeFieldInfoPtr__triggerCurl_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<triggerCurl>k__BackingField");
+                NativeFieldInfoPtr__triggerPressed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<triggerPressed>k__BackingField");
+                NativeFieldInfoPtr__triggerSlide_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<triggerSlide>k__BackingField");
+                NativeFieldInfoPtr__triggerTouched_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<triggerTouched>k__BackingField");
+                NativeFieldInfoPtr__trigger_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, "<trigger>k__BackingField");
+                NativeMethodInfoPtr_FinishSetup_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "FinishSetup", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_get_gripPressed_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_gripPressed", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_grip_Public_get_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_grip", "UnityEngine.InputSystem.Controls.AxisControl");
+                NativeMethodInfoPtr_get_hapticThumb_Public_get_HapticControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_hapticThumb", "UnityEngine.XR.OpenXR.Input.HapticControl");
+                NativeMethodInfoPtr_get_hapticTrigger_Public_get_HapticControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_hapticTrigger", "UnityEngine.XR.OpenXR.Input.HapticControl");
+                NativeMethodInfoPtr_get_menu_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_menu", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_primaryButton_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_primaryButton", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_primaryTouched_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_primaryTouched", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_secondaryButton_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_secondaryButton", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_secondaryTouched_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_secondaryTouched", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_thumbProximity_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_thumbProximity", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_thumbstickClicked_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_thumbstickClicked", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_thumbstick_Public_get_Vector2Control_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_thumbstick", "UnityEngine.InputSystem.Controls.Vector2Control");
+                NativeMethodInfoPtr_get_triggerCurl_Public_get_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_triggerCurl", "UnityEngine.InputSystem.Controls.AxisControl");
+                NativeMethodInfoPtr_get_triggerPressed_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_triggerPressed", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_triggerProximity_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_triggerProximity", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_triggerSlide_Public_get_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_triggerSlide", "UnityEngine.InputSystem.Controls.AxisControl");
+                NativeMethodInfoPtr_get_triggerTouched_Public_get_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_triggerTouched", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_get_trigger_Public_get_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "get_trigger", "UnityEngine.InputSystem.Controls.AxisControl");
+                NativeMethodInfoPtr_set_gripPressed_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_gripPressed", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_grip_Private_set_Void_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_grip", "System.Void", "UnityEngine.InputSystem.Controls.AxisControl");
+                NativeMethodInfoPtr_set_hapticThumb_Private_set_Void_HapticControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_hapticThumb", "System.Void", "UnityEngine.XR.OpenXR.Input.HapticControl");
+                NativeMethodInfoPtr_set_hapticTrigger_Private_set_Void_HapticControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_hapticTrigger", "System.Void", "UnityEngine.XR.OpenXR.Input.HapticControl");
+                NativeMethodInfoPtr_set_menu_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_menu", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_primaryButton_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_primaryButton", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_primaryTouched_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_primaryTouched", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_secondaryButton_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_secondaryButton", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_secondaryTouched_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_secondaryTouched", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_thumbProximity_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_thumbProximity", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_thumbstickClicked_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_thumbstickClicked", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_thumbstick_Private_set_Void_Vector2Control_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_thumbstick", "System.Void", "UnityEngine.InputSystem.Controls.Vector2Control");
+                NativeMethodInfoPtr_set_triggerCurl_Private_set_Void_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_triggerCurl", "System.Void", "UnityEngine.InputSystem.Controls.AxisControl");
+                NativeMethodInfoPtr_set_triggerPressed_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_triggerPressed", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_triggerProximity_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_triggerProximity", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_triggerSlide_Private_set_Void_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_triggerSlide", "System.Void", "UnityEngine.InputSystem.Controls.AxisControl");
+                NativeMethodInfoPtr_set_triggerTouched_Private_set_Void_ButtonControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_triggerTouched", "System.Void", "UnityEngine.InputSystem.Controls.ButtonControl");
+                NativeMethodInfoPtr_set_trigger_Private_set_Void_AxisControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaQuestTouchProControllerProfile.QuestProTouchController>.NativeClassPtr, false, "set_trigger", "System.Void", "UnityEngine.InputSystem.Controls.AxisControl");
+            }
+
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -14,7 +14,6 @@ using UnityEngine.XR.OpenXR.Input;
 using UnityEngine.XR.OpenXR.NativeTypes;
 using UnityEngine.XR.OpenXR.Features;
 using UnityEngine;
-using UnityEngine.Scripting;
 using PoseControl = UnityEngine.XR.OpenXR.Input.PoseControl;
 
 namespace UnityEngine.XR.OpenXR.Features.Interactions
