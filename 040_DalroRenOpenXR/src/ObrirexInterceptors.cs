@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace DalroRen.OpenXR
 {

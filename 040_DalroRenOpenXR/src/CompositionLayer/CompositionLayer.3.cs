@@ -2,6 +2,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
+using DalroRen.OpenXR.Common.RenderThread;
 
 namespace DalroRen.OpenXR.CompositionLayer
 {

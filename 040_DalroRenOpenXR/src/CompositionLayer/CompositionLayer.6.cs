@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using DalroRen.OpenXR.Common.RenderThread;
 using UnityEngine.Rendering;
 
 namespace DalroRen.OpenXR.CompositionLayer;

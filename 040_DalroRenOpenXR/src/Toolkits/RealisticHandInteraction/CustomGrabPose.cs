@@ -1,7 +1,6 @@
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.InputSystem.XR;
-using UnityEngine.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,8 +1,9 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using OBRIREX.OpenXR.Feature;
-using static OBRIREX.OpenXR.Feature.FutureWrapper;
+using DalroRen.OpenXR;
+using DalroRen.OpenXR.Feature;
+using static DalroRen.OpenXR.Feature.FutureWrapper;
 
 namespace OBRIREX.OpenXR.Toolkits
 {
@@ -82,7 +83,7 @@ namespace OBRIREX.OpenXR.Toolkits
                 if (Debug) UnityEngine.Debug.Log($"FutureTask.Complete: poll task is complete {Future}");
                 // Any non-Success poll result, including ErrorFutureInvalidEXT, becomes an
                 // exception here and leaves isCompleted false.
-                if (PollResult != XrResult.Success)
+                if (PollResult != XrResult.XR_SUCCESS)
                 {
                     throw new Exception($"The future state is ${PollResult} for future ${Future}");
                 }
@@ -117,7 +118,7 @@ namespace OBRIREX.OpenXR.Toolkits
         {
             // The poll task is already finished with Success/Ready, so Complete below returns
             // immediately without blocking.
-            var futureTask = new FutureTask<TResult>(Task.FromResult((XrResult.Success, XrFutureStateEXT.Ready)), (IntPtr f) =>
+            var futureTask = new FutureTask<TResult>(Task.FromResult((XrResult.XR_SUCCESS, XrFutureStateEXT.Ready)), (IntPtr f) =>
             {
                 return result;
             });
@@ -139,7 +140,7 @@ namespace OBRIREX.OpenXR.Toolkits
                 if (futureTask.Debug) UnityEngine.Debug.Log($"MakePollTask: poll result {result} for future {futureTask.Future}");
                 switch (result)
                 {
-                    case XrResult.Success:
+                    case XrResult.XR_SUCCESS:
                         if (pollInfo.state == XrFutureStateEXT.Pending)
                         {
                             if (futureTask.Debug) UnityEngine.Debug.Log($"PollFuture result is success with pending state, wait for next poll {futureTask.Future}");
@@ -153,7 +154,7 @@ namespace OBRIREX.OpenXR.Toolkits
                             if (futureTask.Debug) UnityEngine.Debug.Log($"PollFuture result is success and is ready {pollInfo.state}, finish poll loop");
                             return (result, pollInfo.state);
                         }
-                    case XrResult.ErrorFutureInvalidEXT:
+                    case XrResult.XR_ERROR_FUTURE_INVALID_EXT:
                         UnityEngine.Debug.LogWarning("PollFuture result is invalid future exception, abort poll loop");
                         return (result, pollInfo.state);
                     default:
@@ -165,7 +166,7 @@ namespace OBRIREX.OpenXR.Toolkits
             if (futureTask.Debug) UnityEngine.Debug.Log($"MakePollTask: Poll task is cancelled");
             // Cancellation returns Success with state Canceled, so Complete() sees Success and
             // still calls completeFunc on a future that never became Ready.
-            return (XrResult.Success, XrFutureStateEXT.Canceled);
+            return (XrResult.XR_SUCCESS, XrFutureStateEXT.Canceled);
         }
 
         TResult result;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using UnityEngine;
+using DalroRen.OpenXR.Toolkits.Common;
 
 namespace OBRIREX.OpenXR.Toolkits.Common
 {

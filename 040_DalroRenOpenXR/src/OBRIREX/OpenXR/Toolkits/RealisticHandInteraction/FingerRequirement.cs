@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.XR.OpenXR.Features.Interactions;
 
-namespace OBRIREX.OpenXR.Toolkits.RealisticHandInteraction
+namespace DalroRen.OpenXR.Toolkits.RealisticHandInteraction
 {
     /// <summary>
     /// The grabbing feature needs to know which fingers need to be moving downward or bent sufficiently.

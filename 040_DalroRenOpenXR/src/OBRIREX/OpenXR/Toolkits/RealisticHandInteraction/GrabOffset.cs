@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.XR.OpenXR.Features.Interactions;
 
-namespace OBRIREX.OpenXR.Toolkits.RealisticHandInteraction
+namespace DalroRen.OpenXR.Toolkits.RealisticHandInteraction
 {
     /// <summary>
     /// If you grab an interactable target in a certain way, you might expect it would be placed or rotated relatively to you.

@@ -2,9 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.XR.OpenXR.Features.Interactions;
-using OBRIREX.OpenXR.Toolkits.RealisticHandInteraction;
 
-namespace OBRIREX.OpenXR.Toolkits.RealisticHandInteraction
+namespace DalroRen.OpenXR.Toolkits.RealisticHandInteraction
 {
     /// <summary>
     /// The "bending level" of each finger shows how to enable or disable the grabbing feature.

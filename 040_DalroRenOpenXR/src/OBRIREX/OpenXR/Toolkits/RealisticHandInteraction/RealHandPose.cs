@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
-using Unity.XR.OpenXR.Features.Interactions;
 using UnityEngine;
 using UnityEngine.XR;
 using OBRIREX.OpenXR;
-using OBRIREX.OpenXR.CompositionLayer;
-using OBRIREX.OpenXR.Hand;
+using DalroRen.OpenXR.CompositionLayer;
+using DalroRen.OpenXR.Hand;
+using DalroRen.OpenXR.Toolkits.RealisticHandInteraction;
 using UnityEngine.Rendering;
 
 namespace OBRIREX.OpenXR.Toolkits.RealisticHandInteraction
@@ -19,11 +19,11 @@ namespace OBRIREX.OpenXR.Toolkits.RealisticHandInteraction
         public bool isLeft => HandTracker == null ? false : HandTracker.isLeft;
         public Handedness m_Handedness;
 
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             base.OnEnable();
         }
-        protected override void OnDisable()
+        public override void OnDisable()
         {
             base.OnDisable();
         }

@@ -1,0 +1,5 @@
+namespace DalroRen.OpenXR.CompositionLayer;
+
+public enum XrSuperSamplingModeBRARIBEX : int
+{
+}

@@ -1,0 +1,5 @@
+namespace DalroRen.OpenXR.FrameSynchronization;
+
+public enum XrFrameSynchronizationModeBRARIBEX : int
+{
+}

@@ -1,0 +1,5 @@
+namespace DalroRen.OpenXR.SceneUnderstanding;
+
+public enum XrSceneComponentTypeMSFT : int
+{
+}

@@ -1,0 +1,5 @@
+namespace DalroRen.OpenXR.Toolkits.Common;
+
+public enum ButtonEvent : int
+{
+}

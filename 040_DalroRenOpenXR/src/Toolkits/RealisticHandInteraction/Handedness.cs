@@ -1,0 +1,5 @@
+namespace DalroRen.OpenXR.Toolkits.RealisticHandInteraction;
+
+public enum Handedness : int
+{
+}

@@ -1,0 +1,5 @@
+namespace DalroRen.OpenXR;
+
+public enum XrPassthroughFormBRARIBEX : int
+{
+}

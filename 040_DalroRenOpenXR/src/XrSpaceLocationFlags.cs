@@ -1,0 +1,8 @@
+using System;
+
+namespace DalroRen.OpenXR;
+
+[Flags]
+public enum XrSpaceLocationFlags : ulong
+{
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Events.UnityEvent<T0> (UnityEngine.CoreModule interop): the interop shape.
+using System;
+
+namespace UnityEngine.Events
+{
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+    }
+}
