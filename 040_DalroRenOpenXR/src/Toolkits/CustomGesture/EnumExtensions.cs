@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 
 namespace DalroRen.OpenXR.Toolkits.CustomGesture;
 
@@ -8,4 +9,11 @@ public static class EnumExtensions
     /// Native handle for the static ToExpresstion method, taking a TargetFingerStatus.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_ToExpresstion_Public_Static_FingerStatusExpresstion_TargetFingerStatus_0;
+
+    static EnumExtensions()
+    {
+        nint nativeClassPtr = IL2CPP.GetIl2CppClass("OBRIREX.OpenXR.dll", "OBRIREX.OpenXR.Toolkits.CustomGesture", "EnumExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_ToExpresstion_Public_Static_FingerStatusExpresstion_TargetFingerStatus_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToExpresstion", "OBRIREX.OpenXR.Toolkits.CustomGesture.FingerStatusExpresstion", "OBRIREX.OpenXR.Toolkits.CustomGesture.TargetFingerStatus");
+    }
 }

@@ -73,4 +73,18 @@ public static class HandPoseProvider
             IL2CPP.il2cpp_field_static_set_value(HandPoseProvider.NativeFieldInfoPtr_m_HandPoseMap, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    static HandPoseProvider()
+    {
+        nint nativeClassPtr = IL2CPP.GetIl2CppClass("OBRIREX.OpenXR.dll", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction", "HandPoseProvider");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_m_HandPoseMap = IL2CPP.GetIl2CppField(nativeClassPtr, "m_HandPoseMap");
+        NativeMethodInfoPtr_get_HandPoseMap_Public_Static_get_Dictionary_2_HandPoseType_HandPose_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "get_HandPoseMap", "System.Collections.Generic.Dictionary<OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPoseType,OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPose>");
+        NativeMethodInfoPtr_set_HandPoseMap_Private_Static_set_Void_Dictionary_2_HandPoseType_HandPose_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "set_HandPoseMap", "System.Void", "System.Collections.Generic.Dictionary<OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPoseType,OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPose>");
+        NativeMethodInfoPtr_RegisterHandPose_Public_Static_Boolean_byref_HandPoseType_byref_HandPose_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RegisterHandPose", "System.Boolean", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPoseType&", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPose&");
+        NativeMethodInfoPtr_UnregisterHandPose_Public_Static_Boolean_byref_HandPoseType_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "UnregisterHandPose", "System.Boolean", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPoseType&");
+        NativeMethodInfoPtr_GetHandPose_Public_Static_HandPose_byref_HandPoseType_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetHandPose", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPose", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPoseType&");
+        NativeMethodInfoPtr_Name_Public_Static_String_HandPoseType_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Name", "System.String", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPoseType");
+        NativeMethodInfoPtr_GetDefaultHandPose_Private_Static_HandPose_String_HandPoseType_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetDefaultHandPose", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPose", "System.String", "OBRIREX.OpenXR.Toolkits.RealisticHandInteraction.HandPoseType");
+    }
 }

@@ -49,6 +49,22 @@ namespace OBRIREX.OpenXR.Toolkits
             this.completeFunc = completeFunc;
         }
 
+        /// <summary>
+        /// Starts polling the future on a background task; with autoComplete, completeFunc runs as
+        /// soon as polling ends.
+        /// </summary>
+        public FutureTask(IntPtr future, Func<IntPtr, TResult> completeFunc, int pollIntervalMS = 10, bool autoComplete = false)
+        {
+            this.future = future;
+            this.completeFunc = completeFunc;
+            this.pollIntervalMS = pollIntervalMS;
+            this.autoComplete = autoComplete;
+            cts = new CancellationTokenSource();
+            pollTask = MakePollTask(this, cts.Token);
+            if (autoComplete)
+                AutoComplete();
+        }
+
         public Task<(XrResult, XrFutureStateEXT)> PollTask { get { return pollTask; } }
 
         public Task AutoCompleteTask { get { return autoCompleteTask; } }

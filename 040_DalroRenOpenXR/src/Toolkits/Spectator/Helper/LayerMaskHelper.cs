@@ -18,5 +18,13 @@ namespace DalroRen.OpenXR.Toolkits.Spectator.Helper
 
         private static readonly IntPtr
             NativeMethodInfoPtr_HasLayers_Public_Static_Il2CppStructArray_1_Boolean_LayerMask_0;
+
+        static LayerMaskHelper()
+        {
+            nint nativeClassPtr = IL2CPP.GetIl2CppClass("OBRIREX.OpenXR.dll", "OBRIREX.OpenXR.Toolkits.Spectator.Helper", "LayerMaskHelper");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_HasLayer_Public_Static_Boolean_LayerMask_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "HasLayer", "System.Boolean", "UnityEngine.LayerMask", "System.Int32");
+            NativeMethodInfoPtr_HasLayers_Public_Static_Il2CppStructArray_1_Boolean_LayerMask_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "HasLayers", "System.Boolean[]", "UnityEngine.LayerMask");
+        }
     }
 }
