@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using UnityEditor;
 #endif 
 
-using UnityEngine.Scripting;
 
 
 namespace UnityEngine.XR.ARSubsystems
@@ -12,12 +11,16 @@ namespace UnityEngine.XR.ARSubsystems
     /// <summary>
     /// A runtime reference image library created from an <see cref="XRReferenceImageLibrary"/>.
     /// </summary>
-    public class RuntimeReferenceImageLibrary
+    public class RuntimeReferenceImageLibrary : Il2CppSystem.Object
     {
         /// <summary>
         /// Creates a <see cref="RuntimeReferenceImageLibrary"/>.
         /// </summary>
         public RuntimeReferenceImageLibrary()
+        {
+        }
+
+        public RuntimeReferenceImageLibrary(System.IntPtr pointer) : base(pointer)
         {
         }
 

@@ -1,4 +1,3 @@
-using AOT;
 using UnityEngine.SubsystemsImplementation;
 using UnityEngine.XR.ARSubsystems;
 
@@ -26,7 +25,7 @@ namespace UnityEngine.XR.ARSubsystems
         /// <summary>
         /// Starts the subsystem and hands the current image library to the provider.
         /// </summary>
-        protected override void OnStart()
+        public override void OnStart()
         {
             // The base start runs first, and only then is the library assigned, so the provider
             // receives the library after the base start work is done rather than before it.
@@ -41,7 +40,7 @@ namespace UnityEngine.XR.ARSubsystems
         /// <summary>
         /// Stops the subsystem.
         /// </summary>
-        protected sealed override void OnStop()
+        public sealed override void OnStop()
         {
             // This override is sealed, so derived subsystems cannot add their own stop steps.
             // Stopping does not clear m_ImageLibrary, which is why the next start can hand the

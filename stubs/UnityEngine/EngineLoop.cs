@@ -304,8 +304,14 @@ namespace UnityEngine
     {
     }
 
-    public abstract class CustomYieldInstruction : IEnumerator
+    public abstract class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
     {
+        // The engine's own yield instructions are managed only and hold no native object; interop
+        // subclasses (part 013's Promise<T>) wrap one.
+        protected CustomYieldInstruction() : base(IntPtr.Zero) { }
+
+        protected CustomYieldInstruction(IntPtr pointer) : base(pointer) { }
+
         public abstract bool keepWaiting { get; }
 
         public object Current => null;

@@ -1,0 +1,5 @@
+namespace UnityEngine.XR.ARSubsystems;
+
+public enum Supported : int
+{
+}
