@@ -33,6 +33,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
+        /// <summary>Wraps a native array whose element type is only known as T: reference, struct or string array.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero)
+                return null;
+            Type arrayType = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+                : typeof(InteropTypes.Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T))
+                : typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType, pointer);
+        }
+
         public T[] ToArray()
         {
             var result = new T[Length];

@@ -15,10 +15,12 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart;
-        public int RefRangeEnd;
-        public int XrefRangeStart;
-        public int XrefRangeEnd;
+        // double: the wrappers write these ranges as int (228), long (228L) and ulong (228uL)
+        // literals, and all three convert to it.
+        public double RefRangeStart;
+        public double RefRangeEnd;
+        public double XrefRangeStart;
+        public double XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }

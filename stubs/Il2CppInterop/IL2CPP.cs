@@ -69,6 +69,15 @@ public static unsafe class IL2CPP
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>
         *(IntPtr*)targetAddress = gcObj;
 
+    // Two more forms the wrappers call with named arguments: (obj:, targetAddress:, value:) and
+    // (objectPointer:, targetAddress:, obj:), where obj is the stored reference. C# can't tell the
+    // forms apart by the names alone, so each has a trailing optional parameter of its own.
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value, bool valueForm = true) =>
+        *(IntPtr*)targetAddress = value;
+
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr objectPointer, IntPtr targetAddress, IntPtr obj, int objectPointerForm = 0) =>
+        *(IntPtr*)targetAddress = obj;
+
     // The generic forms take the size from the local the wrapper passes; the untyped forms copy one
     // pointer's width, enough for the references and scalars behind them.
     public static void il2cpp_field_static_get_value<T>(IntPtr field, T* value) where T : unmanaged =>

@@ -104,6 +104,15 @@ public static unsafe class NativeRuntime
 
     public static IntPtr Method(IntPtr klass, string name) => Lookup(Kind.Method, $"method:{klass}:{name}", name, klass);
 
+    /// <summary>A generic class or method closed over type arguments (classes); one handle per definition and arguments.</summary>
+    public static IntPtr GenericInstance(IntPtr definition, IntPtr[] typeArguments)
+    {
+        Handle h = Get(definition);
+        string name = (h?.Name ?? NameOf(definition)) + "<" + string.Join(",", Array.ConvertAll(typeArguments, NameOf)) + ">";
+        Kind kind = h?.Kind ?? Kind.Class;
+        return Lookup(kind, $"generic:{definition}:{string.Join(",", typeArguments)}", name, h?.Owner ?? IntPtr.Zero);
+    }
+
     public static IntPtr TypeOf(IntPtr klass) => klass == IntPtr.Zero ? IntPtr.Zero : Lookup(Kind.Type, $"type:{klass}", NameOf(klass), klass);
 
     public static IntPtr ClassOf(IntPtr typeOrClass)

@@ -65,6 +65,18 @@ namespace Il2CppSystem
         /// <summary>The reflection object of a native type handle; one wrapper per handle.</summary>
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
+
+        /// <summary>The type handle this reflection object stands for.</summary>
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
+
+        /// <summary>The generic definition closed over the type arguments: a class of its own for each set of arguments.</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var arguments = new IntPtr[typeArguments.Length];
+            for (int i = 0; i < arguments.Length; i++)
+                arguments[i] = NativeRuntime.ClassOf(typeArguments[i].Pointer);
+            return internal_from_handle(NativeRuntime.TypeOf(NativeRuntime.GenericInstance(NativeRuntime.ClassOf(Pointer), arguments)));
+        }
     }
 }
 
@@ -83,5 +95,15 @@ namespace Il2CppSystem.Reflection
     public class MethodInfo : MethodBase
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The generic method closed over the type arguments: a method handle of its own for each set of arguments.</summary>
+        public unsafe MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var arguments = new IntPtr[typeArguments.Length];
+            for (int i = 0; i < arguments.Length; i++)
+                arguments[i] = NativeRuntime.ClassOf(typeArguments[i].Pointer);
+            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(Pointer);
+            return new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.GenericInstance(method, arguments), IntPtr.Zero));
+        }
     }
 }

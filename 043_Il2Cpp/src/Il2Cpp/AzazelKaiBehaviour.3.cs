@@ -26,7 +26,7 @@ namespace Il2Cpp
                 // this wrapper has no native object), look up the field's byte offset from its
                 // field info, then read the pointer stored at object base plus offset.
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_KaiBaseballBatExplosion);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_KaiBaseballBatExplosion);
                 // The offset is widened through uint before being added, so it is treated as an
                 // unsigned byte count from the object's start, never as a negative displacement.
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
@@ -48,7 +48,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_KaiBaseballBatExplosion);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_KaiBaseballBatExplosion);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 // Unlike the NotNull variant used for this, this conversion is given the incoming
                 // value, so assigning null stores a zero pointer and clears the native field.
@@ -69,7 +69,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_volumetricBloodPrefabs);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_volumetricBloodPrefabs);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 Il2CppReferenceArray<GameObject> result;
                 if (intPtr3 == 0)
@@ -85,7 +85,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_volumetricBloodPrefabs);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_volumetricBloodPrefabs);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -100,7 +100,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_bloodSpurtSpawnPoint);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_bloodSpurtSpawnPoint);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 UnityEngine.Transform result;
                 if (intPtr3 == 0)
@@ -116,7 +116,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_bloodSpurtSpawnPoint);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_bloodSpurtSpawnPoint);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -131,7 +131,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Confetti);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Confetti);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 ParticleSystem result;
                 if (intPtr3 == 0)
@@ -147,7 +147,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Confetti);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Confetti);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -162,7 +162,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Pie);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Pie);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 GameObject result;
                 if (intPtr3 == 0)
@@ -178,7 +178,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Pie);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_Pie);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -193,7 +193,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_PieStart);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_PieStart);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 UnityEngine.Transform result;
                 if (intPtr3 == 0)
@@ -209,7 +209,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_PieStart);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_PieStart);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -224,7 +224,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ThrownPiePrefab);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ThrownPiePrefab);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 GameObject result;
                 if (intPtr3 == 0)
@@ -240,7 +240,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ThrownPiePrefab);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ThrownPiePrefab);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -256,7 +256,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_aIAgentMovementAbility);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_aIAgentMovementAbility);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement result;
                 if (intPtr3 == 0)
@@ -272,7 +272,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_aIAgentMovementAbility);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_aIAgentMovementAbility);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -287,7 +287,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_fallAbility);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_fallAbility);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 AzazelFall result;
                 if (intPtr3 == 0)
@@ -303,7 +303,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_fallAbility);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_fallAbility);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -319,7 +319,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_traversingOffMeshLink);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_traversingOffMeshLink);
                 // Any nonzero byte reads as true, so a native value other than 1 still counts as
                 // set.
                 return *(sbyte*)((byte*)intPtr + (nint)(uint)intPtr2) != 0;
@@ -327,7 +327,7 @@ namespace Il2Cpp
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_traversingOffMeshLink);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_traversingOffMeshLink);
                 *(sbyte*)((byte*)intPtr + (nint)(uint)intPtr2) = value ? (sbyte)1 : (sbyte)0;
             }
         }
@@ -341,7 +341,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_dissolveRagdollEvent);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_dissolveRagdollEvent);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 Il2CppOpsive.Shared.Game.ScheduledEventBase result;
                 if (intPtr3 == 0)
@@ -357,7 +357,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_dissolveRagdollEvent);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_dissolveRagdollEvent);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -373,13 +373,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_m_NumObjectsBurnt);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_m_NumObjectsBurnt);
                 return *(int*)((byte*)intPtr + (nint)(uint)intPtr2);
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_m_NumObjectsBurnt);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_m_NumObjectsBurnt);
                 *(int*)((byte*)intPtr + (nint)(uint)intPtr2) = value;
             }
         }
@@ -393,7 +393,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_checkLandedCo);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_checkLandedCo);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 Coroutine result;
                 if (intPtr3 == 0)
@@ -409,7 +409,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_checkLandedCo);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_checkLandedCo);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -424,13 +424,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_recentlyLanded);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_recentlyLanded);
                 return *(sbyte*)((byte*)intPtr + (nint)(uint)intPtr2) != 0;
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_recentlyLanded);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_recentlyLanded);
                 *(sbyte*)((byte*)intPtr + (nint)(uint)intPtr2) = value ? (sbyte)1 : (sbyte)0;
             }
         }
@@ -444,13 +444,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_subCharacterLayerMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_subCharacterLayerMask);
                 return *(int*)((byte*)intPtr + (nint)(uint)intPtr2);
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_subCharacterLayerMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_subCharacterLayerMask);
                 *(int*)((byte*)intPtr + (nint)(uint)intPtr2) = value;
             }
         }
@@ -464,13 +464,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_solidObjectsLayerMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_solidObjectsLayerMask);
                 return *(int*)((byte*)intPtr + (nint)(uint)intPtr2);
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_solidObjectsLayerMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_solidObjectsLayerMask);
                 *(int*)((byte*)intPtr + (nint)(uint)intPtr2) = value;
             }
         }
@@ -484,13 +484,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_lineOfSightLayerMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_lineOfSightLayerMask);
                 return *(int*)((byte*)intPtr + (nint)(uint)intPtr2);
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_lineOfSightLayerMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_lineOfSightLayerMask);
                 *(int*)((byte*)intPtr + (nint)(uint)intPtr2) = value;
             }
         }
@@ -504,13 +504,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_manholeTraversableTagMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_manholeTraversableTagMask);
                 return *(int*)((byte*)intPtr + (nint)(uint)intPtr2);
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_manholeTraversableTagMask);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_manholeTraversableTagMask);
                 *(int*)((byte*)intPtr + (nint)(uint)intPtr2) = value;
             }
         }
@@ -523,13 +523,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPieHit);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPieHit);
                 return *(sbyte*)((byte*)intPtr + (nint)(uint)intPtr2) != 0;
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPieHit);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPieHit);
                 *(sbyte*)((byte*)intPtr + (nint)(uint)intPtr2) = value ? (sbyte)1 : (sbyte)0;
             }
         }
@@ -542,7 +542,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPiePlayerEntity);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPiePlayerEntity);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 ZaltaRia.Bolt.BoltEntity result;
                 if (intPtr3 == 0)
@@ -558,7 +558,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPiePlayerEntity);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPiePlayerEntity);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -573,7 +573,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_match);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_match);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 GameObject result;
                 if (intPtr3 == 0)
@@ -589,7 +589,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_match);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_match);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -604,7 +604,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_matchRigidbody);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_matchRigidbody);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 Rigidbody result;
                 if (intPtr3 == 0)
@@ -620,7 +620,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_matchRigidbody);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_matchRigidbody);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -636,7 +636,7 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_playerToChaseVar);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_playerToChaseVar);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
                 Il2CppBehaviorDesigner.Runtime.SharedVariable result;
                 if (intPtr3 == 0)
@@ -652,7 +652,7 @@ namespace Il2Cpp
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = intPtr;
                 nint intPtr3 = intPtr;
-                nint intPtr4 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_playerToChaseVar);
+                nint intPtr4 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_playerToChaseVar);
                 nint intPtr5 = (nint)((byte*)intPtr2 + (nint)(uint)intPtr4);
                 nint intPtr6 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr3, intPtr5, intPtr6);
@@ -668,13 +668,13 @@ namespace Il2Cpp
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ragdollCamLookAtRot);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ragdollCamLookAtRot);
                 return *(UnityEngine.Quaternion*)((byte*)intPtr + (nint)(uint)intPtr2);
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr2 = IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ragdollCamLookAtRot);
+                nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_ragdollCamLookAtRot);
                 *(UnityEngine.Quaternion*)((byte*)intPtr + (nint)(uint)intPtr2) = value;
             }
         }

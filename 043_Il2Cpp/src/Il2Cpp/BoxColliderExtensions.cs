@@ -27,10 +27,10 @@ namespace Il2Cpp
 
         static BoxColliderExtensions()
         {
-            Il2CppClassPointerStore<BoxColliderExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BoxColliderExtensions");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoxColliderExtensions>.NativeClassPtr);
+            nint classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BoxColliderExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             // No token survives for these methods: each is looked up by its name, return type and parameter types.
-            NativeMethodInfoPtr_GetRandomPointInsideCollider_Public_Static_Vector3_BoxCollider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoxColliderExtensions>.NativeClassPtr, false, "GetRandomPointInsideCollider", "UnityEngine.Vector3", "UnityEngine.BoxCollider");
+            NativeMethodInfoPtr_GetRandomPointInsideCollider_Public_Static_Vector3_BoxCollider_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomPointInsideCollider", "UnityEngine.Vector3", "UnityEngine.BoxCollider");
         }
     }
 }

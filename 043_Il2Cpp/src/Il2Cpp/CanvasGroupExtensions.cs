@@ -20,11 +20,11 @@ namespace Il2Cpp
 
 		static CanvasGroupExtensions()
 		{
-			Il2CppClassPointerStore<CanvasGroupExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CanvasGroupExtensions");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CanvasGroupExtensions>.NativeClassPtr);
+			nint classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CanvasGroupExtensions");
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
 			// No token survives for these methods: each is looked up by its name, return type and parameter types.
-			NativeMethodInfoPtr_Hide_Public_Static_Void_CanvasGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CanvasGroupExtensions>.NativeClassPtr, false, "Hide", "System.Void", "UnityEngine.CanvasGroup");
-			NativeMethodInfoPtr_Show_Public_Static_Void_CanvasGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CanvasGroupExtensions>.NativeClassPtr, false, "Show", "System.Void", "UnityEngine.CanvasGroup");
+			NativeMethodInfoPtr_Hide_Public_Static_Void_CanvasGroup_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Hide", "System.Void", "UnityEngine.CanvasGroup");
+			NativeMethodInfoPtr_Show_Public_Static_Void_CanvasGroup_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Show", "System.Void", "UnityEngine.CanvasGroup");
 		}
 
 		[CallerCount(5), CachedScanResults(RefRangeStart = 136669, RefRangeEnd = 136674, XrefRangeStart = 136648, XrefRangeEnd = 136669, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

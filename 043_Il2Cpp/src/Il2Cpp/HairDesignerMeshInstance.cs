@@ -3,6 +3,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppDalberel.HairDesignerExtension;
 
 namespace Il2Cpp;
 

@@ -41,11 +41,11 @@ namespace Il2Cpp
 
         static MaterialExtensions()
         {
-            Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MaterialExtensions");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr);
+            nint classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MaterialExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             // No token survives for these methods: each is looked up by its name, return type and parameter types.
-            NativeMethodInfoPtr_ToOpaqueMode_Public_Static_Void_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr, false, "ToOpaqueMode", "System.Void", "UnityEngine.Material");
-            NativeMethodInfoPtr_ToFadeMode_Public_Static_Void_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr, false, "ToFadeMode", "System.Void", "UnityEngine.Material");
+            NativeMethodInfoPtr_ToOpaqueMode_Public_Static_Void_Material_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToOpaqueMode", "System.Void", "UnityEngine.Material");
+            NativeMethodInfoPtr_ToFadeMode_Public_Static_Void_Material_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToFadeMode", "System.Void", "UnityEngine.Material");
         }
 
         /// <summary>

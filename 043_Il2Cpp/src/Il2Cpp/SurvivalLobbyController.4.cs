@@ -484,6 +484,8 @@ public partial class SurvivalLobbyController : ZaltaRia.Bolt.EntityEventListener
         private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
         
         // Methods
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        
         /// <summary>
         /// Handles to the lambda bodies generated for Awake; they share this closure class, so they
         /// all see the same captured index and controller reference.

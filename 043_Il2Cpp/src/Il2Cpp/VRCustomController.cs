@@ -6,6 +6,7 @@ using UnityEngine.InputSystem.Controls;
 using Il2CppRewired.ComponentControls.Data;
 using Il2CppRewired.Data;
 using Il2CppSystem.Collections.Generic;
+using InputAction = UnityEngine.InputSystem.InputAction;
 
 namespace Il2Cpp
 {

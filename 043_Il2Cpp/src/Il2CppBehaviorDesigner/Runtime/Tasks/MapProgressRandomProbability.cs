@@ -64,7 +64,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 190316, XrefRangeEnd = 190333, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+        public override unsafe Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
@@ -73,7 +73,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
             // The native call returns the TaskStatus boxed; unboxing yields a pointer to the enum
             // value, which is read directly. This assumes the native method always returns a
             // non-null box.
-            return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ public class AllowManualMove : Il2CppBehaviorDesigner.Runtime.Tasks.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 190817, XrefRangeEnd = 190854, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+	public unsafe override Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -47,7 +47,7 @@ public class AllowManualMove : Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed TaskStatus; unboxing gives a pointer to the enum value,
 		// which is read directly.
-		return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	[CallerCount(287)]

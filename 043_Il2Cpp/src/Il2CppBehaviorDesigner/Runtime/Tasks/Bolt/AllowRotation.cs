@@ -53,7 +53,7 @@ public class AllowRotation : Il2CppBehaviorDesigner.Runtime.Tasks.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 190860, XrefRangeEnd = 190871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+	public unsafe override Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -62,7 +62,7 @@ public class AllowRotation : Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reads the TaskStatus from the boxed native return value.
-		return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	[CallerCount(287)]

@@ -241,7 +241,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Movement
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 209738, XrefRangeEnd = 209749, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+		public unsafe override global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -249,7 +249,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Movement
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the TaskStatus boxed, so it is unboxed and copied out here;
 			// reading it before the exception check would unbox a result that may not exist.
-			return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>

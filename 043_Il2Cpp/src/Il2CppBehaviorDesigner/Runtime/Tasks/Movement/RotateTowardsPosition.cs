@@ -387,7 +387,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Movement
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 211762, XrefRangeEnd = 211794, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+		public unsafe override global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -402,7 +402,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Movement
 			}
 			// The native call returns a boxed TaskStatus, and the enum value is read straight out
 			// of the box.
-			return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(1)]

@@ -136,7 +136,7 @@ public class GoatFlee : Il2CppBehaviorDesigner.Runtime.Tasks.Movement.IAstarAIMo
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 214901, XrefRangeEnd = 214955, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exceptionPtr;
@@ -146,7 +146,7 @@ public class GoatFlee : Il2CppBehaviorDesigner.Runtime.Tasks.Movement.IAstarAIMo
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The native call returns the status boxed; it is unboxed and copied out, so the caller
         // gets a plain value that does not depend on the boxed object staying alive.
-        return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+        return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]

@@ -57,7 +57,7 @@ public unsafe class Seek : IAstarAIMovement
 
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 212806, XrefRangeEnd = 212807, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2cppException;
@@ -66,7 +66,7 @@ public unsafe class Seek : IAstarAIMovement
         // The native call returns the TaskStatus boxed; unboxing yields a pointer to the enum
         // value, which is read directly. A null result would fault here, so this relies on the
         // native method always returning a boxed value.
-        return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 212824, RefRangeEnd = 212826, XrefRangeStart = 212807, XrefRangeEnd = 212824, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -96,7 +96,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 212617, XrefRangeEnd = 212618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate() {
+        public override unsafe global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate() {
             var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __result = default(IntPtr);
             var __exception = default(IntPtr);
@@ -105,7 +105,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
             // the return below unboxes it and reads the enum value from the box.
             __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), __thisPtr, (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
+            return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
 
         [CallerCount(2)]

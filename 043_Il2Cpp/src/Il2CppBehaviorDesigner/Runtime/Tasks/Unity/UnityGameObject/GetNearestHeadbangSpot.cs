@@ -153,14 +153,14 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         // Token: 100676082
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 198979, XrefRangeEnd = 198997, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+        public override unsafe Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
         {
             IntPtr exception;
             IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, GetNearestHeadbangSpot.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Pointer, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the TaskStatus boxed. The value is unboxed and copied out,
             // so the result carries no link to the native box.
-            return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(__retval);
+            return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(__retval);
         }
 
         // Token: 100676083

@@ -168,7 +168,7 @@ public class GetNearestHole : Action
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 199592, XrefRangeEnd = 199607, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+	public override unsafe global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		nint num;
@@ -181,7 +181,7 @@ public class GetNearestHole : Action
 		}
 		// TaskStatus is an enum returned boxed. It is read back by unboxing to the same underlying
 		// layout.
-		return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
+		return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

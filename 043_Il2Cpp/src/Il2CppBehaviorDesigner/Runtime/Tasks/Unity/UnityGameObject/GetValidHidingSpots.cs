@@ -143,7 +143,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 199738, XrefRangeEnd = 199776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+        public override unsafe global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
@@ -152,7 +152,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             // The native call returns the status boxed as an object, so it must be unboxed before
             // reading. Reading the returned pointer directly would read the box header instead of
             // the value.
-            return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
 
         [CallerCount(0)]

@@ -1,0 +1,10 @@
+// Stands in for Pathfinding.NNConstraint (Assembly-CSharp-firstpass (A* Pathfinding)): interop shape, with what the parts use.
+using System;
+
+namespace Il2CppPathfinding
+{
+    public class NNConstraint : Il2CppSystem.Object
+    {
+        public NNConstraint(IntPtr pointer) : base(pointer) { }
+    }
+}

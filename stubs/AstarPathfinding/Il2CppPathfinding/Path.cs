@@ -1,0 +1,10 @@
+// Stands in for Pathfinding.Path (Assembly-CSharp-firstpass (A* Pathfinding)): interop shape, with what the parts use.
+using System;
+
+namespace Il2CppPathfinding
+{
+    public class Path : Il2CppSystem.Object
+    {
+        public Path(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stands in for Pathfinding.RichAI (Assembly-CSharp-firstpass (A* Pathfinding)): interop shape, with what the parts use.
+using System;
+
+namespace Il2CppPathfinding
+{
+    public class RichAI : UnityEngine.MonoBehaviour
+    {
+        public RichAI(IntPtr pointer) : base(pointer) { }
+    }
+}

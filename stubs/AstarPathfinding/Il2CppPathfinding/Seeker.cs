@@ -1,0 +1,10 @@
+// Stands in for Pathfinding.Seeker (Assembly-CSharp-firstpass (A* Pathfinding)): interop shape, with what the parts use.
+using System;
+
+namespace Il2CppPathfinding
+{
+    public class Seeker : UnityEngine.MonoBehaviour
+    {
+        public Seeker(IntPtr pointer) : base(pointer) { }
+    }
+}

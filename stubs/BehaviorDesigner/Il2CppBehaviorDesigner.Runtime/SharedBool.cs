@@ -1,0 +1,10 @@
+// Stands in for BehaviorDesigner.Runtime.SharedBool (BehaviorDesigner.Runtime): interop shape, with what the parts use.
+using System;
+
+namespace Il2CppBehaviorDesigner.Runtime
+{
+    public class SharedBool : SharedVariable<bool>
+    {
+        public SharedBool(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stands in for BehaviorDesigner.Runtime.SharedFloat (BehaviorDesigner.Runtime): interop shape, with what the parts use.
+using System;
+
+namespace Il2CppBehaviorDesigner.Runtime
+{
+    public class SharedFloat : SharedVariable<float>
+    {
+        public SharedFloat(IntPtr pointer) : base(pointer) { }
+    }
+}

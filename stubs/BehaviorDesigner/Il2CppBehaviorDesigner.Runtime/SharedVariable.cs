@@ -1,0 +1,15 @@
+// Stands in for BehaviorDesigner.Runtime.SharedVariable (BehaviorDesigner.Runtime): interop shape, with what the parts use.
+using System;
+
+namespace Il2CppBehaviorDesigner.Runtime
+{
+    public class SharedVariable : Il2CppSystem.Object
+    {
+        public SharedVariable(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class SharedVariable<T> : SharedVariable
+    {
+        public SharedVariable(IntPtr pointer) : base(pointer) { }
+    }
+}

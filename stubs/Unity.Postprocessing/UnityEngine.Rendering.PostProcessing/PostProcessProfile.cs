@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.Rendering.PostProcessing.PostProcessProfile (Unity.Postprocessing.Runtime): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine.Rendering.PostProcessing
+{
+    public class PostProcessProfile : UnityEngine.ScriptableObject
+    {
+        public PostProcessProfile(IntPtr pointer) : base(pointer) { }
+    }
+}

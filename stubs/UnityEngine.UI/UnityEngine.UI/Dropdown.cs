@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.UI.Dropdown (UnityEngine.UI): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine.UI
+{
+    public class Dropdown : Selectable
+    {
+        public Dropdown(IntPtr pointer) : base(pointer) { }
+    }
+}

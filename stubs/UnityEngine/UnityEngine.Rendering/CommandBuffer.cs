@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.Rendering.CommandBuffer (UnityEngine.CoreModule): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public class CommandBuffer : Il2CppSystem.Object
+    {
+        public CommandBuffer(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,9 @@
+// Stands in for UnityEngine.SceneManagement.Scene (UnityEngine.CoreModule): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine.SceneManagement
+{
+    public struct Scene
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.CanvasGroup (UnityEngine.UIModule): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine
+{
+    public class CanvasGroup : Behaviour
+    {
+        public CanvasGroup(IntPtr pointer) : base(pointer) { }
+    }
+}

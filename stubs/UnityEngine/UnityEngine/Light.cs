@@ -1,0 +1,12 @@
+// Stands in for UnityEngine.Light (UnityEngine.CoreModule): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine
+{
+    public class Light : Behaviour
+    {
+        public Light(IntPtr pointer) : base(pointer) { }
+
+        public float intensity { get; set; } = 1f;
+    }
+}

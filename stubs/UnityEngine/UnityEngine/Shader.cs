@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.Shader (UnityEngine.CoreModule): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine
+{
+    public class Shader : Object
+    {
+        public Shader(IntPtr pointer) : base(pointer) { }
+    }
+}

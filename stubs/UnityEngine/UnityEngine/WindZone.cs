@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.WindZone (UnityEngine.WindModule): interop shape, with what the parts use.
+using System;
+
+namespace UnityEngine
+{
+    public class WindZone : Component
+    {
+        public WindZone(IntPtr pointer) : base(pointer) { }
+    }
+}
