@@ -15,8 +15,8 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public class CachedScanResultsAttribute : Attribute
     {
-        // double: the wrappers write these ranges as int (228), long (228L) and ulong (228uL)
-        // literals, and all three convert to it.
+        // double: the wrappers write these ranges as int (228), long (228L; parts 005, 043) and ulong
+        // (228uL; part 043, InnIntro) literals, and all three convert to it.
         public double RefRangeStart;
         public double RefRangeEnd;
         public double XrefRangeStart;

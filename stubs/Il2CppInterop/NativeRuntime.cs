@@ -104,21 +104,23 @@ public static unsafe class NativeRuntime
 
     public static IntPtr Method(IntPtr klass, string name) => Lookup(Kind.Method, $"method:{klass}:{name}", name, klass);
 
-    /// <summary>A generic class or method closed over type arguments (classes); one handle per definition and arguments.</summary>
-    public static IntPtr GenericInstance(IntPtr definition, IntPtr[] typeArguments)
-    {
-        Handle h = Get(definition);
-        string name = (h?.Name ?? NameOf(definition)) + "<" + string.Join(",", Array.ConvertAll(typeArguments, NameOf)) + ">";
-        Kind kind = h?.Kind ?? Kind.Class;
-        return Lookup(kind, $"generic:{definition}:{string.Join(",", typeArguments)}", name, h?.Owner ?? IntPtr.Zero);
-    }
-
     public static IntPtr TypeOf(IntPtr klass) => klass == IntPtr.Zero ? IntPtr.Zero : Lookup(Kind.Type, $"type:{klass}", NameOf(klass), klass);
 
     public static IntPtr ClassOf(IntPtr typeOrClass)
     {
         Handle h = Get(typeOrClass);
         return h != null && h.Kind == Kind.Type ? h.Owner : typeOrClass;
+    }
+
+    /// <summary>The closed instance of a generic class, type or method handle for the given type handles (same arguments, same handle).</summary>
+    public static IntPtr MakeGeneric(IntPtr open, IntPtr[] typeArguments)
+    {
+        string args = "<" + string.Join(",", Array.ConvertAll(typeArguments, t => NameOf(ClassOf(t)))) + ">";
+        Handle h = Get(open);
+        if (h != null && h.Kind == Kind.Method)
+            return Method(h.Owner, h.Name + args);
+        string full = NameOf(ClassOf(open)) + args;
+        return Lookup(Kind.Class, "class:" + full, full, IntPtr.Zero);
     }
 
     /// <summary>The class a managed type stands for, for classes that the project declares without a native twin.</summary>

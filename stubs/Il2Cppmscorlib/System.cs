@@ -11,6 +11,8 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object
@@ -35,6 +37,10 @@ namespace Il2CppSystem
     public class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
+
+        public virtual string Message => null;
+
+        public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) { }
     }
 
     public class EventArgs : Object
@@ -66,16 +72,26 @@ namespace Il2CppSystem
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
 
-        /// <summary>The type handle this reflection object stands for.</summary>
-        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
+        /// <summary>The closed generic type of this open one (same arguments, same handle).</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.MakeGeneric(Pointer, HandlesOf(typeArguments))));
 
-        /// <summary>The generic definition closed over the type arguments: a class of its own for each set of arguments.</summary>
-        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        internal static IntPtr[] HandlesOf(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> types)
         {
-            var arguments = new IntPtr[typeArguments.Length];
-            for (int i = 0; i < arguments.Length; i++)
-                arguments[i] = NativeRuntime.ClassOf(typeArguments[i].Pointer);
-            return internal_from_handle(NativeRuntime.TypeOf(NativeRuntime.GenericInstance(NativeRuntime.ClassOf(Pointer), arguments)));
+            var handles = new IntPtr[types.Length];
+            for (int i = 0; i < handles.Length; i++)
+                handles[i] = types[i].Pointer;
+            return handles;
+        }
+
+        public RuntimeTypeHandle TypeHandle
+        {
+            get
+            {
+                var handle = new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr));
+                handle.value = Pointer;
+                return handle;
+            }
         }
     }
 }
@@ -96,14 +112,8 @@ namespace Il2CppSystem.Reflection
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>The generic method closed over the type arguments: a method handle of its own for each set of arguments.</summary>
-        public unsafe MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
-        {
-            var arguments = new IntPtr[typeArguments.Length];
-            for (int i = 0; i < arguments.Length; i++)
-                arguments[i] = NativeRuntime.ClassOf(typeArguments[i].Pointer);
-            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(Pointer);
-            return new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.GenericInstance(method, arguments), IntPtr.Zero));
-        }
+        /// <summary>The generic method instance of this method for the type arguments (same arguments, same handle).</summary>
+        public virtual MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.MakeGeneric(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.HandlesOf(typeArguments)), IntPtr.Zero));
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (Il2Cppmscorlib interop).
 using System;
 
 namespace Il2CppSystem.Collections.Generic

@@ -1,4 +1,4 @@
-// Stands in for Il2CppSystem.Collections.Generic.IList<T> (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Collections.Generic.IList<T> (Il2Cppmscorlib interop): an interface wrapper.
 using System;
 
 namespace Il2CppSystem.Collections.Generic

@@ -1,4 +1,4 @@
-// Stands in for Il2CppSystem.Collections.Generic.List<T> (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Collections.Generic.List<T> (Il2Cppmscorlib interop): the native list class and its enumerator.
 using System;
 
 namespace Il2CppSystem.Collections.Generic
@@ -7,7 +7,7 @@ namespace Il2CppSystem.Collections.Generic
     {
         public List(IntPtr pointer) : base(pointer) { }
 
-        public sealed class Enumerator : Il2CppSystem.ValueType
+        public class Enumerator : Il2CppSystem.ValueType
         {
             public Enumerator(IntPtr pointer) : base(pointer) { }
         }

@@ -1,4 +1,4 @@
-// Stands in for Il2CppSystem.Collections.IEnumerator (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Collections.IEnumerator (Il2Cppmscorlib interop): an interface wrapper.
 using System;
 
 namespace Il2CppSystem.Collections

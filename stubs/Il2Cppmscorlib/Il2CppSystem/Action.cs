@@ -1,19 +1,9 @@
-// Stands in for Il2CppSystem.Action (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Action (Il2Cppmscorlib interop): a delegate wrapper.
 using System;
 
 namespace Il2CppSystem
 {
-    public class Action : MulticastDelegate
-    {
-        public Action(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Action<T> : MulticastDelegate
-    {
-        public Action(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Action<T1, T2> : MulticastDelegate
+    public class Action : Il2CppSystem.MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
     }

@@ -1,9 +1,9 @@
-// Stands in for Il2CppSystem.AsyncCallback (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.AsyncCallback (Il2Cppmscorlib interop): a delegate wrapper.
 using System;
 
 namespace Il2CppSystem
 {
-    public class AsyncCallback : MulticastDelegate
+    public sealed class AsyncCallback : MulticastDelegate
     {
         public AsyncCallback(IntPtr pointer) : base(pointer) { }
     }

@@ -1,9 +1,8 @@
-// Stands in for Il2CppSystem.DateTime (mscorlib): interop shape, with what the parts use.
-using System;
-
+// Stand-in for Il2CppSystem.DateTime (Il2Cppmscorlib, interop of the game's mscorlib): a blittable struct, read by value.
 namespace Il2CppSystem
 {
     public struct DateTime
     {
+        public ulong _dateData;
     }
 }

@@ -1,14 +1,9 @@
-// Stands in for Il2CppSystem.Func<T, TResult> (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Func<T1, T2, TResult> (Il2Cppmscorlib interop): a delegate wrapper.
 using System;
 
 namespace Il2CppSystem
 {
-    public class Func<T, TResult> : MulticastDelegate
-    {
-        public Func(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Func<T1, T2, TResult> : MulticastDelegate
+    public class Func<T1, T2, TResult> : Il2CppSystem.MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,4 @@
-// Stands in for Il2CppSystem.Predicate<T> (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Predicate<T> (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
 using System;
 
 namespace Il2CppSystem

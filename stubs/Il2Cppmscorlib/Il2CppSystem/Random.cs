@@ -1,4 +1,4 @@
-// Stands in for Il2CppSystem.Random (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Random (the interop of mscorlib's System.Random).
 using System;
 
 namespace Il2CppSystem

@@ -1,9 +1,9 @@
-// Stands in for Il2CppSystem.String (mscorlib): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.String (Il2Cppmscorlib interop): the native string class.
 using System;
 
 namespace Il2CppSystem
 {
-    public class String : Object
+    public class String : Il2CppSystem.Object
     {
         public String(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,4 @@
-// Stands in for UdpKit.UdpPacket (udpkit): interop shape, with what the parts use.
+// Stand-in for UdpKit.UdpPacket (udpkit.dll interop, not in the repo): the packet class, no bytes are sent.
 using System;
 
 namespace Il2CppUdpKit

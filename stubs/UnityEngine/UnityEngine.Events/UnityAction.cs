@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Events.UnityAction (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Events.UnityAction (UnityEngine.CoreModule interop): a delegate wrapper.
 using System;
 
 namespace UnityEngine.Events

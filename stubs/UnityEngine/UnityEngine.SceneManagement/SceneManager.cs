@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.SceneManagement.SceneManager (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.SceneManagement.SceneManager (UnityEngine.CoreModule interop): no scenes load.
 using System;
 
 namespace UnityEngine.SceneManagement

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Animator (UnityEngine.AnimationModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Animator (UnityEngine.AnimationModule interop): the component, no animation runs.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Light (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Light (UnityEngine.CoreModule interop).
 using System;
 
 namespace UnityEngine

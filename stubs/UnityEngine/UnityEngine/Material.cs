@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Material (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Material (UnityEngine.CoreModule interop): material asset wrapper, no rendering.
 using System;
 
 namespace UnityEngine

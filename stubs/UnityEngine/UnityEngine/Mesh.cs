@@ -1,9 +1,9 @@
-// Stands in for UnityEngine.Mesh (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Mesh (UnityEngine.CoreModule interop): mesh asset wrapper, no geometry.
 using System;
 
 namespace UnityEngine
 {
-    public class Mesh : Object
+    public sealed class Mesh : Object
     {
         public Mesh(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Renderer (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Renderer (UnityEngine.CoreModule interop): renderer component wrapper, no rendering.
 using System;
 
 namespace UnityEngine

@@ -1,9 +1,9 @@
-// Stands in for UnityEngine.Shader (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Shader (UnityEngine.CoreModule interop): shader asset wrapper, no rendering.
 using System;
 
 namespace UnityEngine
 {
-    public class Shader : Object
+    public sealed class Shader : Object
     {
         public Shader(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,5 @@
-// Stands in for UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<TObject> (Unity.ResourceManager): interop shape, with what the parts use.
+// Stand-in for UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<TObject> (Unity.ResourceManager.dll
+// interop, no part holds it): a value-type wrapper.
 using System;
 
 namespace UnityEngine.ResourceManagement.AsyncOperations
