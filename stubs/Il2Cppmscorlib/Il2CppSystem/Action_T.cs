@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Action<T> (Il2Cppmscorlib interop): a delegate wrapper whose native class
+// Stand-in for Il2CppSystem.Action<T> and Action<T1, T2> (Il2Cppmscorlib interop): a delegate wrapper whose native class
 // is the generic instance over T's class.
 using System;
 using Il2CppInterop.Runtime;
@@ -14,6 +14,11 @@ namespace Il2CppSystem
                 .MakeGenericType(new Il2CppReferenceArray<Type>(new Type[1] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
         }
 
+        public Action(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Action<T1, T2> : MulticastDelegate
+    {
         public Action(IntPtr pointer) : base(pointer) { }
     }
 }

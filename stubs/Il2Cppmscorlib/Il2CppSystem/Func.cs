@@ -1,8 +1,13 @@
-// Stand-in for Il2CppSystem.Func<T1, T2, TResult> (Il2Cppmscorlib interop): a delegate wrapper.
+// Stand-in for Il2CppSystem.Func<T, TResult> and Func<T1, T2, TResult> (Il2Cppmscorlib interop): a delegate wrapper.
 using System;
 
 namespace Il2CppSystem
 {
+    public class Func<T, TResult> : Il2CppSystem.MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+    }
+
     public class Func<T1, T2, TResult> : Il2CppSystem.MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
