@@ -10,9 +10,8 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerIterator;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine.Playables;
-using UnityEngine.Experimental.Rendering;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 

@@ -1,5 +1,3 @@
-using AOT;
-using Bolt;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

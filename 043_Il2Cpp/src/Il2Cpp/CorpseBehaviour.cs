@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ZaltaRia.Bolt;
 using UnityEngine;
-using UnityEngine.AI;
 using Il2CppSystem.Collections;
 
 namespace Il2Cpp

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ZaltaRia.Bolt;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 
 namespace Il2Cpp;

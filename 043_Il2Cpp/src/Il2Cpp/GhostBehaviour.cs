@@ -10,7 +10,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using UnityEngine.AI;
 
 namespace Il2Cpp;
 

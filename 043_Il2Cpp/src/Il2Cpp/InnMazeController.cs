@@ -11,7 +11,6 @@ using ZaltaRia.Bolt;
 using Il2CppSystem;
 using Il2CppSystem.Reflection;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.PostProcessing;
 

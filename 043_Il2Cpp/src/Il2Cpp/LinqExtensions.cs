@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Linq.Expressions;
 namespace Il2Cpp
 {
     /// <summary>

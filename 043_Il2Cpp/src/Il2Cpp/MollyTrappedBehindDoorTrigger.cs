@@ -4,11 +4,9 @@ using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Attributes;
-using UnityEngine.AI;
 using Il2CppSystem.IO;
 using UnityEngine.Rendering;
 using UnityEngine.Events;
-using UnityEngine.Experimental.GlobalIllumination;
 using Il2CppHorror;
 
 namespace Il2Cpp

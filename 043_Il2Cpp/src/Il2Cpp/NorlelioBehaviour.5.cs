@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using ZaltaRia.Bolt;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.Events;
 
 

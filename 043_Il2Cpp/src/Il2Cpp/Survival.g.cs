@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using ZaltaRia.Bolt;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
 using UnityEngine.UIElements;
 using Object = Il2CppSystem.Object;
 namespace Il2Cpp;

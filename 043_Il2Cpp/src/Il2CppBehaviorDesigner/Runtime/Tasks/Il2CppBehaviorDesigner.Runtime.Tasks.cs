@@ -12,8 +12,7 @@ using UnityEngine.Rendering;
 using UnityEngine.EventSystems;
 using UnityEngine.UIElements;
 using UnityEngine.SceneManagement;
-using UnityEngine.TextCore;
-using TMPro;
+using Il2CppTMPro;
 
 namespace Il2CppBehaviorDesigner.Runtime.Tasks
 {
