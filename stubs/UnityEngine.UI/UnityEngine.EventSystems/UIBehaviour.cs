@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.EventSystems
 {
-    public abstract class UIBehaviour : MonoBehaviour
+    public class UIBehaviour : MonoBehaviour
     {
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
 

@@ -14,5 +14,13 @@ namespace UnityEngine.UI
         public virtual void OnPointerUp(UnityEngine.EventSystems.PointerEventData eventData) { }
 
         public virtual void OnMove(UnityEngine.EventSystems.AxisEventData eventData) { }
+
+        public Navigation navigation { get; set; } = new Navigation();
+
+        public ColorBlock colors { get; set; }
+
+        public enum Transition
+        {
+        }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-    public sealed class RectTransform : Transform
+    public class RectTransform : Transform
     {
         public RectTransform(IntPtr pointer) : base(pointer) { }
     }
