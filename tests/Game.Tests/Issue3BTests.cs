@@ -148,5 +148,16 @@ namespace Game.Tests
             Assert.Equal("UnityEngine.UI.Extensions.FancyCellGroup`2<UnityEngine.UI.Extensions.FancyScrollRectContext,UnityEngine.UI.Extensions.FancyScrollRectContext>", call.ClassName);
             Assert.Equal(new object[] { items.Pointer }, call.Arguments);
         }
+        // 044: a toggle's graphic, a native object of any UI graphic class, is wrapped and stored in the toggle.
+        [Fact]
+        public void ToggleGraphicWrapsNativeGraphic()
+        {
+            IntPtr native = NativeRuntime.NewObject(NativeRuntime.Class("UnityEngine.UI.dll", "UnityEngine.UI", "Image"));
+            var toggle = new UnityEngine.UI.ExtensionsToggle(NativeRuntime.NewObject(Il2CppClassPointerStore<UnityEngine.UI.ExtensionsToggle>.NativeClassPtr));
+
+            toggle.graphic = new Il2CppSystem.Object(native).Cast<UnityEngine.UI.Graphic>();
+
+            Assert.Equal(native, toggle.graphic.Pointer);
+        }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.EventSystems
 {
-    public abstract class AbstractEventData : Il2CppSystem.Object
+    public class AbstractEventData : Il2CppSystem.Object
     {
         public AbstractEventData(IntPtr pointer) : base(pointer) { }
     }

@@ -3,11 +3,9 @@ using System;
 
 namespace UnityEngine.EventSystems
 {
-    public abstract class UIBehaviour : MonoBehaviour
+    public class UIBehaviour : MonoBehaviour
     {
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
-
-        public UIBehaviour() { }
 
         public virtual void Start() { }
 

@@ -3,11 +3,9 @@ using System;
 
 namespace UnityEngine.UI
 {
-    public abstract class BaseMeshEffect : UnityEngine.EventSystems.UIBehaviour
+    public class BaseMeshEffect : UnityEngine.EventSystems.UIBehaviour
     {
         public BaseMeshEffect(IntPtr pointer) : base(pointer) { }
-
-        public BaseMeshEffect() { }
 
         public virtual void ModifyMesh(VertexHelper vh) { }
     }

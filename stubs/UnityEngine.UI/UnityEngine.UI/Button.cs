@@ -6,7 +6,5 @@ namespace UnityEngine.UI
     public class Button : Selectable
     {
         public Button(IntPtr pointer) : base(pointer) { }
-
-        public Button() { }
     }
 }

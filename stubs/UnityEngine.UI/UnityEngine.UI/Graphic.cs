@@ -3,11 +3,9 @@ using System;
 
 namespace UnityEngine.UI
 {
-    public abstract class Graphic : UnityEngine.EventSystems.UIBehaviour
+    public class Graphic : UnityEngine.EventSystems.UIBehaviour
     {
         public Graphic(IntPtr pointer) : base(pointer) { }
-
-        public Graphic() { }
 
         public virtual void OnPopulateMesh(VertexHelper vh) { }
     }

@@ -6,7 +6,5 @@ namespace UnityEngine.UI
     public class Image : MaskableGraphic
     {
         public Image(IntPtr pointer) : base(pointer) { }
-
-        public Image() { }
     }
 }

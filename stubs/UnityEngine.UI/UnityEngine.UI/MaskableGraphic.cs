@@ -3,10 +3,8 @@ using System;
 
 namespace UnityEngine.UI
 {
-    public abstract class MaskableGraphic : Graphic
+    public class MaskableGraphic : Graphic
     {
         public MaskableGraphic(IntPtr pointer) : base(pointer) { }
-
-        public MaskableGraphic() { }
     }
 }

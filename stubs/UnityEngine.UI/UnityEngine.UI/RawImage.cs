@@ -6,7 +6,5 @@ namespace UnityEngine.UI
     public class RawImage : MaskableGraphic
     {
         public RawImage(IntPtr pointer) : base(pointer) { }
-
-        public RawImage() { }
     }
 }

@@ -7,8 +7,6 @@ namespace UnityEngine.UI
     {
         public Selectable(IntPtr pointer) : base(pointer) { }
 
-        public Selectable() { }
-
         public virtual void OnPointerDown(UnityEngine.EventSystems.PointerEventData eventData) { }
 
         public virtual void OnPointerUp(UnityEngine.EventSystems.PointerEventData eventData) { }

@@ -7,8 +7,6 @@ namespace UnityEngine.UI
     {
         public Slider(IntPtr pointer) : base(pointer) { }
 
-        public Slider() { }
-
         public enum Direction
         {
             LeftToRight = 0,

@@ -6,7 +6,5 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic
     {
         public Text(IntPtr pointer) : base(pointer) { }
-
-        public Text() { }
     }
 }

@@ -6,7 +6,5 @@ namespace UnityEngine.Events
     public class UnityEvent : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
-
-        public UnityEvent() { }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.Events
 {
-    public abstract class UnityEventBase : Il2CppSystem.Object
+    public class UnityEventBase : Il2CppSystem.Object
     {
         public UnityEventBase(IntPtr pointer) : base(pointer) { }
 

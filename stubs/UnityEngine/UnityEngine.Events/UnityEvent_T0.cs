@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.Events
 {
-    public abstract class UnityEvent<T0> : UnityEventBase
+    public class UnityEvent<T0> : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 

@@ -3,10 +3,8 @@ using System;
 
 namespace UnityEngine.Events
 {
-    public abstract class UnityEvent<T0, T1> : UnityEventBase
+    public class UnityEvent<T0, T1> : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
-
-        public UnityEvent() { }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.Events
 {
-    public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
+    public class UnityEvent<T0, T1, T2> : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
