@@ -1,16 +1,14 @@
-// Stand-in for Il2CppSystem.Guid (Il2Cppmscorlib): the native Guid value type, boxed.
-using System;
-using Il2CppInterop.Runtime;
+// Stand-in for the interop of mscorlib's System.Guid (a blittable struct, read in place from native memory).
+using System.Runtime.InteropServices;
 
 namespace Il2CppSystem
 {
-    public sealed class Guid : ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Guid
     {
-        static Guid()
-        {
-            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
-        }
-
-        public Guid(IntPtr pointer) : base(pointer) { }
+        public int _a;
+        public short _b;
+        public short _c;
+        public byte _d, _e, _f, _g, _h, _i, _j, _k;
     }
 }

@@ -6,5 +6,7 @@ namespace UnityEngine.Events
     public class UnityEvent : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        public UnityEvent() { }
     }
 }
