@@ -7,8 +7,6 @@ namespace UnityEngine.EventSystems
     {
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
 
-        public UIBehaviour() { }
-
         public virtual void Start() { }
 
         public virtual void OnEnable() { }

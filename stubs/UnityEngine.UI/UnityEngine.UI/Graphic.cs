@@ -7,8 +7,6 @@ namespace UnityEngine.UI
     {
         public Graphic(IntPtr pointer) : base(pointer) { }
 
-        public Graphic() { }
-
         public virtual void OnPopulateMesh(VertexHelper vh) { }
     }
 }

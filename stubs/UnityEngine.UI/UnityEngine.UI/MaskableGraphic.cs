@@ -6,7 +6,5 @@ namespace UnityEngine.UI
     public class MaskableGraphic : Graphic
     {
         public MaskableGraphic(IntPtr pointer) : base(pointer) { }
-
-        public MaskableGraphic() { }
     }
 }
