@@ -35,10 +35,3 @@ public class CarnivalPurgatoryTunnelController : MonoBehaviour
     private Vector2 m_OriginalTexScale;
     private float m_OriginalExitLocalXPos;
 }
-
-public class DollHeadBehaviour : MonoBehaviour
-{
-    private Survival m_Survival;
-    private GameObject m_HeadlessDollSeeking;
-    private Pathfinding.NNConstraint nnContrainsDefault;
-}

@@ -3,19 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Photon.Bolt;
 
-[System.Serializable]
-public class TownLocation
-{
-    public string name;
-    public int id;
-    public GameObject[] activatedLights;
-    public GameObject[] pentagrams;
-    public Texture symbol;
-    public GameObject sign;
-    [HideInInspector]
-    public TownPentagramController pentagramController;
-}
-
 public class SurvivalTownAltarController : SurvivalObjectBurnController
 {
     public TownIntro townIntro;

@@ -15,15 +15,5 @@ namespace Horror
 			public int statValue;
 			public string playerId;
 		}
-
-		/// <summary>
-		/// Plain record of one player's character, name and stat.
-		/// </summary>
-		public class AwardEntryData
-		{
-			public string playerPrefabId;
-			public string playerName;
-			public int stat;
-		}
 	}
 }

@@ -1,0 +1,40 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class CharacterOutfit
+{
+	/// <summary>
+	/// Steam inventory item definition id used to look up and grant this outfit.
+	/// </summary>
+	public int steamItemDefID;
+	public string character;
+	public Sprite sprite;
+	public string localizedNameKey;
+	public string addressableName;
+	/// <summary>
+	/// isOwned is a plain runtime flag in this class; nothing here keeps it in step with Steam
+	/// inventory.
+	/// </summary>
+	public bool isOwned;
+	public bool isHidden;
+	public bool isSupporter;
+	[Tooltip("Leave as white to not override the base character nail color")]
+	public Color nailColor = Color.white;
+}
+
+[Serializable]
+public class CharacterPerk
+{
+	public int steamItemDefID;
+	public Sprite sprite;
+	public string localizedNameKey;
+	public string localizedDescKey;
+	public int cost;
+	public bool isOwned;
+	public bool isHidden;
+	/// <summary>
+	/// Perks sharing a group value form one set.
+	/// </summary>
+	public int group;
+}
