@@ -8,7 +8,7 @@ using System.Linq;
 /// <summary>
 /// Controls looping Background Music.
 /// </summary>
-public class BGMController : MonoBehaviour
+public partial class BGMController : MonoBehaviour
 {
     /// <summary>
     /// An array of BGM instances that this BGMController controls the initialization and playing for.
@@ -96,9 +96,6 @@ public class BGMController : MonoBehaviour
         public int fadeInDelay = 0;
     }
 
-    void Awake()
-    {
-    }
     /// <summary>
     /// Prepares the list of playing BGMs and starts the initial BGM during custom cinematics.
     /// </summary>

@@ -11,7 +11,7 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 /// Owner-only pet spawner; the pet prefab is instantiated as a child of this transform, so
 /// childCount is how the rest of the class finds or clears it.
 /// </summary>
-public class PetLoader : EntityEventListener<IPlayerState>
+public partial class PetLoader : EntityEventListener<IPlayerState>
 {
 	public override void Attached()
 	{
@@ -24,117 +24,6 @@ public class PetLoader : EntityEventListener<IPlayerState>
 			// null and empty alike.
 			base.StartCoroutine(this.LoadPet(null));
 		}
-	}
-
-	/// <summary>
-	/// Any early exit goes through ResetPet so a previously spawned pet or label never survives a
-	/// failed load.
-	/// </summary>
-	private IEnumerator LoadPet(string forcePet = "")
-	{
-		CharacterPet back = BoltGlobalBehaviour<PlayerRegistry, CharacterPet>.MySelf.GetComponent<CharacterPet>();
-		if (!back)
-		{
-			Debug.LogError("CharacterPet 'back' not found!");
-			this.ResetPet();
-			yield break;
-		}
-		if (back.CurrentPet == CharacterPet.Pets.None)
-		{
-			this.ResetPet();
-			yield break;
-		}
-		// Runs on the inventory's MonoBehaviour, so the wait continues even if this object stops
-		// its own coroutines.
-		yield return LocalPlayer.Inventory.StartCoroutine(this.WaitForSteamInventoryItems());
-		string text = string.IsNullOrEmpty(forcePet) ? CharacterPet.GetPetStr(back.CurrentPet) : forcePet;
-		// With the body hidden and the menu pet in use, Dummy_N maps to the prefab one number
-		// lower, e.g. Dummy_3 with a bag loads "Dummy_2_w_bag".
-		if (!back.GetComponent<Animator>().GetBool("bodyvisible"))
-		{
-			MenuCharacter menuCharacter = BoltGlobalBehaviour<PlayerRegistry, CharacterPet>.MySelf.GetComponent<MenuCharacter>();
-			if (menuCharacter)
-			{
-				bool useMenuPet = this.menuCharacterChange;
-				if (!useMenuPet && menuCharacter.CharView != 3)
-				{
-					CharacterPet characterPet = BoltGlobalBehaviour<PlayerRegistry, CharacterPet>.MySelf.GetComponent<CharacterPet>();
-					useMenuPet = !characterPet || characterPet.menuBackpack;
-				}
-				if (useMenuPet)
-				{
-					switch (back.CurrentPet)
-					{
-					case CharacterPet.Pets.Dummy_2:
-						if (!back.hasPunchingBag)
-						{
-							text = "Dummy_1";
-						}
-						else
-						{
-							text = "Dummy_1_w_bag";
-						}
-						break;
-					case CharacterPet.Pets.Dummy_3:
-						if (!back.hasPunchingBag)
-						{
-							text = "Dummy_2";
-						}
-						else
-						{
-							text = "Dummy_2_w_bag";
-						}
-						break;
-					case CharacterPet.Pets.Dummy_4:
-						if (!back.hasPunchingBag)
-						{
-							text = "Dummy_3";
-						}
-						else
-						{
-							text = "Dummy_3_w_bag";
-						}
-						break;
-					case CharacterPet.Pets.Dummy_5:
-						if (!back.hasPunchingBag)
-						{
-							text = "Dummy_4";
-						}
-						else
-						{
-							text = "Dummy_4_w_bag";
-						}
-						break;
-					case CharacterPet.Pets.Dummy_6:
-						if (!back.hasPunchingBag)
-						{
-							text = "Dummy_5";
-						}
-						else
-						{
-							text = "Dummy_5_w_bag";
-						}
-						break;
-					}
-				}
-			}
-		}
-		// Key is built from the name, e.g. "Dummy_2" gives
-		// "Assets/Prefabs/Characters/Pets/Pet_Dummy_2.prefab"; the last argument keeps world
-		// position and rotation.
-		AsyncOperationHandle<GameObject> asyncOperationHandle = Addressables.InstantiateAsync("Assets/Prefabs/Characters/Pets/Pet_" + text + ".prefab", base.transform.position, base.transform.rotation, base.transform, false);
-		yield return asyncOperationHandle;
-		if (asyncOperationHandle.Result != null)
-		{
-			// The handle is kept only on success so ReleaseHandles can free the instance later.
-			this.petHandle = asyncOperationHandle;
-		}
-		else
-		{
-			Debug.LogWarning("Pet Not found");
-			this.ResetPet();
-		}
-		yield break;
 	}
 
 	private IEnumerator WaitForSteamInventoryItems()

@@ -27,9 +27,6 @@ using Opsive.UltimateCharacterController.AddOns.AI;
 
 public partial class PetLoader : EntityEventListener<IPlayerState>
 {
-	public bool menuCharacterChange = false;
-	private AsyncOperationHandle<GameObject> petHandle;
-
 		/// <summary>
 		/// Coroutine that spawns the active pet and attaches it to this player's entity. Only the
 		/// node where PetSystem's node equals BoltNetwork.Server creates or destroys the pet; other
