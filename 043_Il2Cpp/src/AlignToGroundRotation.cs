@@ -1,4 +1,5 @@
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Runs before default-order scripts so the target's pose is captured and reset before others read

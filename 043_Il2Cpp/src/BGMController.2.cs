@@ -1,9 +1,10 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using Photon.Bolt;
-using Photon.Bolt.Utils;
+using ZaltaRia.Bolt;
+using ZaltaRia.Bolt.Utils;
 using System.Linq;
+using Il2Cpp;
 
 /// <summary>
 /// Controls looping Background Music.

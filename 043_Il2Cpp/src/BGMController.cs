@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using Il2Cpp;
 
 public partial class BGMController : MonoBehaviour
 {

@@ -1,9 +1,10 @@
 using UnityEngine;
 
-using Opsive.UltimateCharacterController.Demo;
-using Opsive.UltimateCharacterController.Character.Abilities;
-using Opsive.UltimateCharacterController.Utility;
-using Opsive.Shared.Game;
+using Il2CppOpsive.UltimateCharacterController.Demo;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using Il2CppOpsive.UltimateCharacterController.Utility;
+using Il2CppOpsive.Shared.Game;
+using Il2Cpp;
 
 public class CalmDown : Ability
 {

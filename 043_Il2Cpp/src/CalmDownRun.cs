@@ -1,8 +1,9 @@
 using UnityEngine;
-using Opsive.UltimateCharacterController.Demo;
-using Opsive.UltimateCharacterController.Character.Abilities;
-using Opsive.UltimateCharacterController.Character;
-using Opsive.UltimateCharacterController.Character.Abilities.AI;
+using Il2CppOpsive.UltimateCharacterController.Demo;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities.AI;
+using Il2Cpp;
 
 public class CalmDownRun : Ability
 {

@@ -1,5 +1,6 @@
 using UnityEngine;
-using Opsive.UltimateCharacterController.AddOns;
+using Il2CppOpsive.UltimateCharacterController.AddOns;
+using Il2Cpp;
 
 public class CarnivalFunhouseEndingController : MonoBehaviour
 {

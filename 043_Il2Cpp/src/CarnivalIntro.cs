@@ -1,6 +1,7 @@
 using UnityEngine;
-using Photon.Bolt;
-using Horror;
+using ZaltaRia.Bolt;
+using Il2CppHorror;
+using Il2Cpp;
 
 /// <summary>
 /// Networked intro sequence listener bound to the IIntroState entity state; this class holds only

@@ -3,18 +3,19 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.ResourceManagement.ResourceLocations;
-using Opsive.UltimateCharacterController.SurfaceSystem;
+using Il2CppOpsive.UltimateCharacterController.SurfaceSystem;
 using UnityEngine.XR;
-using Rewired;
+using Il2CppRewired;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using UnityEngine.AddressableAssets.ResourceLocators;
 using UnityEngine.ResourceManagement;
-using Opsive.UltimateCharacterController.Traits;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using Il2Cpp;
 
 /// <summary>
 /// Loads outfit, robe material and flashlight through Addressables for a player entity and releases

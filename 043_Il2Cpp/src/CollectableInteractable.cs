@@ -1,8 +1,9 @@
 using UnityEngine;
-using Opsive.UltimateCharacterController.Inventory;
-using Opsive.UltimateCharacterController.Traits;
-using Opsive.UltimateCharacterController.Game;
-using Opsive.Shared.Game;
+using Il2CppOpsive.UltimateCharacterController.Inventory;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using Il2CppOpsive.UltimateCharacterController.Game;
+using Il2CppOpsive.Shared.Game;
+using Il2Cpp;
 
 public class CollectableInteractable : MonoBehaviour, IInteractableTarget, IInteractableMessage
 {

@@ -1,14 +1,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Photon.Bolt;
-using BehaviorDesigner.Runtime;
+using ZaltaRia.Bolt;
+using Il2CppBehaviorDesigner.Runtime;
 using Bolt.Addressables;
-using Pathfinding;
-using Pathfinding.RVO;
+using Il2CppPathfinding;
+using Il2CppPathfinding.RVO;
 using Scripts.Runtime.Networking;
 using UnityEngine;
 using Random = UnityEngine.Random;
+using Il2Cpp;
 
 public class DollBehaviour : GoatBehaviour
 {
@@ -26,7 +27,7 @@ public class DollBehaviour : GoatBehaviour
     public PlayRandomAudioClip StareAudioClips;
   
     
-    BehaviorDesigner.Runtime.Behavior m_HeadlessDollTree;
+    Il2CppBehaviorDesigner.Runtime.Behavior m_HeadlessDollTree;
     GenericLookAt m_LookAt;
     GenericIKLookAtTarget m_IKLookAt;
     FrightenedEyeMovement m_FrightenedEyeMovement;
@@ -51,7 +52,7 @@ public class DollBehaviour : GoatBehaviour
         //Set Up Seeker
         seeker = GetComponent<Seeker>();
 
-        m_HeadlessDollTree = GetComponent<BehaviorDesigner.Runtime.Behavior>();
+        m_HeadlessDollTree = GetComponent<Il2CppBehaviorDesigner.Runtime.Behavior>();
         // doorsOnPath is still null at this point. SpawnFromTunnel assigns a fresh list and pushes
         // it to the tree again, because the tree keeps the list reference it was given.
         m_HeadlessDollTree.SetVariableValue("DoorsOnpath", doorsOnPath);

@@ -1,8 +1,9 @@
 using UnityEngine;
+using Il2Cpp;
 
 public class DollHeadBehaviour : MonoBehaviour
 {
     private Survival m_Survival;
     private GameObject m_HeadlessDollSeeking;
-    private Pathfinding.NNConstraint nnContrainsDefault;
+    private Il2CppPathfinding.NNConstraint nnContrainsDefault;
 }

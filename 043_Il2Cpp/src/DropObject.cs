@@ -1,6 +1,7 @@
-using Opsive.UltimateCharacterController.Character.Abilities;
-using Photon.Bolt;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Ability that is never started: CanStartAbility always returns false, so the Opsive controller

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
-using Opsive.Shared.Game;
+using Il2CppOpsive.Shared.Game;
 using UnityEngine;
 using Random = UnityEngine.Random;
+using Il2Cpp;
 
 /// <summary>
 /// Keeps the children aside from the first one and, on demand, scatters every direct child with

@@ -1,6 +1,7 @@
-using Opsive.UltimateCharacterController;
+using Il2CppOpsive.UltimateCharacterController;
 using UnityEngine;
 using UnityEngine.Timeline;
+using Il2Cpp;
 
 /// <summary>
 /// Sends demon models and player-character demons crawling toward the nearest crawl position, plays

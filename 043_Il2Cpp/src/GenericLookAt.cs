@@ -1,4 +1,5 @@
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Rotates lookTransform around the world Y axis toward target each LateUpdate, with an optional
@@ -104,8 +105,8 @@ public class GenericLookAt : MonoBehaviour
         //not target, but lookat another object
         if(lookTransforms.Length > 0)
         {
-            (Horror.StateManager.singleton.player1 as Horror.Player).overrideLookAt = true;
-            (Horror.StateManager.singleton.player1 as Horror.Player).overrideTransform = lookTransforms[0];
+            (Il2CppHorror.StateManager.singleton.player1 as Il2CppHorror.Player).overrideLookAt = true;
+            (Il2CppHorror.StateManager.singleton.player1 as Il2CppHorror.Player).overrideTransform = lookTransforms[0];
         }
     }
 

@@ -1,7 +1,8 @@
-using Photon.Bolt;
-using Pathfinding;
+using ZaltaRia.Bolt;
+using Il2CppPathfinding;
 using System.Collections;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Controls the goat's behaviour when the Cage Door is opened.

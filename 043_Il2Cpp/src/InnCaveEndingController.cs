@@ -1,10 +1,11 @@
 using UnityEngine;
 using FMODUnity;
-using Opsive.UltimateCharacterController.Inventory;
-using Opsive.UltimateCharacterController.SurfaceSystem;
-using Rewired;
+using Il2CppOpsive.UltimateCharacterController.Inventory;
+using Il2CppOpsive.UltimateCharacterController.SurfaceSystem;
+using Il2CppRewired;
 using UnityEngine.Timeline;
-using Opsive.UltimateCharacterController;
+using Il2CppOpsive.UltimateCharacterController;
+using Il2Cpp;
 
 /// <summary>
 /// Spider version of the ending: spiders whose character was saved crawl toward players, and a

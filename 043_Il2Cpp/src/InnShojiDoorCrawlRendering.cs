@@ -1,9 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Opsive.UltimateCharacterController.Character;
-using Photon.Bolt;
-using Opsive.UltimateCharacterController.Camera;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using ZaltaRia.Bolt;
+using Il2CppOpsive.UltimateCharacterController.Camera;
+using Il2Cpp;
 
 /// <summary>
 /// Swaps the door materials' shaders while the local player crawls, is carried or is knocked out,

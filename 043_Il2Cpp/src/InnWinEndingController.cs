@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Places the chosen character for the inn win ending, resets the spiders and lowers render

@@ -1,8 +1,9 @@
 using UnityEngine;
-using BehaviorDesigner.Runtime;
-using Opsive.UltimateCharacterController.Character.Abilities.AI;
-using Opsive.UltimateCharacterController.Character.Abilities;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities.AI;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using UnityEngine.AI;
+using Il2Cpp;
 
 /// <summary>
 /// Maps an AbilityIntData value to an animation clip length, optionally randomized.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Rendering.PostProcessing;
+using Il2Cpp;
 
 /// <summary>
 /// Starts the intro timeline. It disables the UI, weapons and effects, and turns gameplay back on

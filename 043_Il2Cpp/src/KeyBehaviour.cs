@@ -1,10 +1,11 @@
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Networked key whose shared interaction state comes from Bolt's IInteractObjectState.
 /// </summary>
-public class KeyBehaviour : global::Photon.Bolt.EntityEventListener<global::Photon.Bolt.IInteractObjectState>
+public class KeyBehaviour : global::ZaltaRia.Bolt.EntityEventListener<global::ZaltaRia.Bolt.IInteractObjectState>
 {
     /// <summary>
     /// Name that links this key to its KeyListItem entry.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2Cpp;
 
 public class KeyHelpers : MonoBehaviour
 {

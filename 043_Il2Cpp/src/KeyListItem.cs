@@ -1,4 +1,5 @@
 using UnityEngine;
+using Il2Cpp;
 
 public class KeyListItem : MonoBehaviour
 {

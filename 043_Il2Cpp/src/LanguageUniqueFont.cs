@@ -1,7 +1,8 @@
 using System;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2Cpp;
 
 [Serializable]
 public class LanguageUniqueFont {

@@ -1,5 +1,6 @@
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Blends the listed sources between 3D and 2D while the local player is inside this trigger, or

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2Cpp;
 
 [RequireComponent(typeof(Text))]
 public class LocalizationQuality : MonoBehaviour

@@ -1,6 +1,7 @@
 using UnityEngine;
-using Photon.Bolt;
-using Opsive.UltimateCharacterController.Character;
+using ZaltaRia.Bolt;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2Cpp;
 
 public class LockedCharacter : EntityEventListener<IPlayerState>
 {

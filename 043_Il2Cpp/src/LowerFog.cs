@@ -1,5 +1,6 @@
 using System.Collections;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Ramps the shared height fog density toward insideFogDensity while a player is in the trigger and

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
+using Il2Cpp;
 
 public class ManorCrowEndingController : MonoBehaviour
 {

@@ -2,7 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Pathfinding;
+using Il2CppPathfinding;
+using Il2Cpp;
 
 /// <summary>
 /// Serializable so spirit entries can be edited as a list in the Unity inspector.
@@ -38,7 +39,7 @@ public class ManorMapController : MapController {
     public GameUI gameUI;
     public ColliderEnabler StartAreaBlocker;
     public Transform[] spadeSpawnPoints;
-    public Pathfinding.GraphUpdateScene CryptSlopeGUO;
+    public Il2CppPathfinding.GraphUpdateScene CryptSlopeGUO;
     public Transform centreOfDeadRealmHouse;
     [Space(16)]
     public List<ManorSpirit> manorSpirits;

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2Cpp;
 
 /// <summary>
 /// Menu music picker; the static desiredBGMIndex keeps the chosen track across scene loads.

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
+using Il2Cpp;
 
 public class MotionBlurController : MonoBehaviour
 {

@@ -1,7 +1,8 @@
-using Rewired;
+using Il2CppRewired;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Il2Cpp;
 
 /// <summary>
 /// When the mouse leaves a dropdown or slider, it is reset by toggling its GameObject off and on.

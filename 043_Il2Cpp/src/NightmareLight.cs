@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Horror;
+using Il2CppHorror;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Shows the nightmare meshes and lights only in Nightmare mode, and re-applies this on every game

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// One light setup toggled by NightmareLight; Mesh, Light and Color are read there.

@@ -1,5 +1,6 @@
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Mutes the listed sources while the local player is inside, using a collider count so that

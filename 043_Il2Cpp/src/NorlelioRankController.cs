@@ -1,11 +1,12 @@
 using System.Collections;
 using UnityEngine;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
+using Il2Cpp;
 /// <summary>
 /// Keeps the player's rank; on attach it reads the rank and applies it, and GetRank here always
 /// yields 0.
 /// </summary>
-public class NorlelioRankController : Photon.Bolt.EntityEventListener<IPlayerState>
+public class NorlelioRankController : ZaltaRia.Bolt.EntityEventListener<IPlayerState>
 {
     private SurvivalLobbyController survivalLobbyController;
 

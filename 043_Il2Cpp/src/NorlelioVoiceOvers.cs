@@ -2,15 +2,16 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
-using Opsive.UltimateCharacterController.Character;
-using Opsive.UltimateCharacterController.Character.Abilities;
-using Photon.Bolt;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using ZaltaRia.Bolt;
+using Il2Cpp;
 
 /// <summary>
 /// Plays a player's voice lines and keeps the moaning and laugh flags in the networked state in
 /// step with the character's abilities.
 /// </summary>
-public class NorlelioVoiceOvers : Photon.Bolt.EntityEventListener<IPlayerState>
+public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState>
 {
     public PlayRandomAudioClip yesClips;
     public PlayRandomAudioClip noClips;
@@ -22,7 +23,7 @@ public class NorlelioVoiceOvers : Photon.Bolt.EntityEventListener<IPlayerState>
     public PlayRandomAudioClip laughClips;
 
     private UltimateCharacterLocomotion locomotion;
-    private Opsive.UltimateCharacterController.Character.Abilities.Generic laughAbility;
+    private Il2CppOpsive.UltimateCharacterController.Character.Abilities.Generic laughAbility;
     private Animator animator;
 
     private Crawl crawlAbility;
@@ -152,7 +153,7 @@ public class NorlelioVoiceOvers : Photon.Bolt.EntityEventListener<IPlayerState>
         {
             // The laugh is the Generic ability whose Index is 10; the lookup repeats every frame
             // until one is found.
-            laughAbility = System.Array.Find(locomotion.GetAbilities<Opsive.UltimateCharacterController.Character.Abilities.Generic>(), a=>a.Index==10);
+            laughAbility = System.Array.Find(locomotion.GetAbilities<Il2CppOpsive.UltimateCharacterController.Character.Abilities.Generic>(), a=>a.Index==10);
         }
 
         // Everything below writes to the state, so only the owner goes on.

@@ -1,9 +1,10 @@
-using Opsive.UltimateCharacterController.Character;
-using Opsive.UltimateCharacterController.Game;
-using Opsive.UltimateCharacterController.Traits;
-using Photon.Bolt;
-using Photon.Bolt.Matchmaking;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Game;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using ZaltaRia.Bolt;
+using ZaltaRia.Bolt.Matchmaking;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Base for networked pickups: clients send an InteractObjectRequestEvent and the host decides

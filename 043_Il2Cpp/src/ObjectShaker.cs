@@ -1,8 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 // Attach to prop burn prefabs to have them shake like the doused T-Pose statue before detaching
 public class ObjectShaker : MonoBehaviour

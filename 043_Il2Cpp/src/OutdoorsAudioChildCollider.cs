@@ -1,4 +1,5 @@
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Forwards trigger events from a child collider to the parent OutdoorsAudio, each with its own

@@ -2,12 +2,13 @@ using System;
 using System.Collections;
 using System.Linq;
 using UnityEngine;
-using Pathfinding;
-using BehaviorDesigner.Runtime;
-using Photon.Bolt;
-using UdpKit;
+using Il2CppPathfinding;
+using Il2CppBehaviorDesigner.Runtime;
+using ZaltaRia.Bolt;
+using Il2CppUdpKit;
 using System.Collections.Generic;
-using Steamworks;
+using Il2CppSteamworks;
+using Il2Cpp;
 
 public class PetController : EntityEventListener<IPetState>
 {

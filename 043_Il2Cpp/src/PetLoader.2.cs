@@ -1,11 +1,12 @@
 using System;
 using System.Collections;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using TheForest.Utils;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
+using Il2Cpp;
 
 /// <summary>
 /// Owner-only pet spawner; the pet prefab is instantiated as a child of this transform, so

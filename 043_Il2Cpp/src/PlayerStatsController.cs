@@ -2,6 +2,7 @@ using System.Collections;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Il2Cpp;
 
 /// <summary>
 /// Fills and navigates the player statistics screen.

@@ -1,5 +1,6 @@
 using System.Collections;
 using UnityEngine;
+using Il2Cpp;
 
 public class PresentMesh : MonoBehaviour
 {

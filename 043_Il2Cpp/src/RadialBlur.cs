@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using Il2Cpp;
 
 [ExecuteInEditMode]
 public class RadialBlur : MonoBehaviour

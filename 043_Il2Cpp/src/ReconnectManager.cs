@@ -2,11 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using BehaviorDesigner.Runtime;
-using Photon.Bolt;
-using Steamworks;
-using UdpKit;
+using Il2CppBehaviorDesigner.Runtime;
+using ZaltaRia.Bolt;
+using Il2CppSteamworks;
+using Il2CppUdpKit;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Bolt creates this behaviour only while one of the listed scenes is loaded, and the instance

@@ -1,10 +1,11 @@
 using System.Linq;
-using Opsive.UltimateCharacterController.Character.Abilities;
-using Opsive.UltimateCharacterController.Items;
-using Opsive.UltimateCharacterController.Traits;
-using Photon.Bolt;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using Il2CppOpsive.UltimateCharacterController.Items;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using ZaltaRia.Bolt;
 using UnityEngine;
 using UnityEngine.Events;
+using Il2Cpp;
 
 /// <summary>
 /// Interact ability for reviving a downed player; it tracks the target's crawl ability and entity.
@@ -18,7 +19,7 @@ public class RevivePlayer : Interact
 	/// <summary>
 	/// As shown, this returns false, so input never starts a revive.
 	/// </summary>
-	public override bool CanInputStartAbility(Opsive.UltimateCharacterController.Input.PlayerInput playerInput)
+	public override bool CanInputStartAbility(Il2CppOpsive.UltimateCharacterController.Input.PlayerInput playerInput)
 	{
 		return false;
 	}

@@ -1,6 +1,7 @@
 using System.Collections;
 using UnityEngine;
 using UnityEngine.Audio;
+using Il2Cpp;
 
 /// <summary>
 /// Fades the mixer's RoomReverbMixValue between 0 and 1 as a player enters or leaves the trigger.

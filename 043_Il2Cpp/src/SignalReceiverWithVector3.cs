@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 using UnityEngine.Events;
+using Il2Cpp;
 
 /// <summary>
 /// Same routing for a single Vector3 payload.

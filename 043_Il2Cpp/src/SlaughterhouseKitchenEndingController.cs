@@ -3,6 +3,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
+using Il2Cpp;
 
 /// <summary>
 /// Binding swap like the boar ending, but with no runtime look-target clip.

@@ -1,7 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
+using Il2Cpp;
 
 public class SurvivalTownAltarController : SurvivalObjectBurnController
 {

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2Cpp;
 
 [Serializable]
 public class TextKeyValue {

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Swaps a thrown pie to its splatted look, plays the splat effect and plays the splat sound.

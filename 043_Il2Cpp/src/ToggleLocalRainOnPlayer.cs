@@ -1,5 +1,6 @@
 using UnityEngine;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
+using Il2Cpp;
 
 /// <summary>
 /// Turns ParticleTriggerZone rain blocking on while a player is inside, keeping a shared count so
@@ -25,14 +26,14 @@ public class ToggleLocalRainOnPlayer : MonoBehaviour {
 		m_BurnController = FindObjectOfType<SurvivalObjectBurnController>();
 		if (m_BurnController != null)
 		{
-			if (m_BurnController.m_GameModeEnum == Horror.DevourGameMode.Survivors)
+			if (m_BurnController.m_GameModeEnum == Il2CppHorror.DevourGameMode.Survivors)
 				enabled = false;
 		}
 
 		m_MapController = FindObjectOfType<MapController>();
 		if (m_MapController != null)
 		{
-			if (m_MapController.m_GameModeEnum == Horror.DevourGameMode.Survivors)
+			if (m_MapController.m_GameModeEnum == Il2CppHorror.DevourGameMode.Survivors)
 				enabled = false;
 		}
 

@@ -1,5 +1,6 @@
 using UnityEngine;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
+using Il2Cpp;
 
 /// <summary>
 /// Blocks rain splashes on a ParticleTriggerZone while any collider overlaps, using the same

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Networked state is read through the Photon Bolt entity's ITownPentagramState.

@@ -1,9 +1,10 @@
 using System;
 using System.Collections;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Il2Cpp;
 
 /// <summary>
 /// Plays hover and click sounds on the same object as a Button, Dropdown, Toggle or TMP_Dropdown.

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using Il2Cpp;
 
 /// <summary>
 /// Overlay image shown for a set time, either fading in and out or holding a colour before

@@ -1,9 +1,10 @@
 using UnityEngine;
-using Opsive.Shared.Events;
-using Opsive.UltimateCharacterController.Character;
-using Opsive.UltimateCharacterController.Character.Abilities;
-using Opsive.UltimateCharacterController.Utility;
-using Photon.Bolt;
+using Il2CppOpsive.Shared.Events;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using Il2CppOpsive.UltimateCharacterController.Utility;
+using ZaltaRia.Bolt;
+using Il2Cpp;
 
 [DefaultStartType(Ability.AbilityStartType.Manual)]
 [DefaultStopType(Ability.AbilityStopType.Automatic)]

@@ -1,7 +1,8 @@
-using Horror;
-using Opsive.UltimateCharacterController.Character;
-using Photon.Bolt;
+using Il2CppHorror;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Positions the local player's hands and the props they hold for either mirrored (seated) play or

@@ -1,9 +1,10 @@
 using System;
 using System.Collections;
-using DG.Tweening;
-using Photon.Bolt;
+using Il2CppDG.Tweening;
+using ZaltaRia.Bolt;
 using UnityEngine;
 using UnityEngine.Audio;
+using Il2Cpp;
 
 /// <summary>
 /// Manages the lead-up music near the trigger and starts the win sequence once enough objects are

@@ -1,7 +1,8 @@
 using System;
 using System.Linq;
-using BehaviorDesigner.Runtime.Tactical;
+using Il2CppBehaviorDesigner.Runtime.Tactical;
 using UnityEngine;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {

@@ -1,7 +1,8 @@
-using BehaviorDesigner.Runtime.Tactical;
+using Il2CppBehaviorDesigner.Runtime.Tactical;
 using JetBrains.Annotations;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {

@@ -1,11 +1,12 @@
 using BoltInternal;
-using Dissonance.Config;
-using Dissonance.Datastructures;
-using Dissonance.Extensions;
-using Dissonance.Networking;
-using Photon.Bolt;
-using Photon.Bolt.Matchmaking;
+using Il2CppDissonance.Config;
+using Il2CppDissonance.Datastructures;
+using Il2CppDissonance.Extensions;
+using Il2CppDissonance.Networking;
+using ZaltaRia.Bolt;
+using ZaltaRia.Bolt.Matchmaking;
 using UnityEngine;
+using Il2Cpp;
 
 namespace Dissonance.Integrations.PhotonBolt
 {

@@ -1,5 +1,6 @@
 using System;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
+using Il2Cpp;
 
 namespace Dissonance.Integrations.PhotonBolt
 {

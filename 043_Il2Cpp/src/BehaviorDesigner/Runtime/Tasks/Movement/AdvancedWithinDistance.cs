@@ -3,15 +3,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BehaviorDesigner;
-using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime;
-using Opsive.UltimateCharacterController.Game;
-using Opsive.UltimateCharacterController.Traits;
-using Opsive.UltimateCharacterController.Inventory;
-using Opsive.UltimateCharacterController.Traits.Damage;
-using Opsive.UltimateCharacterController;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppOpsive.UltimateCharacterController.Game;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using Il2CppOpsive.UltimateCharacterController.Inventory;
+using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
+using Il2CppOpsive.UltimateCharacterController;
 using bolt;
 using SyncProps;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement
 {

@@ -1,9 +1,10 @@
 using System;
 using UnityEngine;
 using BehaviorDesigner;
-using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime;
-using Pathfinding;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppPathfinding;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement
 {

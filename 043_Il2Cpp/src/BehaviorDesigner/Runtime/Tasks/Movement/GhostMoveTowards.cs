@@ -1,11 +1,12 @@
 using UnityEngine;
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime.Tasks.Movement;
-using Opsive.UltimateCharacterController.Traits.Damage;
-using Opsive.UltimateCharacterController.Abilities;
-using Opsive.UltimateCharacterController.Character;
-using Opsive.UltimateCharacterController.Traits;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime.Tasks.Movement;
+using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
+using Il2CppOpsive.UltimateCharacterController.Abilities;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement
 {
@@ -69,20 +70,20 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             // task, so the task keeps running at the target.
             if ((Target() - transform.position).magnitude < arriveDistance.Value)
             {
-                Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement = gameObject.GetComponent<Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
+                Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement = gameObject.GetComponent<Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
 
                 if (movement != null)
                 {
-                    ((Pathfinding.RichAI)movement.Agent).maxSpeed = 0;
+                    ((Il2CppPathfinding.RichAI)movement.Agent).maxSpeed = 0;
                 }
             }
             else
             {
-                Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement = gameObject.GetComponent<Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
+                Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement = gameObject.GetComponent<Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
 
                 if (movement != null)
                 {
-                    ((Pathfinding.RichAI)movement.Agent).maxSpeed = speed.Value;
+                    ((Il2CppPathfinding.RichAI)movement.Agent).maxSpeed = speed.Value;
                 }
             }
 

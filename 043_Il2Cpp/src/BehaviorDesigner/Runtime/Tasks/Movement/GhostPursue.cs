@@ -1,11 +1,12 @@
 using UnityEngine;
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime.Tasks.Movement;
-using Opsive.UltimateCharacterController.Traits.Damage;
-using Opsive.UltimateCharacterController.Abilities;
-using Opsive.UltimateCharacterController.Character;
-using Opsive.UltimateCharacterController.Traits;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime.Tasks.Movement;
+using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
+using Il2CppOpsive.UltimateCharacterController.Abilities;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement
 {
@@ -270,26 +271,26 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 }
             }
 
-            Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement = gameObject.GetComponent<Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
+            Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement = gameObject.GetComponent<Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
 
             if (!(gameObject.GetComponent("SurvivalGhostCorpseController") as SurvivalGhostCorpseController) && !purgatoryGhost.Value)
             {
                 // Switches to dodge speed once delayToDodge has passed since the last dodge.
                 if (lastDodgeTime + delayToDodge < Time.time && movement != null)
                 {
-                    ((Pathfinding.RichAI)movement.Agent).maxSpeed = dodgeSpeed;
+                    ((Il2CppPathfinding.RichAI)movement.Agent).maxSpeed = dodgeSpeed;
                 }
                 else if (movement != null)
                 {
-                    Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement1 = gameObject.GetComponent<Opsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
-                    ((Pathfinding.RichAI)movement1.Agent).maxSpeed = speed.Value;
+                    Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement1 = gameObject.GetComponent<Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
+                    ((Il2CppPathfinding.RichAI)movement1.Agent).maxSpeed = speed.Value;
                 }
             }
             else
             {
                 if (movement != null)
                 {
-                    ((Pathfinding.RichAI)movement.Agent).maxSpeed = speed.Value;
+                    ((Il2CppPathfinding.RichAI)movement.Agent).maxSpeed = speed.Value;
                 }
             }
 

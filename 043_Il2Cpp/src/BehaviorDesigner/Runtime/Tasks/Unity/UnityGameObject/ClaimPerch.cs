@@ -1,10 +1,11 @@
-using BehaviorDesigner.Runtime.Tasks.Bolt.Login;
-using BehaviorDesigner.Runtime.Tasks.Patrol;
-using Pathfinding;
-using Photon.Bolt;
+using Il2CppBehaviorDesigner.Runtime.Tasks.Bolt.Login;
+using Il2CppBehaviorDesigner.Runtime.Tasks.Patrol;
+using Il2CppPathfinding;
+using ZaltaRia.Bolt;
 using System;
 using UnityEngine;
-using Action = BehaviorDesigner.Runtime.Tasks.Action;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 {

@@ -1,6 +1,7 @@
 using System;
-using Pathfinding;
+using Il2CppPathfinding;
 using UnityEngine;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 {
@@ -13,38 +14,38 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
     public class GetRandomHeadbangSpot : Action
     {
         [Tooltip("The array of gameobjects")]
-        public BehaviorDesigner.Runtime.SharedGameObjectList source;
+        public Il2CppBehaviorDesigner.Runtime.SharedGameObjectList source;
 
         [RequiredField]
         [Tooltip("The stored obj")]
-        public BehaviorDesigner.Runtime.SharedGameObject storeResult;
+        public Il2CppBehaviorDesigner.Runtime.SharedGameObject storeResult;
 
         [RequiredField]
         [Tooltip("The stored position adjusted for dead realm")]
-        public BehaviorDesigner.Runtime.SharedVector3 storePos;
+        public Il2CppBehaviorDesigner.Runtime.SharedVector3 storePos;
 
         /// <summary>
         /// Set alongside storeResult, so later tasks can tell floor spots from other spots.
         /// </summary>
         [Tooltip("Floor bang spot")]
         [RequiredField]
-        public BehaviorDesigner.Runtime.SharedBool storeFloorBangSpot;
+        public Il2CppBehaviorDesigner.Runtime.SharedBool storeFloorBangSpot;
 
         [Tooltip("Only randomly pick from game objects outside of a certain distance")]
-        public BehaviorDesigner.Runtime.SharedBool useMinDistance;
+        public Il2CppBehaviorDesigner.Runtime.SharedBool useMinDistance;
 
         [Tooltip("the min distance for suitable game objects")]
-        public BehaviorDesigner.Runtime.SharedFloat minDistance;
+        public Il2CppBehaviorDesigner.Runtime.SharedFloat minDistance;
 
         [Tooltip("Randomly pick from game objects inside of a certain distance")]
-        public BehaviorDesigner.Runtime.SharedBool useMaxDistance;
+        public Il2CppBehaviorDesigner.Runtime.SharedBool useMaxDistance;
 
         /// <summary>
         /// The tooltip says min, but this value is the upper bound, used only when useMaxDistance
         /// is set.
         /// </summary>
         [Tooltip("the min distance for suitable game objects")]
-        public BehaviorDesigner.Runtime.SharedFloat maxDistance;
+        public Il2CppBehaviorDesigner.Runtime.SharedFloat maxDistance;
 
         /// <summary>
         /// Seeker, path and graphMask are the A* Pathfinding state used to check candidate spots.

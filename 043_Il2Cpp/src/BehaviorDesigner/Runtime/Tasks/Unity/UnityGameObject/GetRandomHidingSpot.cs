@@ -1,9 +1,10 @@
-using Pathfinding;
+using Il2CppPathfinding;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.AI;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 {

@@ -1,6 +1,7 @@
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject;
+using Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject;
 using UnityEngine;
 using Rooms;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 {

@@ -1,15 +1,16 @@
+using Il2Cpp;
 namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
 {
     using UnityEngine;
-    using Opsive.Shared.Utility;
-    using Opsive.UltimateCharacterController.Camera;
-    using Opsive.UltimateCharacterController.Character;
-    using Opsive.UltimateCharacterController.Character.Abilities;
-    using Opsive.UltimateCharacterController.Events;
-    using Opsive.UltimateCharacterController.Game;
-    using Opsive.UltimateCharacterController.Networking;
-    using Opsive.UltimateCharacterController.Networking.Character;
-    using Opsive.UltimateCharacterController.Utility;
+    using Il2CppOpsive.Shared.Utility;
+    using Il2CppOpsive.UltimateCharacterController.Camera;
+    using Il2CppOpsive.UltimateCharacterController.Character;
+    using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+    using Il2CppOpsive.UltimateCharacterController.Events;
+    using Il2CppOpsive.UltimateCharacterController.Game;
+    using Il2CppOpsive.UltimateCharacterController.Networking;
+    using Il2CppOpsive.UltimateCharacterController.Networking.Character;
+    using Il2CppOpsive.UltimateCharacterController.Utility;
     using UnityEngine.UI;
 
     /// <summary>
