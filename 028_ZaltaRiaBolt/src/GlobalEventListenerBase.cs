@@ -12,9 +12,67 @@ public class GlobalEventListenerBase : UnityEngine.MonoBehaviour
     {
         Il2CppClassPointerStore<GlobalEventListenerBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.dll", "Photon.Bolt", "GlobalEventListenerBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GlobalEventListenerBase>.NativeClassPtr);
+        IntPtr classPtr = Il2CppClassPointerStore<GlobalEventListenerBase>.NativeClassPtr;
+        // No token survives for the callbacks: each is looked up by name, return and parameter types.
+        NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_BoltConnection_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Connected", "System.Void", "Photon.Bolt.BoltConnection");
+        NativeMethodInfoPtr_Disconnected_Public_Virtual_New_Void_BoltConnection_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Disconnected", "System.Void", "Photon.Bolt.BoltConnection");
+        NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EntityAttached", "System.Void", "Photon.Bolt.BoltEntity");
+        NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EntityDetached", "System.Void", "Photon.Bolt.BoltEntity");
+        NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SceneLoadLocalDone", "System.Void", "System.String", "Photon.Bolt.IProtocolToken");
     }
 
     public GlobalEventListenerBase(IntPtr pointer) : base(pointer)
     {
     }
+
+    // The callbacks are virtual natively: each call goes to the native object's own override.
+    private unsafe void InvokeCallback(IntPtr methodInfo, IntPtr* args)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe virtual void Connected(BoltConnection connection)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(connection);
+        InvokeCallback(NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_BoltConnection_0, args);
+    }
+
+    public unsafe virtual void Disconnected(BoltConnection connection)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(connection);
+        InvokeCallback(NativeMethodInfoPtr_Disconnected_Public_Virtual_New_Void_BoltConnection_0, args);
+    }
+
+    public unsafe virtual void EntityAttached(BoltEntity entity)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(entity);
+        InvokeCallback(NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0, args);
+    }
+
+    public unsafe virtual void EntityDetached(BoltEntity entity)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(entity);
+        InvokeCallback(NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0, args);
+    }
+
+    public unsafe virtual void SceneLoadLocalDone(string scene, IProtocolToken token)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(scene);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(token);
+        InvokeCallback(NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0, args);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_BoltConnection_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Disconnected_Public_Virtual_New_Void_BoltConnection_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0;
 }

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using Il2CppBehaviorDesigner.Runtime.Tactical;
 using UnityEngine;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks

@@ -2,6 +2,8 @@ using Il2CppBehaviorDesigner.Runtime.Tactical;
 using JetBrains.Annotations;
 using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks

@@ -1,4 +1,5 @@
 using BoltInternal;
+using Il2CppDissonance;
 using Il2CppDissonance.Config;
 using Il2CppDissonance.Datastructures;
 using Il2CppDissonance.Extensions;

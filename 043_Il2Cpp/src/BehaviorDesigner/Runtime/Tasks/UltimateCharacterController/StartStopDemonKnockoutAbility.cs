@@ -16,7 +16,7 @@ using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2CppOpsive.UltimateCharacterController.Utility;
 using Il2CppOpsive.UltimateCharacterController.Utility.Pool;
 using Il2Cpp;
-using Il2CppSystem;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 namespace BehaviorDesigner.Runtime.Tasks.UltimateCharacterController
 {
     /// <summary>

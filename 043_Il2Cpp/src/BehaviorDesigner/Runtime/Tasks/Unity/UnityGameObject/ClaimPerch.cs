@@ -5,6 +5,8 @@ using ZaltaRia.Bolt;
 using System;
 using UnityEngine;
 using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject

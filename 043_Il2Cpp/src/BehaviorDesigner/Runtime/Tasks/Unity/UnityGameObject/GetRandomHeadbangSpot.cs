@@ -1,6 +1,8 @@
 using System;
 using Il2CppPathfinding;
 using UnityEngine;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject

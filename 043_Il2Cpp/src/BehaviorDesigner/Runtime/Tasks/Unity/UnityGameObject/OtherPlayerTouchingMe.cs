@@ -1,6 +1,8 @@
 using Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject;
 using UnityEngine;
 using Rooms;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject

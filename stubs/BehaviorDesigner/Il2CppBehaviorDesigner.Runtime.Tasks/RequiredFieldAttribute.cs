@@ -1,0 +1,10 @@
+// Stand-in for BehaviorDesigner.Runtime.Tasks.RequiredFieldAttribute (the BehaviorDesigner runtime). A C# attribute
+// (System.Attribute): the plain tasks apply it as an attribute, which an Il2CppSystem.Attribute cannot be.
+using System;
+
+namespace Il2CppBehaviorDesigner.Runtime.Tasks
+{
+    public class RequiredFieldAttribute : Attribute
+    {
+    }
+}

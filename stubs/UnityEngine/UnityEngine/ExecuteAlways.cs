@@ -1,0 +1,11 @@
+// Stand-in for UnityEngine.ExecuteAlways (UnityEngine.CoreModule). A C# attribute (System.Attribute), not an
+// interop wrapper: the plain classes apply it as an attribute, which an Il2CppSystem.Attribute cannot be.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ExecuteAlways : Attribute
+    {
+    }
+}
