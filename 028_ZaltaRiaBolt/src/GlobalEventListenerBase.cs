@@ -26,48 +26,55 @@ public class GlobalEventListenerBase : UnityEngine.MonoBehaviour
     }
 
     // The callbacks are virtual natively: each call goes to the native object's own override.
-    private unsafe void InvokeCallback(IntPtr methodInfo, IntPtr* args)
+    public unsafe virtual void Connected(BoltConnection connection)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe virtual void Connected(BoltConnection connection)
-    {
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(connection);
-        InvokeCallback(NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_BoltConnection_0, args);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(connection);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_BoltConnection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe virtual void Disconnected(BoltConnection connection)
     {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(connection);
-        InvokeCallback(NativeMethodInfoPtr_Disconnected_Public_Virtual_New_Void_BoltConnection_0, args);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(connection);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Disconnected_Public_Virtual_New_Void_BoltConnection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe virtual void EntityAttached(BoltEntity entity)
     {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(entity);
-        InvokeCallback(NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0, args);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(entity);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe virtual void EntityDetached(BoltEntity entity)
     {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(entity);
-        InvokeCallback(NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0, args);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(entity);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe virtual void SceneLoadLocalDone(string scene, IProtocolToken token)
     {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
         IntPtr* args = stackalloc IntPtr[2];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(scene);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(token);
-        InvokeCallback(NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0, args);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_BoltConnection_0;

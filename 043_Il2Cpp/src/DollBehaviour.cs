@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using ZaltaRia.Bolt;
 using Il2CppBehaviorDesigner.Runtime;
-using Bolt.Addressables;
 using Il2CppPathfinding;
 using Il2CppPathfinding.RVO;
-using Scripts.Runtime.Networking;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using Il2Cpp;
@@ -45,7 +43,7 @@ public class DollBehaviour : GoatBehaviour
     RVOController rvoController;
     PerkInspiredOutline perkInspiredOutline;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Il2CppBehaviorDesigner.Runtime.Tactical;
 using UnityEngine;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;

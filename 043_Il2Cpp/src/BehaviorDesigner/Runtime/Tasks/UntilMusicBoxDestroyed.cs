@@ -1,4 +1,3 @@
-using Il2CppBehaviorDesigner.Runtime.Tactical;
 using JetBrains.Annotations;
 using ZaltaRia.Bolt;
 using UnityEngine;

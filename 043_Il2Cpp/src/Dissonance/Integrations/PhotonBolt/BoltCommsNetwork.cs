@@ -1,4 +1,3 @@
-using BoltInternal;
 using Il2CppDissonance;
 using Il2CppDissonance.Config;
 using Il2CppDissonance.Datastructures;

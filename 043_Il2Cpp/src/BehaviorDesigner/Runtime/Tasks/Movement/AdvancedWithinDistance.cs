@@ -10,8 +10,6 @@ using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2CppOpsive.UltimateCharacterController.Inventory;
 using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
 using Il2CppOpsive.UltimateCharacterController;
-using bolt;
-using SyncProps;
 using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement

@@ -1,5 +1,3 @@
-using Il2CppBehaviorDesigner.Runtime.Tasks.Bolt.Login;
-using Il2CppBehaviorDesigner.Runtime.Tasks.Patrol;
 using Il2CppPathfinding;
 using ZaltaRia.Bolt;
 using System;

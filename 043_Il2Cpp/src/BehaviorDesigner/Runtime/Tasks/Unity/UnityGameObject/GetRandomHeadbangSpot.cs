@@ -4,6 +4,7 @@ using UnityEngine;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 {

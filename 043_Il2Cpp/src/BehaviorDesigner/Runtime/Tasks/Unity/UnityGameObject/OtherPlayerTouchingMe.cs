@@ -1,6 +1,5 @@
 using Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject;
 using UnityEngine;
-using Rooms;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;

@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using Dissonance.Integrations.PhotonBolt;
+using Il2CppInterop.Runtime;
+using Xunit;
+using ZaltaRia.Bolt;
+using ZaltaRia.Bolt.Internal;
+
+namespace Game.Tests
+{
+    // The plain classes of part 043 (issue 9) that run without 043's interop, and the Bolt callbacks
+    // the plain listeners override (ReconnectManager, PetController, CharacterLoader, ...).
+    [Collection("engine")]
+    public class PlainGameTests
+    {
+        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        private static NativeCall LastCall(string method) => NativeRuntime.Calls.Last(c => c.MethodName == method);
+
+        [Fact]
+        public void ReconnectCallbacksReachTheNativeListenerWithTheirArguments()
+        {
+            var listener = NewNative(p => new GlobalEventListenerBase(p));
+            var connection = NewNative(p => new BoltConnection(p));
+            var token = NewNative(p => new IProtocolToken(p));
+
+            listener.Disconnected(connection);
+            NativeCall disconnected = LastCall("Disconnected(Photon.Bolt.BoltConnection)");
+            Assert.Equal("Photon.Bolt.GlobalEventListenerBase", disconnected.ClassName);
+            Assert.Equal("GlobalEventListenerBase.Disconnected", disconnected.WrapperName);
+            Assert.Equal(listener.Pointer, disconnected.Instance);
+            Assert.Equal(new object[] { connection.Pointer }, disconnected.Arguments);
+
+            listener.SceneLoadLocalDone("Inn", token);
+            Assert.Equal(new object[] { "Inn", token.Pointer }, LastCall("SceneLoadLocalDone(System.String,Photon.Bolt.IProtocolToken)").Arguments);
+        }
+
+        [Fact]
+        public void EntityAttachedAndDetachedReachTheStateListener()
+        {
+            var pet = NewNative(p => new EntityEventListenerBase<IPetState>(p));
+            pet.Attached();
+            NativeCall attached = LastCall("Attached()");
+            Assert.Equal(pet.Pointer, attached.Instance);
+            Assert.Equal("EntityEventListenerBase`1.Attached", attached.WrapperName);
+            pet.Detached();
+            Assert.Equal(pet.Pointer, LastCall("Detached()").Instance);
+        }
+
+        [Fact]
+        public void VoicePeersAreEqualByConnectionAndAPeerWithoutOneIsLocal()
+        {
+            var first = NewNative(p => new BoltConnection(p));
+            var second = NewNative(p => new BoltConnection(p));
+
+            Assert.True(new BoltPeer(first).Equals(new BoltPeer(first)));
+            Assert.False(new BoltPeer(first).Equals(new BoltPeer(second)));
+            Assert.False(new BoltPeer(first).RepresentsLocalConnection);
+            // A default peer holds no connection, the same as Local.
+            Assert.True(default(BoltPeer).RepresentsLocalConnection);
+            Assert.True(new BoltPeer(null).RepresentsLocalConnection);
+        }
+    }
+}
