@@ -7,29 +7,27 @@ using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
-using Rewired;
-using Photon.Bolt;
-using Opsive.UltimateCharacterController.Character;
-using Opsive.UltimateCharacterController.Character.Abilities;
-using Opsive.Shared.Inventory;
-using Opsive.UltimateCharacterController.Demo.Inventory.ItemActions;
-using Opsive.UltimateCharacterController.Inventory;
-using Opsive.UltimateCharacterController.AddOns.Merchant;
+using Il2CppRewired;
+using ZaltaRia.Bolt;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using Il2CppOpsive.Shared.Inventory;
+using Il2CppOpsive.UltimateCharacterController.Demo.Inventory.ItemActions;
+using Il2CppOpsive.UltimateCharacterController.Inventory;
+using Il2CppOpsive.UltimateCharacterController.AddOns.Merchant;
 using static PetSystem;
 using ExitGames.Client.Photon;
-using Opsive.Shared.Events;
-using Opsive.UltimateCharacterController.Demo.Inventory.VisualEffects;
-using Opsive.UltimateCharacterController.Inventory.VisualEffects;
-using Opsive.UltimateCharacterController.Motion.Climbing;
-using Opsive.UltimateCharacterController.Traits;
-using Opsive.UltimateCharacterController.Demo.AI;
-using Opsive.UltimateCharacterController.AddOns.AI;
+using Il2CppOpsive.Shared.Events;
+using Il2CppOpsive.UltimateCharacterController.Demo.Inventory.VisualEffects;
+using Il2CppOpsive.UltimateCharacterController.Inventory.VisualEffects;
+using Il2CppOpsive.UltimateCharacterController.Motion.Climbing;
+using Il2CppOpsive.UltimateCharacterController.Traits;
+using Il2CppOpsive.UltimateCharacterController.Demo.AI;
+using Il2CppOpsive.UltimateCharacterController.AddOns.AI;
+using Il2Cpp;
 
 public partial class PetLoader : EntityEventListener<IPlayerState>
 {
-	public bool menuCharacterChange = false;
-	private AsyncOperationHandle<GameObject> petHandle;
-
 		/// <summary>
 		/// Coroutine that spawns the active pet and attaches it to this player's entity. Only the
 		/// node where PetSystem's node equals BoltNetwork.Server creates or destroys the pet; other

@@ -1,9 +1,11 @@
 using System;
 using UnityEngine;
 using BehaviorDesigner;
-using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime;
-using Pathfinding;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppPathfinding;
+using Il2Cpp;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement
 {

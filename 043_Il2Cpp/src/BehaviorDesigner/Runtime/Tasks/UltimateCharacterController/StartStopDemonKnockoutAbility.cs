@@ -3,8 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2CppOpsive.UltimateCharacterController;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
@@ -16,7 +16,7 @@ using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2CppOpsive.UltimateCharacterController.Utility;
 using Il2CppOpsive.UltimateCharacterController.Utility.Pool;
 using Il2Cpp;
-using Il2CppSystem;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 namespace BehaviorDesigner.Runtime.Tasks.UltimateCharacterController
 {
     /// <summary>
