@@ -19,6 +19,7 @@ public class GlobalEventListenerBase : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EntityAttached", "System.Void", "Photon.Bolt.BoltEntity");
         NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EntityDetached", "System.Void", "Photon.Bolt.BoltEntity");
         NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SceneLoadLocalDone", "System.Void", "System.String", "Photon.Bolt.IProtocolToken");
+        NativeMethodInfoPtr_ConnectRequest_Public_Virtual_New_Void_UdpEndPoint_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ConnectRequest", "System.Void", "UdpKit.UdpEndPoint", "Photon.Bolt.IProtocolToken");
     }
 
     public GlobalEventListenerBase(IntPtr pointer) : base(pointer)
@@ -77,9 +78,22 @@ public class GlobalEventListenerBase : UnityEngine.MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe virtual void ConnectRequest(Il2CppUdpKit.UdpEndPoint endpoint, IProtocolToken token)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
+        IntPtr* args = stackalloc IntPtr[2];
+        // A value-type argument is passed as a pointer to its data.
+        args[0] = (IntPtr)(&endpoint);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(token);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConnectRequest_Public_Virtual_New_Void_UdpEndPoint_IProtocolToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_BoltConnection_0;
     private static readonly IntPtr NativeMethodInfoPtr_Disconnected_Public_Virtual_New_Void_BoltConnection_0;
     private static readonly IntPtr NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0;
     private static readonly IntPtr NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0;
     private static readonly IntPtr NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ConnectRequest_Public_Virtual_New_Void_UdpEndPoint_IProtocolToken_0;
 }

@@ -16,6 +16,7 @@ using UnityEngine.AddressableAssets.ResourceLocators;
 using UnityEngine.ResourceManagement;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2Cpp;
+using SteamInventoryPlayer = Il2Cpp.SteamInventoryPlayer;
 
 /// <summary>
 /// Loads outfit, robe material and flashlight through Addressables for a player entity and releases

@@ -9,6 +9,7 @@ using Il2CppUdpKit;
 using System.Collections.Generic;
 using Il2CppSteamworks;
 using Il2Cpp;
+using SteamInventoryPlayer = Il2Cpp.SteamInventoryPlayer;
 
 public class PetController : EntityEventListener<IPetState>
 {

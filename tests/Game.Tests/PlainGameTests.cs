@@ -31,6 +31,10 @@ namespace Game.Tests
             Assert.Equal(listener.Pointer, disconnected.Instance);
             Assert.Equal(new object[] { connection.Pointer }, disconnected.Arguments);
 
+            // A host answers a joining player's request: the endpoint goes as a value, the token as an object.
+            listener.ConnectRequest(default(Il2CppUdpKit.UdpEndPoint), token);
+            Assert.Equal(new object[] { default(Il2CppUdpKit.UdpEndPoint), token.Pointer }, LastCall("ConnectRequest(UdpKit.UdpEndPoint,Photon.Bolt.IProtocolToken)").Arguments);
+
             listener.SceneLoadLocalDone("Inn", token);
             Assert.Equal(new object[] { "Inn", token.Pointer }, LastCall("SceneLoadLocalDone(System.String,Photon.Bolt.IProtocolToken)").Arguments);
         }

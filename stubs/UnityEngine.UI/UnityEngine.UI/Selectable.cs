@@ -17,6 +17,8 @@ namespace UnityEngine.UI
 
         public ColorBlock colors { get; set; }
 
+        public bool interactable { get; set; } = true;
+
         public enum Transition
         {
         }

@@ -11,6 +11,7 @@ using Il2CppOpsive.UltimateCharacterController.Inventory;
 using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
 using Il2CppOpsive.UltimateCharacterController;
 using Il2Cpp;
+using HelpURLAttribute = Il2CppBehaviorDesigner.Runtime.Tasks.HelpURLAttribute;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement
 {

@@ -5,6 +5,7 @@ using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppPathfinding;
 using Il2Cpp;
+using HelpURLAttribute = Il2CppBehaviorDesigner.Runtime.Tasks.HelpURLAttribute;
 using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement

@@ -7,6 +7,7 @@ using Il2CppOpsive.UltimateCharacterController.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2Cpp;
+using HelpURLAttribute = Il2CppBehaviorDesigner.Runtime.Tasks.HelpURLAttribute;
 
 namespace BehaviorDesigner.Runtime.Tasks.Movement
 {
