@@ -7,6 +7,8 @@ namespace UnityEngine.UI
     {
         public Graphic(IntPtr pointer) : base(pointer) { }
 
+        public virtual Color color { get; set; } = Color.white;
+
         public virtual void OnPopulateMesh(VertexHelper vh) { }
     }
 }

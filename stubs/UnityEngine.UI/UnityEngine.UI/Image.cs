@@ -6,5 +6,7 @@ namespace UnityEngine.UI
     public class Image : MaskableGraphic
     {
         public Image(IntPtr pointer) : base(pointer) { }
+
+        public Sprite sprite { get; set; }
     }
 }

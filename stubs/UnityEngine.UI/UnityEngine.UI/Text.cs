@@ -6,5 +6,9 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic
     {
         public Text(IntPtr pointer) : base(pointer) { }
+
+        public virtual string text { get; set; } = "";
+
+        public Font font { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace UnityEngine.SceneManagement
 {
     public struct Scene
     {
+        public string name { get; set; }
     }
 }

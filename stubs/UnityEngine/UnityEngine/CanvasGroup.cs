@@ -6,5 +6,9 @@ namespace UnityEngine
     public class CanvasGroup : Behaviour
     {
         public CanvasGroup(IntPtr pointer) : base(pointer) { }
+
+        public float alpha { get; set; } = 1f;
+
+        public bool interactable { get; set; } = true;
     }
 }
