@@ -12,7 +12,6 @@ using UnityEngine.XR;
 using Il2CppRewired;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
-using UnityEngine.AddressableAssets.ResourceLocators;
 using UnityEngine.ResourceManagement;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2Cpp;

@@ -39,7 +39,7 @@ public class TownPentagramController : EntityEventListener<ITownPentagramState>
 
 	public ParticleSystem[] completeParticleSystems;
 
-	public VolumetricLights.VolumetricLight volumetricLight;
+	public Il2CppVolumetricLights.VolumetricLight volumetricLight;
 
 	public Light volumetricLightComponent;
 

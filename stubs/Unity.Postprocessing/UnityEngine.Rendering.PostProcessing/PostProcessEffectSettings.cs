@@ -6,5 +6,7 @@ namespace UnityEngine.Rendering.PostProcessing
     public class PostProcessEffectSettings : UnityEngine.ScriptableObject
     {
         public PostProcessEffectSettings(IntPtr pointer) : base(pointer) { }
+
+        public bool active { get; set; } = true;
     }
 }

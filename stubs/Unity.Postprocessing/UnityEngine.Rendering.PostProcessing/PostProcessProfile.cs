@@ -6,5 +6,12 @@ namespace UnityEngine.Rendering.PostProcessing
     public class PostProcessProfile : UnityEngine.ScriptableObject
     {
         public PostProcessProfile(IntPtr pointer) : base(pointer) { }
+
+        // No effect settings are loaded: none is found.
+        public bool TryGetSettings<T>(out T outSetting) where T : PostProcessEffectSettings
+        {
+            outSetting = null;
+            return false;
+        }
     }
 }

@@ -6,5 +6,7 @@ namespace UnityEngine.Rendering.PostProcessing
     public class PostProcessVolume : UnityEngine.MonoBehaviour
     {
         public PostProcessVolume(IntPtr pointer) : base(pointer) { }
+
+        public PostProcessProfile profile { get; set; }
     }
 }

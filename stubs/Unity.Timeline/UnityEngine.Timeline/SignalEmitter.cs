@@ -6,5 +6,7 @@ namespace UnityEngine.Timeline
     public class SignalEmitter : Marker
     {
         public SignalEmitter(IntPtr pointer) : base(pointer) { }
+
+        public SignalAsset asset { get; set; }
     }
 }
