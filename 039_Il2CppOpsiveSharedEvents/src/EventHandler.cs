@@ -1,6 +1,8 @@
 using System;
+using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
@@ -345,6 +347,38 @@ public class EventHandler : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(eventName);
         IL2CPP.il2cpp_runtime_invoke(EventHandler.NativeMethodInfoPtr_ExecuteEvent_Public_Static_Void_Object_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// Raises a one-argument event for all global listeners of eventName. The argument goes by
+    /// reference for classes and strings and by address for value types.
+    /// </summary>
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe void ExecuteEvent<T1>(string eventName, T1 arg1)
+    {
+        IntPtr exception = default;
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = IL2CPP.ManagedStringToIl2Cpp(eventName);
+        ptr[1] = !typeof(T1).IsValueType ? (typeof(T1) == typeof(string) ? IL2CPP.ManagedStringToIl2Cpp((string)(object)arg1) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)arg1)) : (IntPtr)Unsafe.AsPointer(ref arg1);
+        IL2CPP.il2cpp_runtime_invoke(EventHandler.MethodInfoStoreGeneric_ExecuteEvent_Public_Static_Void_String_T1_0<T1>.Pointer, IntPtr.Zero, (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// Raises a one-argument event only for listeners registered on obj.
+    /// </summary>
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe void ExecuteEvent<T1>(Il2CppSystem.Object obj, string eventName, T1 arg1)
+    {
+        IntPtr exception = default;
+        IntPtr* ptr = stackalloc IntPtr[3];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        ptr[1] = IL2CPP.ManagedStringToIl2Cpp(eventName);
+        ptr[2] = !typeof(T1).IsValueType ? (typeof(T1) == typeof(string) ? IL2CPP.ManagedStringToIl2Cpp((string)(object)arg1) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)arg1)) : (IntPtr)Unsafe.AsPointer(ref arg1);
+        IL2CPP.il2cpp_runtime_invoke(EventHandler.MethodInfoStoreGeneric_ExecuteEvent_Public_Static_Void_Object_String_T1_0<T1>.Pointer, IntPtr.Zero, (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -51,7 +51,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppStructArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] arr) : this(arr.Length)
+        public Il2CppStructArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
@@ -81,7 +81,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppReferenceArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+        public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
@@ -112,7 +112,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppStringArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<string>.NativeClassPtr, size, IntPtr.Size)) { }
 
-        public Il2CppStringArray(string[] arr) : this(arr.Length)
+        public Il2CppStringArray(string[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];

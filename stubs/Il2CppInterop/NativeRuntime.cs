@@ -112,6 +112,16 @@ public static unsafe class NativeRuntime
         return h != null && h.Kind == Kind.Type ? h.Owner : typeOrClass;
     }
 
+    /// <summary>A generic class or method closed over type arguments ("Name[Arg,...]"): one handle per instance, as the runtime inflates it.</summary>
+    public static IntPtr Inflate(IntPtr classOrMethod, IntPtr[] argumentClasses)
+    {
+        Handle h = Get(classOrMethod);
+        string args = "[" + string.Join(",", Array.ConvertAll(argumentClasses, NameOf)) + "]";
+        if (h != null && h.Kind == Kind.Method)
+            return Method(h.Owner, h.Name + args);
+        return Lookup(Kind.Class, "class:" + NameOf(classOrMethod) + args, NameOf(classOrMethod) + args, IntPtr.Zero);
+    }
+
     /// <summary>The class a managed type stands for, for classes that the project declares without a native twin.</summary>
     public static IntPtr ClassFor(Type type)
     {

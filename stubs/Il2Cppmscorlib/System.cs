@@ -8,6 +8,9 @@ namespace Il2CppSystem
 {
     public class Object : Il2CppObjectBase
     {
+        static Object() =>
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
@@ -65,6 +68,19 @@ namespace Il2CppSystem
         /// <summary>The reflection object of a native type handle; one wrapper per handle.</summary>
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
+
+        /// <summary>The native type behind this reflection object (the stand-in's Type wraps the type handle itself).</summary>
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
+
+        /// <summary>The closed generic type; the runtime stand-in inflates the class over the arguments' classes.</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var classes = new IntPtr[typeArguments.Length];
+            for (int i = 0; i < classes.Length; i++)
+                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].Pointer);
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(
+                Il2CppInterop.Runtime.NativeRuntime.Inflate(IL2CPP.il2cpp_class_from_type(Pointer), classes)));
+        }
     }
 }
 
@@ -83,5 +99,15 @@ namespace Il2CppSystem.Reflection
     public class MethodInfo : MethodBase
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The closed generic method, as a reflection object over the method the runtime stand-in inflates.</summary>
+        public unsafe MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var classes = new IntPtr[typeArguments.Length];
+            for (int i = 0; i < classes.Length; i++)
+                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].Pointer);
+            IntPtr method = Il2CppInterop.Runtime.NativeRuntime.Inflate(IL2CPP.il2cpp_method_get_from_reflection(Pointer), classes);
+            return new MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
+        }
     }
 }
