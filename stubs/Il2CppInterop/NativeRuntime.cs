@@ -112,14 +112,15 @@ public static unsafe class NativeRuntime
         return h != null && h.Kind == Kind.Type ? h.Owner : typeOrClass;
     }
 
-    /// <summary>A generic class or method closed over type arguments ("Name[Arg,...]"): one handle per instance, as the runtime inflates it.</summary>
-    public static IntPtr Inflate(IntPtr classOrMethod, IntPtr[] argumentClasses)
+    /// <summary>The closed instance of a generic class, type or method handle for the given type handles (same arguments, same handle).</summary>
+    public static IntPtr MakeGeneric(IntPtr open, IntPtr[] typeArguments)
     {
-        Handle h = Get(classOrMethod);
-        string args = "[" + string.Join(",", Array.ConvertAll(argumentClasses, NameOf)) + "]";
+        string args = "<" + string.Join(",", Array.ConvertAll(typeArguments, t => NameOf(ClassOf(t)))) + ">";
+        Handle h = Get(open);
         if (h != null && h.Kind == Kind.Method)
             return Method(h.Owner, h.Name + args);
-        return Lookup(Kind.Class, "class:" + NameOf(classOrMethod) + args, NameOf(classOrMethod) + args, IntPtr.Zero);
+        string full = NameOf(ClassOf(open)) + args;
+        return Lookup(Kind.Class, "class:" + full, full, IntPtr.Zero);
     }
 
     /// <summary>The class a managed type stands for, for classes that the project declares without a native twin.</summary>

@@ -14,6 +14,8 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object
@@ -38,6 +40,10 @@ namespace Il2CppSystem
     public class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
+
+        public virtual string Message => null;
+
+        public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) { }
     }
 
     public class EventArgs : Object
@@ -69,17 +75,26 @@ namespace Il2CppSystem
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
 
-        /// <summary>The native type behind this reflection object (the stand-in's Type wraps the type handle itself).</summary>
-        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
+        /// <summary>The closed generic type of this open one (same arguments, same handle).</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.MakeGeneric(Pointer, HandlesOf(typeArguments))));
 
-        /// <summary>The closed generic type; the runtime stand-in inflates the class over the arguments' classes.</summary>
-        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        internal static IntPtr[] HandlesOf(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> types)
         {
-            var classes = new IntPtr[typeArguments.Length];
-            for (int i = 0; i < classes.Length; i++)
-                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].Pointer);
-            return internal_from_handle(IL2CPP.il2cpp_class_get_type(
-                Il2CppInterop.Runtime.NativeRuntime.Inflate(IL2CPP.il2cpp_class_from_type(Pointer), classes)));
+            var handles = new IntPtr[types.Length];
+            for (int i = 0; i < handles.Length; i++)
+                handles[i] = types[i].Pointer;
+            return handles;
+        }
+
+        public RuntimeTypeHandle TypeHandle
+        {
+            get
+            {
+                var handle = new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr));
+                handle.value = Pointer;
+                return handle;
+            }
         }
     }
 }
@@ -100,14 +115,8 @@ namespace Il2CppSystem.Reflection
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>The closed generic method, as a reflection object over the method the runtime stand-in inflates.</summary>
-        public unsafe MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
-        {
-            var classes = new IntPtr[typeArguments.Length];
-            for (int i = 0; i < classes.Length; i++)
-                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].Pointer);
-            IntPtr method = Il2CppInterop.Runtime.NativeRuntime.Inflate(IL2CPP.il2cpp_method_get_from_reflection(Pointer), classes);
-            return new MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
-        }
+        /// <summary>The generic method instance of this method for the type arguments (same arguments, same handle).</summary>
+        public virtual MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.MakeGeneric(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.HandlesOf(typeArguments)), IntPtr.Zero));
     }
 }

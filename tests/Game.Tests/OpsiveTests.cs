@@ -19,7 +19,7 @@ namespace Game.Tests
 
             NativeCall[] calls = NativeRuntime.Calls.Where(c => c.ClassName == "Opsive.Shared.Events.EventHandler").ToArray();
             Assert.Equal(2, calls.Length);
-            Assert.EndsWith("[System.String]", calls[0].MethodName);
+            Assert.EndsWith("<System.String>", calls[0].MethodName);
             Assert.Equal("mixerEffect", calls[0].Arguments[0]);
             Assert.Equal("darkRoom", NativeRuntime.ReadString((IntPtr)calls[0].Arguments[1]));
             Assert.NotEqual(calls[0].Method, calls[1].Method);
