@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppOpsive.UltimateCharacterController.StateSystem;
-using Il2CppOpsive.UltimateCharacterController.Utility.UnityEngineUtility;
+using static Il2CppOpsive.UltimateCharacterController.Utility.UnityEngineUtility;
 using Il2CppSystem.Collections.Generic;
 using System;
 using System.Runtime.CompilerServices;

@@ -7,7 +7,7 @@ namespace Il2CppOpsive.UltimateCharacterController.Items;
 /// lookup found nothing, and any access made through it would fail at the native boundary instead
 /// of in managed code.
 /// </summary>
-public class Item : Il2CppOpsive.UltimateCharacterController.StateSystem.StateBehavior
+public partial class Item : Il2CppOpsive.UltimateCharacterController.StateSystem.StateBehavior
 {
     /// <summary>
     /// Field handles come first, one for each native instance field, in the same order as the

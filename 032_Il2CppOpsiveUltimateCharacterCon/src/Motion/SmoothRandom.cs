@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.Playables;
-using UnityEngine.Animations;
 using Il2CppSystem.Collections.Generic;
 
 namespace Il2CppOpsive.UltimateCharacterController.Motion

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Internal;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

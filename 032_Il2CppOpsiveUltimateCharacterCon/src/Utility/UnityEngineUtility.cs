@@ -367,7 +367,7 @@ namespace Il2CppOpsive.UltimateCharacterController.Utility
 
         [CallerCount(10)]
         [CachedScanResults(RefRangeStart = 495961, RefRangeEnd = 495971, XrefRangeStart = 495864, XrefRangeEnd = 495961, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static Camera FindCamera(GameObject character)
+        public unsafe static UnityEngine.Camera FindCamera(GameObject character)
         {
             IntPtr value;
             IntPtr* intPtr = stackalloc IntPtr[1];
@@ -376,12 +376,12 @@ namespace Il2CppOpsive.UltimateCharacterController.Utility
             // GameObject. Repeated calls for one character read that map.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindCamera_Public_Static_Camera_GameObject_0, IntPtr.Zero, (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Camera>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(intPtr2);
         }
 
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 496012, RefRangeEnd = 496014, XrefRangeStart = 495971, XrefRangeEnd = 496012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static Camera SearchForCamera(GameObject character)
+        public unsafe static UnityEngine.Camera SearchForCamera(GameObject character)
         {
             IntPtr value;
             IntPtr* intPtr = stackalloc IntPtr[1];
@@ -390,7 +390,7 @@ namespace Il2CppOpsive.UltimateCharacterController.Utility
             // token, so native visibility does not block the call.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchForCamera_Private_Static_Camera_GameObject_0, IntPtr.Zero, (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Camera>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(intPtr2);
         }
 
         [CallerCount(2)]

@@ -9,7 +9,6 @@ using Il2CppOpsive.UltimateCharacterController.Character.Abilities.Starters;
 using Il2CppOpsive.UltimateCharacterController.Events;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppOpsive.UltimateCharacterController.Input;
-using Il2CppOpsive.UltimateCharacterController.Managers;
 using Il2CppOpsive.UltimateCharacterController.Objects.CharacterAssist;
 using Il2CppOpsive.UltimateCharacterController.StateSystem;
 using UnityEngine;

@@ -14,7 +14,6 @@ using UnityEngine;
 
 namespace Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 
-[Serializable]
 public partial class Ability : StateObject
 {
 	/// <summary>
@@ -67,12 +66,6 @@ public partial class Ability : StateObject
 	private static readonly IntPtr NativeMethodInfoPtr_CanCameraZoom_Public_Virtual_New_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
-
-	/// <summary>
-	/// Auto-property: its value lives only on this managed wrapper and is never read from or
-	/// written to the native m_AttributeModifier field.
-	/// </summary>
-	public unsafe AttributeModifier AttributeModifier { get; set; }
 
 	public unsafe bool m_Enabled
 	{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppOpsive.UltimateCharacterController.Audio;
-using Il2CppOpsive.UltimateCharacterController.Character.Abilities.Items.Reload;
+using static Il2CppOpsive.UltimateCharacterController.Character.Abilities.Items.Reload;
 using Il2CppOpsive.UltimateCharacterController.Utility;
 using Il2CppOpsive.UltimateCharacterController.SurfaceSystem;
 using UnityEngine;

@@ -456,7 +456,7 @@ namespace Il2CppOpsive.UltimateCharacterController.Character.Abilities.Items
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 539510, RefRangeEnd = 539511, XrefRangeStart = 539488, XrefRangeEnd = 539510, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-        public unsafe void StopItemReload(global::Il2CppOpsive.UltimateCharacterController.Items.Actions.Reload reloadAbility)
+        public unsafe void StopItemReload(global::Il2CppOpsive.UltimateCharacterController.Character.Abilities.Items.Reload reloadAbility)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr value;

@@ -9,7 +9,6 @@ using Il2CppOpsive.Shared.Game;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Playables;
 
 namespace Il2CppOpsive.UltimateCharacterController.Items.Actions.Magic.ImpactActions;
 

@@ -10,7 +10,6 @@ using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Playables;
 
 namespace Il2CppOpsive.UltimateCharacterController.Items.Actions.Magic.ImpactActions;
 

@@ -1,4 +1,5 @@
 namespace Opsive.UltimateCharacterController.Character.Abilities {
+    using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
     using UnityEngine;
 
     /// <summary>
@@ -10,7 +11,7 @@ namespace Opsive.UltimateCharacterController.Character.Abilities {
         /// The StopEvent property reads and writes this field directly, so any null fallback to a
         /// default event happens outside this class.
         /// </summary>
-        [SerializeField] protected Opsive.UltimateCharacterController.Utility.AnimationEventTrigger m_StopEvent;
+        [SerializeField] protected Il2CppOpsive.UltimateCharacterController.Utility.AnimationEventTrigger m_StopEvent;
         /// <summary>
         /// IsConcurrent returns this field directly, so ConcurrentAbility and IsConcurrent always
         /// report the same value.
@@ -20,7 +21,7 @@ namespace Opsive.UltimateCharacterController.Character.Abilities {
         /// <summary>
         /// Specify a custom destination stop event. If null, the default event will be used.
         /// </summary>
-        public Opsive.UltimateCharacterController.Utility.AnimationEventTrigger StopEvent { get => m_StopEvent; set => m_StopEvent = value; }
+        public Il2CppOpsive.UltimateCharacterController.Utility.AnimationEventTrigger StopEvent { get => m_StopEvent; set => m_StopEvent = value; }
         /// <summary>
         /// Is this ability concurrent (non-exclusive) with other abilities?
         /// </summary>

@@ -1,0 +1,33 @@
+using UnityEngine;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Common.Attributes;
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppOpsive.UltimateCharacterController.UI;
+
+public class CharacterMonitor : UnityEngine.MonoBehaviour
+{
+    private static readonly IntPtr NativeMethodInfoPtr_OnAttachCharacter_Public_Virtual_Void_GameObject_0;
+
+    static CharacterMonitor()
+    {
+        Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.UI", "CharacterMonitor");
+        NativeMethodInfoPtr_OnAttachCharacter_Public_Virtual_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, false, "OnAttachCharacter", "System.Void", "UnityEngine.GameObject");
+    }
+
+    public CharacterMonitor(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [CallerCount(0)]
+    public virtual unsafe void OnAttachCharacter(GameObject character)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(character);
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAttachCharacter_Public_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.UI.BaseMeshEffect (UnityEngine.UI interop, no part holds it).
+using System;
+
+namespace UnityEngine.UI
+{
+    public abstract class BaseMeshEffect : UnityEngine.EventSystems.UIBehaviour
+    {
+        public BaseMeshEffect(IntPtr pointer) : base(pointer) { }
+
+        public BaseMeshEffect() { }
+
+        public virtual void ModifyMesh(VertexHelper vh) { }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.UI.Graphic (UnityEngine.UI interop, no part holds it): no rendering.
+using System;
+
+namespace UnityEngine.UI
+{
+    public abstract class Graphic : UnityEngine.EventSystems.UIBehaviour
+    {
+        public Graphic(IntPtr pointer) : base(pointer) { }
+
+        public Graphic() { }
+
+        public virtual void OnPopulateMesh(VertexHelper vh) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.UI.MaskableGraphic (UnityEngine.UI interop, no part holds it).
+using System;
+
+namespace UnityEngine.UI
+{
+    public abstract class MaskableGraphic : Graphic
+    {
+        public MaskableGraphic(IntPtr pointer) : base(pointer) { }
+
+        public MaskableGraphic() { }
+    }
+}

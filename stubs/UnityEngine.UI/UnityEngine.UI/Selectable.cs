@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.UI.Selectable (UnityEngine.UI interop, no part holds it).
+using System;
+
+namespace UnityEngine.UI
+{
+    public class Selectable : UnityEngine.EventSystems.UIBehaviour
+    {
+        public Selectable(IntPtr pointer) : base(pointer) { }
+
+        public Selectable() { }
+
+        public virtual void OnPointerDown(UnityEngine.EventSystems.PointerEventData eventData) { }
+
+        public virtual void OnPointerUp(UnityEngine.EventSystems.PointerEventData eventData) { }
+
+        public virtual void OnMove(UnityEngine.EventSystems.AxisEventData eventData) { }
+    }
+}

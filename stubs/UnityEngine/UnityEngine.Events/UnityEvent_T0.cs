@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.Events.UnityEvent<T0> (UnityEngine.CoreModule interop).
+using System;
+
+namespace UnityEngine.Events
+{
+    public abstract class UnityEvent<T0> : UnityEventBase
+    {
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        public UnityEvent() { }
+
+        private readonly System.Collections.Generic.List<Action<T0>> listeners = new();
+
+        // Plain code passes its listeners as lambdas, which convert to no wrapper class; the
+        // stand-in keeps them as managed delegates.
+        public void AddListener(Action<T0> call) => listeners.Add(call);
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.Events.UnityEvent<T0, T1> (UnityEngine.CoreModule interop).
+using System;
+
+namespace UnityEngine.Events
+{
+    public abstract class UnityEvent<T0, T1> : UnityEventBase
+    {
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        public UnityEvent() { }
+    }
+}

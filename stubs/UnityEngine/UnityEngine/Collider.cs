@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Collider (UnityEngine.PhysicsModule interop): no physics.
+using System;
+
+namespace UnityEngine
+{
+    public class Collider : Component
+    {
+        public Collider(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for UnityEngine.HumanBodyBones (UnityEngine.AnimationModule interop).
+using System;
+
+namespace UnityEngine
+{
+    public enum HumanBodyBones
+    {
+        Hips,
+        LeftUpperLeg,
+        RightUpperLeg,
+        LeftLowerLeg,
+        RightLowerLeg,
+        LeftFoot,
+        RightFoot,
+        Spine,
+        Chest,
+        Neck,
+        Head,
+        LeftShoulder,
+        RightShoulder,
+        LeftUpperArm,
+        RightUpperArm,
+        LeftLowerArm,
+        RightLowerArm,
+        LeftHand,
+        RightHand,
+        LastBone = 55
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.RectTransform (UnityEngine.CoreModule interop): a UI transform.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class RectTransform : Transform
+    {
+        public RectTransform(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule interop).
+using System;
+
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+        public Texture(IntPtr pointer) : base(pointer) { }
+    }
+}
