@@ -7,4 +7,9 @@ namespace Il2CppSystem.Threading.Tasks
     {
         public Task(IntPtr pointer) : base(pointer) { }
     }
+
+    public class Task<TResult> : Task
+    {
+        public Task(IntPtr pointer) : base(pointer) { }
+    }
 }
