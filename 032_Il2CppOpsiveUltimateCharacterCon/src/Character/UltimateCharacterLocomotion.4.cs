@@ -15,6 +15,14 @@ namespace Il2CppOpsive.UltimateCharacterController.Character
 {
     public partial class UltimateCharacterLocomotion : CharacterLocomotion
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbility_Public_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbilities_Public_Il2CppArrayBase_1_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IsAbilityTypeActive_Public_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetEffect_Public_T_0;
+
         /// <summary>
         /// The update location is a value type, so it is read and written in place at the field's
         /// native offset. No GC write barrier is needed because no object reference is stored. The
@@ -283,6 +291,55 @@ namespace Il2CppOpsive.UltimateCharacterController.Character
         /// </summary>
         public UltimateCharacterLocomotion(IntPtr pointer) : base(pointer)
         {
+        }
+    
+
+        /// <summary>
+        /// Holds the generic GetAbility closed over each T: the open method's reflection object is
+        /// closed over T's native type and turned back into a method pointer.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_GetAbility_Public_T_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAbility_Public_T_0, Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
+        }
+
+        /// <summary>
+        /// Holds the generic GetAbilities closed over each T: the open method's reflection object is
+        /// closed over T's native type and turned back into a method pointer.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_GetAbilities_Public_Il2CppArrayBase_1_T_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAbilities_Public_Il2CppArrayBase_1_T_0, Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
+        }
+
+        /// <summary>
+        /// Holds the generic IsAbilityTypeActive closed over each T: the open method's reflection object is
+        /// closed over T's native type and turned back into a method pointer.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_IsAbilityTypeActive_Public_Boolean_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsAbilityTypeActive_Public_Boolean_0, Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
+        }
+
+        /// <summary>
+        /// Holds the generic GetEffect closed over each T: the open method's reflection object is
+        /// closed over T's native type and turned back into a method pointer.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_GetEffect_Public_T_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetEffect_Public_T_0, Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
     }
 }

@@ -10,6 +10,429 @@ namespace Il2CppOpsive.UltimateCharacterController.Character
 {
     public partial class UltimateCharacterLocomotion : CharacterLocomotion
     {
+        private static readonly IntPtr NativeFieldInfoPtr_m_Abilities;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AbilityData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AbilityMotor;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveAbilities;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveAbilityCount;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveEffectCount;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveEffects;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveItemAbilities;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveItemAbilityCount;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Aiming;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AirborneStateName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Alive;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Animator;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_DirtyAbilityParameter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_DirtyItemAbilityParameter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_EffectData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Effects;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonMovementTypeFullName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonPerspective;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonStateName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_GameObject;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ItemAbilities;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ItemAbilityData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ItemEquipVerifierAbility;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ItemSlotStateIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_KinematicObjectIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_LookSource;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MaxHeight;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MaxHeightPosition;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MoveTowardsAbility;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MovementType;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MovementTypeData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MovementTypeFullName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MovementTypeNameMap;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MovementTypes;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Moving;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MovingParameter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_MovingStateName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_OnAbilityActiveEvent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_OnChangeMovingPlatformsEvent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_OnChangeTimeScaleEvent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_OnGroundedEvent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_OnItemAbilityActiveEvent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_OnLandEvent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_OnMovementTypeActiveEvent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RawInputVector;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ThirdPersonMovementTypeFullName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ThirdPersonStateName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_UpdateLocation;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_YawAngle;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_YawMultiplier;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AnimatorSnapped_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyPosition_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyRotation_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeAbilities_Public_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeEffects_Public_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeItemAbilities_Public_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeMovementTypes_Public_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbilities_Public_Il2CppReferenceArray_1_Ability_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetEffect_Public_Effect_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializedAbilities_Public_Il2CppReferenceArray_1_Ability_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializedEffects_Public_Il2CppReferenceArray_1_Effect_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializedItemAbilities_Public_Il2CppReferenceArray_1_ItemAbility_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializedMovementTypes_Public_Il2CppReferenceArray_1_MovementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LateUpdateUltimateLocomotion_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnAttachLookSource_Private_Void_ILookSource_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnRespawn_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ResetRotationPosition_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetMovementType_Private_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetMovementType_Public_Void_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryStartAbility_Public_Boolean_Ability_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryStartAbility_Public_Boolean_ItemAbility_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryStartEffect_Public_Boolean_Effect_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryStopAbility_Public_Boolean_Ability_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryStopEffect_Public_Boolean_Effect_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAbilities_Private_Void_Il2CppReferenceArray_1_Ability_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAbilityAnimatorParameters_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAnimator_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateDirtyAbilityAnimatorParameters_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateItemAbilityAnimatorParameters_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateMotorThrottle_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePositionAndRotation_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePosition_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateRotation_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateUltimateLocomotion_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AbilityMotor_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ActiveMovementType_Public_get_MovementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AirborneStateName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Alive_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_DeltaRotation_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_DirtyItemAbilityParameter_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_EffectData_Public_get_Il2CppReferenceArray_1_Serialization_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Effects_Public_get_Il2CppReferenceArray_1_Effect_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FirstPersonMovementTypeFullName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FirstPersonPerspective_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FirstPersonStateName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_InputVector_Public_get_Vector2_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ItemEquipVerifierAbility_Public_get_ItemEquipVerifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_MoveTowardsAbility_Public_get_MoveTowards_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_MovementTypeFullName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_MovingStateName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Moving_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnAbilityActiveEvent_Public_get_UnityAbilityBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnChangeTimeScaleEvent_Public_get_UnityFloatEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnGroundedEvent_Public_get_UnityBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnItemAbilityActiveEvent_Public_get_UnityItemAbilityBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnLandEvent_Public_get_UnityFloatEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnMovementTypeActiveEvent_Public_get_UnityMovementTypeBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RawInputVector_Public_get_Vector2_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ThirdPersonMovementTypeFullName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ThirdPersonStateName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_TimeScale_Public_Virtual_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_YawAngle_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_YawMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AirborneStateName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_EffectData_Public_set_Void_Il2CppReferenceArray_1_Serialization_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_Effects_Public_set_Void_Il2CppReferenceArray_1_Effect_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_FirstPersonMovementTypeFullName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_FirstPersonStateName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_MovementTypeFullName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_MovingStateName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_OnAbilityActiveEvent_Public_set_Void_UnityAbilityBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_OnChangeTimeScaleEvent_Public_set_Void_UnityFloatEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_OnGroundedEvent_Public_set_Void_UnityBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_OnItemAbilityActiveEvent_Public_set_Void_UnityItemAbilityBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_OnLandEvent_Public_set_Void_UnityFloatEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_OnMovementTypeActiveEvent_Public_set_Void_UnityMovementTypeBoolEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ThirdPersonMovementTypeFullName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ThirdPersonStateName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static UltimateCharacterLocomotion()
+        {
+            Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.Character", "UltimateCharacterLocomotion");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_GetAbility_Public_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, true, "GetAbility", "T");
+            NativeMethodInfoPtr_GetAbilities_Public_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, true, "GetAbilities", "T[]");
+            NativeMethodInfoPtr_IsAbilityTypeActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, true, "IsAbilityTypeActive", "System.Boolean");
+            NativeMethodInfoPtr_GetEffect_Public_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, true, "GetEffect", "T");
+            NativeFieldInfoPtr_m_Abilities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_Abilities");
+            NativeFieldInfoPtr_m_AbilityData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_AbilityData");
+            NativeFieldInfoPtr_m_AbilityMotor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_AbilityMotor");
+            NativeFieldInfoPtr_m_ActiveAbilities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ActiveAbilities");
+            NativeFieldInfoPtr_m_ActiveAbilityCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ActiveAbilityCount");
+            NativeFieldInfoPtr_m_ActiveEffectCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ActiveEffectCount");
+            NativeFieldInfoPtr_m_ActiveEffects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ActiveEffects");
+            NativeFieldInfoPtr_m_ActiveItemAbilities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ActiveItemAbilities");
+            NativeFieldInfoPtr_m_ActiveItemAbilityCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ActiveItemAbilityCount");
+            NativeFieldInfoPtr_m_Aiming = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_Aiming");
+            NativeFieldInfoPtr_m_AirborneStateName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_AirborneStateName");
+            NativeFieldInfoPtr_m_Alive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_Alive");
+            NativeFieldInfoPtr_m_Animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_Animator");
+            NativeFieldInfoPtr_m_DirtyAbilityParameter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_DirtyAbilityParameter");
+            NativeFieldInfoPtr_m_DirtyItemAbilityParameter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_DirtyItemAbilityParameter");
+            NativeFieldInfoPtr_m_EffectData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_EffectData");
+            NativeFieldInfoPtr_m_Effects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_Effects");
+            NativeFieldInfoPtr_m_FirstPersonMovementTypeFullName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_FirstPersonMovementTypeFullName");
+            NativeFieldInfoPtr_m_FirstPersonPerspective = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_FirstPersonPerspective");
+            NativeFieldInfoPtr_m_FirstPersonStateName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_FirstPersonStateName");
+            NativeFieldInfoPtr_m_GameObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_GameObject");
+            NativeFieldInfoPtr_m_ItemAbilities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ItemAbilities");
+            NativeFieldInfoPtr_m_ItemAbilityData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ItemAbilityData");
+            NativeFieldInfoPtr_m_ItemEquipVerifierAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ItemEquipVerifierAbility");
+            NativeFieldInfoPtr_m_ItemSlotStateIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ItemSlotStateIndex");
+            NativeFieldInfoPtr_m_KinematicObjectIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_KinematicObjectIndex");
+            NativeFieldInfoPtr_m_LookSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_LookSource");
+            NativeFieldInfoPtr_m_MaxHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MaxHeight");
+            NativeFieldInfoPtr_m_MaxHeightPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MaxHeightPosition");
+            NativeFieldInfoPtr_m_MoveTowardsAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MoveTowardsAbility");
+            NativeFieldInfoPtr_m_MovementType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MovementType");
+            NativeFieldInfoPtr_m_MovementTypeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MovementTypeData");
+            NativeFieldInfoPtr_m_MovementTypeFullName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MovementTypeFullName");
+            NativeFieldInfoPtr_m_MovementTypeNameMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MovementTypeNameMap");
+            NativeFieldInfoPtr_m_MovementTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MovementTypes");
+            NativeFieldInfoPtr_m_Moving = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_Moving");
+            NativeFieldInfoPtr_m_MovingParameter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MovingParameter");
+            NativeFieldInfoPtr_m_MovingStateName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_MovingStateName");
+            NativeFieldInfoPtr_m_OnAbilityActiveEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_OnAbilityActiveEvent");
+            NativeFieldInfoPtr_m_OnChangeMovingPlatformsEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_OnChangeMovingPlatformsEvent");
+            NativeFieldInfoPtr_m_OnChangeTimeScaleEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_OnChangeTimeScaleEvent");
+            NativeFieldInfoPtr_m_OnGroundedEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_OnGroundedEvent");
+            NativeFieldInfoPtr_m_OnItemAbilityActiveEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_OnItemAbilityActiveEvent");
+            NativeFieldInfoPtr_m_OnLandEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_OnLandEvent");
+            NativeFieldInfoPtr_m_OnMovementTypeActiveEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_OnMovementTypeActiveEvent");
+            NativeFieldInfoPtr_m_RawInputVector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_RawInputVector");
+            NativeFieldInfoPtr_m_ThirdPersonMovementTypeFullName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ThirdPersonMovementTypeFullName");
+            NativeFieldInfoPtr_m_ThirdPersonStateName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_ThirdPersonStateName");
+            NativeFieldInfoPtr_m_UpdateLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_UpdateLocation");
+            NativeFieldInfoPtr_m_YawAngle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_YawAngle");
+            NativeFieldInfoPtr_m_YawMultiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, "m_YawMultiplier");
+            NativeMethodInfoPtr_AnimatorSnapped_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "AnimatorSnapped", "System.Void");
+            NativeMethodInfoPtr_ApplyPosition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "ApplyPosition", "System.Void");
+            NativeMethodInfoPtr_ApplyRotation_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "ApplyRotation", "System.Void");
+            NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "Awake", "System.Void");
+            NativeMethodInfoPtr_DeserializeAbilities_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "DeserializeAbilities", "System.Boolean");
+            NativeMethodInfoPtr_DeserializeEffects_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "DeserializeEffects", "System.Boolean");
+            NativeMethodInfoPtr_DeserializeItemAbilities_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "DeserializeItemAbilities", "System.Boolean");
+            NativeMethodInfoPtr_DeserializeMovementTypes_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "DeserializeMovementTypes", "System.Boolean");
+            NativeMethodInfoPtr_GetAbilities_Public_Il2CppReferenceArray_1_Ability_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "GetAbilities", "Opsive.UltimateCharacterController.Character.Abilities.Ability[]", "System.Type");
+            NativeMethodInfoPtr_GetEffect_Public_Effect_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "GetEffect", "Opsive.UltimateCharacterController.Character.Effects.Effect", "System.Type");
+            NativeMethodInfoPtr_GetSerializedAbilities_Public_Il2CppReferenceArray_1_Ability_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "GetSerializedAbilities", "Opsive.UltimateCharacterController.Character.Abilities.Ability[]");
+            NativeMethodInfoPtr_GetSerializedEffects_Public_Il2CppReferenceArray_1_Effect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "GetSerializedEffects", "Opsive.UltimateCharacterController.Character.Effects.Effect[]");
+            NativeMethodInfoPtr_GetSerializedItemAbilities_Public_Il2CppReferenceArray_1_ItemAbility_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "GetSerializedItemAbilities", "Opsive.UltimateCharacterController.Character.Abilities.Items.ItemAbility[]");
+            NativeMethodInfoPtr_GetSerializedMovementTypes_Public_Il2CppReferenceArray_1_MovementType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "GetSerializedMovementTypes", "Opsive.UltimateCharacterController.Character.MovementTypes.MovementType[]");
+            NativeMethodInfoPtr_LateUpdateUltimateLocomotion_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "LateUpdateUltimateLocomotion", "System.Void");
+            NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnAnimatorMove", "System.Void");
+            NativeMethodInfoPtr_OnAttachLookSource_Private_Void_ILookSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnAttachLookSource", "System.Void", "Opsive.UltimateCharacterController.Character.ILookSource");
+            NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnDestroy", "System.Void");
+            NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnDisable", "System.Void");
+            NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnEnable", "System.Void");
+            NativeMethodInfoPtr_OnRespawn_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnRespawn", "System.Void");
+            NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnTriggerEnter", "System.Void", "UnityEngine.Collider");
+            NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "OnTriggerExit", "System.Void", "UnityEngine.Collider");
+            NativeMethodInfoPtr_ResetRotationPosition_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "ResetRotationPosition", "System.Void");
+            NativeMethodInfoPtr_SetMovementType_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "SetMovementType", "System.Void", "System.String");
+            NativeMethodInfoPtr_SetMovementType_Public_Void_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "SetMovementType", "System.Void", "System.Type");
+            NativeMethodInfoPtr_Start_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "Start", "System.Void");
+            NativeMethodInfoPtr_TryStartAbility_Public_Boolean_Ability_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "TryStartAbility", "System.Boolean", "Opsive.UltimateCharacterController.Character.Abilities.Ability");
+            NativeMethodInfoPtr_TryStartAbility_Public_Boolean_ItemAbility_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "TryStartAbility", "System.Boolean", "Opsive.UltimateCharacterController.Character.Abilities.Items.ItemAbility");
+            NativeMethodInfoPtr_TryStartEffect_Public_Boolean_Effect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "TryStartEffect", "System.Boolean", "Opsive.UltimateCharacterController.Character.Effects.Effect");
+            NativeMethodInfoPtr_TryStopAbility_Public_Boolean_Ability_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "TryStopAbility", "System.Boolean", "Opsive.UltimateCharacterController.Character.Abilities.Ability");
+            NativeMethodInfoPtr_TryStopEffect_Public_Boolean_Effect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "TryStopEffect", "System.Boolean", "Opsive.UltimateCharacterController.Character.Effects.Effect");
+            NativeMethodInfoPtr_UpdateAbilities_Private_Void_Il2CppReferenceArray_1_Ability_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateAbilities", "System.Void", "Opsive.UltimateCharacterController.Character.Abilities.Ability[]");
+            NativeMethodInfoPtr_UpdateAbilityAnimatorParameters_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateAbilityAnimatorParameters", "System.Void");
+            NativeMethodInfoPtr_UpdateAnimator_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateAnimator", "System.Void");
+            NativeMethodInfoPtr_UpdateDirtyAbilityAnimatorParameters_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateDirtyAbilityAnimatorParameters", "System.Void");
+            NativeMethodInfoPtr_UpdateItemAbilityAnimatorParameters_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateItemAbilityAnimatorParameters", "System.Void");
+            NativeMethodInfoPtr_UpdateMotorThrottle_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateMotorThrottle", "System.Void");
+            NativeMethodInfoPtr_UpdatePositionAndRotation_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdatePositionAndRotation", "System.Void");
+            NativeMethodInfoPtr_UpdatePosition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdatePosition", "System.Void");
+            NativeMethodInfoPtr_UpdateRotation_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateRotation", "System.Void");
+            NativeMethodInfoPtr_UpdateUltimateLocomotion_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "UpdateUltimateLocomotion", "System.Void");
+            NativeMethodInfoPtr_get_AbilityMotor_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_AbilityMotor", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_get_ActiveMovementType_Public_get_MovementType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_ActiveMovementType", "Opsive.UltimateCharacterController.Character.MovementTypes.MovementType");
+            NativeMethodInfoPtr_get_AirborneStateName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_AirborneStateName", "System.String");
+            NativeMethodInfoPtr_get_Alive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_Alive", "System.Boolean");
+            NativeMethodInfoPtr_get_DeltaRotation_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_DeltaRotation", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_get_DirtyItemAbilityParameter_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_DirtyItemAbilityParameter", "System.Boolean");
+            NativeMethodInfoPtr_get_EffectData_Public_get_Il2CppReferenceArray_1_Serialization_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_EffectData", "Opsive.Shared.Utility.Serialization[]");
+            NativeMethodInfoPtr_get_Effects_Public_get_Il2CppReferenceArray_1_Effect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_Effects", "Opsive.UltimateCharacterController.Character.Effects.Effect[]");
+            NativeMethodInfoPtr_get_FirstPersonMovementTypeFullName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_FirstPersonMovementTypeFullName", "System.String");
+            NativeMethodInfoPtr_get_FirstPersonPerspective_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_FirstPersonPerspective", "System.Boolean");
+            NativeMethodInfoPtr_get_FirstPersonStateName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_FirstPersonStateName", "System.String");
+            NativeMethodInfoPtr_get_InputVector_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_InputVector", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_get_ItemEquipVerifierAbility_Public_get_ItemEquipVerifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_ItemEquipVerifierAbility", "Opsive.UltimateCharacterController.Character.Abilities.ItemEquipVerifier");
+            NativeMethodInfoPtr_get_MoveTowardsAbility_Public_get_MoveTowards_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_MoveTowardsAbility", "BehaviorDesigner.Runtime.Tasks.Movement.MoveTowards");
+            NativeMethodInfoPtr_get_MovementTypeFullName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_MovementTypeFullName", "System.String");
+            NativeMethodInfoPtr_get_MovingStateName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_MovingStateName", "System.String");
+            NativeMethodInfoPtr_get_Moving_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_Moving", "System.Boolean");
+            NativeMethodInfoPtr_get_OnAbilityActiveEvent_Public_get_UnityAbilityBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_OnAbilityActiveEvent", "Opsive.UltimateCharacterController.Events.UnityAbilityBoolEvent");
+            NativeMethodInfoPtr_get_OnChangeTimeScaleEvent_Public_get_UnityFloatEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_OnChangeTimeScaleEvent", "Opsive.UltimateCharacterController.Events.UnityFloatEvent");
+            NativeMethodInfoPtr_get_OnGroundedEvent_Public_get_UnityBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_OnGroundedEvent", "Opsive.UltimateCharacterController.Events.UnityBoolEvent");
+            NativeMethodInfoPtr_get_OnItemAbilityActiveEvent_Public_get_UnityItemAbilityBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_OnItemAbilityActiveEvent", "Opsive.UltimateCharacterController.Events.UnityItemAbilityBoolEvent");
+            NativeMethodInfoPtr_get_OnLandEvent_Public_get_UnityFloatEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_OnLandEvent", "Opsive.UltimateCharacterController.Events.UnityFloatEvent");
+            NativeMethodInfoPtr_get_OnMovementTypeActiveEvent_Public_get_UnityMovementTypeBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_OnMovementTypeActiveEvent", "Opsive.UltimateCharacterController.Events.UnityMovementTypeBoolEvent");
+            NativeMethodInfoPtr_get_RawInputVector_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_RawInputVector", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_get_ThirdPersonMovementTypeFullName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_ThirdPersonMovementTypeFullName", "System.String");
+            NativeMethodInfoPtr_get_ThirdPersonStateName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_ThirdPersonStateName", "System.String");
+            NativeMethodInfoPtr_get_TimeScale_Public_Virtual_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_TimeScale", "System.Single");
+            NativeMethodInfoPtr_get_YawAngle_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_YawAngle", "System.Single");
+            NativeMethodInfoPtr_get_YawMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "get_YawMultiplier", "System.Single");
+            NativeMethodInfoPtr_set_AirborneStateName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_AirborneStateName", "System.Void", "System.String");
+            NativeMethodInfoPtr_set_EffectData_Public_set_Void_Il2CppReferenceArray_1_Serialization_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_EffectData", "System.Void", "Opsive.Shared.Utility.Serialization[]");
+            NativeMethodInfoPtr_set_Effects_Public_set_Void_Il2CppReferenceArray_1_Effect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_Effects", "System.Void", "Opsive.UltimateCharacterController.Character.Effects.Effect[]");
+            NativeMethodInfoPtr_set_FirstPersonMovementTypeFullName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_FirstPersonMovementTypeFullName", "System.Void", "System.String");
+            NativeMethodInfoPtr_set_FirstPersonStateName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_FirstPersonStateName", "System.Void", "System.String");
+            NativeMethodInfoPtr_set_MovementTypeFullName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_MovementTypeFullName", "System.Void", "System.String");
+            NativeMethodInfoPtr_set_MovingStateName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_MovingStateName", "System.Void", "System.String");
+            NativeMethodInfoPtr_set_OnAbilityActiveEvent_Public_set_Void_UnityAbilityBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_OnAbilityActiveEvent", "System.Void", "Opsive.UltimateCharacterController.Events.UnityAbilityBoolEvent");
+            NativeMethodInfoPtr_set_OnChangeTimeScaleEvent_Public_set_Void_UnityFloatEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_OnChangeTimeScaleEvent", "System.Void", "Opsive.UltimateCharacterController.Events.UnityFloatEvent");
+            NativeMethodInfoPtr_set_OnGroundedEvent_Public_set_Void_UnityBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_OnGroundedEvent", "System.Void", "Opsive.UltimateCharacterController.Events.UnityBoolEvent");
+            NativeMethodInfoPtr_set_OnItemAbilityActiveEvent_Public_set_Void_UnityItemAbilityBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_OnItemAbilityActiveEvent", "System.Void", "Opsive.UltimateCharacterController.Events.UnityItemAbilityBoolEvent");
+            NativeMethodInfoPtr_set_OnLandEvent_Public_set_Void_UnityFloatEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_OnLandEvent", "System.Void", "Opsive.UltimateCharacterController.Events.UnityFloatEvent");
+            NativeMethodInfoPtr_set_OnMovementTypeActiveEvent_Public_set_Void_UnityMovementTypeBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_OnMovementTypeActiveEvent", "System.Void", "Opsive.UltimateCharacterController.Events.UnityMovementTypeBoolEvent");
+            NativeMethodInfoPtr_set_ThirdPersonMovementTypeFullName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_ThirdPersonMovementTypeFullName", "System.Void", "System.String");
+            NativeMethodInfoPtr_set_ThirdPersonStateName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_ThirdPersonStateName", "System.Void", "System.String");
+        }
+
         /// <summary>
         /// Reads and writes the first-person state name on the native object; every member in this
         /// class forwards to a native method with il2cpp_runtime_invoke instead of holding the

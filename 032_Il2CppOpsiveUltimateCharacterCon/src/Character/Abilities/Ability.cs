@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppOpsive.UltimateCharacterController.Character.Abilities
@@ -10,6 +11,350 @@ namespace Il2CppOpsive.UltimateCharacterController.Character.Abilities
         /// and method so later calls do not repeat the lookup. The type itself only mirrors a
         /// native class that derives from StateObject.
         /// </summary>
+        private static readonly IntPtr NativeFieldInfoPtr_m_StateAppendItemIdentifierName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AbilityIndexParameter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StartAudioClipSet;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StopAudioClipSet;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StopStartAudioOnComplete;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AllowPositionalInput;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AllowRotationalInput;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_UseGravity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_UseRootMotionPosition;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_UseRootMotionRotation;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_DetectHorizontalCollisions;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_DetectVerticalCollisions;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AnimatorMotion;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StartEffectName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StartEffectIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AllowEquippedSlotsMask;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AllowItemDefinitions;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ImmediateUnequip;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ReequipSlots;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AbilityMessageText;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AbilityMessageIcon;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_CheckCanAbilityStartWithoutMessage;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_CharacterLocomotion;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_GameObject;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Transform;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AnimatorMonitor;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_CharacterLayerManager;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Inventory;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_CheckForAbilityMessage;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AbilityMessageCanStart;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ButtonUp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Index;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_InputIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_InputAxisValue;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveInput;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StartTime;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ActiveCount;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StartEffect;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Starter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StartAudioSource;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Enabled_Public_Virtual_New_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_Enabled_Public_Virtual_New_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartType_Public_get_AbilityStartType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StartType_Public_set_Void_AbilityStartType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StopType_Public_get_AbilityStopType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StopType_Public_set_Void_AbilityStopType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_InputNames_Public_get_Il2CppStringArray_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_InputNames_Public_set_Void_Il2CppStringArray_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_LongPressDuration_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_LongPressDuration_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_WaitForLongPressRelease_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_WaitForLongPressRelease_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StarterData_Public_get_Serialization_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StarterData_Public_set_Void_Serialization_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AttributeModifier_Public_get_AttributeModifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AttributeModifier_Public_set_Void_AttributeModifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_State_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_State_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AbilityIndexParameter_Public_Virtual_New_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AbilityIndexParameter_Public_Virtual_New_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartAudioClipSet_Public_get_AudioClipSet_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StartAudioClipSet_Public_set_Void_AudioClipSet_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StopAudioClipSet_Public_get_AudioClipSet_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StopAudioClipSet_Public_set_Void_AudioClipSet_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StopStartAudioOnComplete_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StopStartAudioOnComplete_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AllowPositionalInput_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AllowPositionalInput_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AllowRotationalInput_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AllowRotationalInput_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_UseGravity_Public_get_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_UseGravity_Public_set_Void_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_UseRootMotionPosition_Public_get_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_UseRootMotionPosition_Public_set_Void_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_UseRootMotionRotation_Public_get_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_UseRootMotionRotation_Public_set_Void_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_DetectHorizontalCollisions_Public_get_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_DetectHorizontalCollisions_Public_set_Void_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_DetectVerticalCollisions_Public_get_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_DetectVerticalCollisions_Public_set_Void_AbilityBoolOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AnimatorMotion_Public_get_AnimatorMotion_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AnimatorMotion_Public_set_Void_AnimatorMotion_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartEffectName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StartEffectName_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartEffectIndex_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StartEffectIndex_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AllowEquippedSlotsMask_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AllowEquippedSlotsMask_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AllowItemDefinitions_Public_get_Il2CppReferenceArray_1_ItemDefinitionBase_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AllowItemDefinitions_Public_set_Void_Il2CppReferenceArray_1_ItemDefinitionBase_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ImmediateUnequip_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ImmediateUnequip_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ReequipSlots_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ReequipSlots_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AbilityMessageText_Public_Virtual_New_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AbilityMessageText_Public_Virtual_New_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AbilityMessageIcon_Public_get_Sprite_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AbilityMessageIcon_Public_set_Void_Sprite_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Index_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ActiveIndex_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ActiveIndex_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_InputIndex_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_InputIndex_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_InputAxisValue_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_InputAxisValue_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartTime_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_CheckForAbilityMessage_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_CheckCanAbilityStartWithoutMessage_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_CheckCanAbilityStartWithoutMessage_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AbilityMessageCanStart_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsConcurrent_Public_Virtual_New_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_IgnorePriority_Public_Virtual_New_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_CanReceiveMultipleStarts_Public_Virtual_New_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_CanStayActivatedOnDeath_Public_Virtual_New_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ImmediateStartItemVerifier_Public_Virtual_New_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AbilityIntData_Public_Virtual_New_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AbilityIntData_Public_Virtual_New_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AbilityFloatData_Public_Virtual_New_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AllowRootMotionPosition_Protected_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_AllowRootMotionRotation_Protected_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Starter_Public_get_AbilityStarter_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_UltimateCharacterLocomotion_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeAbilityStarter_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CanInputStartAbility_Public_Virtual_New_Boolean_PlayerInput_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CanInputStopAbility_Public_Virtual_New_Boolean_PlayerInput_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CanStartAbility_Public_Virtual_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetMoveTowardsLocations_Public_Virtual_New_Il2CppReferenceArray_1_MoveTowardsLocation_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldBlockAbilityStart_Public_Virtual_New_Boolean_Ability_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldStopActiveAbility_Public_Virtual_New_Boolean_Ability_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AbilityWillStart_Public_Virtual_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StartAbility_Public_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StartAbility_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AbilityStarted_Protected_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AbilityStarted_Protected_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetState_Protected_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEquipItem_Private_Void_Item_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnUnequipItem_Private_Void_Item_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InactiveUpdate_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAnimator_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateRotation_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyRotation_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePosition_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyPosition_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopAbility_Public_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopAbility_Public_Boolean_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AbilityStopped_Protected_Virtual_New_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ResetInput_Protected_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Public_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Protected_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbility_Protected_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbility_Protected_T_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbilities_Protected_Il2CppArrayBase_1_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbilities_Protected_Il2CppArrayBase_1_T_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetEffect_Protected_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddForce_Protected_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddForce_Protected_Void_Vector3_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddForce_Protected_Void_Vector3_Int32_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddRelativeForce_Protected_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddRelativeForce_Protected_Void_Vector3_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddRelativeForce_Protected_Void_Vector3_Int32_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetAbilityIndexParameter_Protected_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetAbilityIntDataParameter_Protected_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetAbilityFloatDataParameter_Protected_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetAbilityFloatDataParameter_Protected_Void_Single_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetSpeedParameter_Protected_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetHeightParameter_Protected_Void_Int32_0;
+
         static Ability()
         {
             // The assembly, namespace and class names must match the native metadata exactly.

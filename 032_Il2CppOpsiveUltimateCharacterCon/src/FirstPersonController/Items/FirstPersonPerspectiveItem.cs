@@ -1,5 +1,6 @@
 namespace Il2CppOpsive.UltimateCharacterController.FirstPersonController.Items
 {
+    using System;
     using Il2CppInterop.Runtime;
     using Il2CppInterop.Runtime.Attributes;
     using Il2CppInterop.Runtime.Runtime;
@@ -20,6 +21,396 @@ namespace Il2CppOpsive.UltimateCharacterController.FirstPersonController.Items
     /// </summary>
     public partial class FirstPersonPerspectiveItem : PerspectiveItem
     {
+        private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonBaseObjectID;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_VisibleItem;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_VRHandParent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AdditionalControlObjects;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AdditionalControlObjectBaseIDs;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionSpring;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionExitOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionFallImpact;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionFallImpactSoftness;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionFallRetract;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionMoveSlide;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionPlatformSlide;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionInputVelocityScale;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionMaxInputVelocity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationSpring;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationExitOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationFallImpact;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationFallImpactSoftness;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationLookSway;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationStrafeSway;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationVerticalSway;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationPlatformSway;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationGroundSwayMultiplier;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationInputVelocityScale;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationMaxInputVelocity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PivotPositionSpring;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PivotPositionOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PivotRotationSpring;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PivotRotationOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ShakeSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ShakeAmplitude;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobPositionalRate;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobPositionalAmplitude;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobRotationalRate;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobRotationalAmplitude;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobInputVelocityScale;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobMaxInputVelocity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobRequireGroundContact;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StepMinVelocity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StepSoftness;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StepPositionForce;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StepRotationForce;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StepForceScale;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StepPositionBalance;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_StepRotationBalance;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_CharacterLocomotion;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_CharacterTransform;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ObjectTransform;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PivotTransform;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonObjects;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AdditionalControlObjectsTransform;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_IndependentItem;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_InputVector;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PositionForce;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_RotationForce;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPlatformMovement;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPlatformRotationMovement;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_CurrentBobPositionalValue;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevBobSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevUpBob;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_BobWasElevating;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_UseSpringExitOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Unequipping;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_LeanTilt;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPositionSpringValue;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPositionSpringVelocity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevRotationSpringValue;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevRotationSpringVelocity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPivotPositionSpringValue;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPivotPositionSpringVelocity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPivotRotationSpringValue;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PrevPivotRotationSpringVelocity;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FirstPersonBaseObjectID_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_FirstPersonBaseObjectID_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_VisibleItem_Public_get_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_VisibleItem_Public_set_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_VRHandParent_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_VRHandParent_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AdditionalControlObjects_Public_get_Il2CppReferenceArray_1_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionSpring_Public_get_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionSpring_Public_set_Void_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionOffset_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionOffset_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionExitOffset_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionExitOffset_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionFallImpact_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionFallImpact_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionFallRetract_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionFallRetract_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionMoveSlide_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionMoveSlide_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionPlatformSlide_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionPlatformSlide_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionInputVelocityScale_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionInputVelocityScale_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PositionMaxInputVelocity_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PositionMaxInputVelocity_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationOffset_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationOffset_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationExitOffset_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationExitOffset_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationSpring_Public_get_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationSpring_Public_set_Void_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationFallImpact_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationFallImpact_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationFallImpactSoftness_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationFallImpactSoftness_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationLookSway_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationLookSway_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationStrafeSway_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationStrafeSway_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationVerticalSway_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationVerticalSway_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationPlatformSway_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationPlatformSway_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationGroundSwayMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationGroundSwayMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationInputVelocityScale_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationInputVelocityScale_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RotationMaxInputVelocity_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_RotationMaxInputVelocity_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PivotPositionSpring_Public_get_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PivotPositionSpring_Public_set_Void_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PivotPositionOffset_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PivotPositionOffset_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PivotRotationSpring_Public_get_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PivotRotationSpring_Public_set_Void_Spring_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PivotRotationOffset_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_PivotRotationOffset_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ShakeSpeed_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ShakeSpeed_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ShakeAmplitude_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ShakeAmplitude_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BobPositionalRate_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BobPositionalRate_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BobPositionalAmplitude_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BobPositionalAmplitude_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BobRotationalRate_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BobRotationalRate_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BobRotationalAmplitude_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BobRotationalAmplitude_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BobInputVelocityScale_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BobInputVelocityScale_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BobMaxInputVelocity_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BobMaxInputVelocity_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BobRequireGroundContact_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BobRequireGroundContact_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StepMinVelocity_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StepMinVelocity_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StepSoftness_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StepSoftness_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StepPositionForce_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StepPositionForce_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StepRotationForce_Public_get_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StepRotationForce_Public_set_Void_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StepForceScale_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StepForceScale_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StepPositionBalance_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StepPositionBalance_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StepRotationBalance_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_StepRotationBalance_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PivotTransform_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FirstPersonItem_Public_Virtual_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_Item_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Boolean_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstPersonObjects_Private_FirstPersonObjects_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSpawnParent_Protected_Virtual_Transform_GameObject_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ItemStarted_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IsActive_Public_Virtual_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Virtual_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetVisibleObject_Public_Virtual_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Move_Public_Virtual_Void_Single_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateSway_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateBob_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateStep_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateShake_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyMovement_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnAddPivotForce_Private_Void_Int32_Vector3_Vector3_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnCharacterLean_Private_Void_Single_Single_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshSprings_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SnapSprings_Private_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StartEquip_Public_Virtual_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StartUnequip_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Unequip_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnAddItem_Private_Void_Item_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnCharacterLand_Private_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnImmediateTransformChange_Private_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnChangeTimeScale_Private_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StateWillChange_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StateChange_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static FirstPersonPerspectiveItem()
         {
             // This static constructor runs once, before the first use of the type from managed

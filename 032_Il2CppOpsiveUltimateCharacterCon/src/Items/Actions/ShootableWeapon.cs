@@ -16,6 +16,632 @@ namespace Il2CppOpsive.UltimateCharacterController.Items.Actions
 		/// resolves every native handle the wrapper's accessors and method calls rely on, so each
 		/// lookup below must finish before any instance member is touched.
 		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr_m_ConsumableItemDefinition;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FireMode;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FireType;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_MinChargeLength;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FullChargeLength;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ChargeItemSubstateParameterValue;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_MinChargeStrength;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ChargeAudioClipSet;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FireCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_BurstCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_BurstDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Spread;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FireInLookSourceDirection;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Projectile;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ProjectileFireVelocityMagnitude;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ProjectileVisibility;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ProjectileStartLayer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ProjectileFiredLayer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_LayerChangeDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ProjectileEnableDelayAfterOtherUse;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_DryFireItemSubstateParameterValue;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_DryFireAudioClipSet;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_HitscanFireDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_HitscanFireRange;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_MaxHitscanCollisionCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ImpactLayers;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_HitscanTriggerInteraction;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_DamageAmount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ImpactForce;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ImpactForceFrames;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ImpactStateName;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ImpactStateDisableTimer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_SurfaceImpact;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ClipSize;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_AutoReload;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadType;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadCanCameraZoom;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadCrosshairsSpread;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadAnimatorAudioStateSet;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadCompleteEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadCompleteAudioClipSet;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadDetachAttachClip;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadDetachClipEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadShowProjectileEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadAttachProjectileEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadDropClip;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadClipLayerChangeDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadClipTargetLayer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadDropClipEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadAttachClipEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_PositionRecoil;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_RotationRecoil;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_PositionCameraRecoil;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_RotationCameraRecoil;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_CameraRecoilAccumulation;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_LocalizeRecoilForce;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_MuzzleFlash;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_PoolMuzzleFlash;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Shell;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ShellVelocity;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ShellTorque;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ShellEjectDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Smoke;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_SmokeSpawnDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Tracer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_TracerDefaultLength;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_TracerSpawnDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_DisableScopeCameraOnNoAim;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_OnHitscanImpactEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_CharacterLocomotion;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_CharacterTransform;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ConsumableItemIdentifier;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FacingTarget;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Firing;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FireModeCanUse;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ClipRemaining;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_UseCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_StartChargeTime;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_WaitForCharge;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Charged;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ChargeEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_BurstEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadDetachAttachClipEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadClipEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadProjectileEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_SpawnedProjectile;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_RaycastHit;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_HitscanRaycastHits;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_RaycastHitComparer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ShootableWeaponPerspectiveProperties;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_SpawnedMuzzleFlash;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Aiming;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Reloading;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_SharedConsumableItemIdentifier;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ReloadInitialized;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_TryStopUse;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_CanPlayDryFireAnimation;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_CanPlayDryFireAudio;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ActiveSharedConsumableItemIdentifierAmount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_SharedConsumableItemIdentifierAmountMap;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_TotalReloadAmount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_TotalClipAmount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_TotalConsumableAmount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ShowReloadProjectile;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonReloadableClipParent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonReloadableClipLocalPosition;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonReloadableClipLocalRotation;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ThirdPersonReloadableClipParent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ThirdPersonReloadableClipLocalPosition;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ThirdPersonReloadableClipLocalRotation;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_FirstPersonReloadAddClip;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_ThirdPersonReloadAddClip;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ConsumableItemDefinition_Public_get_ItemDefinitionBase_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ConsumableItemDefinition_Public_set_Void_ItemDefinitionBase_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Mode_Public_get_FireMode_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Mode_Public_set_Void_FireMode_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Type_Public_get_FireType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Type_Public_set_Void_FireType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_MinChargeLength_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_MinChargeLength_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_FullChargeLength_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_FullChargeLength_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ChargeItemSubstateParameterValue_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ChargeItemSubstateParameterValue_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_MinChargeStrength_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_MinChargeStrength_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ChargeAudioClipSet_Public_get_AudioClipSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ChargeAudioClipSet_Public_set_Void_AudioClipSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_FireCount_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_FireCount_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_BurstCount_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_BurstCount_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_BurstDelay_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_BurstDelay_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Spread_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Spread_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_FireInLookSourceDirection_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_FireInLookSourceDirection_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Projectile_Public_get_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Projectile_Public_set_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ProjectileFireVelocityMagnitude_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ProjectileFireVelocityMagnitude_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ProjectileVisiblity_Public_get_ProjectileVisiblityType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ProjectileVisiblity_Public_set_Void_ProjectileVisiblityType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ProjectileStartLayer_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ProjectileStartLayer_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ProjectileFiredLayer_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ProjectileFiredLayer_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_LayerChangeDelay_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_LayerChangeDelay_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ProjectileEnableDelayAfterOtherUse_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ProjectileEnableDelayAfterOtherUse_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_DryFireItemSubstateParameterValue_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_DryFireItemSubstateParameterValue_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_DryFireAudioClipSet_Public_get_AudioClipSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_DryFireAudioClipSet_Public_set_Void_AudioClipSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_HitscanFireDelay_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_HitscanFireDelay_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_HitscanFireRange_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_HitscanFireRange_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ImpactLayers_Public_get_LayerMask_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ImpactLayers_Public_set_Void_LayerMask_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_HitscanTriggerInteraction_Public_get_QueryTriggerInteraction_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_HitscanTriggerInteraction_Public_set_Void_QueryTriggerInteraction_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_DamageAmount_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_DamageAmount_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ImpactForce_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ImpactForce_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ImpactForceFrames_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ImpactForceFrames_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ImpactStateName_Public_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ImpactStateName_Public_set_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ImpactStateDisableTimer_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ImpactStateDisableTimer_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_SurfaceImpact_Public_get_SurfaceImpact_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_SurfaceImpact_Public_set_Void_SurfaceImpact_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ClipSize_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ClipSize_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_AutoReload_Public_Virtual_Final_New_get_AutoReloadType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_AutoReload_Public_set_Void_AutoReloadType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadType_Public_get_ReloadClipType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadType_Public_set_Void_ReloadClipType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_CanCameraZoom_Public_Virtual_Final_New_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_CanCameraZoom_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadCrosshairsSpread_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadCrosshairsSpread_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadAnimatorAudioStateSet_Public_Virtual_Final_New_get_AnimatorAudioStateSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadAnimatorAudioStateSet_Public_set_Void_AnimatorAudioStateSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadEvent_Public_Virtual_Final_New_get_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadEvent_Public_set_Void_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadCompleteEvent_Public_Virtual_Final_New_get_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadCompleteEvent_Public_set_Void_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadCompleteAudioClipSet_Public_get_AudioClipSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadCompleteAudioClipSet_Public_set_Void_AudioClipSet_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadDetachAttachClip_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadDetachAttachClip_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadDetachClipEvent_Public_get_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadDetachClipEvent_Public_set_Void_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadShowProjectileEvent_Public_get_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadShowProjectileEvent_Public_set_Void_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadAttachProjectileEvent_Public_get_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadAttachProjectileEvent_Public_set_Void_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadDropClip_Public_get_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadDropClip_Public_set_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadClipLayerChangeDelay_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadClipLayerChangeDelay_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadClipTargetLayer_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadClipTargetLayer_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadDropClipEvent_Public_get_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadDropClipEvent_Public_set_Void_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReloadAttachClipEvent_Public_get_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ReloadAttachClipEvent_Public_set_Void_AnimationEventTrigger_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_PositionRecoil_Public_get_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_PositionRecoil_Public_set_Void_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_RotationRecoil_Public_get_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_RotationRecoil_Public_set_Void_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_PositionCameraRecoil_Public_get_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_PositionCameraRecoil_Public_set_Void_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_RotationCameraRecoil_Public_get_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_RotationCameraRecoil_Public_set_Void_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_CameraRecoilAccumulation_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_CameraRecoilAccumulation_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_LocalizeRecoilForce_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_LocalizeRecoilForce_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_MuzzleFlash_Public_get_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_MuzzleFlash_Public_set_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_PoolMuzzleFlash_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_PoolMuzzleFlash_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Shell_Public_get_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Shell_Public_set_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShellVelocity_Public_get_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ShellVelocity_Public_set_Void_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShellTorque_Public_get_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ShellTorque_Public_set_Void_MinMaxVector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShellEjectDelay_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ShellEjectDelay_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Smoke_Public_get_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Smoke_Public_set_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_SmokeSpawnDelay_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_SmokeSpawnDelay_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Tracer_Public_get_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Tracer_Public_set_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_TracerDefaultLength_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_TracerDefaultLength_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_TracerSpawnDelay_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_TracerSpawnDelay_Public_set_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_DisableScopeCameraOnNoAim_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_DisableScopeCameraOnNoAim_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_OnHitscanImpactEvent_Public_get_UnityFloatVector3Vector3GameObjectEvent_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_OnHitscanImpactEvent_Public_set_Void_UnityFloatVector3Vector3GameObjectEvent_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ClipRemaining_Private_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_ClipRemaining_Private_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShootableWeaponPerspectiveProperties_Public_get_IShootableWeaponPerspectiveProperties_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_WillEquip_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Equip_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetConsumableItemIdentifier_Public_Virtual_IItemIdentifier_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetConsumableItemIdentifierAmount_Public_Virtual_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetConsumableItemIdentifierAmount_Public_Virtual_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveConsumableItemIdentifierAmount_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetItemSubstateIndex_Public_Virtual_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CanUseItem_Public_Virtual_Boolean_ItemAbility_UseAbilityState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartItemUse_Public_Virtual_Void_ItemAbility_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UseItemUpdate_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UseItem_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsItemUsePending_Public_Virtual_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnCharged_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Fire_Public_Virtual_New_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ProjectileFire_Private_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeFiredLayer_Private_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DetermineVisibleProjectile_Private_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DetermineVisibleScopeCamera_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAim_Private_Void_Boolean_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_HitscanFire_Private_Void_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHitscanTracer_Protected_Virtual_New_Void_Vector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FireDirection_Private_Vector3_Vector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyFireEffects_Protected_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnMuzzleFlash_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_EjectShell_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnSmoke_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BurstReset_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ItemUseComplete_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryStopItemUse_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CanStopItemUse_Public_Virtual_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StopItemUse_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetReloadableItemIdentifier_Public_Virtual_Final_New_IItemIdentifier_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CanReloadItem_Public_Virtual_Final_New_Boolean_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartItemReload_Public_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DetermineTotalReloadAmount_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DetachClip_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DetachAttachClip_Private_Void_Boolean_IShootableWeaponPerspectiveProperties_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DropClip_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateDropClipLayer_Private_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AttachClip_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ShowReloadProjectile_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AttachReloadProjectile_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ReloadItem_Public_Virtual_Final_New_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddRemoveReloadableClip_Private_Void_Boolean_IShootableWeaponPerspectiveProperties_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ItemReloadComplete_Public_Virtual_Final_New_Void_Boolean_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ItemStartUse_Private_Void_IUsableItem_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnChangePerspectives_Protected_Virtual_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartUnequip_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Unequip_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAddItem_Private_Void_Item_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CheckForSharedConsumableItemIdentifiers_Private_Void_Il2CppReferenceArray_1_ShootableWeapon_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnEquipItem_Private_Void_Item_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnUnequipItem_Private_Void_Item_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StateChange_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static ShootableWeapon()
 		{
 			// The class pointer must be looked up first, because every field and method lookup
