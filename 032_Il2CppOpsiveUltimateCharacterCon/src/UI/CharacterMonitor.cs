@@ -10,10 +10,13 @@ public class CharacterMonitor : UnityEngine.MonoBehaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr_OnAttachCharacter_Public_Virtual_Void_GameObject_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_0;
+
     static CharacterMonitor()
     {
         Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.UI", "CharacterMonitor");
         NativeMethodInfoPtr_OnAttachCharacter_Public_Virtual_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, false, "OnAttachCharacter", "System.Void", "UnityEngine.GameObject");
+        NativeMethodInfoPtr_Awake_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, false, "Awake", "System.Void");
     }
 
     public CharacterMonitor(IntPtr pointer) : base(pointer)
@@ -28,6 +31,15 @@ public class CharacterMonitor : UnityEngine.MonoBehaviour
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(character);
         IntPtr exc = default;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAttachCharacter_Public_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    public virtual unsafe void Awake()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -1,9 +1,10 @@
-// Stand-in for UnityEngine.Scripting.PreserveAttribute (UnityEngine.CoreModule): marks code the linker keeps; no effect here.
+// Stand-in for UnityEngine.Scripting.PreserveAttribute (UnityEngine.CoreModule interop).
 using System;
 
 namespace UnityEngine.Scripting
 {
-    public class PreserveAttribute : Attribute
+    public class PreserveAttribute : Il2CppSystem.Attribute
     {
+        public PreserveAttribute(IntPtr pointer) : base(pointer) { }
     }
 }

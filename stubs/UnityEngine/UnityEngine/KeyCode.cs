@@ -1,8 +1,7 @@
-// Stand-in for UnityEngine.KeyCode (UnityEngine.CoreModule): the key enumeration, kept natively as an int.
+// Stand-in for UnityEngine.InputLegacyModule's KeyCode.
 namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0
     }
 }
