@@ -1,9 +1,9 @@
-// Stand-in for Il2CppSystem.Reflection.FieldInfo (Il2Cppmscorlib interop).
+// Stand-in for the interop of mscorlib's System.Reflection.FieldInfo.
 using System;
 
 namespace Il2CppSystem.Reflection
 {
-    public class FieldInfo : MemberInfo
+    public class FieldInfo : Il2CppSystem.Reflection.MemberInfo
     {
         public FieldInfo(IntPtr pointer) : base(pointer) { }
     }

@@ -1,9 +1,9 @@
-// Stand-in for Il2CppSystem.Reflection.PropertyInfo (Il2Cppmscorlib interop).
+// Stand-in for the interop of mscorlib's System.Reflection.PropertyInfo.
 using System;
 
 namespace Il2CppSystem.Reflection
 {
-    public class PropertyInfo : MemberInfo
+    public class PropertyInfo : Il2CppSystem.Reflection.MemberInfo
     {
         public PropertyInfo(IntPtr pointer) : base(pointer) { }
     }

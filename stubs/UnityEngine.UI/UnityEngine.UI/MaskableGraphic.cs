@@ -6,7 +6,5 @@ namespace UnityEngine.UI
     public abstract class MaskableGraphic : Graphic
     {
         public MaskableGraphic(IntPtr pointer) : base(pointer) { }
-
-        public MaskableGraphic() { }
     }
 }

@@ -6,7 +6,5 @@ namespace UnityEngine.Events
     public abstract class UnityEvent<T0, T1, T2, T3> : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
-
-        public UnityEvent() { }
     }
 }
