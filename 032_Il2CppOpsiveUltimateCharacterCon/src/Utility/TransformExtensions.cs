@@ -47,9 +47,26 @@ namespace Il2CppOpsive.UltimateCharacterController.Utility
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParentIncludeInactive_Public_Static_T_Transform_0;
 
+		private static readonly IntPtr NativeClassPtr;
+
+		static TransformExtensions()
+		{
+			// A static class can't be a type argument, so its class pointer is held here rather
+			// than in Il2CppClassPointerStore. No token survives for these methods: each is looked
+			// up by its name, return type and parameter types.
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.Utility", "TransformExtensions");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_SetParentOrigin_Public_Static_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetParentOrigin", "System.Void", "UnityEngine.Transform", "UnityEngine.Transform");
+			NativeMethodInfoPtr_SetLayerRecursively_Public_Static_Void_Transform_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLayerRecursively", "System.Void", "UnityEngine.Transform", "System.Int32");
+			NativeMethodInfoPtr_GetComponentInParentIncludeInactive_Public_Static_T_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetComponentInParentIncludeInactive", "T", "UnityEngine.Transform");
+		}
+
 		private sealed class MethodInfoStoreGeneric_GetComponentInParentIncludeInactive_Public_Static_T_Transform_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetComponentInParentIncludeInactive_Public_Static_T_Transform_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 	}
 }
