@@ -5,5 +5,6 @@ namespace UnityEngine
 {
     public struct LayerMask
     {
+        public int m_Mask;
     }
 }
