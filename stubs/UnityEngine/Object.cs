@@ -170,7 +170,17 @@ namespace UnityEngine
 
         private Component AddComponentInternal(Type type)
         {
-            var component = (Component)Activator.CreateInstance(type, true);
+            Component component;
+            if (type.GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.EmptyTypes) != null)
+                component = (Component)Activator.CreateInstance(type, true);
+            else
+            {
+                // A wrapper of a native component has only its (IntPtr) constructor: the native object
+                // is made first, of the class the wrapper looked up, as the engine would.
+                var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
+                IntPtr klass = (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
+                component = (Component)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(klass));
+            }
             component.Attach(this);
             components.Add(component);
             return component;
