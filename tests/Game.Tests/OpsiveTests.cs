@@ -2,6 +2,9 @@ using System;
 using System.Linq;
 using Il2CppInterop.Runtime;
 using EventHandler = Il2CppOpsive.Shared.Events.EventHandler;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppOpsive.UltimateCharacterController.Character;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Xunit;
 
 namespace Game.Tests
@@ -24,6 +27,31 @@ namespace Game.Tests
             Assert.Equal("darkRoom", NativeRuntime.ReadString((IntPtr)calls[0].Arguments[1]));
             Assert.NotEqual(calls[0].Method, calls[1].Method);
             Assert.Equal(new object[] { character.Pointer, "OnCharacterImmediateTransformChange", character.Pointer }, calls[1].Arguments);
+        }
+
+        [Fact]
+        public unsafe void AbilityFieldRoundTripsAndStartAbilityReachesTheRuntime()
+        {
+            var ability = new Ability(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ability>.NativeClassPtr));
+            ability.m_Enabled = true;
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ability>.NativeClassPtr, "m_Enabled");
+            Assert.True(*(bool*)(ability.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)));
+            Assert.True(ability.m_Enabled);
+
+            var locomotion = new UltimateCharacterLocomotion(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr));
+            NativeRuntime.ClearCalls();
+            ability.StartAbility();
+            locomotion.TryStartAbility(ability);
+
+            NativeCall[] calls = NativeRuntime.Calls.ToArray();
+            Assert.Equal(2, calls.Length);
+            Assert.Equal("Opsive.UltimateCharacterController.Character.Abilities.Ability", calls[0].ClassName);
+            Assert.Equal("#100667500", calls[0].MethodName);
+            Assert.Equal(ability.Pointer, calls[0].Instance);
+            Assert.Equal("Opsive.UltimateCharacterController.Character.UltimateCharacterLocomotion", calls[1].ClassName);
+            Assert.Equal("TryStartAbility(Opsive.UltimateCharacterController.Character.Abilities.Ability)", calls[1].MethodName);
+            Assert.Equal(locomotion.Pointer, calls[1].Instance);
+            Assert.Equal(new object[] { ability.Pointer }, calls[1].Arguments);
         }
     }
 }
