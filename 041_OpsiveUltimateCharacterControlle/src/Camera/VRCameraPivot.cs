@@ -17,6 +17,8 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Camera
         /// </summary>
         private void Awake()
         {
+            m_Transform = transform;
+            m_ParentTransform = m_Transform.parent;
         }
 
         /// <summary>
