@@ -15,11 +15,12 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public class CachedScanResultsAttribute : Attribute
     {
-        // long: most parts give int literals, parts 005 (DissonanceToClient, KnockoutGrabRagdollEvent_Meta) give long ones.
-        public long RefRangeStart;
-        public long RefRangeEnd;
-        public long XrefRangeStart;
-        public long XrefRangeEnd;
+        // double: the wrappers write these ranges as int (228), long (228L; parts 005, 043) and ulong
+        // (228uL; part 043, InnIntro) literals, and all three convert to it.
+        public double RefRangeStart;
+        public double RefRangeEnd;
+        public double XrefRangeStart;
+        public double XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }

@@ -99,12 +99,32 @@ namespace Il2CppInterop.Runtime
             Type type = typeof(T);
             if (type.IsPrimitive || type == typeof(string) || type == typeof(object))
                 nativeClassPtr = NativeRuntime.Class("mscorlib.dll", "System", type == typeof(object) ? "Object" : type.Name);
+            else if (ArrayElementOf(type) is Type element)
+                nativeClassPtr = NativeRuntime.Class("mscorlib.dll", "", NativeRuntime.NameOf((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(element).GetProperty(nameof(NativeClassPtr)).GetValue(null)) + "[]");
             else if (!type.IsGenericParameter)
+            {
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-            // Blittable engine structs and stand-ins have no class lookup of their own; they get the
-            // class their managed name stands for, so generic classes can close over them.
+                // Stand-ins declared without a class lookup (the engine and mscorlib wrappers in stubs/)
+                // stand for the native class of their own name, Il2Cpp prefix dropped as the interop adds it.
+                if (nativeClassPtr == IntPtr.Zero && !type.IsGenericType && typeof(Il2CppObjectBase).IsAssignableFrom(type))
+                {
+                    string ns = type.Namespace ?? "";
+                    NativeClassPtr = NativeRuntime.Class(type.Assembly.GetName().Name + ".dll", ns.StartsWith("Il2Cpp") ? ns.Substring(6) : ns, type.Name);
+                }
+            }
+            // Blittable engine structs have no class lookup of their own either; they get the class their
+            // managed name stands for, so generic classes can close over them.
             if (nativeClassPtr == IntPtr.Zero && !type.IsGenericParameter)
                 nativeClassPtr = NativeRuntime.ClassFor(type);
+        }
+
+        /// <summary>The element type of an array wrapper (the native array class is that of its element), or null.</summary>
+        private static Type ArrayElementOf(Type type)
+        {
+            for (Type t = type; t != null; t = t.BaseType)
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(InteropTypes.Arrays.Il2CppArrayBase<>))
+                    return t.GetGenericArguments()[0];
+            return null;
         }
 
         public static IntPtr NativeClassPtr

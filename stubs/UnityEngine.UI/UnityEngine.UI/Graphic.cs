@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.UI
 {
-    public abstract class Graphic : UnityEngine.EventSystems.UIBehaviour
+    public class Graphic : UnityEngine.EventSystems.UIBehaviour
     {
         public Graphic(IntPtr pointer) : base(pointer) { }
 

@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.Audio.AudioMixerGroup (UnityEngine.AudioModule interop).
+// Stands in for UnityEngine.Audio.AudioMixerGroup (UnityEngine.AudioModule): interop shape, with what the parts use.
 using System;
 
 namespace UnityEngine.Audio
 {
-    public class AudioMixerGroup : Object
+    public class AudioMixerGroup : UnityEngine.Object
     {
         public AudioMixerGroup(IntPtr pointer) : base(pointer) { }
     }

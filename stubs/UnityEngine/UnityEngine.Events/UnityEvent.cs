@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Events.UnityEvent and UnityEvent<T0> (UnityEngine.CoreModule interop).
+// Stand-in for UnityEngine.Events.UnityEvent (UnityEngine.CoreModule interop).
 using System;
 
 namespace UnityEngine.Events
@@ -6,10 +6,7 @@ namespace UnityEngine.Events
     public class UnityEvent : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
-    }
 
-    public class UnityEvent<T0> : UnityEventBase
-    {
-        public UnityEvent(IntPtr pointer) : base(pointer) { }
+        public UnityEvent() { }
     }
 }

@@ -6,5 +6,7 @@ namespace UnityEngine.Events
     public class UnityEventBase : Il2CppSystem.Object
     {
         public UnityEventBase(IntPtr pointer) : base(pointer) { }
+
+        public UnityEventBase() { }
     }
 }

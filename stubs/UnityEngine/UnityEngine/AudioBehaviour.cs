@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AudioBehaviour (UnityEngine.AudioModule interop).
+// Stands in for UnityEngine.AudioBehaviour (UnityEngine.AudioModule): interop shape, with what the parts use.
 using System;
 
 namespace UnityEngine

@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.AudioListener (UnityEngine.AudioModule interop; no sound).
+// Stands in for UnityEngine.AudioListener (UnityEngine.AudioModule): interop shape, with what the parts use.
 using System;
 
 namespace UnityEngine
 {
-    public sealed class AudioListener : AudioBehaviour
+    public class AudioListener : AudioBehaviour
     {
         public AudioListener(IntPtr pointer) : base(pointer) { }
     }

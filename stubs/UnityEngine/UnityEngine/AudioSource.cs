@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AudioSource (UnityEngine.AudioModule; no sound interop).
+// Stands in for UnityEngine.AudioSource (UnityEngine.AudioModule): interop shape, with what the parts use.
 using System;
 
 namespace UnityEngine

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-    public sealed class Camera : Behaviour
+    public class Camera : Behaviour
     {
         public Camera(IntPtr pointer) : base(pointer) { }
     }

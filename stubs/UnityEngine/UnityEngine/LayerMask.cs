@@ -1,10 +1,9 @@
-// Stand-in for UnityEngine.LayerMask (UnityEngine.CoreModule; blittable struct interop).
+// Stands in for UnityEngine.LayerMask (UnityEngine.CoreModule): interop shape, with what the parts use.
 using System;
 
 namespace UnityEngine
 {
     public struct LayerMask
     {
-        public int m_Mask;
     }
 }

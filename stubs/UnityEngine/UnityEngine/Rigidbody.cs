@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Rigidbody (UnityEngine.PhysicsModule interop).
+// Stands in for UnityEngine.Rigidbody (UnityEngine.PhysicsModule): interop shape, with what the parts use.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.RuntimeAnimatorController (UnityEngine.AnimationModule interop).
+// Stands in for UnityEngine.RuntimeAnimatorController (UnityEngine.AnimationModule): interop shape, with what the parts use.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule interop).
+// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule interop): the interop shape.
 using System;
 
 namespace UnityEngine
