@@ -1,8 +1,6 @@
-using Opsive.UltimateCharacterController.AddOns.VR.Camera;
-using Opsive.UltimateCharacterController.AddOns.VR.UI.Demo;
-using Opsive.UltimateCharacterController.Camera;
-using Opsive.UltimateCharacterController.Demo;
-using Opsive.UltimateCharacterController.Inventory;
+using Il2CppOpsive.UltimateCharacterController.AddOns.VR.Camera;
+using Il2CppOpsive.UltimateCharacterController.Demo;
+using Il2CppOpsive.UltimateCharacterController.Inventory;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -94,7 +92,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Demo
         {
             // A hidden capacity will be needed for the single handed types for all of the blanks that are to the left of the two handed item.
             // A hidden capacity will be needed for the two handed types for all of the blanks that are to the right of the two handed item.
-            var inventory = m_Player.GetComponent<Inventory.InventoryBase>();
+            var inventory = m_Player.GetComponent<InventoryBase>();
             var itemTypes = inventory.ItemTypes;
             // The list is reused across calls, so only item types changed by the latest call are
             // reset in OnDestroy.

@@ -1,4 +1,5 @@
-using Opsive.Shared.Game;
+using Il2CppOpsive.Shared.Game;
+using Il2CppOpsive.UltimateCharacterController.AddOns.VR.UI;
 using UnityEngine;
 
 namespace Opsive.UltimateCharacterController.AddOns.VR.UI.Demo
@@ -14,14 +15,14 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.UI.Demo
         /// <summary>
         /// Subscribe to the events which require listeners to update.
         /// </summary>
-        protected override void Awake()
+        public override void Awake()
         {
             // The VRCameraView will be always be enabled because a camera is required to perform any perspective work.
-            m_Camera = m_VRCamera.GetCachedComponent<Opsive.UltimateCharacterController.AddOns.VR.Camera.VRCameraView>();
+            m_Camera = m_VRCamera.GetCachedComponent<Il2CppOpsive.UltimateCharacterController.AddOns.VR.Camera.VRCameraView>();
 #if ULTIMATE_CHARACTER_CONTROLLER_2_2_2_OR_NEWER
-            (m_Camera as Opsive.UltimateCharacterController.AddOns.VR.Camera.VRCameraView)?.AttachCharacter(m_VRCamera, m_Character);
+            (m_Camera as Il2CppOpsive.UltimateCharacterController.AddOns.VR.Camera.VRCameraView)?.AttachCharacter(m_VRCamera, m_Character);
 #else
-            (m_Camera as Opsive.UltimateCharacterController.AddOns.VR.Camera.VRCameraView)?.AttachCharacter(m_Character);
+            (m_Camera as Il2CppOpsive.UltimateCharacterController.AddOns.VR.Camera.VRCameraView)?.AttachCharacter(m_Character);
 #endif
             base.Awake();
         }
@@ -30,7 +31,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.UI.Demo
         /// The character is attached within Awake.
         /// </summary>
         /// <param name="character">The character that was attached.</param>
-        protected override void OnAttachCharacter(GameObject character)
+        public override void OnAttachCharacter(GameObject character)
         {
         }
     }
