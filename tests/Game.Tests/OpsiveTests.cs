@@ -5,6 +5,8 @@ using EventHandler = Il2CppOpsive.Shared.Events.EventHandler;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using Opsive.UltimateCharacterController.AddOns.VR.UI.Demo;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -52,6 +54,24 @@ namespace Game.Tests
             Assert.Equal("TryStartAbility(Opsive.UltimateCharacterController.Character.Abilities.Ability)", calls[1].MethodName);
             Assert.Equal(locomotion.Pointer, calls[1].Instance);
             Assert.Equal(new object[] { ability.Pointer }, calls[1].Arguments);
+        }
+
+        [Fact]
+        public void PlainVrCanvasAwakesThroughTheEngineLoopIntoItsInteropBase()
+        {
+            EngineLoop.Reset();
+            var go = new GameObject("VR Canvas");
+            NativeRuntime.ClearCalls();
+
+            var canvas = go.AddComponent<DemoFollowVRCameraCanvas>();
+
+            NativeCall[] calls = NativeRuntime.Calls.ToArray();
+            NativeCall lookup = Assert.Single(calls, c => c.ClassName == "Opsive.Shared.Game.GameObjectExtensions");
+            Assert.StartsWith("GetCachedComponent(UnityEngine.GameObject)", lookup.MethodName);
+            Assert.EndsWith("VRCameraView>", lookup.MethodName);
+            NativeCall awake = Assert.Single(calls, c => c.WrapperName == "FollowVRCameraCanvas.Awake");
+            Assert.Equal(canvas.Pointer, awake.Instance);
+            Assert.True(Array.IndexOf(calls, lookup) < Array.IndexOf(calls, awake));
         }
     }
 }
