@@ -7,6 +7,7 @@ using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Opsive.UltimateCharacterController.AddOns.VR.UI.Demo;
 using UnityEngine;
+using Il2CppOpsive.UltimateCharacterController.StateSystem;
 using Xunit;
 
 namespace Game.Tests
@@ -72,6 +73,18 @@ namespace Game.Tests
             NativeCall awake = Assert.Single(calls, c => c.WrapperName == "FollowVRCameraCanvas.Awake");
             Assert.Equal(canvas.Pointer, awake.Instance);
             Assert.True(Array.IndexOf(calls, lookup) < Array.IndexOf(calls, awake));
+        }
+
+        [Fact]
+        public void NestedClosureClassStaticFieldReadsBackFromNativeStatics()
+        {
+            IntPtr native = NativeRuntime.NewObject(Il2CppClassPointerStore<Il2CppSystem.Func<LayerMask>>.NativeClassPtr);
+            var getter = new Il2CppSystem.Func<LayerMask>(native);
+
+            AOTLinker.__c.__9__0_32 = getter;
+
+            Assert.Equal(native, AOTLinker.__c.__9__0_32.Pointer);
+            Assert.Null(AOTLinker.__c.__9__0_33);
         }
     }
 }

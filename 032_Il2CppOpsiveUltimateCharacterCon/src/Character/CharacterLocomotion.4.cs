@@ -431,6 +431,7 @@ public partial class CharacterLocomotion : StateBehavior
     static CharacterLocomotion()
     {
         Il2CppClassPointerStore<CharacterLocomotion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.Character", "CharacterLocomotion");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterLocomotion>.NativeClassPtr);
         NativeMethodInfoPtr_Start_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterLocomotion>.NativeClassPtr, false, "Start", "System.Void");
         NativeMethodInfoPtr_UpdateUltimateLocomotion_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterLocomotion>.NativeClassPtr, false, "UpdateUltimateLocomotion", "System.Void");
         NativeMethodInfoPtr_UpdateAnimator_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterLocomotion>.NativeClassPtr, false, "UpdateAnimator", "System.Void");

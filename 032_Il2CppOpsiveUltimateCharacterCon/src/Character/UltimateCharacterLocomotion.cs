@@ -289,6 +289,7 @@ namespace Il2CppOpsive.UltimateCharacterController.Character
         static UltimateCharacterLocomotion()
         {
             Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.Character", "UltimateCharacterLocomotion");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, ".ctor", "System.Void");
             NativeMethodInfoPtr_GetAbility_Public_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, true, "GetAbility", "T");
             NativeMethodInfoPtr_GetAbilities_Public_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, true, "GetAbilities", "T[]");
