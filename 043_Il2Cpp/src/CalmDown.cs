@@ -49,7 +49,7 @@ public class CalmDown : Ability
     /// <summary>
     /// The ability has started.
     /// </summary>
-    protected override void AbilityStarted()
+    public override void AbilityStarted()
     {
 
     }
@@ -63,7 +63,7 @@ public class CalmDown : Ability
     /// The ability has been stopped
     /// </summary>
     /// <param name="force">Was the ability force stopped?</param>
-    protected override void AbilityStopped(bool force)
+    public override void AbilityStopped(bool force)
     {
 
     }

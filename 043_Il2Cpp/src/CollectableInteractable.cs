@@ -4,8 +4,10 @@ using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppOpsive.Shared.Game;
 using Il2Cpp;
+using Il2CppInterop.Runtime.Attributes;
 
-public class CollectableInteractable : MonoBehaviour, IInteractableTarget, IInteractableMessage
+[Il2CppImplements(typeof(IInteractableTarget), typeof(IInteractableMessage))]
+public class CollectableInteractable : MonoBehaviour
 {
 	public string CollectableID;
 	public AudioSource pickupAudioSource;

@@ -119,7 +119,7 @@ public class DropObject : Ability
 		return false;
 	}
 
-	protected override void AbilityStarted()
+	public override void AbilityStarted()
 	{
 	}
 }

@@ -2,15 +2,16 @@ using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using ZaltaRia.Bolt;
-using ZaltaRia.Bolt.Matchmaking;
 using UnityEngine;
 using Il2Cpp;
+using Il2CppInterop.Runtime.Attributes;
 
 /// <summary>
 /// Base for networked pickups: clients send an InteractObjectRequestEvent and the host decides
 /// whether to allow it.
 /// </summary>
-public class ObjectInteractable : GlobalEventListener, IInteractableTarget, IInteractableMessage
+[Il2CppImplements(typeof(IInteractableTarget), typeof(IInteractableMessage))]
+public class ObjectInteractable : GlobalEventListener
 {
 	public virtual void Awake()
 	{

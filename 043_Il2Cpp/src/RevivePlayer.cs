@@ -24,11 +24,11 @@ public class RevivePlayer : Interact
 		return false;
 	}
 
-	protected override void AbilityStarted()
+	public override void AbilityStarted()
 	{
 	}
 
-	protected override void AbilityStopped(bool force)
+	public override void AbilityStopped(bool force)
 	{
 	}
 

@@ -69,7 +69,7 @@ public class UseHole : Ability
     /// <summary>
     /// The ability has started.
     /// </summary>
-    protected override void AbilityStarted()
+    public override void AbilityStarted()
     {
 #if UNITY_EDITOR
         if (!Application.isPlaying)
@@ -97,7 +97,7 @@ public class UseHole : Ability
     /// The ability has stopped naturally.
     /// </summary>
     /// <param name="force">Was the ability force stopped?</param>
-    protected override void AbilityStopped(bool force)
+    public override void AbilityStopped(bool force)
     {
         base.AbilityStopped(force);
     }

@@ -53,6 +53,15 @@ namespace Il2CppInterop.Runtime.Attributes
 {
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event)]
     public class HideFromIl2CppAttribute : Attribute { }
+
+    // The interop interfaces (wrapper classes) that an injected managed class implements natively.
+    [AttributeUsage(AttributeTargets.Class)]
+    public class Il2CppImplementsAttribute : Attribute
+    {
+        public readonly Type[] Interfaces;
+
+        public Il2CppImplementsAttribute(params Type[] interfaces) => Interfaces = interfaces;
+    }
 }
 
 namespace Il2CppInterop.Runtime.Injection

@@ -6,5 +6,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
     public class Action : Task
     {
         public Action(IntPtr pointer) : base(pointer) { }
+
+        public Action() { }
     }
 }

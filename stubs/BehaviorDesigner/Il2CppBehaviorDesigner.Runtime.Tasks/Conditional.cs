@@ -6,5 +6,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
     public class Conditional : Task
     {
         public Conditional(IntPtr pointer) : base(pointer) { }
+
+        public Conditional() { }
     }
 }

@@ -7,6 +7,22 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
     {
         public Task(IntPtr pointer) : base(pointer) { }
 
+        // The plain tasks of part 043 derive from Action and Conditional.
+        public Task() { }
+
+        // Set by the behaviour tree that runs the task.
+        protected UnityEngine.GameObject gameObject;
+
+        protected UnityEngine.Transform transform;
+
+        public Behavior Owner { get; set; }
+
+        protected T GetComponent<T>() => gameObject.GetComponent<T>();
+
+        protected UnityEngine.Coroutine StartCoroutine(System.Collections.IEnumerator routine) => Owner.StartCoroutine(routine);
+
+        public virtual void OnFixedUpdate() { }
+
         public virtual void OnAwake() { }
 
         public virtual void OnStart() { }

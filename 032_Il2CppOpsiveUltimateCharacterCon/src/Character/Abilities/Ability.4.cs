@@ -315,6 +315,22 @@ public partial class Ability : StateObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	/// <summary>
+	/// Maps to a native method marked protected, exposed here as public and virtual like
+	/// AbilityStarted; force is passed by the address of its value.
+	/// </summary>
+	public virtual unsafe void AbilityStopped(bool force)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		ptr[0] = (IntPtr)(&force);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+				NativeMethodInfoPtr_AbilityStopped_Protected_Virtual_New_Void_Boolean_0),
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 	
 	/// <summary>
 	/// Virtual dispatch, so each native ability subclass supplies its own behaviour for inactive

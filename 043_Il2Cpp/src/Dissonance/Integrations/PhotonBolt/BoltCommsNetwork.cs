@@ -4,7 +4,6 @@ using Il2CppDissonance.Datastructures;
 using Il2CppDissonance.Extensions;
 using Il2CppDissonance.Networking;
 using ZaltaRia.Bolt;
-using ZaltaRia.Bolt.Matchmaking;
 using UnityEngine;
 using Il2Cpp;
 

@@ -2,8 +2,6 @@ using UnityEngine;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2CppBehaviorDesigner.Runtime.Tasks.Movement;
-using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
-using Il2CppOpsive.UltimateCharacterController.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2Cpp;

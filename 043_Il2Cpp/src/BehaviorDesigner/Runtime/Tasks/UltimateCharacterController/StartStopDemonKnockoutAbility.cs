@@ -14,7 +14,6 @@ using Il2CppOpsive.UltimateCharacterController.Objects.CharacterAssist;
 using Il2CppOpsive.UltimateCharacterController.Inventory;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2CppOpsive.UltimateCharacterController.Utility;
-using Il2CppOpsive.UltimateCharacterController.Utility.Pool;
 using Il2Cpp;
 using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 namespace BehaviorDesigner.Runtime.Tasks.UltimateCharacterController
