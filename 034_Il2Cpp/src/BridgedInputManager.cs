@@ -13,6 +13,28 @@ namespace Il2Cpp
 {
 	public partial class BridgedInputManager : PlatformInputManager
 	{
+		public BridgedInputManager(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_wAqKIrxLGPEGOtmVGokUwhGhlMNr;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ZebYhQOPBZaYCbdiYfxMGZfEBUts;
+		private static readonly System.IntPtr NativeFieldInfoPtr_LWazbafOBLoCwZLWSoHNdESqsZCL;
+		private static readonly System.IntPtr NativeFieldInfoPtr_BShQRDaSiqnLgNFLhLOdqqvjoTGS;
+		private static readonly System.IntPtr NativeFieldInfoPtr_svResSuCuGNRpOZbgikUKLzfYaAn;
+		private static readonly System.IntPtr NativeFieldInfoPtr_sYxFRYDEfwEEEhHjeorROJeFlTGpD;
+
+		static BridgedInputManager()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "BridgedInputManager");
+			NativeFieldInfoPtr_wAqKIrxLGPEGOtmVGokUwhGhlMNr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "wAqKIrxLGPEGOtmVGokUwhGhlMNr");
+			NativeFieldInfoPtr_ZebYhQOPBZaYCbdiYfxMGZfEBUts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "ZebYhQOPBZaYCbdiYfxMGZfEBUts");
+			NativeFieldInfoPtr_LWazbafOBLoCwZLWSoHNdESqsZCL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "LWazbafOBLoCwZLWSoHNdESqsZCL");
+			NativeFieldInfoPtr_BShQRDaSiqnLgNFLhLOdqqvjoTGS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "BShQRDaSiqnLgNFLhLOdqqvjoTGS");
+			NativeFieldInfoPtr_svResSuCuGNRpOZbgikUKLzfYaAn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "svResSuCuGNRpOZbgikUKLzfYaAn");
+			NativeFieldInfoPtr_sYxFRYDEfwEEEhHjeorROJeFlTGpD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "sYxFRYDEfwEEEhHjeorROJeFlTGpD");
+		}
+
 		/// <summary>
 		/// Reads and writes the native field in place, so every access reflects the live object;
 		/// nothing is cached on the managed side. The field offset is looked up on each get and

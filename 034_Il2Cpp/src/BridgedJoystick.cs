@@ -7,11 +7,16 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppRewired;
+using JoystickRecord = Il2Cpp.Sdl2InputManager.ControllerHandler.JoystickRecord;
 
 namespace Il2Cpp;
 
 public partial class BridgedJoystick : PlatformInputManager
 {
+	public BridgedJoystick(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public partial class ControllerHandler : Il2CppSystem.Object
 	{
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
@@ -173,6 +178,25 @@ public partial class BridgedJoystick : PlatformInputManager
 				: base(pointer)
 			{
 			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr_ppwiTZjzawgUccRxIxKABPgCWMYQ;
+			private static readonly System.IntPtr NativeFieldInfoPtr_XERkfbfekirhLKuNtolTsOWuQoVN;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_PSGVtTmDZaEbrJtmutKHqxqubvpUA_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_PSGVtTmDZaEbrJtmutKHqxqubvpUA_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly System.IntPtr sourceFieldPtr;
+			private static readonly System.IntPtr NativeFieldInfoPtr_uKGBoYLBOCeDqVPbnOXsrIlafawb;
+			private static readonly System.IntPtr countFieldPtr;
+			private static readonly System.IntPtr versionFieldPtr;
+			private static readonly System.IntPtr NativeFieldInfoPtr_KGRNpqGkjFzEOMXnlWLQigrOuAlW;
+			private static readonly System.IntPtr flagsFieldPtr;
+			private static readonly System.IntPtr NativeFieldInfoPtr_IlFFTYxLUrAqtzzXpHytioYwOvfJ;
+			private static readonly System.IntPtr NativeFieldInfoPtr_JovvAXVdjjEfJKBSjTKoBNkjKTLD;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 			/// <summary>
 			/// Runs once before any member is used: it resolves the native class, then every field

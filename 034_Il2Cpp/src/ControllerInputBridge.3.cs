@@ -48,7 +48,7 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 		{
 			// The field's byte offset is queried from the runtime on every access and is not
 			// cached. It is added to the object's base address to find the stored reference.
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_DVbZrZdxWzbrFuErIavaegZSovAh));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_ControllerHandle));
 			// A zero reference maps to null. Any other value is resolved through the object pool,
 			// which may return an existing wrapper for the same native object.
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.HardwareMap>(ptr);
@@ -59,7 +59,7 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 			// Reference fields are written through the GC write barrier and never by a raw pointer
 			// store, so the collector sees the new reference. Assigning null stores a zero
 			// pointer.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_DVbZrZdxWzbrFuErIavaegZSovAh)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_ControllerHandle)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -72,7 +72,7 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 		get
 		{
 			// This reads the list reference at the runtime-reported field offset.
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_OlWbSdARfrQMkcKlZtbBJCZgNmXTb));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_Joysticks));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ControllerInputBridge.JoystickDevice>>(ptr);
 		}
 		set
@@ -80,7 +80,7 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This replaces the list reference through the write barrier. JoystickCount is a
 			// separate field and is not updated by this setter.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_OlWbSdARfrQMkcKlZtbBJCZgNmXTb)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_Joysticks)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -93,11 +93,11 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 		get
 		{
 			// This reads four bytes at the field offset.
-			return *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_CHPAFqCbPzdrcfhnFrhpLWRwdWtCA));
+			return *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_JoystickCount));
 		}
 		set
 		{
-			*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_CHPAFqCbPzdrcfhnFrhpLWRwdWtCA)) = value;
+			*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_JoystickCount)) = value;
 		}
 	}
 
@@ -109,13 +109,13 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 	{
 		get
 		{
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_SPsntRAxnjJCLAACZwGdpjdiHImG));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_ControllerMap));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.ControllerInputBridge.InputBindingSet>(ptr);
 		}
 		set
 		{
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_SPsntRAxnjJCLAACZwGdpjdiHImG)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_ControllerMap)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -128,11 +128,11 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 		get
 		{
 			// This reads one byte at the field offset. Any nonzero byte is treated as true.
-			return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_PaSLCnfPtCCVxfQQnHrkVkMpIqPK));
+			return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_Enabled));
 		}
 		set
 		{
-			*(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_PaSLCnfPtCCVxfQQnHrkVkMpIqPK)) = value;
+			*(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_Enabled)) = value;
 		}
 	}
 
@@ -143,13 +143,13 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 	{
 		get
 		{
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_iRbGmnyduzCaenEWzkBlmnBEhdfA));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_ConfigVariables));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppRewired.Data.ConfigVars>(ptr);
 		}
 		set
 		{
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_iRbGmnyduzCaenEWzkBlmnBEhdfA)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_ConfigVariables)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -161,13 +161,13 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 	{
 		get
 		{
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_bJCMwJkbtINpjPTQQvtDVlppusQN));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_OnControllerDataUpdated));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<int, global::Il2CppRewired.ControllerDataUpdater>>(ptr);
 		}
 		set
 		{
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_bJCMwJkbtINpjPTQQvtDVlppusQN)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_OnControllerDataUpdated)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -178,13 +178,13 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 	{
 		get
 		{
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_LHjDjVGKhajpCcViDvFwIGHeCMFmA));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_PlatformManager));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppRewired.PlatformInputManager>(ptr);
 		}
 		set
 		{
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_LHjDjVGKhajpCcViDvFwIGHeCMFmA)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_PlatformManager)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -196,13 +196,13 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 	{
 		get
 		{
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_jmGRldHJaFMNIiETsaGZdsGWGOsn));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_JoystickMapFactory));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppRewired.BridgedControllerHWInfo, global::Il2CppRewired.HardwareJoystickMap_InputManager>>(ptr);
 		}
 		set
 		{
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_jmGRldHJaFMNIiETsaGZdsGWGOsn)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_JoystickMapFactory)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -214,13 +214,13 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 	{
 		get
 		{
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_YBNspDucZaMgAFOIuhnUdvQRcGEjb));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_IdProvider));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<int>>(ptr);
 		}
 		set
 		{
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_YBNspDucZaMgAFOIuhnUdvQRcGEjb)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_IdProvider)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -231,13 +231,13 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 	{
 		get
 		{
-			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_YxycmpoIAVzoeAaCfUJMFRwrYEM));
+			nint ptr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_DeviceFilter));
 			return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppRewired.PidVid, bool>>(ptr);
 		}
 		set
 		{
 			global::System.IntPtr arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_YxycmpoIAVzoeAaCfUJMFRwrYEM)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (global::System.IntPtr)((byte*)(void*)arg + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.ControllerInputBridge.NativeFieldInfoPtr_DeviceFilter)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -9,6 +9,49 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 {
   public partial class JoystickDevice : Il2CppSystem.Object
   {
+    private static readonly System.IntPtr inputManagerIdFieldPtr;
+    private static readonly System.IntPtr nameFieldPtr;
+    private static readonly System.IntPtr unityIdFieldPtr;
+    private static readonly System.IntPtr deviceGuidFieldPtr;
+    private static readonly System.IntPtr persistentGuidFieldPtr;
+    private static readonly System.IntPtr NativeFieldInfoPtr_HardwareInfo;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ButtonCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_AxisCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_HatCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ProductId;
+    private static readonly System.IntPtr NativeFieldInfoPtr_VendorId;
+    private static readonly System.IntPtr NativeFieldInfoPtr_DeviceIndex;
+    private static readonly System.IntPtr NativeFieldInfoPtr_IsConnected;
+    private static readonly System.IntPtr NativeFieldInfoPtr_HatValues;
+    private static readonly System.IntPtr NativeFieldInfoPtr_AxisCalibration;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ButtonStates;
+    private static readonly System.IntPtr NativeFieldInfoPtr_HardwareMap;
+    private static readonly System.IntPtr NativeFieldInfoPtr_MapFactory;
+    private static readonly System.IntPtr NativeFieldInfoPtr_HasHat;
+    private static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+    private static readonly System.IntPtr NativeFieldInfoPtr_IsCalibrated;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDeviceName_Private_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CompareByDeviceIndex_Public_Static_Int32_JoystickDevice_JoystickDevice_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_JoystickDevice_JoystickDevice_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+    private static readonly System.IntPtr NativeFieldInfoPtr_DeviceGuid;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+    private static readonly System.IntPtr NativeFieldInfoPtr_SerialNumber;
+    private static readonly System.IntPtr NativeFieldInfoPtr_DevicePath;
+    private static readonly System.IntPtr NativeFieldInfoPtr_VendorProduct;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Poll_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetProductName_Private_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRefresh_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_JoystickDevice_JoystickDevice_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_JoystickDevice_JoystickDevice_0;
+
     /// <summary>
     /// Runs once per process, the first time managed code touches JoystickDevice, so every handle
     /// below is filled before any wrapper member can read it. If a lookup throws here, the type
@@ -122,6 +165,20 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
       // or by rewired id. They need no instance pointer when invoked.
       ControllerInputBridge.JoystickDevice.NativeMethodInfoPtr_CompareByDeviceIndex_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputBridge.JoystickDevice>.NativeClassPtr, 100664488);
       ControllerInputBridge.JoystickDevice.NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputBridge.JoystickDevice>.NativeClassPtr, 100664489);
+        NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "Index");
+        NativeFieldInfoPtr_DeviceGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "DeviceGuid");
+        NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "Owner");
+        NativeFieldInfoPtr_SerialNumber = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "SerialNumber");
+        NativeFieldInfoPtr_DevicePath = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "DevicePath");
+        NativeFieldInfoPtr_VendorProduct = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "VendorProduct");
+        NativeMethodInfoPtr_Poll_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Poll", "System.Void");
+        NativeMethodInfoPtr_GetProductName_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "GetProductName", "System.String");
+        NativeMethodInfoPtr_SetHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "SetHardwareInfo", "System.Void", "BridgedControllerHWInfo");
+        NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Attach", "System.Void", "BridgedController");
+        NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "GetHats", "Il2CppReferenceArray`1[UnknownControllerHat]");
+        NativeMethodInfoPtr_OnRefresh_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "OnRefresh", "System.Void");
+        NativeMethodInfoPtr_Compare_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Compare", "System.Int32", "JoystickDevice", "JoystickDevice");
+        NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "CompareKeys", "System.Int32", "JoystickDevice", "JoystickDevice");
     }
   }
 }

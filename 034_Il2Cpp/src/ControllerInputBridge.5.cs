@@ -199,6 +199,10 @@ namespace Il2Cpp
 				}
 			}
 
+			private static readonly System.IntPtr NativeMethodInfoPtr_UzVerTIqJjmPiNWUOPmlYOdJDJzd_Public_Void_rLLEpWNIdAmUAAQjsRqpLbKUfjzs_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_FtvqFKxMmnaLrJFIoGXpKkIUHTYX_Public_IEnumerable_1_NPADjMSeAaYRGRnOuiZmXyslkyUd_rLLEpWNIdAmUAAQjsRqpLbKUfjzs_ptylkjEigoIphfibXmIPaFxomLLhb_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_hIxOyvoHrRTMoHfkAwInzaRvieLe_Private_Void_Int32_Guid_Int32_0;
+
 			static InputBindingSet()
 			{
 				// The outer bridge class pointer must already be registered, because this nested

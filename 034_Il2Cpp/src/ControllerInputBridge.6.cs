@@ -83,13 +83,13 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
                 {
                     // The field offset is looked up on every access, then a raw int is read at
                     // object start plus that offset. No range check is done.
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KIdfVuAQlheKmZZBohyghddmBMqRA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(indexFieldInfoPtr));
                     return *((int*) __ptr);
                 }
 
                 set
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KIdfVuAQlheKmZZBohyghddmBMqRA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(indexFieldInfoPtr));
                     *((int*) __ptr) = value;
                 }
             }
@@ -98,7 +98,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tZAInyygcRImFHSzeZLvXQuacqJjA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(recordFieldInfoPtr));
                     var __value = *((IntPtr*) __ptr);
                     // An empty reference field reads back as null, not as a wrapper around address
                     // zero.
@@ -108,7 +108,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
                 set
                 {
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tZAInyygcRImFHSzeZLvXQuacqJjA));
+                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(recordFieldInfoPtr));
                     // A reference store must go through the GC write barrier, because a plain
                     // pointer write could leave the collector unaware of the new reference.
                     // Il2CppObjectBaseToPtr accepts null, so assigning null clears the field.
@@ -120,13 +120,13 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eedhDUDGpQlnyEHwZDUGeMZQgAFMA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(stepFieldInfoPtr));
                     return *((int*) __ptr);
                 }
 
                 set
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eedhDUDGpQlnyEHwZDUGeMZQgAFMA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(stepFieldInfoPtr));
                     *((int*) __ptr) = value;
                 }
             }
@@ -135,7 +135,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VIlcdPkStlEUrXxFZAfsEdeFPYPvB));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(sourceFieldInfoPtr));
                     var __value = *((IntPtr*) __ptr);
                     return __value != IntPtr.Zero ? Il2CppObjectPool.Get<ControllerInputBridge.InputBindingSet>(__value) : null;
                 }
@@ -143,7 +143,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
                 set
                 {
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VIlcdPkStlEUrXxFZAfsEdeFPYPvB));
+                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(sourceFieldInfoPtr));
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -157,7 +157,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JmtmGEoCLbdNtQeLpfrPjSahoUaA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(snapshotFieldInfoPtr));
                     var __value = *((IntPtr*) __ptr);
                     return __value != IntPtr.Zero ? Il2CppObjectPool.Get<ControllerInputBridge.JoystickDevice>(__value) : null;
                 }
@@ -165,7 +165,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
                 set
                 {
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JmtmGEoCLbdNtQeLpfrPjSahoUaA));
+                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(snapshotFieldInfoPtr));
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -177,7 +177,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wXKmsQxrrpcfLdCvEXSABDmyguiT));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(initialFieldInfoPtr));
                     var __value = *((IntPtr*) __ptr);
                     return __value != IntPtr.Zero ? Il2CppObjectPool.Get<ControllerInputBridge.JoystickDevice>(__value) : null;
                 }
@@ -185,7 +185,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
                 set
                 {
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wXKmsQxrrpcfLdCvEXSABDmyguiT));
+                    var __fieldPtr = ((IntPtr) __this + (int) IL2CPP.il2cpp_field_get_offset(initialFieldInfoPtr));
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -194,7 +194,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uwVeOFEKlIMqRGyHomJQATSAMtCIA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(deviceFieldInfoPtr));
                     // This enum is stored inline as a 4-byte value, so the read gives a copy and
                     // never null.
                     return *((ControllerInputBridge.InputBindingSet.JoystickDevice*) __ptr);
@@ -204,7 +204,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
                 {
                     // A value-type store holds no reference, so no write barrier is needed, unlike
                     // Record or Source.
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uwVeOFEKlIMqRGyHomJQATSAMtCIA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(deviceFieldInfoPtr));
                     *((ControllerInputBridge.InputBindingSet.JoystickDevice*) __ptr) = value;
                 }
             }
@@ -213,13 +213,13 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcYRWGEZiQnwQkAbpeIjJUCoDYtd));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(targetFieldInfoPtr));
                     return *((ControllerInputBridge.InputBindingSet.JoystickDevice*) __ptr);
                 }
 
                 set
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcYRWGEZiQnwQkAbpeIjJUCoDYtd));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(targetFieldInfoPtr));
                     *((ControllerInputBridge.InputBindingSet.JoystickDevice*) __ptr) = value;
                 }
             }
@@ -232,13 +232,13 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RRucczGpepNgDDCEyrvFJNGmRTZpA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(flagsFieldInfoPtr));
                     return *((int*) __ptr);
                 }
 
                 set
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RRucczGpepNgDDCEyrvFJNGmRTZpA));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(flagsFieldInfoPtr));
                     *((int*) __ptr) = value;
                 }
             }
@@ -247,13 +247,13 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
             {
                 get
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDjNUuConVLataNNfTGwzPJzmXVH));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr));
                     return *((int*) __ptr);
                 }
 
                 set
                 {
-                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDjNUuConVLataNNfTGwzPJzmXVH));
+                    var __ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr));
                     *((int*) __ptr) = value;
                 }
             }

@@ -65,6 +65,15 @@ namespace Il2Cpp
         private static readonly System.IntPtr NativeMethodInfoPtr_SyncDevices_Private_Void_List_1_JoystickDevice_List_1_JoystickDevice_Boolean_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_SetDeviceConnected_Private_Void_JoystickDevice_Boolean_0;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_WnidofPPuZEEDjjVmCxGxDTrmrwt_Protected_get_KoqnWHFwJPblbhUrpRFiXiyhTclN_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CAqhhBhAHbCosLBpybAfaZDGPgQV_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_UAEDmkHioxYhNytfRbNlaohSULvgA_Private_Void_IList_1_cWYIDMjUnhAyDysKZVfQnpWFBosr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OKCbChDlrERAhUliEcQGEKEhaYiDA_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AqaoZBOgKRaPQByFBSFzUvteCcES_Private_IList_1_cWYIDMjUnhAyDysKZVfQnpWFBosr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IScVarbivcyDJaQTVZUpHHuiVIDX_Private_Int32_List_1_rLLEpWNIdAmUAAQjsRqpLbKUfjzs_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BSlkciPrgctZJbqyYcQcNaRxEFhQ_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HOInPmQWYpsWvDCeFletxnaDkxTS_Private_Boolean_IList_1_cWYIDMjUnhAyDysKZVfQnpWFBosr_0;
+
         /// <summary>
         /// This static constructor runs once, before the first use of the type. If a class, field
         /// or method is not found, the matching handle is left unset, and any later call through it
@@ -134,58 +143,14 @@ namespace Il2Cpp
             NativeMethodInfoPtr_ContainsGuid_Private_Boolean_IList_1_DeviceInfo_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, 100664446);
             NativeMethodInfoPtr_SyncDevices_Private_Void_List_1_JoystickDevice_List_1_JoystickDevice_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, 100664447);
             NativeMethodInfoPtr_SetDeviceConnected_Private_Void_JoystickDevice_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, 100664448);
+            NativeMethodInfoPtr_WnidofPPuZEEDjjVmCxGxDTrmrwt_Protected_get_KoqnWHFwJPblbhUrpRFiXiyhTclN_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "WnidofPPuZEEDjjVmCxGxDTrmrwt", "KoqnWHFwJPblbhUrpRFiXiyhTclN");
+            NativeMethodInfoPtr_CAqhhBhAHbCosLBpybAfaZDGPgQV_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "CAqhhBhAHbCosLBpybAfaZDGPgQV", "System.Void");
+            NativeMethodInfoPtr_UAEDmkHioxYhNytfRbNlaohSULvgA_Private_Void_IList_1_cWYIDMjUnhAyDysKZVfQnpWFBosr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "UAEDmkHioxYhNytfRbNlaohSULvgA", "System.Void", "IList`1[cWYIDMjUnhAyDysKZVfQnpWFBosr]");
+            NativeMethodInfoPtr_OKCbChDlrERAhUliEcQGEKEhaYiDA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "OKCbChDlrERAhUliEcQGEKEhaYiDA", "System.Void");
+            NativeMethodInfoPtr_AqaoZBOgKRaPQByFBSFzUvteCcES_Private_IList_1_cWYIDMjUnhAyDysKZVfQnpWFBosr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "AqaoZBOgKRaPQByFBSFzUvteCcES", "IList`1[cWYIDMjUnhAyDysKZVfQnpWFBosr]");
+            NativeMethodInfoPtr_IScVarbivcyDJaQTVZUpHHuiVIDX_Private_Int32_List_1_rLLEpWNIdAmUAAQjsRqpLbKUfjzs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "IScVarbivcyDJaQTVZUpHHuiVIDX", "System.Int32", "List`1[rLLEpWNIdAmUAAQjsRqpLbKUfjzs]");
+            NativeMethodInfoPtr_BSlkciPrgctZJbqyYcQcNaRxEFhQ_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "BSlkciPrgctZJbqyYcQcNaRxEFhQ", "System.Void");
+            NativeMethodInfoPtr_HOInPmQWYpsWvDCeFletxnaDkxTS_Private_Boolean_IList_1_cWYIDMjUnhAyDysKZVfQnpWFBosr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputBridge>.NativeClassPtr, false, "HOInPmQWYpsWvDCeFletxnaDkxTS", "System.Boolean", "IList`1[cWYIDMjUnhAyDysKZVfQnpWFBosr]");
         }
-
-        /// <summary>
-        /// The members from here down are plain auto-properties. Reading or writing them keeps a
-        /// managed value on this wrapper and does not go through the native field handles above.
-        /// </summary>
-        public unsafe HardwareMap ControllerHandle { get; set; }
-
-        /// <summary>
-        /// The joystick list and JoystickCount are two separate properties. Setting one does not
-        /// update the other.
-        /// </summary>
-        public unsafe List<JoystickDevice> Joysticks { get; set; }
-
-        /// <summary>
-        /// This count is stored on its own and is not derived from Joysticks.Count.
-        /// </summary>
-        public unsafe int JoystickCount { get; set; }
-
-        public unsafe InputBindingSet ControllerMap { get; set; }
-
-        public unsafe bool Enabled { get; set; }
-
-        public unsafe ConfigVars ConfigVariables { get; set; }
-
-        /// <summary>
-        /// This has the same delegate shape, an int and a ControllerDataUpdater, as the one
-        /// returned by the GetInputDataUpdateDelegate handle.
-        /// </summary>
-        public unsafe Action<int, ControllerDataUpdater> OnControllerDataUpdated { get; set; }
-
-        /// <summary>
-        /// The type here is the same base type this class derives from, PlatformInputManager.
-        /// </summary>
-        public unsafe PlatformInputManager PlatformManager { get; set; }
-
-        /// <summary>
-        /// This builds a hardware joystick map from bridged hardware info. It matches the second
-        /// parameter of the constructor.
-        /// </summary>
-        public unsafe Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> JoystickMapFactory { get; set; }
-
-        /// <summary>
-        /// This takes no arguments and returns an int id. It matches the third parameter of the
-        /// constructor.
-        /// </summary>
-        public unsafe Func<int> IdProvider { get; set; }
-
-        /// <summary>
-        /// This returns true or false for a PID/VID pair. It has the same signature as the
-        /// protected IsDeviceAllowed handle and matches the last parameter of the constructor.
-        /// </summary>
-        public unsafe Func<PidVid, bool> DeviceFilter { get; set; }
     }
 }

@@ -283,7 +283,7 @@ public unsafe partial class ControllerInputBridge : Il2CppRewired.PlatformInputM
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 680909, XrefRangeEnd = 680910, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public override unsafe void OnRefresh()
+        public virtual unsafe void OnRefresh()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);

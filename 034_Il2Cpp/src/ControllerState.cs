@@ -19,11 +19,11 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
         {
             get
             {
-                return *(double*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FUPWoBmrTIswYZsMplqkZiFMSqtI));
+                return *(double*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(magnitudeFieldInfoPtr));
             }
             set
             {
-                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FUPWoBmrTIswYZsMplqkZiFMSqtI)) = value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(magnitudeFieldInfoPtr)) = value;
             }
         }
 
@@ -61,7 +61,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_URatVGnqSVdoexctiHmGrcFeAZVg));
+                IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(secondaryFieldInfoPtr));
                 DeviceState result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -76,7 +76,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_URatVGnqSVdoexctiHmGrcFeAZVg)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(secondaryFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -84,7 +84,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wbTPRrilgIVYGiHEeKnQiJGkyfyT));
+                IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(tertiaryFieldInfoPtr));
                 DeviceState result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -99,7 +99,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wbTPRrilgIVYGiHEeKnQiJGkyfyT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(tertiaryFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -111,11 +111,11 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
         {
             get
             {
-                return *(byte*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xGFKrozBBvpPWvbImSgKLjtBLTov)) != 0;
+                return *(byte*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isPressedFieldInfoPtr)) != 0;
             }
             set
             {
-                *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xGFKrozBBvpPWvbImSgKLjtBLTov)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isPressedFieldInfoPtr)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -123,11 +123,11 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
         {
             get
             {
-                return *(double*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rEHURPbWknzadeJiYXPzJcILXoFc));
+                return *(double*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(pressureFieldInfoPtr));
             }
             set
             {
-                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rEHURPbWknzadeJiYXPzJcILXoFc)) = value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(pressureFieldInfoPtr)) = value;
             }
         }
 

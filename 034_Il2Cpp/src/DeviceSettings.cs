@@ -11,6 +11,19 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr nativeCurrentRecordFieldInfoPtr;
+			private static readonly System.IntPtr nativeOwnerFieldInfoPtr;
+			private static readonly System.IntPtr nativeIndexFieldInfoPtr;
+			private static readonly System.IntPtr nativeSourceFieldInfoPtr;
+			private static readonly System.IntPtr nativeConstructorMethodInfoPtr;
+			private static readonly System.IntPtr nativeDisposeMethodInfoPtr;
+			private static readonly System.IntPtr nativeMoveNextMethodInfoPtr;
+			private static readonly System.IntPtr nativeGetCurrentMethodInfoPtr;
+			private static readonly System.IntPtr nativeResetMethodInfoPtr;
+			private static readonly System.IntPtr nativeGetCurrentObjectMethodInfoPtr;
+			private static readonly System.IntPtr nativeGetEnumeratorMethodInfoPtr;
+			private static readonly System.IntPtr nativeGetObjectEnumeratorMethodInfoPtr;
+
 			static JoystickRecordEnumerator()
 			{
 				// The nested-type lookup reads the DeviceSettings class pointer, so that pointer

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Rewired.Interop;
 
 namespace Il2Cpp;
 

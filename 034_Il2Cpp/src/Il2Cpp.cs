@@ -75,7 +75,7 @@ public class ComUnknownObject : NativeBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 682354, XrefRangeEnd = 682362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Refresh()
+	public virtual unsafe void Refresh()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr5 = default(IntPtr);

@@ -55,11 +55,8 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
             /// Field handles are set by static setup that must have run before any property here is
             /// used; a zero handle would give a wrong offset.
             /// </summary>
-            private static readonly nint firstValueFieldInfoPtr;
 
-            private static readonly nint secondValueFieldInfoPtr;
 
-            private static readonly nint thirdValueFieldInfoPtr;
         }
         
         public sealed partial class RecordEnumerator : global::Il2CppSystem.Object
@@ -100,29 +97,7 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
 
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
-            /// <summary>
-            /// These plain auto-properties hold managed copies only; setting them does not change
-            /// the native enumerator, whose state lives in the fields resolved above.
-            /// </summary>
-            public unsafe int Index { get; set; }
-
-            public unsafe BindingEntry Record { get; set; }
-
-            public unsafe int Step { get; set; }
-
-            public unsafe InputBindingSet Source { get; set; }
-
-            public unsafe ControllerInputBridge.JoystickDevice Snapshot { get; set; }
-
-            public unsafe ControllerInputBridge.JoystickDevice Initial { get; set; }
-
-            public unsafe InputBindingSet.JoystickDevice Device { get; set; }
-
-            public unsafe InputBindingSet.JoystickDevice Target { get; set; }
-
-            public unsafe int Flags { get; set; }
-
-            public unsafe int Version { get; set; }
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_NPADjMSeAaYRGRnOuiZmXyslkyUd_0;
 
             /// <summary>
             /// Resolves the native class, its fields and its methods once per process; every member
@@ -158,6 +133,7 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBindingSet.RecordEnumerator>.NativeClassPtr, 100664501);
                 NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_BindingEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBindingSet.RecordEnumerator>.NativeClassPtr, 100664502);
                 NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBindingSet.RecordEnumerator>.NativeClassPtr, 100664503);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_NPADjMSeAaYRGRnOuiZmXyslkyUd_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator", "IEnumerator`1[NPADjMSeAaYRGRnOuiZmXyslkyUd]");
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(287)]

@@ -280,7 +280,7 @@ public class InputControllerProxy2 : RawInputDevice
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 676948, XrefRangeEnd = 676951, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void Refresh2()
+    public unsafe virtual void Refresh2()
     {
         var __thisIl2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is resolved against the object's runtime class, so a native subclass override
@@ -298,7 +298,7 @@ public class InputControllerProxy2 : RawInputDevice
     /// </summary>
     [CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(287)]
-    public unsafe override void ApplyChanges()
+    public unsafe virtual void ApplyChanges()
     {
         var __thisIl2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ApplyChanges_Public_Virtual_Void_0);
@@ -313,7 +313,7 @@ public class InputControllerProxy2 : RawInputDevice
     /// </summary>
     [CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(287)]
-    public unsafe override void Flush()
+    public unsafe virtual void Flush()
     {
         var __thisIl2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Virtual_Void_0);

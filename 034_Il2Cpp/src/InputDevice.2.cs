@@ -1,11 +1,10 @@
 using Il2CppInterop.Runtime.InteropTypes;
-using static Il2CppInterop.Runtime.Il2CppClassPointerStore;
-using static Il2CppInterop.Runtime.UnityVersionHandler;
 using Il2CppInterop.Runtime;
 using System;
 using System.Runtime.InteropServices;
 using Il2Cpp;
 using UnityEngine;
+using DeviceCapabilities = Il2Cpp.WindowsDeviceInfo.DeviceCapabilities;
 namespace Il2Cpp;
 public unsafe partial class InputDevice : Il2CppSystem.Object
 {

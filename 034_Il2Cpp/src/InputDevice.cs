@@ -1,3 +1,4 @@
+using DeviceCapabilities = Il2Cpp.WindowsDeviceInfo.DeviceCapabilities;
 namespace Il2Cpp;
 
 public unsafe partial class InputDevice : Il2CppSystem.Object

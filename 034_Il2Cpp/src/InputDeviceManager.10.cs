@@ -43,14 +43,14 @@ public partial class InputDeviceManager : Il2CppSystem.Object
 		{
 			get
 			{
-				byte* value = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BBBcxeIWYVpAFlLwNnPnXcoOIGgGA);
+				byte* value = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IsBoundFieldPointer);
 				// Reads a single byte as a bool. A plain store is enough because value fields hold
 				// no references for the collector to track.
 				return *(bool*)value;
 			}
 			set
 			{
-				*((bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BBBcxeIWYVpAFlLwNnPnXcoOIGgGA))) = value;
+				*((bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IsBoundFieldPointer))) = value;
 			}
 		}
 	}

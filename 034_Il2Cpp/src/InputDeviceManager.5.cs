@@ -44,7 +44,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_byzBIUJJDoWvgfkeWuusVKbxXOze));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.ConfigVariablesFieldInfoPtr));
             nint val = *(nint*)ptr;
             Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((val != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Data.ConfigVars>(val) : null);
             return (Il2CppRewired.Data.ConfigVars)result;
@@ -52,7 +52,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
         set
         {
             nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_byzBIUJJDoWvgfkeWuusVKbxXOze));
+            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.ConfigVariablesFieldInfoPtr));
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -65,7 +65,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_VOXEPANloermVxmxCKXVPTVdufYF));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.DeviceSettingsFieldInfoPtr));
             nint val = *(nint*)ptr;
             Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((val != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<HidDeviceFactory>(val) : null);
             return (HidDeviceFactory)result;
@@ -73,7 +73,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
         set
         {
             nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_VOXEPANloermVxmxCKXVPTVdufYF));
+            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.DeviceSettingsFieldInfoPtr));
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -105,14 +105,14 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_ffkYtjjRvaFSHxGxPhNbvdnuYpCJ));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.IsFirstRunFieldInfoPtr));
             // Comparing against zero rather than 1 keeps reads correct if native code ever stored
             // some other nonzero value.
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_ffkYtjjRvaFSHxGxPhNbvdnuYpCJ)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.IsFirstRunFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -120,12 +120,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_avlBzQVOOmctrTpmEXHsrvYWsNTI));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.ShowDebugLogFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_avlBzQVOOmctrTpmEXHsrvYWsNTI)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.ShowDebugLogFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -137,12 +137,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_pYWQLrMqbZxicddMdiGbfgukpRfg));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AllowKeyboardInputFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_pYWQLrMqbZxicddMdiGbfgukpRfg)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AllowKeyboardInputFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -150,12 +150,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_gnaYFbRKchKCDvUQaJovVlrHNiC));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AllowMouseInputFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_gnaYFbRKchKCDvUQaJovVlrHNiC)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AllowMouseInputFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -163,12 +163,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_CbLbIBDreQeHPQDNNJCUfGWxISaOA));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AllowJoystickInputFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_CbLbIBDreQeHPQDNNJCUfGWxISaOA)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AllowJoystickInputFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -194,7 +194,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_rTNnVqLbFSAxRQyXcoxqlsBoBPmw));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.EnhancedDeviceTypesFieldInfoPtr));
             nint val = *(nint*)ptr;
             Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((val != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppRewired.Config.EnhancedDeviceSupportDeviceType>>(val) : null);
             return (Il2CppSystem.Collections.Generic.List<Il2CppRewired.Config.EnhancedDeviceSupportDeviceType>)result;
@@ -202,7 +202,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
         set
         {
             nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_rTNnVqLbFSAxRQyXcoxqlsBoBPmw));
+            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.EnhancedDeviceTypesFieldInfoPtr));
             // Replacing the whole list goes through the write barrier like any other reference
             // field; passing null leaves the manager with no list at all.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -213,12 +213,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_SbjYMHffAPfTytadhhMWQyuOMwIe));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.IsLockedFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_SbjYMHffAPfTytadhhMWQyuOMwIe)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.IsLockedFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -226,12 +226,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_KajMnkePQOUoAmbeGTolQSoRBzLt));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AutoReconnectFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_KajMnkePQOUoAmbeGTolQSoRBzLt)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.AutoReconnectFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -239,12 +239,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_JLzZoWISILHsQuFJXrjVrFLhgenkA));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.SendDiagnosticsFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_JLzZoWISILHsQuFJXrjVrFLhgenkA)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.SendDiagnosticsFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -252,12 +252,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_tTRWCjudTHdLbEXcLAgpFxERwIWaA));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.PollingEnabledFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_tTRWCjudTHdLbEXcLAgpFxERwIWaA)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.PollingEnabledFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -286,7 +286,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_fvWSismAsaUXmyHxiJukkIQtireq));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.UserDataFieldInfoPtr));
             nint val = *(nint*)ptr;
             Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((val != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(val) : null);
             return (Il2CppSystem.Object)result;
@@ -294,7 +294,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
         set
         {
             nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_fvWSismAsaUXmyHxiJukkIQtireq));
+            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.UserDataFieldInfoPtr));
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -306,12 +306,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_sXwLeordAktmuwEAZaWPKekWhBskA));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.InitialKeyTimingFieldInfoPtr));
             return *(SharpDxBackend*)ptr;
         }
         set
         {
-            *(SharpDxBackend*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_sXwLeordAktmuwEAZaWPKekWhBskA)) = value;
+            *(SharpDxBackend*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.InitialKeyTimingFieldInfoPtr)) = value;
         }
     }
 
@@ -335,12 +335,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_ioeTMnkQysQdidRcVfjtHDyRnpKL));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.IsDirtyFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_ioeTMnkQysQdidRcVfjtHDyRnpKL)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.IsDirtyFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -348,12 +348,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_ohhHLLilFLEnbfpQCbKOiiAJQDUkB));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.HasCustomLayoutFieldInfoPtr));
             return *(byte*)ptr != 0;
         }
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_ohhHLLilFLEnbfpQCbKOiiAJQDUkB)) = (byte)(value ? 1u : 0u);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.HasCustomLayoutFieldInfoPtr)) = (byte)(value ? 1u : 0u);
         }
     }
 
@@ -365,7 +365,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_saIhGPItaSONUlGCfkQNgBnRmRjT));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.ControllerTemplateFieldInfoPtr));
             nint val = *(nint*)ptr;
             Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((val != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TemplateData>(val) : null);
             return (TemplateData)result;
@@ -373,7 +373,7 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
         set
         {
             nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_saIhGPItaSONUlGCfkQNgBnRmRjT));
+            nint fieldPtr = (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.ControllerTemplateFieldInfoPtr));
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -405,12 +405,12 @@ public unsafe partial class InputDeviceManager : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_HmQhEsdTnUVesFnmlbFzVWcbeZep));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeUserDataFieldInfoPtr));
             return *(nint*)ptr;
         }
         set
         {
-            *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeFieldInfoPtr_HmQhEsdTnUVesFnmlbFzVWcbeZep)) = value;
+            *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputDeviceManager.NativeUserDataFieldInfoPtr)) = value;
         }
     }
 }

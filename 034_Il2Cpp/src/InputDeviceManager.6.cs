@@ -7,6 +7,62 @@ namespace Il2Cpp
     {
         public partial class DataStream : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr FieldPointer01;
+            private static readonly System.IntPtr MethodPointer01;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IntPtr_String_String_String_String_Int32_Int32_Boolean_String_0;
+            private static readonly System.IntPtr MethodPointer03;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr MethodPointer04;
+            private static readonly System.IntPtr MethodPointer05;
+            private static readonly System.IntPtr MethodPointer06;
+            private static readonly System.IntPtr MethodPointer07;
+            private static readonly System.IntPtr MethodPointer08;
+            private static readonly System.IntPtr MethodPointer09;
+            private static readonly System.IntPtr MethodPointer10;
+            private static readonly System.IntPtr MethodPointer11;
+            private static readonly System.IntPtr MethodPointer12;
+            private static readonly System.IntPtr MethodPointer13;
+            private static readonly System.IntPtr MethodPointer14;
+            private static readonly System.IntPtr MethodPointer15;
+            private static readonly System.IntPtr MethodPointer16;
+            private static readonly System.IntPtr MethodPointer17;
+            private static readonly System.IntPtr MethodPointer18;
+            private static readonly System.IntPtr MethodPointer19;
+            private static readonly System.IntPtr MethodPointer20;
+            private static readonly System.IntPtr MethodPointer21;
+            private static readonly System.IntPtr MethodPointer22;
+            private static readonly System.IntPtr MethodPointer23;
+            private static readonly System.IntPtr MethodPointer24;
+            private static readonly System.IntPtr MethodPointer25;
+            private static readonly System.IntPtr MethodPointer26;
+            private static readonly System.IntPtr MethodPointer27;
+            private static readonly System.IntPtr MethodPointer28;
+            private static readonly System.IntPtr MethodPointer29;
+            private static readonly System.IntPtr MethodPointer30;
+            private static readonly System.IntPtr MethodPointer32;
+            private static readonly System.IntPtr MethodPointer33;
+            private static readonly System.IntPtr MethodPointer34;
+            private static readonly System.IntPtr NativeMethodInfoPtr_rFgMNwnAHXjmBOzbESArkSGmhWaU_Public_Virtual_Final_New_get_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CHGFkrUpXcgrDJxiXBfOBcNqhGQIA_Public_Virtual_Final_New_get_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_XxsiHGMEVJEEdHLxQQRhqamzUZGRA_Public_Virtual_Final_New_get_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_PiqwxeUFZcEtvjXUzJdviUNtmsoV_Public_Virtual_Final_New_get_RBgxLOqXDeBwgTCosGulaNJVoafUA_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_NXXVDaapPeGsKBngXUUyQTALeombb_Public_Virtual_Final_New_get_nMKuILhlKqiCXJYuGzaWdljEmVYk_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EKUHiSWjYvoGHcbXCaAwesKMrBYE_Public_Virtual_Final_New_get_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_cUWXALjNcOIXdhgwqMULvOiziIKNA_Public_Virtual_Final_New_get_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_xxGfzkeAhxAnizWtXzwsXbvGXYK_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_cvUmOCGwokcRwQdmRGXABPCuAywy_Public_Virtual_Final_New_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_thFAOrGbNlelEtbezoOmnTfZWgxw_Public_Virtual_Final_New_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_AyrZkabmCAGEJNWEReaKdJLkwzKl_Public_Virtual_Final_New_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_qrAfQbHOiQkbNRmBmcIHiPfgbQOjB_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_asQysbCLhjLumeAunxVmAMhzuxkO_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_pdlCyXSuyIwiEAlzqJbGxwWjLwTQ_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_LZSOfWeWYqbxLxzQJCslEUUQonPf_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EsilaYpBpYbbnndOngNsElZNLWXGb_Public_Virtual_Final_New_get_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_otEJdQHcUVznVwJBcamCauzBDqbUA_Public_Virtual_Final_New_get_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_YrnFSOyiZyRfdSIOwAdFfNzjAePyA_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ofDBSRUMLFGXWHDAHLpKcLolwhWp_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_cotDBqHHynbpXnxKHtQBcvLzeQFeb_Public_Virtual_Final_New_get_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_dlNApTSiwjRagQyyeAOnpZmidQGw_Public_Virtual_Final_New_get_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nWeIhQlvuoThSDOmbHUCisPukLxNA_Public_Virtual_Final_New_get_Boolean_0;
+
             /// <summary>
             /// Static constructor that binds this wrapper to its native type. It runs once, before
             /// the first use of any static member, so every pointer below is set before a call can
@@ -95,6 +151,26 @@ namespace Il2Cpp
                 // can be added after this one, but the existing tokens must keep their values so
                 // that each pointer still resolves to the same method.
                 MethodPointer34 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceManager.DataStream>.NativeClassPtr, 100664176);
+                NativeMethodInfoPtr_rFgMNwnAHXjmBOzbESArkSGmhWaU_Public_Virtual_Final_New_get_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "rFgMNwnAHXjmBOzbESArkSGmhWaU", "System.IntPtr");
+                NativeMethodInfoPtr_CHGFkrUpXcgrDJxiXBfOBcNqhGQIA_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "CHGFkrUpXcgrDJxiXBfOBcNqhGQIA", "System.Boolean");
+                NativeMethodInfoPtr_XxsiHGMEVJEEdHLxQQRhqamzUZGRA_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "XxsiHGMEVJEEdHLxQQRhqamzUZGRA", "System.Boolean");
+                NativeMethodInfoPtr_PiqwxeUFZcEtvjXUzJdviUNtmsoV_Public_Virtual_Final_New_get_RBgxLOqXDeBwgTCosGulaNJVoafUA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "PiqwxeUFZcEtvjXUzJdviUNtmsoV", "RBgxLOqXDeBwgTCosGulaNJVoafUA");
+                NativeMethodInfoPtr_NXXVDaapPeGsKBngXUUyQTALeombb_Public_Virtual_Final_New_get_nMKuILhlKqiCXJYuGzaWdljEmVYk_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "NXXVDaapPeGsKBngXUUyQTALeombb", "nMKuILhlKqiCXJYuGzaWdljEmVYk");
+                NativeMethodInfoPtr_EKUHiSWjYvoGHcbXCaAwesKMrBYE_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "EKUHiSWjYvoGHcbXCaAwesKMrBYE", "System.String");
+                NativeMethodInfoPtr_cUWXALjNcOIXdhgwqMULvOiziIKNA_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "cUWXALjNcOIXdhgwqMULvOiziIKNA", "System.Boolean");
+                NativeMethodInfoPtr_xxGfzkeAhxAnizWtXzwsXbvGXYK_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "xxGfzkeAhxAnizWtXzwsXbvGXYK", "System.Void");
+                NativeMethodInfoPtr_cvUmOCGwokcRwQdmRGXABPCuAywy_Public_Virtual_Final_New_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "cvUmOCGwokcRwQdmRGXABPCuAywy", "System.String");
+                NativeMethodInfoPtr_thFAOrGbNlelEtbezoOmnTfZWgxw_Public_Virtual_Final_New_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "thFAOrGbNlelEtbezoOmnTfZWgxw", "System.String");
+                NativeMethodInfoPtr_AyrZkabmCAGEJNWEReaKdJLkwzKl_Public_Virtual_Final_New_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "AyrZkabmCAGEJNWEReaKdJLkwzKl", "System.String");
+                NativeMethodInfoPtr_qrAfQbHOiQkbNRmBmcIHiPfgbQOjB_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_asQysbCLhjLumeAunxVmAMhzuxkO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "qrAfQbHOiQkbNRmBmcIHiPfgbQOjB", "Il2CppReferenceArray`1[asQysbCLhjLumeAunxVmAMhzuxkO]");
+                NativeMethodInfoPtr_pdlCyXSuyIwiEAlzqJbGxwWjLwTQ_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_LZSOfWeWYqbxLxzQJCslEUUQonPf_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "pdlCyXSuyIwiEAlzqJbGxwWjLwTQ", "Il2CppReferenceArray`1[LZSOfWeWYqbxLxzQJCslEUUQonPf]");
+                NativeMethodInfoPtr_EsilaYpBpYbbnndOngNsElZNLWXGb_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "EsilaYpBpYbbnndOngNsElZNLWXGb", "System.String");
+                NativeMethodInfoPtr_otEJdQHcUVznVwJBcamCauzBDqbUA_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "otEJdQHcUVznVwJBcamCauzBDqbUA", "System.String");
+                NativeMethodInfoPtr_YrnFSOyiZyRfdSIOwAdFfNzjAePyA_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "YrnFSOyiZyRfdSIOwAdFfNzjAePyA", "System.Int32");
+                NativeMethodInfoPtr_ofDBSRUMLFGXWHDAHLpKcLolwhWp_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "ofDBSRUMLFGXWHDAHLpKcLolwhWp", "System.Int32");
+                NativeMethodInfoPtr_cotDBqHHynbpXnxKHtQBcvLzeQFeb_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "cotDBqHHynbpXnxKHtQBcvLzeQFeb", "System.Boolean");
+                NativeMethodInfoPtr_dlNApTSiwjRagQyyeAOnpZmidQGw_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "dlNApTSiwjRagQyyeAOnpZmidQGw", "System.String");
+                NativeMethodInfoPtr_nWeIhQlvuoThSDOmbHUCisPukLxNA_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataStream>.NativeClassPtr, false, "nWeIhQlvuoThSDOmbHUCisPukLxNA", "System.Boolean");
             }
         }
     }

@@ -52,7 +52,7 @@ namespace Il2Cpp {
             /// Handle is a pointer-sized value written with a plain store and no write barrier. The
             /// collector does not track it, and storing it keeps nothing alive.
             /// </summary>
-            public unsafe global::System.IntPtr Handle {
+            public unsafe global::System.IntPtr HandleField {
                 get {
                     // Il2CppObjectBaseToPtrNotNull rejects a wrapper with no native object behind
                     // it, so no access in this class reads or writes through a null base address.

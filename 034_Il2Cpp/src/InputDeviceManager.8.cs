@@ -21,6 +21,11 @@ public partial class InputDeviceManager : Il2CppSystem.Object
     public sealed partial class HidDeviceCatalog : Il2CppSystem.Object
     {
         // Static constructor for class initialization
+        private static readonly System.IntPtr NativeFieldInfoPtr_cxxCrvKSrjPrHVsUijgfALQUltybA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_QvqeIxeuCCsmqpTVkeAwFRiubUuMA;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_xldDoasmQoOMQlWCECcFqKAvDXKDA_Internal_Boolean_String_0;
+
         static HidDeviceCatalog()
         {
             // The nested native class is found by its name inside the outer class, so this must

@@ -71,6 +71,8 @@ namespace Il2Cpp
 			{
 			}
 
+			private static readonly System.IntPtr NativeMethodInfoPtr_WolTCprWaMPpcLLSvfFsBPYZMSIb_Internal_Void_0;
+
 			static ToggleState()
 			{
 				// Order matters: the nested class pointer must be resolved from the outer

@@ -26,11 +26,11 @@ public partial class InputDeviceManager : Il2CppSystem.Object
 				// Il2CppObjectBaseToPtrNotNull throws when this wrapper has no native object
 				// behind it. The read happens only after that check, so it never dereferences a
 				// zero base.
-				return *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPdoOBPGbalOHskftmamNFKeGnTJA));
+				return *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldPointer01));
 			}
 			set
 			{
-				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPdoOBPGbalOHskftmamNFKeGnTJA)) = value;
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldPointer01)) = value;
 			}
 		}
 

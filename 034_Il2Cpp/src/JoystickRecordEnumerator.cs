@@ -13,6 +13,32 @@ public partial class WindowsInputManager : PlatformInputManager
 	{
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
 		{
+			public JoystickRecordEnumerator(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly System.IntPtr sourceFieldPtr;
+			private static readonly System.IntPtr NativeFieldInfoPtr_uKGBoYLBOCeDqVPbnOXsrIlafawb;
+			private static readonly System.IntPtr countFieldPtr;
+			private static readonly System.IntPtr versionFieldPtr;
+			private static readonly System.IntPtr NativeFieldInfoPtr_KGRNpqGkjFzEOMXnlWLQigrOuAlW;
+			private static readonly System.IntPtr flagsFieldPtr;
+			private static readonly System.IntPtr NativeFieldInfoPtr_IlFFTYxLUrAqtzzXpHytioYwOvfJ;
+			private static readonly System.IntPtr NativeFieldInfoPtr_JovvAXVdjjEfJKBSjTKoBNkjKTLD;
+
+			static JoystickRecordEnumerator()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHandler>.NativeClassPtr, "JoystickRecordEnumerator");
+				sourceFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "source");
+				NativeFieldInfoPtr_uKGBoYLBOCeDqVPbnOXsrIlafawb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "uKGBoYLBOCeDqVPbnOXsrIlafawb");
+				countFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "count");
+				versionFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "version");
+				NativeFieldInfoPtr_KGRNpqGkjFzEOMXnlWLQigrOuAlW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "KGRNpqGkjFzEOMXnlWLQigrOuAlW");
+				flagsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "flags");
+				NativeFieldInfoPtr_IlFFTYxLUrAqtzzXpHytioYwOvfJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "IlFFTYxLUrAqtzzXpHytioYwOvfJ");
+				NativeFieldInfoPtr_JovvAXVdjjEfJKBSjTKoBNkjKTLD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "JovvAXVdjjEfJKBSjTKoBNkjKTLD");
+			}
+
 			/// <summary>
 			/// Each property reads or writes the native object's memory directly, and each accessor
 			/// first requires a live native pointer for this wrapper.

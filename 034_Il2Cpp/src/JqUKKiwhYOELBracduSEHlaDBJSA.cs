@@ -74,7 +74,7 @@ public sealed class JqUKKiwhYOELBracduSEHlaDBJSA : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe GUIText TextComponent
+	public unsafe UnityEngine.GUIText TextComponent
 	{
 		get
 		{
@@ -83,7 +83,7 @@ public sealed class JqUKKiwhYOELBracduSEHlaDBJSA : Il2CppSystem.Object
 			// has no native object behind it.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextComponent));
 			IntPtr pointer = *(IntPtr*)intPtr;
-			GUIText result;
+			UnityEngine.GUIText result;
 			// A zero pointer in the native field maps to null rather than to a wrapper around
 			// address zero.
 			if (pointer == IntPtr.Zero)
@@ -94,7 +94,7 @@ public sealed class JqUKKiwhYOELBracduSEHlaDBJSA : Il2CppSystem.Object
 			{
 				// The object pool hands back a managed wrapper for the native pointer instead of
 				// building one by hand.
-				result = Il2CppObjectPool.Get<GUIText>(pointer);
+				result = Il2CppObjectPool.Get<UnityEngine.GUIText>(pointer);
 			}
 			return result;
 		}
@@ -323,7 +323,7 @@ public sealed class JqUKKiwhYOELBracduSEHlaDBJSA : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 671125, XrefRangeEnd = 671156, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Initialize(GUIText text)
+	public unsafe void Initialize(UnityEngine.GUIText text)
 	{
 		// This call only checks that the wrapper has a native object; its result is unused, and
 		// the same pointer is fetched again for the invoke.

@@ -47,11 +47,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
                 // Il2CppObjectBaseToPtrNotNull throws when this wrapper holds no native object.
                 // The offset is resolved again on every access, and the field is read in place
                 // with no bounds check.
-                return *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uzgGqSBLGZsmMspykdpSkaYOZGYz));
+                return *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldA));
             }
             set
             {
-                *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uzgGqSBLGZsmMspykdpSkaYOZGYz)) = value;
+                *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldA)) = value;
             }
         }
 
@@ -60,11 +60,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
             get
             {
                 // A bool field is read as one byte, and the setter writes that byte directly.
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mtMUaWvjwhYtlAFvJiKiuteksVqS));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldB));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mtMUaWvjwhYtlAFvJiKiuteksVqS)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldB)) = value;
             }
         }
 
@@ -72,11 +72,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TgertrXrgNCQHMXrYNUgBcoNsCdJ));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldC));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TgertrXrgNCQHMXrYNUgBcoNsCdJ)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldC)) = value;
             }
         }
 
@@ -84,11 +84,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sIPijRjzJlAZxgBaWOIXUCJhmlYg));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldD));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sIPijRjzJlAZxgBaWOIXUCJhmlYg)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldD)) = value;
             }
         }
 
@@ -96,11 +96,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YchAKVWomuUmgNYAqbbnxeQlbweJ));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldE));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YchAKVWomuUmgNYAqbbnxeQlbweJ)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldE)) = value;
             }
         }
 
@@ -108,11 +108,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iQiaRGgrjqBhhzRTfyCqPPfiHMGl));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldF));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iQiaRGgrjqBhhzRTfyCqPPfiHMGl)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldF)) = value;
             }
         }
 
@@ -123,11 +123,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cIesyJlhskPCJSnGzSGEmiRcqzLg));
+                return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldG));
             }
             set
             {
-                *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cIesyJlhskPCJSnGzSGEmiRcqzLg)) = value;
+                *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldG)) = value;
             }
         }
 
@@ -139,11 +139,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_edOKVzRbZXYKQvAQLYRoSlayemmY));
+                return *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldH));
             }
             set
             {
-                *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_edOKVzRbZXYKQvAQLYRoSlayemmY)) = value;
+                *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldH)) = value;
             }
         }
 
@@ -151,11 +151,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QzeCiITIWHEfxfGIMLFajgdCLlvF));
+                return *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldI));
             }
             set
             {
-                *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QzeCiITIWHEfxfGIMLFajgdCLlvF)) = value;
+                *(ushort*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldI)) = value;
             }
         }
 
@@ -163,7 +163,7 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = *((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErsemCYIfoRfKKgpCfOFhNJUlROx)));
+                IntPtr intPtr = *((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldJ)));
                 // A zero field means no array, which comes back as null. Il2CppObjectPool gives
                 // back a wrapper for an existing native array and copies no elements.
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<ushort>>(intPtr);
@@ -175,7 +175,7 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
                 // raw pointer store here would hide the new array from the collector.
                 // Il2CppObjectBaseToPtr turns a null value into a zero pointer, which clears the
                 // field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErsemCYIfoRfKKgpCfOFhNJUlROx), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldJ), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -187,11 +187,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HpwSRACFXKUMhzGNZrdNImqIDRrf));
+                return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldK));
             }
             set
             {
-                *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HpwSRACFXKUMhzGNZrdNImqIDRrf)) = value;
+                *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldK)) = value;
             }
         }
 
@@ -199,11 +199,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iQGyOjWKnlWgxMkXUghDCTvsSYHg));
+                return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldL));
             }
             set
             {
-                *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iQGyOjWKnlWgxMkXUghDCTvsSYHg)) = value;
+                *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldL)) = value;
             }
         }
 
@@ -214,11 +214,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AtvLkvUNBHywldDcoDaTGEnQnSqL));
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldM));
             }
             set
             {
-                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AtvLkvUNBHywldDcoDaTGEnQnSqL)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldM)) = value;
             }
         }
 
@@ -230,11 +230,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsyjxQmVtuBnJKDBSQRGhSKhYKtg));
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldN));
             }
             set
             {
-                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsyjxQmVtuBnJKDBSQRGhSKhYKtg)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldN)) = value;
             }
         }
 
@@ -242,11 +242,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExOFloaipflIPIssxcMUFnuQQOdQ));
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldO));
             }
             set
             {
-                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExOFloaipflIPIssxcMUFnuQQOdQ)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldO)) = value;
             }
         }
 
@@ -254,11 +254,11 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ONUUCkOmVzkvkfvvaCLYJLFVGgXjA));
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldP));
             }
             set
             {
-                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ONUUCkOmVzkvkfvvaCLYJLFVGgXjA)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldP)) = value;
             }
         }
 
@@ -266,7 +266,7 @@ public abstract partial class NativeBindings : Il2CppSystem.Object
         {
             get
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uNcwspBjnmqEqQTFKGlnNWaxbERH);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldQ);
                 // This boxes the embedded struct into a new object rather than wrapping the
                 // record's memory, so changing Data through the result alters the box and not this
                 // record. No setter exists for this property.

@@ -298,6 +298,9 @@ namespace Il2Cpp
                 }
             }
 
+            private static readonly System.IntPtr NativeFieldInfoPtr_Level;
+            private static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
+
             /// <summary>
             /// This runs before any accessor on the class, so every field handle is resolved on
             /// first use of PlayerRecord. The class pointer must be set and the class initialised

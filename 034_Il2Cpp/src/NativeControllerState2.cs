@@ -198,7 +198,7 @@ public class NativeControllerState2 : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRelease()
+	public virtual unsafe void OnRelease()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this);

@@ -22,7 +22,7 @@ public partial class PlatformInputBridge : PlatformInputManager
                 // Reads the raw object reference stored at the field's offset inside the native
                 // instance; the offset is looked up from the field info on every access rather
                 // than cached.
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_kNsNjNKeApJMHiLerczBiWuglhtG));
+                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisValues));
                 // A zero pointer means the native field holds no object, so the wrapper reports
                 // null instead of creating a proxy around address zero.
                 if (intPtr == 0)
@@ -39,7 +39,7 @@ public partial class PlatformInputBridge : PlatformInputManager
                 // Reference stores go through the GC write barrier so the collector sees the new
                 // reference; a plain pointer write could let the referenced object be collected or
                 // missed. A null value stores zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_kNsNjNKeApJMHiLerczBiWuglhtG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -50,7 +50,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
             get
             {
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_akSaZcozMebGDNduNEaaJKdNrqdq));
+                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonStates));
                 if (intPtr == 0)
                     return null;
                 return Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr);
@@ -58,7 +58,7 @@ public partial class PlatformInputBridge : PlatformInputManager
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_akSaZcozMebGDNduNEaaJKdNrqdq)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -69,7 +69,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
             get
             {
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_SnTnfXKEfCeMuZhpgBnVufDxTPzk));
+                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HardwareMap));
                 if (intPtr == 0)
                     return null;
                 return Il2CppObjectPool.Get<HardwareJoystickMap_InputManager>(intPtr);
@@ -77,7 +77,7 @@ public partial class PlatformInputBridge : PlatformInputManager
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_SnTnfXKEfCeMuZhpgBnVufDxTPzk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HardwareMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -89,13 +89,13 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
             get
             {
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_cRpbtIKkCAwmLwSSWoezVPkLkBCab));
+                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ControllerBridge));
                 return intPtr == 0 ? null : Il2CppObjectPool.Get<PlatformInputBridge.ControllerState>(intPtr);
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_cRpbtIKkCAwmLwSSWoezVPkLkBCab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ControllerBridge)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -107,7 +107,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
             get
             {
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HUZRtMVIcdMUKSqcRmleviFgTgjQ));
+                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_MapFactory));
                 if (intPtr == 0)
                     return null;
                 return Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(intPtr);
@@ -115,7 +115,7 @@ public partial class PlatformInputBridge : PlatformInputManager
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HUZRtMVIcdMUKSqcRmleviFgTgjQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_MapFactory)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -126,7 +126,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
             get
             {
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_cVcJjuZeWCzRDsLTokAPBreuuaZt));
+                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_OnReset));
                 if (intPtr == 0)
                     return null;
                 return Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
@@ -134,7 +134,7 @@ public partial class PlatformInputBridge : PlatformInputManager
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_cVcJjuZeWCzRDsLTokAPBreuuaZt)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_OnReset)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -166,20 +166,20 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
             // The field is read as a one-byte bool, so the native layout must store it as a single
             // byte.
-            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_EsPAExwvErbgxoxFcplkBeDycLWi));
-            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_EsPAExwvErbgxoxFcplkBeDycLWi)) = value;
+            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsActive));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsActive)) = value;
         }
 
         public unsafe bool IsConnected
         {
-            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AzMGDwvFiTlatmSqFjSyDfBmciuj));
-            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AzMGDwvFiTlatmSqFjSyDfBmciuj)) = value;
+            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsConnected));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsConnected)) = value;
         }
 
         public unsafe bool IsInverted
         {
-            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_kjmEXdHzwWtUIdGRaUAXUqYrMVIDA));
-            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_kjmEXdHzwWtUIdGRaUAXUqYrMVIDA)) = value;
+            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsInverted));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsInverted)) = value;
         }
     }
 

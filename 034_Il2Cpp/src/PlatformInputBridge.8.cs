@@ -54,6 +54,63 @@ public unsafe partial class PlatformInputBridge {
 		}
 	}
 		
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ControllerExtension2_Public_get_Extension_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ButtonStates_Public_get_Il2CppStructArray_1_Boolean_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ActiveEntry;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ControllerExtension;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ButtonLoops;
+		private static readonly System.IntPtr NativeFieldInfoPtr_SecondValue;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsLocked;
+		private static readonly System.IntPtr NativeFieldInfoPtr_EventQueue;
+		private static readonly System.IntPtr NativeFieldInfoPtr_PendingEvents;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ProcessedEvents;
+		private static readonly System.IntPtr NativeFieldInfoPtr_CallbackTarget;
+		private static readonly System.IntPtr NativeFieldInfoPtr_StateObject;
+		private static readonly System.IntPtr NativeFieldInfoPtr_LastEvent;
+		private static readonly System.IntPtr NativeFieldInfoPtr_Timestamp;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_UpdateLoopSetting_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Enable_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Disable_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ProcessQueue_Public_Boolean_EventQueueMode_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetValue_Public_Void_Single_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Flush_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Poll_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ProcessPending_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ProcessEvents_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateButtons_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DrainBuffer_Private_Static_Void_RingBuffer_1_InputRecord_InputSource_byref_Double_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadSource_Private_Static_Void_InputSource_InputRecord_byref_Double_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadState_Private_Void_byref_EventState_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ApplyEvent_Private_Void_byref_EventState_Double_LowLevelInputEvent_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CopyEvent_Private_Void_byref_EventState_byref_LowLevelInputEvent_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Compare_Private_Static_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ClearEvents_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DisposeCore_Protected_Virtual_New_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetPrimaryValue_Public_Static_Single_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetSecondaryValue_Public_Static_Single_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_EventState_EventState_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CdaocvrLOAQhFXUhQxzbYTdPjGAG_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_hGhEieAGYfqwZsqnuvpBpWIunjbkA_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_EiImUypmGvHiXSsgmgcqKvaGMWgeA_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_qfvLPOLoPDpzgCQyfqHOwsucnvjI_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_NaydyKbUkMRbqxKALptfLJVQgMpaA_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OsxpZlIUdkSbfyJsnhfzvIICikFt_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_NPyuLuJCFSHAukaKWIuNgXTtatiPA_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TOwGJfFWkjkrGCfcjvJccSXhKimCb_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_KNybyFGGOVpVIMxNZqgdEqaxfdFBA_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_NyvFvKRZfHDmbUXSbNKkNzIPQvey_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ihbqEtqeXpJEhCJOVxuyuxDutkDb_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SdjExorqLhmYdppqrSPPSnngOGXD_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ABnKYBCBHiPeWXGhXiCqFzwwCHwL_Protected_Virtual_Void_0;
+
 		/// <summary>
 		/// Runs once, before first use of the type, and binds every native field and method pointer
 		/// that the members of this class call through.
@@ -119,6 +176,19 @@ public unsafe partial class PlatformInputBridge {
 			NativeMethodInfoPtr_GetPrimaryValue_Public_Static_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.PlatformInputBridge.ControllerState>.NativeClassPtr, 100663787);
 			NativeMethodInfoPtr_GetSecondaryValue_Public_Static_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.PlatformInputBridge.ControllerState>.NativeClassPtr, 100663788);
 			NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_EventState_EventState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.PlatformInputBridge.ControllerState>.NativeClassPtr, 100663789);
+			NativeMethodInfoPtr_CdaocvrLOAQhFXUhQxzbYTdPjGAG_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "CdaocvrLOAQhFXUhQxzbYTdPjGAG", "System.Void");
+			NativeMethodInfoPtr_hGhEieAGYfqwZsqnuvpBpWIunjbkA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "hGhEieAGYfqwZsqnuvpBpWIunjbkA", "System.Void");
+			NativeMethodInfoPtr_EiImUypmGvHiXSsgmgcqKvaGMWgeA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "EiImUypmGvHiXSsgmgcqKvaGMWgeA", "System.Void");
+			NativeMethodInfoPtr_qfvLPOLoPDpzgCQyfqHOwsucnvjI_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "qfvLPOLoPDpzgCQyfqHOwsucnvjI", "System.Void");
+			NativeMethodInfoPtr_NaydyKbUkMRbqxKALptfLJVQgMpaA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "NaydyKbUkMRbqxKALptfLJVQgMpaA", "System.Void");
+			NativeMethodInfoPtr_OsxpZlIUdkSbfyJsnhfzvIICikFt_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "OsxpZlIUdkSbfyJsnhfzvIICikFt", "System.Void");
+			NativeMethodInfoPtr_NPyuLuJCFSHAukaKWIuNgXTtatiPA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "NPyuLuJCFSHAukaKWIuNgXTtatiPA", "System.Void");
+			NativeMethodInfoPtr_TOwGJfFWkjkrGCfcjvJccSXhKimCb_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "TOwGJfFWkjkrGCfcjvJccSXhKimCb", "System.Void");
+			NativeMethodInfoPtr_KNybyFGGOVpVIMxNZqgdEqaxfdFBA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "KNybyFGGOVpVIMxNZqgdEqaxfdFBA", "System.Void");
+			NativeMethodInfoPtr_NyvFvKRZfHDmbUXSbNKkNzIPQvey_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "NyvFvKRZfHDmbUXSbNKkNzIPQvey", "System.Void");
+			NativeMethodInfoPtr_ihbqEtqeXpJEhCJOVxuyuxDutkDb_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "ihbqEtqeXpJEhCJOVxuyuxDutkDb", "System.Void");
+			NativeMethodInfoPtr_SdjExorqLhmYdppqrSPPSnngOGXD_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "SdjExorqLhmYdppqrSPPSnngOGXD", "System.Void");
+			NativeMethodInfoPtr_ABnKYBCBHiPeWXGhXiCqFzwwCHwL_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "ABnKYBCBHiPeWXGhXiCqFzwwCHwL", "System.Void");
 		}
 	}
 }

@@ -17,8 +17,8 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
         /// </summary>
         public DualThreadLowLevelInputEventQueue EventQueue
         {
-            get => GetReference<DualThreadLowLevelInputEventQueue>(NativeFieldInfoPtr_MzDpSEZAlPwdHiSzdOqymyaSpguO);
-            set => SetReference(NativeFieldInfoPtr_MzDpSEZAlPwdHiSzdOqymyaSpguO, value);
+            get => GetReference<DualThreadLowLevelInputEventQueue>(NativeFieldInfoPtr_EventQueue);
+            set => SetReference(NativeFieldInfoPtr_EventQueue, value);
         }
         public Il2CppSystem.Object Context
         {
@@ -27,23 +27,23 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
         }
         public RingBuffer<UInt16Pair> PendingEvents
         {
-            get => GetReference<RingBuffer<UInt16Pair>>(NativeFieldInfoPtr_dOBbCMuBQicMEbEhvDwNxGMAMEMJ);
-            set => SetReference(NativeFieldInfoPtr_dOBbCMuBQicMEbEhvDwNxGMAMEMJ, value);
+            get => GetReference<RingBuffer<UInt16Pair>>(NativeFieldInfoPtr_PendingEvents);
+            set => SetReference(NativeFieldInfoPtr_PendingEvents, value);
         }
         public RingBuffer<UInt16Pair> ProcessedEvents
         {
-            get => GetReference<RingBuffer<UInt16Pair>>(NativeFieldInfoPtr_XXAGGVOKsQLrwIejPVThaMCtgYsr);
-            set => SetReference(NativeFieldInfoPtr_XXAGGVOKsQLrwIejPVThaMCtgYsr, value);
+            get => GetReference<RingBuffer<UInt16Pair>>(NativeFieldInfoPtr_ProcessedEvents);
+            set => SetReference(NativeFieldInfoPtr_ProcessedEvents, value);
         }
         public Il2CppSystem.Object CallbackTarget
         {
-            get => GetReference<Il2CppSystem.Object>(NativeFieldInfoPtr_JjDjvSfIEfHAvFPfyGZULQeTYUFKA);
-            set => SetReference(NativeFieldInfoPtr_JjDjvSfIEfHAvFPfyGZULQeTYUFKA, value);
+            get => GetReference<Il2CppSystem.Object>(NativeFieldInfoPtr_CallbackTarget);
+            set => SetReference(NativeFieldInfoPtr_CallbackTarget, value);
         }
         public Il2CppSystem.Object StateObject
         {
-            get => GetReference<Il2CppSystem.Object>(NativeFieldInfoPtr_qqgDvPXNAcFvCLLUMnqNbYPFOxAA);
-            set => SetReference(NativeFieldInfoPtr_qqgDvPXNAcFvCLLUMnqNbYPFOxAA, value);
+            get => GetReference<Il2CppSystem.Object>(NativeFieldInfoPtr_StateObject);
+            set => SetReference(NativeFieldInfoPtr_StateObject, value);
         }
         /// <summary>
         /// Value-type fields are read and written in place through a raw pointer at the field's
@@ -51,18 +51,18 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
         /// </summary>
         public unsafe UInt16Pair LastEvent
         {
-            get => *(UInt16Pair*)FieldAddress(NativeFieldInfoPtr_MVUXAwsXIdDdihXSFrzFQUNEkYHr);
-            set => *(UInt16Pair*)FieldAddress(NativeFieldInfoPtr_MVUXAwsXIdDdihXSFrzFQUNEkYHr) = value;
+            get => *(UInt16Pair*)FieldAddress(NativeFieldInfoPtr_LastEvent);
+            set => *(UInt16Pair*)FieldAddress(NativeFieldInfoPtr_LastEvent) = value;
         }
         public unsafe double Timestamp
         {
-            get => *(double*)FieldAddress(NativeFieldInfoPtr_EyYMvABGXLpItgFGYHNThiBSHnioA);
-            set => *(double*)FieldAddress(NativeFieldInfoPtr_EyYMvABGXLpItgFGYHNThiBSHnioA) = value;
+            get => *(double*)FieldAddress(NativeFieldInfoPtr_Timestamp);
+            set => *(double*)FieldAddress(NativeFieldInfoPtr_Timestamp) = value;
         }
         public unsafe bool IsActive
         {
-            get => *(bool*)FieldAddress(NativeFieldInfoPtr_vltehsCBevppZRrHnnsSaPOUbbDh);
-            set => *(bool*)FieldAddress(NativeFieldInfoPtr_vltehsCBevppZRrHnnsSaPOUbbDh) = value;
+            get => *(bool*)FieldAddress(NativeFieldInfoPtr_IsActive);
+            set => *(bool*)FieldAddress(NativeFieldInfoPtr_IsActive) = value;
         }
 
         /// <summary>

@@ -8,8 +8,6 @@ public unsafe partial class PlatformInputBridge
             private static readonly System.IntPtr NativeFieldInfoPtr_IsConnected;
             private static readonly System.IntPtr NativeFieldInfoPtr_PlayerIndex;
             private static readonly System.IntPtr NativeFieldInfoPtr_SubType;
-            private static readonly System.IntPtr NativeMethodInfoPtr_Assign_Public_Void_ControllerProxy_Boolean_0;
-            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0;
             static ControllerEntry()
             {
                 // The nested type is found by its native name under the outer class, so the outer

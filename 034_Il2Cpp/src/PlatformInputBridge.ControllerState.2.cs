@@ -116,7 +116,7 @@ namespace Il2Cpp
                     // The field offset comes from the IL2CPP runtime at each access, so this stays
                     // correct if the native layout differs; the slot holds a raw object pointer,
                     // read as an IntPtr.
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_YxhefCmxGIggoAMJkVFwlzXoLwY);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ActiveEntry);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     NativeStateHolder result;
                     // A zero pointer in the native slot maps to null rather than to a wrapper
@@ -139,7 +139,7 @@ namespace Il2Cpp
                     // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so
                     // no write ever goes through a zero base pointer.
                     IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr fieldPtr = value2 + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_YxhefCmxGIggoAMJkVFwlzXoLwY);
+                    IntPtr fieldPtr = value2 + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ActiveEntry);
                     // Reference fields must be written through the GC write barrier so the native
                     // collector sees the new reference; a plain pointer store could let the
                     // referenced object be collected or leave the GC's view stale.
@@ -155,7 +155,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_EnXsSUGYTweBetzEXKrCjBOJPmQT);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ControllerExtension);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     Il2CppRewired.Controller.Extension result;
                     if (intPtr2 == IntPtr.Zero)
@@ -171,7 +171,7 @@ namespace Il2Cpp
                 set
                 {
                     IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr fieldPtr = value2 + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_EnXsSUGYTweBetzEXKrCjBOJPmQT);
+                    IntPtr fieldPtr = value2 + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ControllerExtension);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(value2, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -199,14 +199,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_WoseqKeaSRqPPKjyXEkNLhEvMxwcA);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
                     // The native bool is read as a single byte at the field offset; any nonzero
                     // byte reads as true.
                     return *(bool*)((void*)intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_WoseqKeaSRqPPKjyXEkNLhEvMxwcA);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
                     *(bool*)((void*)intPtr) = value;
                 }
             }
@@ -218,7 +218,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ttGUArLFOTGPddiDjKafvjIbHKfn);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ButtonLoops);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     ButtonLoopSet result;
                     if (intPtr2 == IntPtr.Zero)
@@ -234,7 +234,7 @@ namespace Il2Cpp
                 set
                 {
                     IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr fieldPtr = value2 + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ttGUArLFOTGPddiDjKafvjIbHKfn);
+                    IntPtr fieldPtr = value2 + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_ButtonLoops);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(value2, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -246,12 +246,12 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_pxyEKytUDLCWfokRAhZveCCEcQliA);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_SecondValue);
                     return *(PackedRecord*)((void*)intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_pxyEKytUDLCWfokRAhZveCCEcQliA);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_SecondValue);
                     *(PackedRecord*)((void*)intPtr) = value;
                 }
             }
@@ -263,12 +263,12 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_lAlhsoIbJUIlZxGGtKWWDHjTdelDb);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsLocked);
                     return *(bool*)((void*)intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_lAlhsoIbJUIlZxGGtKWWDHjTdelDb);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsLocked);
                     *(bool*)((void*)intPtr) = value;
                 }
             }

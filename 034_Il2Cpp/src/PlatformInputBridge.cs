@@ -80,6 +80,17 @@ namespace Il2Cpp
         private static readonly nint NativeMethodInfoPtr_MatchesDevice_Public_Static_Boolean_String_String_String_Guid_0;
 
         // Constructors
+        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType_Private_Virtual_Final_New_get_BEzoLQEyeVcMuWZsryGeXRQqhkdd_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BTXjaLlAXXSQrIGMSBUfHCixmiDjA_Private_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_hCfIdedoyyIiMjVbPUFOsqGgkwvRA_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_dCXgOTObTCBmKSYwpLwbchDykjHj_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_aMfWGvinPtOmPQjqFsdjspjlaxvy_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_XMQlVrsXbKLHLpFJqXHFpNCOEvHI_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BWcSZkJbFaCeOQaRhWxJmEerFaNC_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PTsoQfCtOAHnBCIaYLQZHQstOjTEb_Private_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_igEoTcjjorCbOtIFGZzTieGwTdoI_Private_Il2CppStructArray_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_afbJJlnDKZFthioMUWXNlQgIbuWu_Private_Void_Il2CppStructArray_1_Boolean_0;
+
         static PlatformInputBridge()
         {
             // The class pointer must be set first, since every field and method lookup below takes
@@ -147,6 +158,16 @@ namespace Il2Cpp
             // Token 100663703 is skipped here, so the next token in the sequence is not bound to
             // any pointer in this class.
             NativeMethodInfoPtr_MatchesDevice_Public_Static_Boolean_String_String_String_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100663704);
+            NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType_Private_Virtual_Final_New_get_BEzoLQEyeVcMuWZsryGeXRQqhkdd_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType", "BEzoLQEyeVcMuWZsryGeXRQqhkdd");
+            NativeMethodInfoPtr_BTXjaLlAXXSQrIGMSBUfHCixmiDjA_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "BTXjaLlAXXSQrIGMSBUfHCixmiDjA", "System.Boolean");
+            NativeMethodInfoPtr_hCfIdedoyyIiMjVbPUFOsqGgkwvRA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "hCfIdedoyyIiMjVbPUFOsqGgkwvRA", "System.Void");
+            NativeMethodInfoPtr_dCXgOTObTCBmKSYwpLwbchDykjHj_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "dCXgOTObTCBmKSYwpLwbchDykjHj", "System.Void");
+            NativeMethodInfoPtr_aMfWGvinPtOmPQjqFsdjspjlaxvy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "aMfWGvinPtOmPQjqFsdjspjlaxvy", "System.Void");
+            NativeMethodInfoPtr_XMQlVrsXbKLHLpFJqXHFpNCOEvHI_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "XMQlVrsXbKLHLpFJqXHFpNCOEvHI", "System.Void");
+            NativeMethodInfoPtr_BWcSZkJbFaCeOQaRhWxJmEerFaNC_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "BWcSZkJbFaCeOQaRhWxJmEerFaNC", "System.Void");
+            NativeMethodInfoPtr_PTsoQfCtOAHnBCIaYLQZHQstOjTEb_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "PTsoQfCtOAHnBCIaYLQZHQstOjTEb", "System.Boolean");
+            NativeMethodInfoPtr_igEoTcjjorCbOtIFGZzTieGwTdoI_Private_Il2CppStructArray_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "igEoTcjjorCbOtIFGZzTieGwTdoI", "Il2CppStructArray`1[Boolean]");
+            NativeMethodInfoPtr_afbJJlnDKZFthioMUWXNlQgIbuWu_Private_Void_Il2CppStructArray_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "afbJJlnDKZFthioMUWXNlQgIbuWu", "System.Void", "Il2CppStructArray`1[Boolean]");
         }
 
         // Property buckets

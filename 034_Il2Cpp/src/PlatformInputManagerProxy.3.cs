@@ -20,7 +20,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			// The field offset is looked up at run time and added to the object's address, so it
 			// follows the native layout instead of a fixed number. A zero pointer in the field
 			// yields null, and any other value yields a pooled managed wrapper.
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_xCWCOreulhlkYpnoEEnENjWmIpvFb);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Map);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			InputDeviceManager result;
 			if (intPtr2 == IntPtr.Zero)
@@ -39,7 +39,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			// A reference field must be stored through the GC write barrier; a plain pointer write
 			// could let the collector miss the new reference. Assigning null stores a zero
 			// pointer, but this object itself must be non-null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_xCWCOreulhlkYpnoEEnENjWmIpvFb), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Map), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -75,14 +75,14 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		{
 			// The value is read straight from the object's memory, so each read reflects the
 			// latest value written by native code.
-			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_YqYyocwfLXbFaxpiROWQZGtThBlV);
+			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Priority);
 			return Marshal.ReadInt32(value);
 		}
 		set
 		{
 			// Int32 fields hold no object reference, so they are written in place without a write
 			// barrier.
-			Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_YqYyocwfLXbFaxpiROWQZGtThBlV), value);
+			Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Priority), value);
 		}
 	}
 
@@ -90,7 +90,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_VWXDDHKiCSGzwoucGYwHCmEBGSTXA);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Settings);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			DeviceSettings result;
 			if (intPtr2 == IntPtr.Zero)
@@ -106,7 +106,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_VWXDDHKiCSGzwoucGYwHCmEBGSTXA), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Settings), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -114,14 +114,14 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_uIoJgihGQYcdBfNDTtaErQaOlTKOA);
+			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsEnabled);
 			// The native bool takes one byte, so any nonzero byte reads as true. The setter writes
 			// only 0 or 1.
 			return Marshal.ReadByte(value) != 0;
 		}
 		set
 		{
-			Marshal.WriteByte(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_uIoJgihGQYcdBfNDTtaErQaOlTKOA), (byte)(value ? 1 : 0));
+			Marshal.WriteByte(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsEnabled), (byte)(value ? 1 : 0));
 		}
 	}
 
@@ -129,7 +129,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_RLgWaYTpxYpscDYaNvpFnRfbwmIv);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Timer);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			TimerRealTime result;
 			if (intPtr2 == IntPtr.Zero)
@@ -145,7 +145,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_RLgWaYTpxYpscDYaNvpFnRfbwmIv), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Timer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -155,7 +155,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		{
 			// The getter returns the boxed object itself, not a copy of its flag. A null box means
 			// the field is unset.
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_PltCtvHTiBvYCgfuWMWqRCRHFAOgA);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsConnected);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			ValueBox<bool> result;
 			if (intPtr2 == IntPtr.Zero)
@@ -171,7 +171,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_PltCtvHTiBvYCgfuWMWqRCRHFAOgA), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsConnected), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -180,7 +180,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		get
 		{
 			// As with IsConnected, callers must check for null before reading the box.
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_JsbgKZzOPiQSixJMAqRYUtGirbyu);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsCalibrated);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			ValueBox<bool> result;
 			if (intPtr2 == IntPtr.Zero)
@@ -196,7 +196,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_JsbgKZzOPiQSixJMAqRYUtGirbyu), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsCalibrated), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -204,12 +204,12 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_XvazNTgILJbqsufnqINpiHDJJFopA);
+			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Sensitivity);
 			return Marshal.ReadInt32(value);
 		}
 		set
 		{
-			Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_XvazNTgILJbqsufnqINpiHDJJFopA), value);
+			Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Sensitivity), value);
 		}
 	}
 
@@ -217,12 +217,12 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_BwYlEoHkaZbDCKUZfiIOcTwWEUpfb);
+			IntPtr value = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_RetryCount);
 			return Marshal.ReadInt32(value);
 		}
 		set
 		{
-			Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_BwYlEoHkaZbDCKUZfiIOcTwWEUpfb), value);
+			Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_RetryCount), value);
 		}
 	}
 
@@ -230,7 +230,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_aXEjebxGLwyXmDCYNFJRDHYEvPAv);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Config);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			Il2CppRewired.Data.ConfigVars result;
 			if (intPtr2 == IntPtr.Zero)
@@ -246,7 +246,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_aXEjebxGLwyXmDCYNFJRDHYEvPAv), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_Config), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -254,7 +254,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IvIVeyNCdGsTxwwBstcLtQkSboJS);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_ActiveConfig);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			HidDeviceFactory result;
 			if (intPtr2 == IntPtr.Zero)
@@ -270,7 +270,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IvIVeyNCdGsTxwwBstcLtQkSboJS), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_ActiveConfig), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -330,7 +330,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_cPzcFCKmQHIlcFRtfAZjoAWJNMBPB);
+			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_CurrentProfile);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			InputProfile result;
 			if (intPtr2 == IntPtr.Zero)
@@ -346,7 +346,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_cPzcFCKmQHIlcFRtfAZjoAWJNMBPB), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_CurrentProfile), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -237,11 +237,11 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			// Reads the flag in place as one byte at the field offset. Nothing is cached on the
 			// managed side, so native code sees each change at once and this getter sees native
 			// changes.
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_mWxENYiEREDzNbTnHpHcKrOZAcCLB));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsInputEnabled));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_mWxENYiEREDzNbTnHpHcKrOZAcCLB)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsInputEnabled)) = value;
 		}
 	}
 
@@ -251,11 +251,11 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		{
 			// Same in-place byte read as the enabled flag. Setting it from managed code changes
 			// only the stored flag and runs none of the native detection logic.
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_DwEmDXbRoPJkbOyBvCSvxbRDmuLf));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsJoystickDetected));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_DwEmDXbRoPJkbOyBvCSvxbRDmuLf)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsJoystickDetected)) = value;
 		}
 	}
 
@@ -265,11 +265,11 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		{
 			// Reads the auto-detect flag directly from the native field. Writes take effect on the
 			// next native read of that field.
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_INjOOzuoZOdTGHhFshEekuGDiyCY));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsAutoDetectEnabled));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_INjOOzuoZOdTGHhFshEekuGDiyCY)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_IsAutoDetectEnabled)) = value;
 		}
 	}
 
@@ -282,7 +282,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		{
 			// The delegate is stored as a native object reference. It is read the same way as the
 			// layout pointer, and zero means no factory is set.
-			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_bDMigIRDcAKGTfXixCswIKbReWqn));
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_JoystickMapFactory));
 			Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> result;
 			if (value == (IntPtr)0)
 			{
@@ -301,7 +301,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assigning null passes a zero pointer through the write barrier and clears the
 			// factory. Callers that later invoke it then see null from the getter.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_bDMigIRDcAKGTfXixCswIKbReWqn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_JoystickMapFactory)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -314,7 +314,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		{
 			// Same pattern as the factory: the field holds a native delegate reference, or zero
 			// when no id source is set.
-			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_LFfbRgBFGLRgpTuoUJAxTByfLshF));
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_ControllerIdProvider));
 			Il2CppSystem.Func<int> result;
 			if (value == (IntPtr)0)
 			{
@@ -332,7 +332,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			// Goes through the write barrier so the collector keeps tracking the new delegate.
 			// Without it, the delegate could be collected while native code still invokes it for
 			// controller ids.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_LFfbRgBFGLRgpTuoUJAxTByfLshF)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.NativeFieldInfoPtr_ControllerIdProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

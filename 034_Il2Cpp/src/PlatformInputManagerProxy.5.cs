@@ -9,6 +9,85 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 {
 	public partial class ControllerProxy : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr RewiredIdFieldInfoPtr;
+		private static readonly System.IntPtr InputManagerIdFieldInfoPtr;
+		private static readonly System.IntPtr SourceFieldInfoPtr;
+		private static readonly System.IntPtr ParentFieldInfoPtr;
+		private static readonly System.IntPtr DeviceKindFieldInfoPtr;
+		private static readonly System.IntPtr PathFieldInfoPtr;
+		private static readonly System.IntPtr PriorityFieldInfoPtr;
+		private static readonly System.IntPtr InstanceIdFieldInfoPtr;
+		private static readonly System.IntPtr DeviceGuidFieldInfoPtr;
+		private static readonly System.IntPtr ClassGuidFieldInfoPtr;
+		private static readonly System.IntPtr FlagsFieldInfoPtr;
+		private static readonly System.IntPtr RevisionFieldInfoPtr;
+		private static readonly System.IntPtr CapacityFieldInfoPtr;
+		private static readonly System.IntPtr OffsetFieldInfoPtr;
+		private static readonly System.IntPtr IsEnabled2FieldInfoPtr;
+		private static readonly System.IntPtr IsActive2FieldInfoPtr;
+		private static readonly System.IntPtr IsVisibleFieldInfoPtr;
+		private static readonly System.IntPtr OrderFieldInfoPtr;
+		private static readonly System.IntPtr BoolFlagsFieldInfoPtr;
+		private static readonly System.IntPtr JoystickMapFieldInfoPtr;
+		private static readonly System.IntPtr ControllerBindingFieldInfoPtr;
+		private static readonly System.IntPtr IsConnected2FieldInfoPtr;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_IsConnected_Public_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_DeviceInfo_DeviceType_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerProxy_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerProxy_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAxes_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateButtons_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetRawAxisValue_Private_Single_RawInputAxis_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetRawButtonValue_Private_Single_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetHatValue_Private_Single_Int32_Int32_HatType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetAxisDirectionValue_Private_Single_Int32_AxisDirection_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryGetCustomButtonValue_Private_Boolean_CustomCalculationSourceData_Il2CppStructArray_1_Boolean_byref_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryGetCustomAxisValue_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ToControlDeviceType_Private_ControlDeviceType_DeviceType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMappedAxis_Private_Void_Axis_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMappedButton_Private_Void_Button_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetMappedAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetMappedRawValue_Private_Single_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetMappedButtonValue_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetDisplayName_Private_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CompareByPriority_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_vwaePEeLuzPMhhysOzYZtqIdbNkp_Public_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ouysRtkaCzizaIAlxzexAAIbfdbS_Public_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_HFXMXcLisBqGOiqwkbYEQTEpbsPCA_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UVpRxUWQWrApRzbKtCFxuEokgGdjA_Public_Void_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_XRyUumpdKIiRuBDVccOSPxgqChHw_Public_Int32_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_yWIorveQNFmnBzjNOSpYbqyLdFAh_Private_BridgedControllerHWInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_tWpWSLzFSUFplDtHxgDMAjWJwwIiB_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_wtjZUNUzfZgNVzvhLPrpFPjjlErr_Public_Static_Int32_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_bkYLGsdPGEOteuchIFWbQRygeXN_Public_Static_Int32_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_eznDQVcPkzJsdahPDPSwkrCDfueOD_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_yndOkScQWjcotmoRHBkFKGDrSRgr_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_eQRAyOZTMjLgdeHDyGHsczOPmfedA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AqhZEzvbchnUiyHCHGOHFbdVsyodb_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_lDDSVOZGuqpGnjeCFTxipyXmaNeC_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_dqJRbvajtZbusTsKxzWZAHQKfYAh_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_xTwcXbTVECsxBIANAGywMLeLhfLC_Private_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_QsYxktrAOQnFAeMgIDPUBxqJBCmk_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BpgaVXZwaKDbVBRCrGmxxcKmYhDW_Private_Void_BridgedController_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_kiujRvWeXwVADINpQNTxdHSypKSs_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BFCoUBDQuBWuVZqMsTMGuliBuwjQ_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_tveVowvcZiyziEDwXZrXxIlgTOx_Protected_Virtual_Void_0;
+
 		/// <summary>
 		/// Runs once, before first use of ControllerProxy, and caches native class, field and
 		/// method handles so later wrapper calls need no lookups by name or token.
@@ -134,6 +213,27 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 			// CompareTo above, which needs the object it is called on.
 			NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100663571);
 			NativeMethodInfoPtr_CompareByPriority_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100663572);
+			NativeMethodInfoPtr_vwaePEeLuzPMhhysOzYZtqIdbNkp_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "vwaePEeLuzPMhhysOzYZtqIdbNkp", "System.Boolean");
+			NativeMethodInfoPtr_ouysRtkaCzizaIAlxzexAAIbfdbS_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ouysRtkaCzizaIAlxzexAAIbfdbS", "System.Boolean");
+			NativeMethodInfoPtr_HFXMXcLisBqGOiqwkbYEQTEpbsPCA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "HFXMXcLisBqGOiqwkbYEQTEpbsPCA", "System.Void");
+			NativeMethodInfoPtr_UVpRxUWQWrApRzbKtCFxuEokgGdjA_Public_Void_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UVpRxUWQWrApRzbKtCFxuEokgGdjA", "System.Void", "YlqzBvZkVxRXSgZCOLBuUiBmFFIM");
+			NativeMethodInfoPtr_XRyUumpdKIiRuBDVccOSPxgqChHw_Public_Int32_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "XRyUumpdKIiRuBDVccOSPxgqChHw", "System.Int32", "YlqzBvZkVxRXSgZCOLBuUiBmFFIM");
+			NativeMethodInfoPtr_yWIorveQNFmnBzjNOSpYbqyLdFAh_Private_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "yWIorveQNFmnBzjNOSpYbqyLdFAh", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_tWpWSLzFSUFplDtHxgDMAjWJwwIiB_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "tWpWSLzFSUFplDtHxgDMAjWJwwIiB", "System.Void", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+			NativeMethodInfoPtr_wtjZUNUzfZgNVzvhLPrpFPjjlErr_Public_Static_Int32_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "wtjZUNUzfZgNVzvhLPrpFPjjlErr", "System.Int32", "YlqzBvZkVxRXSgZCOLBuUiBmFFIM", "YlqzBvZkVxRXSgZCOLBuUiBmFFIM");
+			NativeMethodInfoPtr_bkYLGsdPGEOteuchIFWbQRygeXN_Public_Static_Int32_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "bkYLGsdPGEOteuchIFWbQRygeXN", "System.Int32", "YlqzBvZkVxRXSgZCOLBuUiBmFFIM", "YlqzBvZkVxRXSgZCOLBuUiBmFFIM");
+			NativeMethodInfoPtr_eznDQVcPkzJsdahPDPSwkrCDfueOD_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "eznDQVcPkzJsdahPDPSwkrCDfueOD", "System.Void", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+			NativeMethodInfoPtr_yndOkScQWjcotmoRHBkFKGDrSRgr_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "yndOkScQWjcotmoRHBkFKGDrSRgr", "System.Single", "Axis", "Base", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+			NativeMethodInfoPtr_eQRAyOZTMjLgdeHDyGHsczOPmfedA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "eQRAyOZTMjLgdeHDyGHsczOPmfedA", "System.Single", "Button", "Base", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+			NativeMethodInfoPtr_AqhZEzvbchnUiyHCHGOHFbdVsyodb_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "AqhZEzvbchnUiyHCHGOHFbdVsyodb", "System.Single", "Axis", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+			NativeMethodInfoPtr_lDDSVOZGuqpGnjeCFTxipyXmaNeC_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "lDDSVOZGuqpGnjeCFTxipyXmaNeC", "System.Single", "Button", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+			NativeMethodInfoPtr_dqJRbvajtZbusTsKxzWZAHQKfYAh_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "dqJRbvajtZbusTsKxzWZAHQKfYAh", "System.Void");
+			NativeMethodInfoPtr_xTwcXbTVECsxBIANAGywMLeLhfLC_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "xTwcXbTVECsxBIANAGywMLeLhfLC", "System.String");
+			NativeMethodInfoPtr_QsYxktrAOQnFAeMgIDPUBxqJBCmk_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "QsYxktrAOQnFAeMgIDPUBxqJBCmk", "System.Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_BpgaVXZwaKDbVBRCrGmxxcKmYhDW_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "BpgaVXZwaKDbVBRCrGmxxcKmYhDW", "System.Void", "BridgedController");
+			NativeMethodInfoPtr_kiujRvWeXwVADINpQNTxdHSypKSs_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "kiujRvWeXwVADINpQNTxdHSypKSs", "Il2CppReferenceArray`1[UnknownControllerHat]");
+			NativeMethodInfoPtr_BFCoUBDQuBWuVZqMsTMGuliBuwjQ_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "BFCoUBDQuBWuVZqMsTMGuliBuwjQ", "System.Void");
+			NativeMethodInfoPtr_tveVowvcZiyziEDwXZrXxIlgTOx_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "tveVowvcZiyziEDwXZrXxIlgTOx", "System.Void");
 		}
 	}
 }

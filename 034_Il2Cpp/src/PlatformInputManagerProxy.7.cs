@@ -201,7 +201,7 @@ namespace Il2Cpp
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public override unsafe void ReleaseResources()
+            public virtual unsafe void ReleaseResources()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
@@ -226,14 +226,14 @@ namespace Il2Cpp
                     // The field offset is looked up on every access and added to the object's base
                     // address; the read is straight from native memory with no call into the
                     // runtime.
-                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_CIdVIJgfTRXfTUaWOlZQdAeGJCmN));
+                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.RewiredIdFieldInfoPtr));
                     return *(int*)pointer;
                 }
                 set
                 {
                     // Writes the int in place on the native object, so the native code sees the
                     // new value on its next read with no further step.
-                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_CIdVIJgfTRXfTUaWOlZQdAeGJCmN));
+                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.RewiredIdFieldInfoPtr));
                     *(int*)pointer = value;
                 }
             }
@@ -243,12 +243,12 @@ namespace Il2Cpp
                 get
                 {
                     // Same direct field access as ControllerId, against a different field.
-                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_wJApJdVamolSnIDPmDihhGobOsYl));
+                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.InputManagerIdFieldInfoPtr));
                     return *(int*)pointer;
                 }
                 set
                 {
-                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_wJApJdVamolSnIDPmDihhGobOsYl));
+                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.InputManagerIdFieldInfoPtr));
                     *(int*)pointer = value;
                 }
             }
@@ -257,7 +257,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_rcuyASDyaTwSDfmktUCNYIgjCZUaA));
+                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.SourceFieldInfoPtr));
                     // Returns a copy of the struct; changing the copy does not change the field,
                     // so assign through the setter to update it.
                     return *(Il2CppSystem.Guid*)pointer;
@@ -265,7 +265,7 @@ namespace Il2Cpp
                 set
                 {
                     // Overwrites the whole struct in place; there is no per-member update.
-                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_rcuyASDyaTwSDfmktUCNYIgjCZUaA));
+                    IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControllerProxy.SourceFieldInfoPtr));
                     *(Il2CppSystem.Guid*)pointer = value;
                 }
             }

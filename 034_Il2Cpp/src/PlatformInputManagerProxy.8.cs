@@ -49,7 +49,7 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             {
                 // The field holds an object reference; a zero pointer maps to null rather than
                 // being wrapped, so callers must handle a missing parent.
-                nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_nzTdsQfHNPwqClyQJkPHJfysmuTc));
+                nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.ParentFieldInfoPtr));
                 nint valuePtr = *(nint*)ptr;
                 global::Il2Cpp.RewiredInputProxy result;
                 if (valuePtr == global::System.IntPtr.Zero)
@@ -72,7 +72,7 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
                 // The write goes through the runtime's write barrier because the field stores a
                 // managed reference; a raw pointer store here could let the garbage collector miss
                 // the new value. Null is written as a zero pointer.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_nzTdsQfHNPwqClyQJkPHJfysmuTc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.ParentFieldInfoPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -83,7 +83,7 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Value-type fields are read straight from object memory with no conversion or
                 // write barrier, because they hold no reference the collector tracks.
-                return *(global::Il2CppRewired.Platforms.Windows.RawInput.DeviceType*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_JFABfyJzvFeNKttBEbBVEoiYAuNZ));
+                return *(global::Il2CppRewired.Platforms.Windows.RawInput.DeviceType*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.DeviceKindFieldInfoPtr));
             }
 
             set
@@ -91,7 +91,7 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
                 // Writing an enum field is a plain store; any value of the underlying integer type
                 // is accepted, whether or not it names a defined member.
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(global::Il2CppRewired.Platforms.Windows.RawInput.DeviceType*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_JFABfyJzvFeNKttBEbBVEoiYAuNZ)) = value;
+                *(global::Il2CppRewired.Platforms.Windows.RawInput.DeviceType*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.DeviceKindFieldInfoPtr)) = value;
             }
         }
 
@@ -114,14 +114,14 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
         {
             get
             {
-                nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_RbShfEhwCDRxlQlnNIgzAabGofUo));
+                nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.PathFieldInfoPtr));
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_RbShfEhwCDRxlQlnNIgzAabGofUo)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.PathFieldInfoPtr)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -147,13 +147,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Integer fields are read and written as raw 32-bit values with no range checks;
                 // negative and out-of-range numbers pass through unchanged.
-                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_sdRvWgdxGsWZMSXXvhueboThNJNn));
+                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.PriorityFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_sdRvWgdxGsWZMSXXvhueboThNJNn)) = value;
+                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.PriorityFieldInfoPtr)) = value;
             }
         }
 
@@ -179,13 +179,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A Guid is a 16-byte struct stored inline in the object, so it is copied in and
                 // out whole, and changing the returned copy leaves the stored field as it was.
-                return *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_QZpBuNCZbrXOBPeZIsKLkqnEiYCM));
+                return *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.InstanceIdFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_QZpBuNCZbrXOBPeZIsKLkqnEiYCM)) = value;
+                *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.InstanceIdFieldInfoPtr)) = value;
             }
         }
 
@@ -194,13 +194,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_aGYEhbcpcAvttFkyNSFMAWobsbmTA));
+                return *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.DeviceGuidFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_aGYEhbcpcAvttFkyNSFMAWobsbmTA)) = value;
+                *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.DeviceGuidFieldInfoPtr)) = value;
             }
         }
 
@@ -209,13 +209,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_cKMfLUfONERXypnGOOCUbyKpeIdTA));
+                return *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.ClassGuidFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_cKMfLUfONERXypnGOOCUbyKpeIdTA)) = value;
+                *(global::Il2CppSystem.Guid*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.ClassGuidFieldInfoPtr)) = value;
             }
         }
 
@@ -224,13 +224,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_WERnrjuiRULxkuvoZtagkCGPYmyI));
+                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.FlagsFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_WERnrjuiRULxkuvoZtagkCGPYmyI)) = value;
+                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.FlagsFieldInfoPtr)) = value;
             }
         }
 
@@ -254,13 +254,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_bOjutFXzYOCnmKEhhaetGQOxbwiZ));
+                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.RevisionFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_bOjutFXzYOCnmKEhhaetGQOxbwiZ)) = value;
+                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.RevisionFieldInfoPtr)) = value;
             }
         }
 
@@ -269,13 +269,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_IfQidsDjnCqPQAXhaXLmDYreQIfrd));
+                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.CapacityFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_IfQidsDjnCqPQAXhaXLmDYreQIfrd)) = value;
+                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.CapacityFieldInfoPtr)) = value;
             }
         }
 
@@ -284,13 +284,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_haYkWADMIUsnuaWoAcnigKCbcsTj));
+                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.OffsetFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_haYkWADMIUsnuaWoAcnigKCbcsTj)) = value;
+                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.OffsetFieldInfoPtr)) = value;
             }
         }
 
@@ -316,13 +316,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field is read as a one-byte C# bool; a value stored in the runtime is taken
                 // as true when any bit is set.
-                return *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_tfIULvCtiOhsPgetTzSSyUpYrHwk));
+                return *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.IsEnabled2FieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_tfIULvCtiOhsPgetTzSSyUpYrHwk)) = value;
+                *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.IsEnabled2FieldInfoPtr)) = value;
             }
         }
 
@@ -331,13 +331,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_xErTcVOYeKhcFudMIFTpJhEtUuErA));
+                return *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.IsActive2FieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_xErTcVOYeKhcFudMIFTpJhEtUuErA)) = value;
+                *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.IsActive2FieldInfoPtr)) = value;
             }
         }
 
@@ -346,13 +346,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_MMReLrBzXbjyNdFTkSMJJHhyWTYjA));
+                return *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.IsVisibleFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_MMReLrBzXbjyNdFTkSMJJHhyWTYjA)) = value;
+                *(bool*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.IsVisibleFieldInfoPtr)) = value;
             }
         }
 
@@ -361,13 +361,13 @@ public unsafe partial class PlatformInputManagerProxy : global::Il2CppRewired.Pl
             get
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_eJSwKIfgnTanckexcqhXbtGiGhmmb));
+                return *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.OrderFieldInfoPtr));
             }
 
             set
             {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.NativeFieldInfoPtr_eJSwKIfgnTanckexcqhXbtGiGhmmb)) = value;
+                *(int*)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerProxy.OrderFieldInfoPtr)) = value;
             }
         }
 

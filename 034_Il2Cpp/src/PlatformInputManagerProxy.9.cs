@@ -10,10 +10,10 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 				get { 
 				// Plain value fields are read and written in place at Pointer plus an offset
 				// looked up on every access; they need no write barrier.
-				return *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ryBDjOUpiUJjPSoiWxxXcPmFAtwA));
+				return *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeOwnerFieldInfoPtr));
 				}
 				set { 
-				*(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ryBDjOUpiUJjPSoiWxxXcPmFAtwA)) = value;
+				*(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeOwnerFieldInfoPtr)) = value;
 				}
 			}
 			public unsafe PlatformInputManagerProxy.DeviceSettings Parent {
@@ -65,10 +65,10 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 			}
 			public unsafe PlatformInputManagerProxy.DeviceSettings.MatchMode FallbackMode {
 				get { 
-				return *(PlatformInputManagerProxy.DeviceSettings.MatchMode*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AfgaxbzPhrALjNsdswvRvwXxKDHf));
+				return *(PlatformInputManagerProxy.DeviceSettings.MatchMode*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeIndexFieldInfoPtr));
 				}
 				set { 
-				*(PlatformInputManagerProxy.DeviceSettings.MatchMode*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AfgaxbzPhrALjNsdswvRvwXxKDHf)) = value;
+				*(PlatformInputManagerProxy.DeviceSettings.MatchMode*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeIndexFieldInfoPtr)) = value;
 				}
 			}
 			public unsafe int AxisCount {
@@ -81,10 +81,10 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 			}
 			public unsafe int ButtonCount {
 				get { 
-				return *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vLSQGdhfUSuUaHkwHRrnMcdNDOCgA));
+				return *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceFieldInfoPtr));
 				}
 				set { 
-				*(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vLSQGdhfUSuUaHkwHRrnMcdNDOCgA)) = value;
+				*(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceFieldInfoPtr)) = value;
 				}
 			}
 		}

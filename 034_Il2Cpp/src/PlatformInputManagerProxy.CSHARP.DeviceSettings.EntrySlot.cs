@@ -24,6 +24,20 @@ public partial class PlatformInputManagerProxy
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
 
+            private static readonly System.IntPtr NativeMethodInfoPtr_XwBwQSLEtSvzjzRHBGySElgrAiyQ_Public_Virtual_String_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_nquOcgYNFeFcZENGQiQUZoWhnrcBA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_zlLSzUWjpmJoPubSQVkTlZMoogSp;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ILRBGHYucIomNBijBFtxbOiaLfIi;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ZrXYuEaKvtgwxBXjkmNRFiZaifRo;
+            private static readonly System.IntPtr SlotFieldPtr05;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ICYWiqZaCitLifMgprHIgooruXib;
+            private static readonly System.IntPtr NativeFieldInfoPtr_LVBCUZRIKhRQhMcoAUUrnAsfnUTr;
+            private static readonly System.IntPtr NativeFieldInfoPtr_lwxAHtwzWNpIRGDADOgYmCyBinDN;
+            private static readonly System.IntPtr NativeFieldInfoPtr_KFAInarghWAsmkRKsPiWMnLXEXWY;
+            private static readonly System.IntPtr NativeFieldInfoPtr_kEIuMDZYRjfRANETrusCkPxdeLiZ;
+            private static readonly System.IntPtr IsMatchMethodPtr;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// Runs once before any member is used. The nested class pointer must be resolved from
             /// the DeviceSettings pointer before fields or methods can be looked up on it, and

@@ -135,6 +135,20 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 
     public static readonly System.IntPtr RemoveDevice;
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_nprHBRwdGIBcITxfkEFAVKtSTfjM_Public_Virtual_Final_New_get_xKKbjmIOHiqxZGRJDfbeyLuvTjMwB_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_aedBPRTOIlJVzlkuNbWUEzVOJLkMA_Public_Virtual_Final_New_set_Void_xKKbjmIOHiqxZGRJDfbeyLuvTjMwB_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ezFcBGccicGGbqQqyqzmctKtpqEr_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BkDdAHEqOXYCOJPpbNHimTxSMLnab_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_JePIPGLGiSWYTsOFthcLKBQRjyZV_Private_Void_IList_1_zOVftvsFbTAvLzuhvSRGfBOXFlHHA_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_xAFzupPIKifBZHGLcxhHtesiDOamA_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_yTHsRccokqmHeajOuLsbIwquVBaK_Private_IList_1_zOVftvsFbTAvLzuhvSRGfBOXFlHHA_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_xLMgMmHHTctLrnhnVZRrCjFaQtUXA_Private_Int32_List_1_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FDVjqgofmTVpXxGjRnYPXpuPakdV_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_qjHdZhVSebyhsSKZGBUKQhZXEOCBA_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_JoRhjgxoQWTNdgbWIWEyGpbLEnMDA_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_fNxEongCdvQnacKGPqwrBpqsDEOdA_Private_Boolean_IList_1_zOVftvsFbTAvLzuhvSRGfBOXFlHHA_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_XEpuOMiMXSadodgtdfSbxKXCnyrZA_Private_Boolean_0;
+
     /// <summary>
     /// Runs once, before the first use of any static member of this type. Only it assigns every
     /// handle above, so reading a handle triggers the full lookup.
@@ -239,5 +253,18 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
         // The last method token, 100663520. It is stored under a plain name but is fetched the
         // same way as the others.
         RemoveDevice = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, 100663520);
+        NativeMethodInfoPtr_nprHBRwdGIBcITxfkEFAVKtSTfjM_Public_Virtual_Final_New_get_xKKbjmIOHiqxZGRJDfbeyLuvTjMwB_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "nprHBRwdGIBcITxfkEFAVKtSTfjM", "xKKbjmIOHiqxZGRJDfbeyLuvTjMwB");
+        NativeMethodInfoPtr_aedBPRTOIlJVzlkuNbWUEzVOJLkMA_Public_Virtual_Final_New_set_Void_xKKbjmIOHiqxZGRJDfbeyLuvTjMwB_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "aedBPRTOIlJVzlkuNbWUEzVOJLkMA", "System.Void", "xKKbjmIOHiqxZGRJDfbeyLuvTjMwB");
+        NativeMethodInfoPtr_ezFcBGccicGGbqQqyqzmctKtpqEr_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "ezFcBGccicGGbqQqyqzmctKtpqEr", "System.Void");
+        NativeMethodInfoPtr_BkDdAHEqOXYCOJPpbNHimTxSMLnab_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "BkDdAHEqOXYCOJPpbNHimTxSMLnab", "System.Void");
+        NativeMethodInfoPtr_JePIPGLGiSWYTsOFthcLKBQRjyZV_Private_Void_IList_1_zOVftvsFbTAvLzuhvSRGfBOXFlHHA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "JePIPGLGiSWYTsOFthcLKBQRjyZV", "System.Void", "IList`1[zOVftvsFbTAvLzuhvSRGfBOXFlHHA]");
+        NativeMethodInfoPtr_xAFzupPIKifBZHGLcxhHtesiDOamA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "xAFzupPIKifBZHGLcxhHtesiDOamA", "System.Void");
+        NativeMethodInfoPtr_yTHsRccokqmHeajOuLsbIwquVBaK_Private_IList_1_zOVftvsFbTAvLzuhvSRGfBOXFlHHA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "yTHsRccokqmHeajOuLsbIwquVBaK", "IList`1[zOVftvsFbTAvLzuhvSRGfBOXFlHHA]");
+        NativeMethodInfoPtr_xLMgMmHHTctLrnhnVZRrCjFaQtUXA_Private_Int32_List_1_YlqzBvZkVxRXSgZCOLBuUiBmFFIM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "xLMgMmHHTctLrnhnVZRrCjFaQtUXA", "System.Int32", "List`1[YlqzBvZkVxRXSgZCOLBuUiBmFFIM]");
+        NativeMethodInfoPtr_FDVjqgofmTVpXxGjRnYPXpuPakdV_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "FDVjqgofmTVpXxGjRnYPXpuPakdV", "System.Void");
+        NativeMethodInfoPtr_qjHdZhVSebyhsSKZGBUKQhZXEOCBA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "qjHdZhVSebyhsSKZGBUKQhZXEOCBA", "System.Void");
+        NativeMethodInfoPtr_JoRhjgxoQWTNdgbWIWEyGpbLEnMDA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "JoRhjgxoQWTNdgbWIWEyGpbLEnMDA", "System.Void");
+        NativeMethodInfoPtr_fNxEongCdvQnacKGPqwrBpqsDEOdA_Private_Boolean_IList_1_zOVftvsFbTAvLzuhvSRGfBOXFlHHA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "fNxEongCdvQnacKGPqwrBpqsDEOdA", "System.Boolean", "IList`1[zOVftvsFbTAvLzuhvSRGfBOXFlHHA]");
+        NativeMethodInfoPtr_XEpuOMiMXSadodgtdfSbxKXCnyrZA_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "XEpuOMiMXSadodgtdfSbxKXCnyrZA", "System.Boolean");
     }
 }

@@ -24,12 +24,12 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 				{
 					// The offset is looked up on every access rather than cached, so each getter
 					// and setter pays for one runtime call.
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_samjFOXdeDhuyGEyDBtIlhhnnmLl));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr20));
 					return *(float*)num;
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_samjFOXdeDhuyGEyDBtIlhhnnmLl)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr20)) = value;
 				}
 			}
 
@@ -63,7 +63,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				get
 				{
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_HrRmvXcbfMMbgboYgefJjzdgIAgC));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr23));
 					nint val = *(nint*)num;
 					Il2CppStructArray<float> result;
 					// A zero pointer means the native field holds no array, so the getter returns
@@ -86,7 +86,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 					// A plain store is not enough for a reference field. The write barrier tells
 					// the IL2CPP garbage collector about the new reference so it does not free the
 					// array while this object still points to it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_HrRmvXcbfMMbgboYgefJjzdgIAgC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr23)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -94,12 +94,12 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				get
 				{
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_PaWBBuhAWYGxFNzItrKVuBbUkCbhb));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr24));
 					return *(float*)num;
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_PaWBBuhAWYGxFNzItrKVuBbUkCbhb)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr24)) = value;
 				}
 			}
 
@@ -107,12 +107,12 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				get
 				{
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_RUvoEapOtoagOkHFlBkfpLBBiJzS));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr25));
 					return *(float*)num;
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_RUvoEapOtoagOkHFlBkfpLBBiJzS)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr25)) = value;
 				}
 			}
 
@@ -120,12 +120,12 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				get
 				{
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_oYZzJcNVZcxhYwOLKCQkuscbTire));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr26));
 					return *(float*)num;
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_oYZzJcNVZcxhYwOLKCQkuscbTire)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr26)) = value;
 				}
 			}
 
@@ -133,12 +133,12 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				get
 				{
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_CZpFtEgWjchGtUgwWuDDPsuOXqNwA));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr27));
 					return *(float*)num;
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_CZpFtEgWjchGtUgwWuDDPsuOXqNwA)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr27)) = value;
 				}
 			}
 
@@ -146,12 +146,12 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				get
 				{
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_CCmJYBCUXzLRfnoJMRYiECLZAdQI));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr28));
 					return *(float*)num;
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_CCmJYBCUXzLRfnoJMRYiECLZAdQI)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr28)) = value;
 				}
 			}
 
@@ -172,7 +172,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				get
 				{
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_vbwwNpbOOvicnTFqKZmcKcxQiTGU));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr30));
 					nint val = *(nint*)num;
 					Il2CppStructArray<float> result;
 					// Same null rule as Offsets: a zero field pointer gives null, not an empty
@@ -192,7 +192,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 					// The owner pointer is read once so the barrier gets both the object and the
 					// slot address inside it.
 					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldInfoPtr_vbwwNpbOOvicnTFqKZmcKcxQiTGU)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CalibrationValues.NativeFieldPtr30)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}
@@ -230,6 +230,9 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 
 		private static readonly nint NativeMethodInfoPtr_Map_Private_Int32_Int32_0;
 
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_LuEePYLuYBFjPkHkwqNGPmKLNwrLA_YYJpESzECVBzlTQDCRWMYdxQsJmw_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ElhcpaBGGahOUafdiWTMqrOdKJspA_Public_Void_LuEePYLuYBFjPkHkwqNGPmKLNwrLA_0;
+
 		/// <summary>
 		/// Runs once before the first use of AxisBinding and fills every native handle this wrapper
 		/// depends on.
@@ -257,6 +260,8 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			AxisBinding.NativeMethodInfoPtr_Update_Public_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisBinding>.NativeClassPtr, 100663446);
 			AxisBinding.NativeMethodInfoPtr_CopyFrom_Public_Void_AxisBinding_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisBinding>.NativeClassPtr, 100663447);
 			AxisBinding.NativeMethodInfoPtr_Map_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisBinding>.NativeClassPtr, 100663448);
+			NativeMethodInfoPtr__ctor_Private_Void_LuEePYLuYBFjPkHkwqNGPmKLNwrLA_YYJpESzECVBzlTQDCRWMYdxQsJmw_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisBinding>.NativeClassPtr, false, ".ctor", "System.Void", "LuEePYLuYBFjPkHkwqNGPmKLNwrLA", "YYJpESzECVBzlTQDCRWMYdxQsJmw");
+			NativeMethodInfoPtr_ElhcpaBGGahOUafdiWTMqrOdKJspA_Public_Void_LuEePYLuYBFjPkHkwqNGPmKLNwrLA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisBinding>.NativeClassPtr, false, "ElhcpaBGGahOUafdiWTMqrOdKJspA", "System.Void", "LuEePYLuYBFjPkHkwqNGPmKLNwrLA");
 		}
 
 		[CallerCount(0)]

@@ -17,7 +17,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			{
 				// Field offsets come from the runtime's field info, not a compile-time layout, so
 				// the read follows whatever layout the loaded native class has.
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeoYHOcyiEOcNlzGfMmSbveqzwWh);
+				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Control);
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				// A zero native pointer maps to null; otherwise the pool returns the managed
 				// wrapper for that native object.
@@ -29,7 +29,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 				// Reference fields are stored through the GC write barrier so the native collector
 				// sees the new reference; a raw pointer store would bypass it. A null value stores
 				// a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeoYHOcyiEOcNlzGfMmSbveqzwWh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Control)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -37,14 +37,14 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BdAupgemjQXUBKSNvdcYZbCkCqZV);
+				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kind);
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ControllerState>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BdAupgemjQXUBKSNvdcYZbCkCqZV)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kind)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -78,11 +78,11 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 		{
 			get
 			{
-				return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoIUuTqIeUYCuffAmfCSBoTdiCBM));
+				return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoIUuTqIeUYCuffAmfCSBoTdiCBM)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 			}
 		}
 
@@ -90,11 +90,11 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 		{
 			get
 			{
-				return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nFjirLZGxtrsZSQWBUxgsBhjaNfV));
+				return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
 			}
 			set
 			{
-				*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nFjirLZGxtrsZSQWBUxgsBhjaNfV)) = value;
+				*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
 			}
 		}
 
@@ -234,6 +234,10 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			}
 		}
 
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_YYJpESzECVBzlTQDCRWMYdxQsJmw_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_vTmFgbkpfsCKHZxLqoxdnfODDSTb_Public_Void_cklzZNoOhVlfNfEzaYtLHyCrGbqs_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_jNUJgmIWXcCMNpbgjIJMFnabegIhA_Private_Boolean_0;
+
 		/// <summary>
 		/// Resolves the nested native class by name, then initialises it before any field or method
 		/// lookup, so its static state is ready when lookups run.
@@ -260,6 +264,9 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 			updateWithDoublePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100663454);
 			copyFromStatePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100663455);
 			checkStatePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100663456);
+			NativeMethodInfoPtr__ctor_Public_Void_YYJpESzECVBzlTQDCRWMYdxQsJmw_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, ".ctor", "System.Void", "YYJpESzECVBzlTQDCRWMYdxQsJmw");
+			NativeMethodInfoPtr_vTmFgbkpfsCKHZxLqoxdnfODDSTb_Public_Void_cklzZNoOhVlfNfEzaYtLHyCrGbqs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "vTmFgbkpfsCKHZxLqoxdnfODDSTb", "System.Void", "cklzZNoOhVlfNfEzaYtLHyCrGbqs");
+			NativeMethodInfoPtr_jNUJgmIWXcCMNpbgjIJMFnabegIhA_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "jNUJgmIWXcCMNpbgjIJMFnabegIhA", "System.Boolean");
 		}
 	}
 }

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using UnityEngine.Events;
 
 namespace Il2Cpp;
 
@@ -165,6 +164,16 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
                     *(int*)(nint)val = value;
                 }
             }
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_IRHeTByGGqqhHgqUyhtkEEwAxMOK_Public_Virtual_String_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_MgWDBqxcpiJGrlGaGqodLbilbdbfA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_MEYdnBdYczEaGDJljdtTuxzhBBJic;
+            private static readonly System.IntPtr NativeFieldInfoPtr_YXwOCRKgYTZAehYgkuLmhplALUVb;
+            private static readonly System.IntPtr NativeFieldInfoPtr_TwFDDOcvkIlULXypJwcymdRfuUHEA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_GxPjyPeKujZoqptSgFEJBmENKCuh;
+            private static readonly System.IntPtr NativeFieldInfoPtr_rzbaoEppkjLlEvdxZTCCgeRFuBYg;
+            private static readonly System.IntPtr NativeFieldInfoPtr_KWsDZJHeThxIJEkjWywvNTwHdClv;
+            private static readonly System.IntPtr NativeMethodInfoPtr_FgXKywMDiKCCVcIWNFnopXwsgHNc_Public_Boolean_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_URDmmhVnYuFiqjknGrmGiHQjqbHXA_0;
 
             static JoystickRecord()
             {

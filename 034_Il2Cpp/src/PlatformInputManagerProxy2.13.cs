@@ -57,6 +57,20 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 				}
 			}
 
+			private static readonly System.IntPtr nativeRecordCountPtr;
+			private static readonly System.IntPtr nativeRecordValuePtr;
+			private static readonly System.IntPtr nativeElementIndexPtr;
+			private static readonly System.IntPtr nativeExactnessPtr;
+			private static readonly System.IntPtr nativePrecisionPtr;
+			private static readonly System.IntPtr nativeOffsetPtr;
+			private static readonly System.IntPtr nativeCtorPtr;
+			private static readonly System.IntPtr nativeDisposePtr;
+			private static readonly System.IntPtr nativeMoveNextPtr;
+			private static readonly System.IntPtr nativeCurrentRecordPtr;
+			private static readonly System.IntPtr nativeResetPtr;
+			private static readonly System.IntPtr nativeGetRecordEnumeratorPtr;
+			private static readonly System.IntPtr nativeGetEnumeratorPtr;
+
 			static ControllerBinding()
 			{
 				// The nested class is looked up by its native name under ControllerMap. That means

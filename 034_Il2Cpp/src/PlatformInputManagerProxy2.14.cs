@@ -20,12 +20,12 @@ namespace Il2Cpp
                         // Value-type fields are read and written straight at base.Pointer plus the
                         // field offset with no barrier, since they hold no references. The offset
                         // is looked up on every access.
-                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlcsjpfvAEyGGcLOyxCbmUOCGmF));
+                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativeElementIndexPtr));
                         return *(int*)(void*)fieldPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlcsjpfvAEyGGcLOyxCbmUOCGmF)) = value;
+                        *(int*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativeElementIndexPtr)) = value;
                     }
                 }
                 public unsafe PlatformInputManagerProxy2.ControllerMap Map
@@ -108,26 +108,26 @@ namespace Il2Cpp
                 {
                     get
                     {
-                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KvvahhGDtmEANNgGBEBNZauIiKZsA));
+                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativeExactnessPtr));
                         // Reinterprets the field's raw storage as MatchMode, so any stored integer
                         // comes back as-is even when it is neither Exact nor Approximate.
                         return *(PlatformInputManagerProxy2.ControllerMap.MatchMode*)(void*)fieldPtr;
                     }
                     set
                     {
-                        *(PlatformInputManagerProxy2.ControllerMap.MatchMode*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KvvahhGDtmEANNgGBEBNZauIiKZsA)) = value;
+                        *(PlatformInputManagerProxy2.ControllerMap.MatchMode*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativeExactnessPtr)) = value;
                     }
                 }
                 public unsafe PlatformInputManagerProxy2.ControllerMap.MatchMode Precision
                 {
                     get
                     {
-                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HROtiAceNrsWLjGAXLvRnWdgVWXN));
+                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativePrecisionPtr));
                         return *(PlatformInputManagerProxy2.ControllerMap.MatchMode*)(void*)fieldPtr;
                     }
                     set
                     {
-                        *(PlatformInputManagerProxy2.ControllerMap.MatchMode*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HROtiAceNrsWLjGAXLvRnWdgVWXN)) = value;
+                        *(PlatformInputManagerProxy2.ControllerMap.MatchMode*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativePrecisionPtr)) = value;
                     }
                 }
                 /// <summary>
@@ -137,12 +137,12 @@ namespace Il2Cpp
                 {
                     get
                     {
-                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JUzZwYCawMIpfsZWjfefgLslwQQx));
+                        IntPtr fieldPtr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativeOffsetPtr));
                         return *(int*)(void*)fieldPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JUzZwYCawMIpfsZWjfefgLslwQQx)) = value;
+                        *(int*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(nativeOffsetPtr)) = value;
                     }
                 }
                 /// <summary>

@@ -29,7 +29,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
         Supplemental = 28
     }
 
-    public class ChannelRouter : Il2CppSystem.Object
+    public partial class ChannelRouter : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_State;
 

@@ -10,8 +10,145 @@ namespace Il2Cpp
 {
     public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputManager
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_frqLMYqKStdCdbmIfoHjMmsukrHZ;
+        private static readonly System.IntPtr NativeFieldInfoPtr_hhINLENVIkwlBYoAqcBIykXWbQfw;
+        private static readonly System.IntPtr FieldHandle14;
+        private static readonly System.IntPtr NativeFieldInfoPtr_WinOfJpfUYiZqWkutlJfXdZAZHEt;
+        private static readonly System.IntPtr NativeFieldInfoPtr_mIJCKHadPPbbpPiYIKwJFrShUHSe;
+        private static readonly System.IntPtr NativeFieldInfoPtr_gTOVpaKLWvpeXQlxzgFLWmOPoBcR;
+        private static readonly System.IntPtr NativeFieldInfoPtr_IoRdEmBmOUwWuhWpwHZntFGJNjECb;
+        private static readonly System.IntPtr NativeFieldInfoPtr_pHatMaldmmxnmyHIGDmPrMrvFepS;
+        private static readonly System.IntPtr NativeFieldInfoPtr_NativeHandle;
+        private static readonly System.IntPtr NativeFieldInfoPtr_UpdateLoop;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ActiveSettings;
+        private static readonly System.IntPtr NativeFieldInfoPtr_OnControllerUpdated;
+        private static readonly System.IntPtr NativeFieldInfoPtr_InputPlatform;
+        private static readonly System.IntPtr NativeFieldInfoPtr_FrameTimer;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shutdown_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_BindingSource_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ApplyRecords_Private_Void_List_1_BindingPair_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MergeEntries_Private_Void_List_1_BindingSource_List_1_BindingSource_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResetInputs_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRecords_Private_List_1_BindingPair_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AcceptSources_Private_Boolean_IList_1_InputDeviceInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsEnabled_Private_Boolean_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_CurrentState;
+        private static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
+        private static readonly System.IntPtr NativeFieldInfoPtr_EntryCount;
+        private static readonly System.IntPtr FieldHandle03;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ButtonMapping;
+
+        static PlatformInputManagerProxy2()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "PlatformInputManagerProxy2");
+            NativeFieldInfoPtr_frqLMYqKStdCdbmIfoHjMmsukrHZ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "frqLMYqKStdCdbmIfoHjMmsukrHZ");
+            NativeFieldInfoPtr_hhINLENVIkwlBYoAqcBIykXWbQfw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "hhINLENVIkwlBYoAqcBIykXWbQfw");
+            FieldHandle14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "fieldHandle14");
+            NativeFieldInfoPtr_WinOfJpfUYiZqWkutlJfXdZAZHEt = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "WinOfJpfUYiZqWkutlJfXdZAZHEt");
+            NativeFieldInfoPtr_mIJCKHadPPbbpPiYIKwJFrShUHSe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "mIJCKHadPPbbpPiYIKwJFrShUHSe");
+            NativeFieldInfoPtr_gTOVpaKLWvpeXQlxzgFLWmOPoBcR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "gTOVpaKLWvpeXQlxzgFLWmOPoBcR");
+            NativeFieldInfoPtr_IoRdEmBmOUwWuhWpwHZntFGJNjECb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "IoRdEmBmOUwWuhWpwHZntFGJNjECb");
+            NativeFieldInfoPtr_pHatMaldmmxnmyHIGDmPrMrvFepS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "pHatMaldmmxnmyHIGDmPrMrvFepS");
+            NativeFieldInfoPtr_NativeHandle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "NativeHandle");
+            NativeFieldInfoPtr_UpdateLoop = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "UpdateLoop");
+            NativeFieldInfoPtr_ActiveSettings = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "ActiveSettings");
+            NativeFieldInfoPtr_OnControllerUpdated = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "OnControllerUpdated");
+            NativeFieldInfoPtr_InputPlatform = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "InputPlatform");
+            NativeFieldInfoPtr_FrameTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "FrameTimer");
+            NativeMethodInfoPtr_Shutdown_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "Shutdown", "System.Void");
+            NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_BindingSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "CountEntries", "System.Int32", "List`1[BindingSource]");
+            NativeMethodInfoPtr_ApplyRecords_Private_Void_List_1_BindingPair_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "ApplyRecords", "System.Void", "List`1[BindingPair]");
+            NativeMethodInfoPtr_MergeEntries_Private_Void_List_1_BindingSource_List_1_BindingSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "MergeEntries", "System.Void", "List`1[BindingSource]", "List`1[BindingSource]");
+            NativeMethodInfoPtr_ResetInputs_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "ResetInputs", "System.Void");
+            NativeMethodInfoPtr_GetRecords_Private_List_1_BindingPair_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "GetRecords", "List`1[BindingPair]");
+            NativeMethodInfoPtr_AcceptSources_Private_Boolean_IList_1_InputDeviceInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "AcceptSources", "System.Boolean", "IList`1[InputDeviceInfo]");
+            NativeMethodInfoPtr_IsEnabled_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, false, "IsEnabled", "System.Boolean");
+            NativeFieldInfoPtr_CurrentState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "CurrentState");
+            NativeFieldInfoPtr_IsActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "IsActive");
+            NativeFieldInfoPtr_EntryCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "EntryCount");
+            FieldHandle03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "fieldHandle03");
+            NativeFieldInfoPtr_ButtonMapping = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy2>.NativeClassPtr, "ButtonMapping");
+        }
+
         public partial class BindingSource : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr field1Ptr;
+            private static readonly System.IntPtr field2Ptr;
+            private static readonly System.IntPtr field3Ptr;
+            private static readonly System.IntPtr field4Ptr;
+            private static readonly System.IntPtr field5Ptr;
+            private static readonly System.IntPtr field6Ptr;
+            private static readonly System.IntPtr descriptionFieldPtr;
+            private static readonly System.IntPtr identifierFieldPtr;
+            private static readonly System.IntPtr indexFieldPtr;
+            private static readonly System.IntPtr deviceGuidFieldPtr;
+            private static readonly System.IntPtr productGuidFieldPtr;
+            private static readonly System.IntPtr flagsFieldPtr;
+            private static readonly System.IntPtr isEnabledFieldPtr;
+            private static readonly System.IntPtr pathFieldPtr;
+            private static readonly System.IntPtr categoryFieldPtr;
+            private static readonly System.IntPtr offsetFieldPtr;
+            private static readonly System.IntPtr lengthFieldPtr;
+            private static readonly System.IntPtr capacityFieldPtr;
+            private static readonly System.IntPtr versionFieldPtr;
+            private static readonly System.IntPtr isActiveFieldPtr;
+            private static readonly System.IntPtr weightsFieldPtr;
+            private static readonly System.IntPtr enabledStatesFieldPtr;
+            private static readonly System.IntPtr joystickMapFieldPtr;
+            private static readonly System.IntPtr hardwareMapFactoryFieldPtr;
+            private static readonly System.IntPtr isReadyFieldPtr;
+            private static readonly System.IntPtr isConnectedFieldPtr;
+            private static readonly System.IntPtr isPausedFieldPtr;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_CalibrationData_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Prepare_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_BindingSource_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_BindingSource_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_FillStates_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_FillStatesAlt_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetDirectInputAxisValue_Private_Single_DirectInputAxis_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetPovButtonValue_Private_Boolean_Int32_Int32_HatType_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetPovAxisValue_Private_Single_Int32_AxisDirection_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_TryGetCustomButton_Private_Boolean_CustomCalculationSourceData_Il2CppStructArray_1_Boolean_byref_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_TryGetCustomAxis_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_NativeRecord_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetDisplayName_Private_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CreateUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetEnabled_Protected_Virtual_New_Void_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_BindingSource_BindingSource_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CompareReverse_Public_Static_Int32_BindingSource_BindingSource_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_uHXOkpavvZOKwXfuXypTJmiAJZgn_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_bmZIsmoUMdjWxTfTtPwKGVvweGtG_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_QLuyokfgccRLVDJOWdnvUKneMlwE_Public_Void_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_gtVBdiwFHdPcIoWJBcZhOmhzOlES_Public_Int32_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_HUiDriNoRGcODFEzjKngrAofIues_Private_BridgedControllerHWInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_lobXUkAHQlxIccdhomWJuoDJmrVV_Public_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_dwtAeYnlyxlpBJRMiAYgINMAYYwm_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DhLEBKJJnhJWnIvepyPcJPbmoXTTA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SqIbkGqEmslzCCkOSWGsPPGwcQTJ_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EiPGiomrZgGWBOUugWZjcKKEwWfH_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DaCrAqTjQIfGAkigQyEyjbXDYsumA_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EGIuwMiWbIMfWURMxFsAcwxwBtqi_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_zxWDWIUWkyXkywFaQjfeBYHOCTzvA_Private_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OWQJgiibyXkQBuPdhEXxhkhRVxqTA_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_NUHYgQPNnOqVttzEznziXHiyiGDH_Private_Void_BridgedController_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_yxTWezzdrwLJYYorgVcAYbZQHbZQ_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_vZEnfhtMlzetAJbqBxIxKygDXCjQA_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OyveOxFxxMmOLHCTzIswckonouOW_Protected_Virtual_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_tAHGOyWHqnEgarKHfuusVFvVqmIR_Public_Static_Int32_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_aoRqDlkPYYaMxjKcrbJqdlSNIKim_Public_Static_Int32_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0;
+
             /// <summary>
             /// Runs once, on the first use of BindingSource, before any member that relies on these
             /// handles. If a lookup fails, the exception surfaces as a TypeInitializationException,
@@ -153,6 +290,26 @@ namespace Il2Cpp
                 // give the opposite order of Compare.
                 PlatformInputManagerProxy2.BindingSource.NativeMethodInfoPtr_Compare_Public_Static_Int32_BindingSource_BindingSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerProxy2.BindingSource>.NativeClassPtr, 100663419);
                 PlatformInputManagerProxy2.BindingSource.NativeMethodInfoPtr_CompareReverse_Public_Static_Int32_BindingSource_BindingSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerProxy2.BindingSource>.NativeClassPtr, 100663420);
+                NativeMethodInfoPtr__ctor_Public_Void_uHXOkpavvZOKwXfuXypTJmiAJZgn_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, ".ctor", "System.Void", "uHXOkpavvZOKwXfuXypTJmiAJZgn", "Func`2[BridgedControllerHWInfo,HardwareJoystickMap]", "InputManager");
+                NativeMethodInfoPtr_bmZIsmoUMdjWxTfTtPwKGVvweGtG_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "bmZIsmoUMdjWxTfTtPwKGVvweGtG", "System.Void");
+                NativeMethodInfoPtr_QLuyokfgccRLVDJOWdnvUKneMlwE_Public_Void_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "QLuyokfgccRLVDJOWdnvUKneMlwE", "System.Void", "QdMZFMtlfQhQKDNMJyQwkIRbuYQaA");
+                NativeMethodInfoPtr_gtVBdiwFHdPcIoWJBcZhOmhzOlES_Public_Int32_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "gtVBdiwFHdPcIoWJBcZhOmhzOlES", "System.Int32", "QdMZFMtlfQhQKDNMJyQwkIRbuYQaA");
+                NativeMethodInfoPtr_HUiDriNoRGcODFEzjKngrAofIues_Private_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "HUiDriNoRGcODFEzjKngrAofIues", "BridgedControllerHWInfo");
+                NativeMethodInfoPtr_lobXUkAHQlxIccdhomWJuoDJmrVV_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "lobXUkAHQlxIccdhomWJuoDJmrVV", "System.Boolean");
+                NativeMethodInfoPtr_dwtAeYnlyxlpBJRMiAYgINMAYYwm_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "dwtAeYnlyxlpBJRMiAYgINMAYYwm", "System.Void");
+                NativeMethodInfoPtr_DhLEBKJJnhJWnIvepyPcJPbmoXTTA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "DhLEBKJJnhJWnIvepyPcJPbmoXTTA", "System.Void", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+                NativeMethodInfoPtr_SqIbkGqEmslzCCkOSWGsPPGwcQTJ_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "SqIbkGqEmslzCCkOSWGsPPGwcQTJ", "System.Void", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+                NativeMethodInfoPtr_EiPGiomrZgGWBOUugWZjcKKEwWfH_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "EiPGiomrZgGWBOUugWZjcKKEwWfH", "System.Single", "Axis", "Base", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+                NativeMethodInfoPtr_DaCrAqTjQIfGAkigQyEyjbXDYsumA_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "DaCrAqTjQIfGAkigQyEyjbXDYsumA", "System.Boolean", "Button", "Base", "Il2CppStructArray`1[Boolean]", "Il2CppStructArray`1[Int32]");
+                NativeMethodInfoPtr_EGIuwMiWbIMfWURMxFsAcwxwBtqi_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "EGIuwMiWbIMfWURMxFsAcwxwBtqi", "System.Void");
+                NativeMethodInfoPtr_zxWDWIUWkyXkywFaQjfeBYHOCTzvA_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "zxWDWIUWkyXkywFaQjfeBYHOCTzvA", "System.String");
+                NativeMethodInfoPtr_OWQJgiibyXkQBuPdhEXxhkhRVxqTA_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "OWQJgiibyXkQBuPdhEXxhkhRVxqTA", "System.Void", "BridgedControllerHWInfo");
+                NativeMethodInfoPtr_NUHYgQPNnOqVttzEznziXHiyiGDH_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "NUHYgQPNnOqVttzEznziXHiyiGDH", "System.Void", "BridgedController");
+                NativeMethodInfoPtr_yxTWezzdrwLJYYorgVcAYbZQHbZQ_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "yxTWezzdrwLJYYorgVcAYbZQHbZQ", "Il2CppReferenceArray`1[UnknownControllerHat]");
+                NativeMethodInfoPtr_vZEnfhtMlzetAJbqBxIxKygDXCjQA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "vZEnfhtMlzetAJbqBxIxKygDXCjQA", "System.Void");
+                NativeMethodInfoPtr_OyveOxFxxMmOLHCTzIswckonouOW_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "OyveOxFxxMmOLHCTzIswckonouOW", "System.Void");
+                NativeMethodInfoPtr_tAHGOyWHqnEgarKHfuusVFvVqmIR_Public_Static_Int32_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "tAHGOyWHqnEgarKHfuusVFvVqmIR", "System.Int32", "QdMZFMtlfQhQKDNMJyQwkIRbuYQaA", "QdMZFMtlfQhQKDNMJyQwkIRbuYQaA");
+                NativeMethodInfoPtr_aoRqDlkPYYaMxjKcrbJqdlSNIKim_Public_Static_Int32_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_QdMZFMtlfQhQKDNMJyQwkIRbuYQaA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingSource>.NativeClassPtr, false, "aoRqDlkPYYaMxjKcrbJqdlSNIKim", "System.Int32", "QdMZFMtlfQhQKDNMJyQwkIRbuYQaA", "QdMZFMtlfQhQKDNMJyQwkIRbuYQaA");
             }
         }
     }

@@ -157,7 +157,7 @@ namespace Il2Cpp
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 672044, XrefRangeEnd = 672045, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public override unsafe void ReleaseResources()
+            public virtual unsafe void ReleaseResources()
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The method is resolved against this object's runtime class before the call, so
@@ -213,14 +213,14 @@ namespace Il2Cpp
                     // The field address is the object's base plus the field offset, which the
                     // runtime looks up on every access. The pointer is read as int, so the native
                     // field must be 4 bytes wide.
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TUbxeTeGRpMirktkYWsBtiwfUxve);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field1Ptr);
                     return *(int*)fieldAddress.ToPointer();
                 }
 
                 set
                 {
                     // Plain value field, so it is written directly with no write barrier.
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TUbxeTeGRpMirktkYWsBtiwfUxve);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field1Ptr);
                     *(int*)fieldAddress.ToPointer() = value;
                 }
             }
@@ -230,13 +230,13 @@ namespace Il2Cpp
                 get
                 {
                     // Same offset arithmetic as Priority2, read as a 4-byte int.
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kerjVeMXxTYVsdKJsJlBlAzFpVAP);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field2Ptr);
                     return *(int*)fieldAddress.ToPointer();
                 }
 
                 set
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kerjVeMXxTYVsdKJsJlBlAzFpVAP);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field2Ptr);
                     *(int*)fieldAddress.ToPointer() = value;
                 }
             }
@@ -245,7 +245,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CIrmLfUVIqatGkslxgtzskOsXIZw);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field3Ptr);
                     // The Guid struct is copied out of the object. Changing the returned copy
                     // leaves the native field as it was until the setter is called.
                     return *(Il2CppSystem.Guid*)fieldAddress.ToPointer();
@@ -254,7 +254,7 @@ namespace Il2Cpp
                 set
                 {
                     // Value-type field, so it is written directly with no write barrier.
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CIrmLfUVIqatGkslxgtzskOsXIZw);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field3Ptr);
                     *(Il2CppSystem.Guid*)fieldAddress.ToPointer() = value;
                 }
             }
@@ -263,7 +263,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zGKszhsxwpnJzbPNTBkmqUIOpPPT);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field4Ptr);
                     // The field holds a native string pointer, which is converted to a new managed
                     // string on each read.
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress.ToPointer());
@@ -275,7 +275,7 @@ namespace Il2Cpp
                     // The store goes through the GC write barrier because the field holds a
                     // managed reference. A raw pointer write would hide the new string from the
                     // collector. Each set converts the managed string into a new native string.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zGKszhsxwpnJzbPNTBkmqUIOpPPT), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(field4Ptr), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -283,7 +283,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lRryntOJyUEnpJIHHTjrRBhyyqWP);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field5Ptr);
                     IntPtr valuePtr = *(IntPtr*)fieldAddress.ToPointer();
                     // A zero pointer becomes null. Otherwise the pool supplies the managed wrapper
                     // for that native object.
@@ -296,7 +296,7 @@ namespace Il2Cpp
                     // A reference field, so it is written through the write barrier like
                     // DisplayName. Assigning null stores a zero pointer, which the getter reads
                     // back as null.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lRryntOJyUEnpJIHHTjrRBhyyqWP), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(field5Ptr), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

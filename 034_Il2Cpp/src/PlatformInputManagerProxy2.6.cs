@@ -35,14 +35,14 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 			{
 				// Reads return a new managed copy of the native string each time, so repeated
 				// reads allocate and comparing them by reference will not hold.
-				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_hsLUMAyVuqppLwcQxJNOFpadnYlt)));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.descriptionFieldPtr)));
 			}
 			set
 			{
 				// Each assignment converts the managed string into a freshly allocated native
 				// string and stores it through the write barrier; the native side never shares the
 				// managed string.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_hsLUMAyVuqppLwcQxJNOFpadnYlt)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.descriptionFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -50,11 +50,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_SmHizIeggLjJaRsnWQQUDmrAUlYj)));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.identifierFieldPtr)));
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_SmHizIeggLjJaRsnWQQUDmrAUlYj)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.identifierFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -62,11 +62,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_fnNibzxaahfglBRRAzaVnwQrEUpC));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.indexFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_fnNibzxaahfglBRRAzaVnwQrEUpC)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.indexFieldPtr)) = value;
 			}
 		}
 
@@ -76,11 +76,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 			{
 				// Guids are blittable structs, so they are read and written directly in place
 				// without any conversion or barrier.
-				return *(Il2CppSystem.Guid*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_RneUFkExkLizQtBJNpYaTkzLQsU));
+				return *(Il2CppSystem.Guid*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.deviceGuidFieldPtr));
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_RneUFkExkLizQtBJNpYaTkzLQsU)) = value;
+				*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.deviceGuidFieldPtr)) = value;
 			}
 		}
 
@@ -100,11 +100,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(Il2CppSystem.Guid*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_RZUnguYnAqioSHleZpmJBfjffmWrB));
+				return *(Il2CppSystem.Guid*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.productGuidFieldPtr));
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_RZUnguYnAqioSHleZpmJBfjffmWrB)) = value;
+				*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.productGuidFieldPtr)) = value;
 			}
 		}
 
@@ -112,11 +112,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_ddXGknhInIRfUwVIVxQCrMJecIdWA));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.flagsFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_ddXGknhInIRfUwVIVxQCrMJecIdWA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.flagsFieldPtr)) = value;
 			}
 		}
 
@@ -125,11 +125,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 			get
 			{
 				// Reads a single native byte as a bool; any nonzero byte counts as true.
-				return *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_OVEfPPRIlXDbOgdxjdJgCvWYkKIab));
+				return *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.isEnabledFieldPtr));
 			}
 			set
 			{
-				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_OVEfPPRIlXDbOgdxjdJgCvWYkKIab)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.isEnabledFieldPtr)) = value;
 			}
 		}
 
@@ -137,11 +137,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_ddMieuZkzKEOwpAkfPVdGmrkbTkK)));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.pathFieldPtr)));
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_ddMieuZkzKEOwpAkfPVdGmrkbTkK)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.pathFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -149,11 +149,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_pbjudZilNlOsQGegGIIMIXpqjyeaA)));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.categoryFieldPtr)));
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_pbjudZilNlOsQGegGIIMIXpqjyeaA)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.categoryFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -177,11 +177,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_SfutihFDfbviNpsMwkTrhJZeyNLw));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.offsetFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_SfutihFDfbviNpsMwkTrhJZeyNLw)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.offsetFieldPtr)) = value;
 			}
 		}
 
@@ -189,11 +189,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_ZxbHCNOJtQYRvuDnwItidmVnjdItA));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.lengthFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_ZxbHCNOJtQYRvuDnwItidmVnjdItA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.lengthFieldPtr)) = value;
 			}
 		}
 
@@ -201,11 +201,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_RaZCtPmgczQBiZFTazHjfpnYLqsE));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.capacityFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_RaZCtPmgczQBiZFTazHjfpnYLqsE)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.capacityFieldPtr)) = value;
 			}
 		}
 
@@ -217,11 +217,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_KyzrzMlEAMdwJomPLzJAmmNTUDA));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.versionFieldPtr));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_KyzrzMlEAMdwJomPLzJAmmNTUDA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.versionFieldPtr)) = value;
 			}
 		}
 
@@ -229,11 +229,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				return *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_bKURWVcjoWaxyVrpThCiSYdXaPIo));
+				return *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.isActiveFieldPtr));
 			}
 			set
 			{
-				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_bKURWVcjoWaxyVrpThCiSYdXaPIo)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.isActiveFieldPtr)) = value;
 			}
 		}
 
@@ -273,7 +273,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 			{
 				// Same null rule as the extension: a zero field yields null rather than an empty
 				// array.
-				nint num = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_qkigRsvItDcmLBkcDwXcEriRAUmEA));
+				nint num = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.weightsFieldPtr));
 				Il2CppStructArray<float> result;
 				if (num == 0)
 				{
@@ -290,7 +290,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 				// Assigning null clears the native array reference; the array contents are never
 				// copied, only the reference is stored, so later edits through either side are
 				// seen by both.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_qkigRsvItDcmLBkcDwXcEriRAUmEA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.weightsFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -298,7 +298,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				nint num = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_DBJjJqcRhWQREkoaxsdEGdpobbUdb));
+				nint num = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.enabledStatesFieldPtr));
 				Il2CppStructArray<bool> result;
 				if (num == 0)
 				{
@@ -314,7 +314,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 			{
 				// Stores the array reference only; lengths are not checked against Weights or any
 				// size field here, so callers keep them consistent.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_DBJjJqcRhWQREkoaxsdEGdpobbUdb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.enabledStatesFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -322,7 +322,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 		{
 			get
 			{
-				nint num = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_xmTzpFeHCToIGBHrzyrGKaNMvncg));
+				nint num = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.joystickMapFieldPtr));
 				HardwareJoystickMap_InputManager result;
 				if (num == 0)
 				{
@@ -338,7 +338,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 			{
 				// Replaces the map reference through the write barrier; null is accepted and
 				// clears it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.NativeFieldInfoPtr_xmTzpFeHCToIGBHrzyrGKaNMvncg)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy2.BindingSource.joystickMapFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

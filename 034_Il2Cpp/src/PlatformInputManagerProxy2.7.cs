@@ -22,14 +22,14 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                 {
                     // Value-type field: read directly at its offset, no write barrier or pooling
                     // is involved.
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLbdNQMNOdtBNNtSworxHEDrzquv));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(levelFieldPtr));
                 }
             }
             set
             {
                 unsafe
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLbdNQMNOdtBNNtSworxHEDrzquv)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(levelFieldPtr)) = value;
                 }
             }
         }
@@ -75,7 +75,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
             {
                 unsafe
                 {
-                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rClnvHtDEQsEwrWfRECZVgJdvkvx));
+                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(inputEventQueueFieldPtr));
                     // Null when the native field holds no queue.
                     return pointer == 0 ? null : Il2CppObjectPool.Get<DualThreadLowLevelInputEventQueue>(pointer);
                 }
@@ -86,7 +86,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                 {
                     nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Barriered store; assigning null clears the native reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rClnvHtDEQsEwrWfRECZVgJdvkvx)), value != null ? value.Pointer : default);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(inputEventQueueFieldPtr)), value != null ? value.Pointer : default);
                 }
             }
         }
@@ -100,7 +100,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
             {
                 unsafe
                 {
-                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ODRsBeevaOmUJoGDMaxvsSgStjRC));
+                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentStateFieldPtr));
                     return pointer == 0 ? null : Il2CppObjectPool.Get<AxisBinding>(pointer);
                 }
             }
@@ -109,7 +109,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                 unsafe
                 {
                     nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ODRsBeevaOmUJoGDMaxvsSgStjRC)), value != null ? value.Pointer : default);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(currentStateFieldPtr)), value != null ? value.Pointer : default);
                 }
             }
         }
@@ -124,7 +124,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
             {
                 unsafe
                 {
-                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TcssSADrvKSfAKGUAoueQJLtADDi));
+                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(primaryAxisFieldPtr));
                     return pointer == 0 ? null : Il2CppObjectPool.Get<DeviceState>(pointer);
                 }
             }
@@ -133,7 +133,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                 unsafe
                 {
                     nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TcssSADrvKSfAKGUAoueQJLtADDi)), value != null ? value.Pointer : default);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(primaryAxisFieldPtr)), value != null ? value.Pointer : default);
                 }
             }
         }
@@ -147,7 +147,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
             {
                 unsafe
                 {
-                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lHioYhlethcyeBssckDdQTgSBEgtA));
+                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(secondaryAxisFieldPtr));
                     return pointer == 0 ? null : Il2CppObjectPool.Get<DeviceState>(pointer);
                 }
             }
@@ -156,7 +156,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                 unsafe
                 {
                     nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lHioYhlethcyeBssckDdQTgSBEgtA)), value != null ? value.Pointer : default);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(secondaryAxisFieldPtr)), value != null ? value.Pointer : default);
                 }
             }
         }
@@ -170,7 +170,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
             {
                 unsafe
                 {
-                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AtMxxMEYXDqFqDrrxdonHTrDdIDO));
+                    nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(contextFieldPtr));
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
                 }
             }
@@ -179,7 +179,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                 unsafe
                 {
                     nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AtMxxMEYXDqFqDrrxdonHTrDdIDO)), value != null ? value.Pointer : default);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(contextFieldPtr)), value != null ? value.Pointer : default);
                 }
             }
         }
@@ -339,7 +339,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 672336, XrefRangeEnd = 672337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void ReleaseNativeResources()
+        public virtual unsafe void ReleaseNativeResources()
         {
             void** intPtr = stackalloc void*[0];
             nint exception = default;

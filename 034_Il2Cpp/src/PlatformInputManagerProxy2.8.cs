@@ -10,7 +10,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
             {
                 // The field offset is looked up from the native field info on every access, not
                 // cached, and the stored object pointer is then read straight from native memory.
-                nint am = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anYcIJrturhviTKOlZJRmXlEKXji));
+                nint am = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(resultBufferFieldPtr));
                 PlatformInputManagerProxy2.CalibrationData.CalibrationValues an;
                 // A zero native pointer means the field holds no object. Returning null avoids
                 // asking the object pool to wrap address zero.
@@ -34,7 +34,7 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
 				// Goes through the GC write barrier, not a raw pointer store, so the collector
 				// registers the new reference held in this native object. A plain write could
 				// leave it untracked.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (nint)((byte*)ao + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anYcIJrturhviTKOlZJRmXlEKXji)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (nint)((byte*)ao + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(resultBufferFieldPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
         }
 
@@ -42,14 +42,14 @@ public partial class PlatformInputManagerProxy2 : Il2CppRewired.PlatformInputMan
         {
             get
             {
-                return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JRzCartOvEISjmyKiMtRDSijEfVy));
+                return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(isPollingFieldPtr));
             }
 
             // No write barrier here: the field is a bool value, not a reference, so a direct byte
             // store into native memory is enough.
             set
             {
-                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JRzCartOvEISjmyKiMtRDSijEfVy)) = value;
+                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(isPollingFieldPtr)) = value;
             }
         }
 

@@ -50,6 +50,52 @@ namespace Il2Cpp
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
+                private static readonly System.IntPtr NativeMethodInfoPtr_Flush_Public_Void_0;
+                private static readonly System.IntPtr NativeFieldPtr01;
+                private static readonly System.IntPtr NativeFieldPtr02;
+                private static readonly System.IntPtr NativeFieldPtr03;
+                private static readonly System.IntPtr NativeFieldPtr04;
+                private static readonly System.IntPtr NativeFieldPtr05;
+                private static readonly System.IntPtr NativeFieldPtr06;
+                private static readonly System.IntPtr NativeFieldPtr07;
+                private static readonly System.IntPtr NativeFieldPtr08;
+                private static readonly System.IntPtr NativeFieldPtr09;
+                private static readonly System.IntPtr NativeFieldPtr10;
+                private static readonly System.IntPtr NativeFieldPtr11;
+                private static readonly System.IntPtr NativeFieldPtr12;
+                private static readonly System.IntPtr NativeFieldPtr13;
+                private static readonly System.IntPtr NativeFieldPtr14;
+                private static readonly System.IntPtr NativeFieldPtr15;
+                private static readonly System.IntPtr NativeFieldPtr16;
+                private static readonly System.IntPtr NativeFieldPtr17;
+                private static readonly System.IntPtr NativeFieldPtr18;
+                private static readonly System.IntPtr NativeFieldPtr19;
+                private static readonly System.IntPtr NativeFieldPtr20;
+                private static readonly System.IntPtr NativeFieldPtr23;
+                private static readonly System.IntPtr NativeFieldPtr24;
+                private static readonly System.IntPtr NativeFieldPtr25;
+                private static readonly System.IntPtr NativeFieldPtr26;
+                private static readonly System.IntPtr NativeFieldPtr27;
+                private static readonly System.IntPtr NativeFieldPtr28;
+                private static readonly System.IntPtr NativeFieldPtr30;
+                private static readonly System.IntPtr NativeEnqueueInfoPtr;
+                private static readonly System.IntPtr NativeMethodInfoPtr_HandleEvent_Public_Void_byref_LowLevelInputEvent_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ApplyEvent_Public_Static_Void_AxisSettings_Double_LowLevelInputEvent_0;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Deadzone;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Smoothing2;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Gravity;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Tolerance;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Samples2;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Indices;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Offset;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Strength;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Speed;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Weight;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Range;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Threshold2;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Limit;
+
                 /// <summary>
                 /// Static setup runs once before first use of the type; the nested native class has
                 /// to be resolved from the parent's class pointer first, because every field and
@@ -110,6 +156,20 @@ namespace Il2Cpp
                     CalibrationValues.NativeEnqueueInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, 100663439);
                     CalibrationValues.NativeMethodInfoPtr_HandleEvent_Public_Void_byref_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, 100663440);
                     CalibrationValues.NativeMethodInfoPtr_ApplyEvent_Public_Static_Void_AxisSettings_Double_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, 100663441);
+                    NativeFieldInfoPtr_Deadzone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Deadzone");
+                    NativeFieldInfoPtr_Smoothing2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Smoothing2");
+                    NativeFieldInfoPtr_Gravity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Gravity");
+                    NativeFieldInfoPtr_Tolerance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Tolerance");
+                    NativeFieldInfoPtr_Samples2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Samples2");
+                    NativeFieldInfoPtr_Indices = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Indices");
+                    NativeFieldInfoPtr_Flags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Flags");
+                    NativeFieldInfoPtr_Offset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Offset");
+                    NativeFieldInfoPtr_Strength = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Strength");
+                    NativeFieldInfoPtr_Speed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Speed");
+                    NativeFieldInfoPtr_Weight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Weight");
+                    NativeFieldInfoPtr_Range = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Range");
+                    NativeFieldInfoPtr_Threshold2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Threshold2");
+                    NativeFieldInfoPtr_Limit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Limit");
                 }
             }
         }

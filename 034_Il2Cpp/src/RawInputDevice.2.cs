@@ -11,7 +11,7 @@ namespace Il2Cpp;
 /// record.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct RawInputDevice
+public struct RawInputDeviceRecord
 {
 	[FieldOffset(0)]
 	public short UsagePage;
@@ -36,16 +36,16 @@ public struct RawInputDevice
 
 	private static readonly IntPtr NativeFieldInfoPtr_Target;
 
-	static RawInputDevice()
+	static RawInputDeviceRecord()
 	{
-		Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDevice>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ALCNEBxFbeXYHuttdAnDwwiEVchj");
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDeviceRecord>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ALCNEBxFbeXYHuttdAnDwwiEVchj");
 		// The class is initialised first so the field lookups below resolve against a ready class.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDevice>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDeviceRecord>.NativeClassPtr);
 		// Field pointers follow the declared field order, so the order of lookups matches the
 		// layout.
-		RawInputDevice.NativeFieldInfoPtr_UsagePage = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDevice>.NativeClassPtr, "wgfMcNcePidnJERwOpWqtcgXCAQEA");
-		RawInputDevice.NativeFieldInfoPtr_Usage = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDevice>.NativeClassPtr, "MsCRxHVvMsEkyGHbZHZQhdAeBsYYA");
-		RawInputDevice.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDevice>.NativeClassPtr, "nmKWXFLVoLLrYWyUeRLQtJObpqwg");
-		RawInputDevice.NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDevice>.NativeClassPtr, "WWAJRWGIaUflYTjElRUJJaPMYcwb");
+		RawInputDeviceRecord.NativeFieldInfoPtr_UsagePage = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDeviceRecord>.NativeClassPtr, "wgfMcNcePidnJERwOpWqtcgXCAQEA");
+		RawInputDeviceRecord.NativeFieldInfoPtr_Usage = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDeviceRecord>.NativeClassPtr, "MsCRxHVvMsEkyGHbZHZQhdAeBsYYA");
+		RawInputDeviceRecord.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDeviceRecord>.NativeClassPtr, "nmKWXFLVoLLrYWyUeRLQtJObpqwg");
+		RawInputDeviceRecord.NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RawInputDeviceRecord>.NativeClassPtr, "WWAJRWGIaUflYTjElRUJJaPMYcwb");
 	}
 }

@@ -412,7 +412,7 @@ public unsafe class RawInputDevice : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnDispose()
+    public unsafe virtual void OnDispose()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr __stack_exception = default;

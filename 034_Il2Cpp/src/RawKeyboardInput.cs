@@ -60,7 +60,7 @@ public class RawKeyboardInput : ControllerBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 676805, XrefRangeEnd = 676858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override string ToString2()
+	public unsafe virtual string ToString2()
 	{
 		// Checked first so a destroyed or null wrapper throws before any native call is attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -12,6 +12,44 @@ public unsafe partial class SOdhOppsHkwNoqWKEsAKumLAEPWY : Il2CppRewired.Platfor
 {
 	public unsafe partial class BridgedJoystick : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_cfeRKUffURKBKeOCMyDnJtkOlUFC;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ZXysfjVJeSinrqTGZSABMvFxzOzF;
+		private static readonly System.IntPtr NativeFieldInfoPtr_wvoVYMLltpZIWpWZgPrrWSTAIdoE;
+		private static readonly System.IntPtr NativeFieldInfoPtr_hMpyylQdVKbgBPfPfiMWBfQzRMnG;
+		private static readonly System.IntPtr NativeFieldInfoPtr_jYfXZqaPxUpWStdGpTXslBdgizQeA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fZfrSQNqWYAMIPUKQrPXlNmplWbb;
+		private static readonly System.IntPtr NativeFieldInfoPtr_MlavMGYOCvAwPMCAzuPjZZwKoftq;
+		private static readonly System.IntPtr NativeFieldInfoPtr_hDBvPTAAooiMAhKNSvdwMHigbncl;
+		private static readonly System.IntPtr NativeFieldInfoPtr_mNUkhjxnaBrlwdZXBKGffCPKFPrKA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_iTsoZSAxWkPtJTIOMfDiKVevLNLeb;
+		private static readonly System.IntPtr NativeFieldInfoPtr_gVTmFZoJdSCbsijgnWsGkCfHELxiA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_HhLrkQAlHqumxOjjVdwzjzXRZXKg;
+		private static readonly System.IntPtr NativeFieldInfoPtr_iEifvsGHouIRDKVdruQaTyejtyJkA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_DIBnKEJQKLZRkHOrHCRFyZSWzPBA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_EYkhHYQbmeqbAFOllbgivWLAflKR;
+		private static readonly System.IntPtr NativeFieldInfoPtr_HnJHgxkvgeQeeIjfvNwohbZFjQTj;
+
+		static BridgedJoystick()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, "BridgedJoystick");
+			NativeFieldInfoPtr_cfeRKUffURKBKeOCMyDnJtkOlUFC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "cfeRKUffURKBKeOCMyDnJtkOlUFC");
+			NativeFieldInfoPtr_ZXysfjVJeSinrqTGZSABMvFxzOzF = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "ZXysfjVJeSinrqTGZSABMvFxzOzF");
+			NativeFieldInfoPtr_wvoVYMLltpZIWpWZgPrrWSTAIdoE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "wvoVYMLltpZIWpWZgPrrWSTAIdoE");
+			NativeFieldInfoPtr_hMpyylQdVKbgBPfPfiMWBfQzRMnG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "hMpyylQdVKbgBPfPfiMWBfQzRMnG");
+			NativeFieldInfoPtr_jYfXZqaPxUpWStdGpTXslBdgizQeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "jYfXZqaPxUpWStdGpTXslBdgizQeA");
+			NativeFieldInfoPtr_fZfrSQNqWYAMIPUKQrPXlNmplWbb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "fZfrSQNqWYAMIPUKQrPXlNmplWbb");
+			NativeFieldInfoPtr_MlavMGYOCvAwPMCAzuPjZZwKoftq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "MlavMGYOCvAwPMCAzuPjZZwKoftq");
+			NativeFieldInfoPtr_hDBvPTAAooiMAhKNSvdwMHigbncl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "hDBvPTAAooiMAhKNSvdwMHigbncl");
+			NativeFieldInfoPtr_mNUkhjxnaBrlwdZXBKGffCPKFPrKA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "mNUkhjxnaBrlwdZXBKGffCPKFPrKA");
+			NativeFieldInfoPtr_iTsoZSAxWkPtJTIOMfDiKVevLNLeb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "iTsoZSAxWkPtJTIOMfDiKVevLNLeb");
+			NativeFieldInfoPtr_gVTmFZoJdSCbsijgnWsGkCfHELxiA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "gVTmFZoJdSCbsijgnWsGkCfHELxiA");
+			NativeFieldInfoPtr_HhLrkQAlHqumxOjjVdwzjzXRZXKg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "HhLrkQAlHqumxOjjVdwzjzXRZXKg");
+			NativeFieldInfoPtr_iEifvsGHouIRDKVdruQaTyejtyJkA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "iEifvsGHouIRDKVdruQaTyejtyJkA");
+			NativeFieldInfoPtr_DIBnKEJQKLZRkHOrHCRFyZSWzPBA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "DIBnKEJQKLZRkHOrHCRFyZSWzPBA");
+			NativeFieldInfoPtr_EYkhHYQbmeqbAFOllbgivWLAflKR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "EYkhHYQbmeqbAFOllbgivWLAflKR");
+			NativeFieldInfoPtr_HnJHgxkvgeQeeIjfvNwohbZFjQTj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "HnJHgxkvgeQeeIjfvNwohbZFjQTj");
+		}
+
 		public unsafe int SlotIndex
 		{
 			get
@@ -305,6 +343,10 @@ public unsafe partial class SOdhOppsHkwNoqWKEsAKumLAEPWY : Il2CppRewired.Platfor
 	
 	public unsafe partial class ControllerHandler : Il2CppSystem.Object
 	{
+		public ControllerHandler(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_IQLqRPGKolSyuewolepgVvgXSHkN;
 		
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -9,6 +9,54 @@ namespace Il2Cpp;
 
 public partial class SOdhOppsHkwNoqWKEsAKumLAEPWY : Il2CppRewired.PlatformInputManager
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_eayKcEUkVYbwpESHeHFWKEBcQmogA;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bGXqqfaMPMwNmVNIrcNcfXMsblwdA;
+	private static readonly System.IntPtr nativeSelectedDeviceIndexField;
+	private static readonly System.IntPtr NativeFieldInfoPtr_TnoCEpCUTEvjGArtoNfjWBxUrgvSA;
+	private static readonly System.IntPtr NativeFieldInfoPtr_mODBcEWilRcgZeSFAwBpQfhlZZGpA;
+	private static readonly System.IntPtr NativeFieldInfoPtr_uFkDSykBpwoKEkPJQfwmjhtltcoOA;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SojcagNmdiYEpNFXTfsTZmurcgfD_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_kekGCTvZpmMwbcfxcASiHfXhZkiB_Private_Void_IList_1_gAkEWbhxgbYyrIrsrBCPaLxymaOwA_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PwYjXAsQbVuhRWwpMRfcSvOsbOjf_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BruNjVDGnrlJzvjEnBJJuhkQrFFQ_Private_IList_1_gAkEWbhxgbYyrIrsrBCPaLxymaOwA_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AfObGhjFBkDHqrlZLLLrYkmzHEqcb_Private_Int32_List_1_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_bYtRAxNjjpjpgkHmMtuqMAYpjbyY_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OifLCzdhppTsJvQdRNvzCkIyFrraA_Private_Void_0;
+
+	static SOdhOppsHkwNoqWKEsAKumLAEPWY()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "SOdhOppsHkwNoqWKEsAKumLAEPWY");
+		NativeFieldInfoPtr_eayKcEUkVYbwpESHeHFWKEBcQmogA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, "eayKcEUkVYbwpESHeHFWKEBcQmogA");
+		NativeFieldInfoPtr_bGXqqfaMPMwNmVNIrcNcfXMsblwdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, "bGXqqfaMPMwNmVNIrcNcfXMsblwdA");
+		nativeSelectedDeviceIndexField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, "selectedDeviceIndexField");
+		NativeFieldInfoPtr_TnoCEpCUTEvjGArtoNfjWBxUrgvSA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, "TnoCEpCUTEvjGArtoNfjWBxUrgvSA");
+		NativeFieldInfoPtr_mODBcEWilRcgZeSFAwBpQfhlZZGpA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, "mODBcEWilRcgZeSFAwBpQfhlZZGpA");
+		NativeFieldInfoPtr_uFkDSykBpwoKEkPJQfwmjhtltcoOA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, "uFkDSykBpwoKEkPJQfwmjhtltcoOA");
+		NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "get_inputSourceType", "InputSource");
+		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "Initialize", "System.Void");
+		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "OnDestroy", "System.Void");
+		NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "Action`2[Int32,ControllerDataUpdater]");
+		NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void");
+		NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
+		NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "GetUnifiedMouseSource", "IUnifiedMouseSource");
+		NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "IUnifiedKeyboardSource");
+		NativeMethodInfoPtr_SojcagNmdiYEpNFXTfsTZmurcgfD_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "SojcagNmdiYEpNFXTfsTZmurcgfD", "System.Void");
+		NativeMethodInfoPtr_kekGCTvZpmMwbcfxcASiHfXhZkiB_Private_Void_IList_1_gAkEWbhxgbYyrIrsrBCPaLxymaOwA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "kekGCTvZpmMwbcfxcASiHfXhZkiB", "System.Void", "IList`1[gAkEWbhxgbYyrIrsrBCPaLxymaOwA]");
+		NativeMethodInfoPtr_PwYjXAsQbVuhRWwpMRfcSvOsbOjf_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "PwYjXAsQbVuhRWwpMRfcSvOsbOjf", "System.Void");
+		NativeMethodInfoPtr_BruNjVDGnrlJzvjEnBJJuhkQrFFQ_Private_IList_1_gAkEWbhxgbYyrIrsrBCPaLxymaOwA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "BruNjVDGnrlJzvjEnBJJuhkQrFFQ", "IList`1[gAkEWbhxgbYyrIrsrBCPaLxymaOwA]");
+		NativeMethodInfoPtr_AfObGhjFBkDHqrlZLLLrYkmzHEqcb_Private_Int32_List_1_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "AfObGhjFBkDHqrlZLLLrYkmzHEqcb", "System.Int32", "List`1[wjFGpzhPvGZUiYJRtvzzxtorJfIj]");
+		NativeMethodInfoPtr_bYtRAxNjjpjpgkHmMtuqMAYpjbyY_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "bYtRAxNjjpjpgkHmMtuqMAYpjbyY", "System.Void");
+		NativeMethodInfoPtr_OifLCzdhppTsJvQdRNvzCkIyFrraA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SOdhOppsHkwNoqWKEsAKumLAEPWY>.NativeClassPtr, false, "OifLCzdhppTsJvQdRNvzCkIyFrraA", "System.Void");
+	}
+
 	/// <summary>
 	/// Reads and writes go straight to the native object's field at an offset looked up at run
 	/// time, so no managed copy is kept; a zero pointer comes back as null.

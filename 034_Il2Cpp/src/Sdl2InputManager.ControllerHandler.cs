@@ -6,8 +6,20 @@ namespace Il2Cpp;
 
 public unsafe partial class Sdl2InputManager : Il2CppRewired.PlatformInputManager
 {
+	public Sdl2InputManager(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public partial class ControllerHandler : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_IQLqRPGKolSyuewolepgVvgXSHkN;
+
+		static ControllerHandler()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHandler>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Sdl2InputManager>.NativeClassPtr, "ControllerHandler");
+			NativeFieldInfoPtr_IQLqRPGKolSyuewolepgVvgXSHkN = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHandler>.NativeClassPtr, "IQLqRPGKolSyuewolepgVvgXSHkN");
+		}
+
 		public ControllerHandler(nint pointer) : base(pointer)
 		{
 		}

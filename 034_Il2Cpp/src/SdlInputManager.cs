@@ -9,8 +9,66 @@ namespace Il2Cpp;
 
 public partial class SdlInputManager : PlatformInputManager
 {
+  public SdlInputManager(System.IntPtr pointer) : base(pointer)
+  {
+  }
+
   public partial class BridgedJoystick : Il2CppSystem.Object
   {
+    public BridgedJoystick(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EQHAwlAmwjYThKhwONGfHOVbYqKv_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_eQXRyOBsjzmEyVUPUOFhLBAmEWSj_Public_Void_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IWYAmWmvQnngixlseAhqdYcwOao_Public_Int32_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_exJklWtFDqsvYAHaoqIyUyOldGqJ_Private_BridgedControllerHWInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_sKxeLvafyqjKHBHCjFaPuRrlQUzD_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_bPSzLkmbelQTBJtBiXdKAhpFfkmf_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_chyheQhUFdidceHbEYffEiPGEYjC_Private_Single_Axis_0;
+
+    static BridgedJoystick()
+    {
+      Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SdlInputManager>.NativeClassPtr, "BridgedJoystick");
+      NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+      NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+      NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_name", "System.String");
+      NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_systemId", "Nullable`1[Int64]");
+      NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_unityId", "System.Int32");
+      NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_instanceGuid", "Guid");
+      NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_persistentGuid", "Guid");
+      NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "get_extension", "Extension");
+      NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "set_extension", "System.Void", "Extension");
+      NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "StopVibration", "System.Void");
+      NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, ".ctor", "System.Void", "Func`2[BridgedControllerHWInfo,HardwareJoystickMap]", "InputManager");
+      NativeMethodInfoPtr_EQHAwlAmwjYThKhwONGfHOVbYqKv_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "EQHAwlAmwjYThKhwONGfHOVbYqKv", "System.Void");
+      NativeMethodInfoPtr_eQXRyOBsjzmEyVUPUOFhLBAmEWSj_Public_Void_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "eQXRyOBsjzmEyVUPUOFhLBAmEWSj", "System.Void", "wjFGpzhPvGZUiYJRtvzzxtorJfIj");
+      NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "Update", "System.Void");
+      NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "FillData", "System.Void", "ControllerDataUpdater");
+      NativeMethodInfoPtr_IWYAmWmvQnngixlseAhqdYcwOao_Public_Int32_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "IWYAmWmvQnngixlseAhqdYcwOao", "System.Int32", "wjFGpzhPvGZUiYJRtvzzxtorJfIj");
+      NativeMethodInfoPtr_exJklWtFDqsvYAHaoqIyUyOldGqJ_Private_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "exJklWtFDqsvYAHaoqIyUyOldGqJ", "BridgedControllerHWInfo");
+      NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+      NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+      NativeMethodInfoPtr_sKxeLvafyqjKHBHCjFaPuRrlQUzD_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "sKxeLvafyqjKHBHCjFaPuRrlQUzD", "System.Void");
+      NativeMethodInfoPtr_bPSzLkmbelQTBJtBiXdKAhpFfkmf_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "bPSzLkmbelQTBJtBiXdKAhpFfkmf", "System.Void");
+      NativeMethodInfoPtr_chyheQhUFdidceHbEYffEiPGEYjC_Private_Single_Axis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "chyheQhUFdidceHbEYffEiPGEYjC", "System.Single", "Axis");
+    }
+
     /// <summary>
     /// Calls into the native getter each time; nothing is cached on the managed side, so every read
     /// costs one runtime invoke and returns whatever the native object holds at that moment.

@@ -25,7 +25,7 @@ namespace Il2Cpp
                     // The field offset is asked of the runtime on every access instead of being
                     // cached. Adding it to the object address gives the slot that holds the native
                     // delegate reference.
-                    IntPtr intPtr2 = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ohoAZzJGtlcPvjOSObUycedltaldA));
+                    IntPtr intPtr2 = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(hardwareMapFactoryFieldPtr));
                     Il2CppSystem.Func<Il2CppRewired.BridgedControllerHWInfo, Il2CppRewired.HardwareJoystickMap_InputManager> result;
                     // A zero slot means no factory is assigned, and it maps to a managed null
                     // rather than to a wrapper around a zero pointer.
@@ -47,7 +47,7 @@ namespace Il2Cpp
                     // The reference is stored through the GC write barrier so the native collector
                     // sees the new reference. A plain pointer write could let it miss the stored
                     // object. A null value is converted to a zero pointer and clears the slot.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ohoAZzJGtlcPvjOSObUycedltaldA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(hardwareMapFactoryFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -62,14 +62,14 @@ namespace Il2Cpp
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The flag is read as a single byte at the field offset; no barrier is needed
                     // because it holds no object reference.
-                    return *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMjROLROOfEhSxwRbogtdurTMwj));
+                    return *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(isReadyFieldPtr));
                 }
                 set
                 {
                     // The flag is written straight into native memory, so the change is visible to
                     // native code at once without any call into the runtime.
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMjROLROOfEhSxwRbogtdurTMwj)) = value;
+                    *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(isReadyFieldPtr)) = value;
                 }
             }
 
@@ -78,12 +78,12 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uqEeeVhRqNzimYVJEjICEIPqncBJ));
+                    return *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(isConnectedFieldPtr));
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uqEeeVhRqNzimYVJEjICEIPqncBJ)) = value;
+                    *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(isConnectedFieldPtr)) = value;
                 }
             }
 
@@ -92,12 +92,12 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mJabiVMkqVlaupgRVTTxzhKEqCOS));
+                    return *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(isPausedFieldPtr));
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mJabiVMkqVlaupgRVTTxzhKEqCOS)) = value;
+                    *(bool*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(isPausedFieldPtr)) = value;
                 }
             }
         }
@@ -223,6 +223,17 @@ namespace Il2Cpp
                 }
             }
 
+            private static readonly System.IntPtr NativeMethodInfoPtr_nyRjiQnetKGIYAqlGhEKFIapXgZoA_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_LEtQgdgxWVlIazrPOjNKOnhmUUhl_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EwWQnIbwGkIImiuTATMxtVqjpkAe_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_xqCyHtUPzBEQXmjKRcokiaybAFqTA_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EyCQvMoKQyIENCUHgpHuApnieOvGA_Public_Void_uHXOkpavvZOKwXfuXypTJmiAJZgn_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_UfddkzhXxGpfWFTMblilDIMngDeNA_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_vOkWVPyRJEGkQNdVlkHNUlBskdmQ_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_YfbKMSbJHWmQwkSymjJHwlAjICiJA_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SztrUauxOOSyvhidveZjfykbdXNS_Protected_Virtual_Void_0;
+
             /// <summary>
             /// Resolves the class, its fields and its methods once, before the type is first used.
             /// Every accessor depends on these pointers being filled in.
@@ -266,6 +277,16 @@ namespace Il2Cpp
                 protectedVirtualMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, 100663434);
                 protectedDisposeBoolMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, 100663435);
                 staticSingleFromIntMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, 100663436);
+                NativeMethodInfoPtr_nyRjiQnetKGIYAqlGhEKFIapXgZoA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "nyRjiQnetKGIYAqlGhEKFIapXgZoA", "System.Void");
+                NativeMethodInfoPtr_LEtQgdgxWVlIazrPOjNKOnhmUUhl_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "LEtQgdgxWVlIazrPOjNKOnhmUUhl", "System.Void");
+                NativeMethodInfoPtr_EwWQnIbwGkIImiuTATMxtVqjpkAe_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "EwWQnIbwGkIImiuTATMxtVqjpkAe", "System.Void");
+                NativeMethodInfoPtr_xqCyHtUPzBEQXmjKRcokiaybAFqTA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "xqCyHtUPzBEQXmjKRcokiaybAFqTA", "System.Void");
+                NativeMethodInfoPtr_EyCQvMoKQyIENCUHgpHuApnieOvGA_Public_Void_uHXOkpavvZOKwXfuXypTJmiAJZgn_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "EyCQvMoKQyIENCUHgpHuApnieOvGA", "System.Void", "uHXOkpavvZOKwXfuXypTJmiAJZgn");
+                NativeMethodInfoPtr_UfddkzhXxGpfWFTMblilDIMngDeNA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "UfddkzhXxGpfWFTMblilDIMngDeNA", "System.Void");
+                NativeMethodInfoPtr_vOkWVPyRJEGkQNdVlkHNUlBskdmQ_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "vOkWVPyRJEGkQNdVlkHNUlBskdmQ", "System.Void");
+                NativeMethodInfoPtr_YfbKMSbJHWmQwkSymjJHwlAjICiJA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "YfbKMSbJHWmQwkSymjJHwlAjICiJA", "System.Void");
+                NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "Dispose", "System.Void");
+                NativeMethodInfoPtr_SztrUauxOOSyvhidveZjfykbdXNS_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, false, "SztrUauxOOSyvhidveZjfykbdXNS", "System.Void");
             }
         }
     }

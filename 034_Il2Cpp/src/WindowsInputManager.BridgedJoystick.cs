@@ -14,7 +14,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
-using Il2CppRewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base;
+using static Il2CppRewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base;
 using Il2CppRewired;
 using Il2CppSystem.IO;
 using UnityEngine;
@@ -175,7 +175,7 @@ namespace Il2Cpp
                     // reports, and the offset is looked up on every access. For example, a base of
                     // 0x1000 with an offset of 0x18 gives 0x1018. The int is read and written in
                     // place with no conversion.
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_TCKPHgRCdjrQPorpBlBZthadYLqE));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrOne));
                     return *(int*) __pointer;
                 }
 
@@ -183,7 +183,7 @@ namespace Il2Cpp
                 {
                     // The setter recomputes the field address the same way as the getter and
                     // overwrites the int in place.
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_TCKPHgRCdjrQPorpBlBZthadYLqE));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrOne));
                     *(int*) __pointer = value;
                 }
             }
@@ -192,13 +192,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_uRLhtEgNvsdSlaIbryFMLdFKwRJMA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrTwo));
                     return *(int*) __pointer;
                 }
 
                 set
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_uRLhtEgNvsdSlaIbryFMLdFKwRJMA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrTwo));
                     *(int*) __pointer = value;
                 }
             }
@@ -207,7 +207,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_geviHcuBUxnOVpdWfqJfcWlqbHOP));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrThree));
                     // The Guid is copied out, so changing the returned struct leaves the object
                     // untouched. To change the stored value, assign it back through the setter.
                     return *(Il2CppSystem.Guid*) __pointer;
@@ -215,7 +215,7 @@ namespace Il2Cpp
 
                 set
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_geviHcuBUxnOVpdWfqJfcWlqbHOP));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrThree));
                     *(Il2CppSystem.Guid*) __pointer = value;
                 }
             }
@@ -224,7 +224,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_QUYWVYkUjYvYsxcwsOHAkYWinYAA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrFour));
                     // Each get reads the stored string reference and converts it to a new managed
                     // copy.
                     return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __pointer);
@@ -237,7 +237,7 @@ namespace Il2Cpp
                     // garbage collector sees the new string. A plain pointer store, like the one
                     // the int and Guid setters use, would hide this reference from it. A fresh
                     // native string is created on every assignment.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_QUYWVYkUjYvYsxcwsOHAkYWinYAA)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrFour)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -245,7 +245,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_XUCDpkjMbrfxCfonfmGqWlwzlHnhA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrFive));
                     var __object = *(System.IntPtr*) __pointer;
                     // An unset field yields null rather than a wrapper around a zero pointer.
                     return __object != IntPtr.Zero ? Il2CppObjectPool.Get<ButtonLayout>(__object) : null;
@@ -256,7 +256,7 @@ namespace Il2Cpp
                     var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // This follows the same write-barrier rule as the string setters. A null value
                     // is passed as a zero pointer, which clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_XUCDpkjMbrfxCfonfmGqWlwzlHnhA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrFive)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -264,7 +264,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_HjWbMMNOHoKixJtQtKnjIGuiNYgh));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrSix));
                     // The struct is read by copy, the same as the Guid fields, so a change only
                     // takes effect when written back through the setter.
                     return *(ConnectionDetails*) __pointer;
@@ -273,7 +273,7 @@ namespace Il2Cpp
                 set
                 {
                     // The whole struct is overwritten in place by a plain store.
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_HjWbMMNOHoKixJtQtKnjIGuiNYgh));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrSix));
                     *(ConnectionDetails*) __pointer = value;
                 }
             }
@@ -282,14 +282,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_GGOnnIVoRizSfgxiWPBsgjZwWaHj));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrSeven));
                     return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __pointer);
                 }
 
                 set
                 {
                     var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_GGOnnIVoRizSfgxiWPBsgjZwWaHj)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrSeven)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -297,14 +297,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_hmTbqrPKPzxmuIRROFoHJdumZKoE));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrEight));
                     return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __pointer);
                 }
 
                 set
                 {
                     var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_hmTbqrPKPzxmuIRROFoHJdumZKoE)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*) __pointer + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrEight)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -312,13 +312,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_VllEdkJBFREECFGrIvtwDGOehphSC));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrNine));
                     return *(int*) __pointer;
                 }
 
                 set
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_VllEdkJBFREECFGrIvtwDGOehphSC));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrNine));
                     *(int*) __pointer = value;
                 }
             }
@@ -327,13 +327,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_MDaIfmELlHYxcLUaBViEdboPDMiwA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrTen));
                     return *(int*) __pointer;
                 }
 
                 set
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_MDaIfmELlHYxcLUaBViEdboPDMiwA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrTen));
                     *(int*) __pointer = value;
                 }
             }
@@ -342,13 +342,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_zSkjyGyleJHpnFakwerDkyVEQgfMA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrEleven));
                     return *(Il2CppSystem.Guid*) __pointer;
                 }
 
                 set
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_zSkjyGyleJHpnFakwerDkyVEQgfMA));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrEleven));
                     *(Il2CppSystem.Guid*) __pointer = value;
                 }
             }
@@ -357,13 +357,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_ImRfHTWKydcDlGXrWdwlrrinlYUS));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrTwelve));
                     return *(Il2CppRewired.PidVid*) __pointer;
                 }
 
                 set
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_ImRfHTWKydcDlGXrWdwlrrinlYUS));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrTwelve));
                     *(Il2CppRewired.PidVid*) __pointer = value;
                 }
             }
@@ -372,13 +372,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_DqZyVEnuZExNIfCqnJpQkjdNIUDr));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrThirteen));
                     return *(Il2CppSystem.Guid*) __pointer;
                 }
 
                 set
                 {
-                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.NativeFieldInfoPtr_DqZyVEnuZExNIfCqnJpQkjdNIUDr));
+                    var __pointer = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsInputManager.BridgedJoystick.FieldInfoPtrThirteen));
                     *(Il2CppSystem.Guid*) __pointer = value;
                 }
             }

@@ -9,8 +9,88 @@ namespace Il2Cpp
 {
     public partial class WindowsInputManager : Il2CppRewired.PlatformInputManager
     {
+        public WindowsInputManager(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class BridgedJoystick : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_dnLNxVYeFxRmGliqQUxBWuZTgMXG_Private_Boolean_Button_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ylKhhIysNdjTDxywBvumbUMexBHg_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_yGQbCYhIzWyMzlORflsPlAdracQzA_Private_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_NvHAsbIfMpkeHEeRAMyfpwsTLYAOb_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nlvXjjsbKYDqLYMwAusoNwbRfpBs_Private_Void_BridgedController_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_wBrEoniRHSfLUOhDWBsIgLfEEUqgb_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ZpIWBpVgBhLCEROpbIAOqORhqjIN_Public_Static_Int32_wjFGpzhPvGZUiYJRtvzzxtorJfIj_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_wusCvvCrZVqRxsULBQoYkOmgwQsmA_Public_Static_Int32_wjFGpzhPvGZUiYJRtvzzxtorJfIj_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0;
+            private static readonly System.IntPtr FieldInfoPtrOne;
+            private static readonly System.IntPtr FieldInfoPtrTwo;
+            private static readonly System.IntPtr FieldInfoPtrThree;
+            private static readonly System.IntPtr FieldInfoPtrFour;
+            private static readonly System.IntPtr FieldInfoPtrFive;
+            private static readonly System.IntPtr FieldInfoPtrSix;
+            private static readonly System.IntPtr FieldInfoPtrSeven;
+            private static readonly System.IntPtr FieldInfoPtrEight;
+            private static readonly System.IntPtr FieldInfoPtrNine;
+            private static readonly System.IntPtr FieldInfoPtrTen;
+            private static readonly System.IntPtr FieldInfoPtrEleven;
+            private static readonly System.IntPtr FieldInfoPtrTwelve;
+            private static readonly System.IntPtr FieldInfoPtrThirteen;
+            private static readonly System.IntPtr FieldInfoPtrSlotIndex;
+            private static readonly System.IntPtr FieldInfoPtrVendorId;
+            private static readonly System.IntPtr FieldInfoPtrProductId;
+            private static readonly System.IntPtr FieldInfoPtrButtonCount;
+            private static readonly System.IntPtr FieldInfoPtrAxisCount;
+            private static readonly System.IntPtr FieldInfoPtrHatCount;
+            private static readonly System.IntPtr FieldInfoPtrIsConnected;
+            private static readonly System.IntPtr FieldInfoPtrIsCalibrated;
+            private static readonly System.IntPtr FieldInfoPtrPollRate;
+            private static readonly System.IntPtr FieldInfoPtrAxisValues;
+            private static readonly System.IntPtr FieldInfoPtrButtonStates;
+            private static readonly System.IntPtr FieldInfoPtrJoystickMap;
+            private static readonly System.IntPtr FieldInfoPtrMapFactory;
+            private static readonly System.IntPtr FieldInfoPtrHasHat;
+            private static readonly System.IntPtr FieldInfoPtrIsWireless;
+            private static readonly System.IntPtr FieldInfoPtrExtensionData;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_BridgedJoystick_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedJoystick_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_InitializeAxes_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_InitializeButtons_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetHatButtonValue_Private_Boolean_Int32_Int32_HatType_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetAxisDirectionValue_Private_Single_Int32_AxisDirection_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_DeviceInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetDeviceName_Private_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CompareBySlot_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0;
+
             /// <summary>
             /// Static constructor that resolves every native handle this wrapper uses, so it runs
             /// before any member of BridgedJoystick can read a field or call a method. If a lookup
@@ -131,6 +211,14 @@ namespace Il2Cpp
                 // caller.
                 NativeMethodInfoPtr_CompareBySlot_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputManager.BridgedJoystick>.NativeClassPtr, 100665729);
                 NativeMethodInfoPtr_CompareById_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputManager.BridgedJoystick>.NativeClassPtr, 100665730);
+                NativeMethodInfoPtr_dnLNxVYeFxRmGliqQUxBWuZTgMXG_Private_Boolean_Button_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "dnLNxVYeFxRmGliqQUxBWuZTgMXG", "System.Boolean", "Button");
+                NativeMethodInfoPtr_ylKhhIysNdjTDxywBvumbUMexBHg_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "ylKhhIysNdjTDxywBvumbUMexBHg", "System.Void");
+                NativeMethodInfoPtr_yGQbCYhIzWyMzlORflsPlAdracQzA_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "yGQbCYhIzWyMzlORflsPlAdracQzA", "System.String");
+                NativeMethodInfoPtr_NvHAsbIfMpkeHEeRAMyfpwsTLYAOb_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "NvHAsbIfMpkeHEeRAMyfpwsTLYAOb", "System.Void", "BridgedControllerHWInfo");
+                NativeMethodInfoPtr_nlvXjjsbKYDqLYMwAusoNwbRfpBs_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "nlvXjjsbKYDqLYMwAusoNwbRfpBs", "System.Void", "BridgedController");
+                NativeMethodInfoPtr_wBrEoniRHSfLUOhDWBsIgLfEEUqgb_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "wBrEoniRHSfLUOhDWBsIgLfEEUqgb", "Il2CppReferenceArray`1[UnknownControllerHat]");
+                NativeMethodInfoPtr_ZpIWBpVgBhLCEROpbIAOqORhqjIN_Public_Static_Int32_wjFGpzhPvGZUiYJRtvzzxtorJfIj_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "ZpIWBpVgBhLCEROpbIAOqORhqjIN", "System.Int32", "wjFGpzhPvGZUiYJRtvzzxtorJfIj", "wjFGpzhPvGZUiYJRtvzzxtorJfIj");
+                NativeMethodInfoPtr_wusCvvCrZVqRxsULBQoYkOmgwQsmA_Public_Static_Int32_wjFGpzhPvGZUiYJRtvzzxtorJfIj_wjFGpzhPvGZUiYJRtvzzxtorJfIj_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, false, "wusCvvCrZVqRxsULBQoYkOmgwQsmA", "System.Int32", "wjFGpzhPvGZUiYJRtvzzxtorJfIj", "wjFGpzhPvGZUiYJRtvzzxtorJfIj");
             }
         }
     }

@@ -1,4 +1,3 @@
-using Il2CppRewired.Data.Mapping;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

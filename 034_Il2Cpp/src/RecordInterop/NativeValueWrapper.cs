@@ -5,7 +5,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RecordInterop
+namespace Il2Cpp
 {
     public sealed partial class NativeValueWrapper : Il2CppSystem.ValueType
     {

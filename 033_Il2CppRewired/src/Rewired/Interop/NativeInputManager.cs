@@ -58,7 +58,7 @@ namespace Rewired.Interop
         /// Reports how many input devices the native manager holds. The read goes through the
         /// native virtual method, so a native subclass override is respected.
         /// </summary>
-        public virtual int deviceCount
+        public override int deviceCount
         {
             [CallerCount(0)]
             get

@@ -240,7 +240,7 @@ namespace Il2CppRewired.HID.Drivers
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 690948, XrefRangeEnd = 690955, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override Controller.Extension CreateControllerExtension()
+        public virtual Controller.Extension CreateControllerExtension()
         {
             // The slot is resolved on the runtime object, so an override in a native subclass is
             // the one invoked.

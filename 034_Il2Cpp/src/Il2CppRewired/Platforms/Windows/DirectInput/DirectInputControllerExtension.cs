@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppRewired.Controller;
+using static Il2CppRewired.Controller;
 using Il2CppRewired.Interfaces;
 
 namespace Il2CppRewired.Platforms.Windows.DirectInput;

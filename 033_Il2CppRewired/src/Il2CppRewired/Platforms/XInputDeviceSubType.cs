@@ -1,0 +1,6 @@
+namespace Il2CppRewired.Platforms
+{
+    public enum XInputDeviceSubType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace Il2Cpp
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Extent
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Il2CppRewired.Libraries.SharpDX.DirectInput
+{
+    public enum DeviceType
+    {
+    }
+}

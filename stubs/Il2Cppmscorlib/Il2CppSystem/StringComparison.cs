@@ -1,0 +1,7 @@
+// Stand-in for the interop of mscorlib's System.StringComparison.
+namespace Il2CppSystem
+{
+    public enum StringComparison
+    {
+    }
+}
