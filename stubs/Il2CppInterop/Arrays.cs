@@ -59,10 +59,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStructArray(IntPtr nativeObject) : base(nativeObject) { }
 
+        // An int size would otherwise bind to the pointer constructor (int converts to nint).
+        public Il2CppStructArray(int size) : this((long)size) { }
+
         public Il2CppStructArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] arr) : this(arr.Length)
+        public Il2CppStructArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
@@ -89,10 +92,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppReferenceArray(IntPtr nativeObject) : base(nativeObject) { }
 
+        // An int size would otherwise bind to the pointer constructor (int converts to nint).
+        public Il2CppReferenceArray(int size) : this((long)size) { }
+
         public Il2CppReferenceArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+        public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
@@ -120,10 +126,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStringArray(IntPtr nativeObject) : base(nativeObject) { }
 
+        // An int size would otherwise bind to the pointer constructor (int converts to nint).
+        public Il2CppStringArray(int size) : this((long)size) { }
+
         public Il2CppStringArray(long size)
             : base(NativeRuntime.NewArray(Il2CppClassPointerStore<string>.NativeClassPtr, size, IntPtr.Size)) { }
 
-        public Il2CppStringArray(string[] arr) : this(arr.Length)
+        public Il2CppStringArray(string[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];

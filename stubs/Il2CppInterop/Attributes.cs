@@ -15,7 +15,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public class CachedScanResultsAttribute : Attribute
     {
-        // long: some files give these as long literals (0L), the others as int, which widens.
+        // long: most parts give int literals, parts 005 (DissonanceToClient, KnockoutGrabRagdollEvent_Meta) give long ones.
         public long RefRangeStart;
         public long RefRangeEnd;
         public long XrefRangeStart;

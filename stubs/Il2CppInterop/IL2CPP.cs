@@ -52,6 +52,11 @@ public static unsafe class IL2CPP
         return (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
     }
 
+    // Part 014 passes the two flags by the names returnValue and unboxEnums, in the same positions;
+    // C# cannot overload on parameter names alone, so this form is told apart by a trailing optional parameter.
+    public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool returnValue, bool unboxEnums, bool namedForm = true) =>
+        PointerToValueGeneric<T>(objectPointer, returnValue, unboxEnums);
+
     public static void il2cpp_runtime_class_init(IntPtr klass) { }
 
     public static IntPtr il2cpp_object_new(IntPtr klass) => NativeRuntime.NewObject(klass);
@@ -69,8 +74,9 @@ public static unsafe class IL2CPP
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>
         *(IntPtr*)targetAddress = gcObj;
 
-    // The generic forms take the size from the local the wrapper passes; the untyped forms copy one
-    // pointer's width, enough for the references and scalars behind them.
+    // The generic forms take the size from the local the wrapper passes; the untyped get form copies
+    // one pointer's width out, and the untyped set form takes the reference itself (as il2cpp stores a
+    // reference field: the wrappers pass the object or string pointer, not its address).
     public static void il2cpp_field_static_get_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticGet(field, value, sizeof(T));
 
@@ -80,8 +86,10 @@ public static unsafe class IL2CPP
     public static void il2cpp_field_static_set_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticSet(field, value, sizeof(T));
 
+    // The untyped set is how the wrappers store references: like IL2CPP for a reference field, it takes
+    // the object pointer itself, not its address.
     public static void il2cpp_field_static_set_value(IntPtr field, void* value) =>
-        NativeRuntime.StaticSet(field, value, IntPtr.Size);
+        NativeRuntime.StaticSet(field, &value, IntPtr.Size);
 
     public static IntPtr il2cpp_class_get_type(IntPtr klass) => NativeRuntime.TypeOf(klass);
 

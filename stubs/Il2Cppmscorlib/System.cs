@@ -12,6 +12,8 @@ namespace Il2CppSystem
 
         public Object() { }
 
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
         // The wrappers of native Finalize methods override or hide this (as the interop of mscorlib declares it).
         public virtual void Finalize() { }
     }
@@ -38,6 +40,10 @@ namespace Il2CppSystem
     public class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
+
+        public virtual string Message => null;
+
+        public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) { }
     }
 
     public class EventArgs : Object
@@ -69,22 +75,27 @@ namespace Il2CppSystem
         public static Type internal_from_handle(IntPtr handle) =>
             handle == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(handle);
 
-        /// <summary>The closed generic type: one stable class per definition and type arguments.</summary>
-        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        /// <summary>The closed generic type of this open one (same arguments, same handle).</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.MakeGeneric(Pointer, HandlesOf(typeArguments))));
+
+        internal static IntPtr[] HandlesOf(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> types)
         {
-            var names = new System.Collections.Generic.List<string>();
-            foreach (Type t in typeArguments)
-                names.Add(NativeRuntime.NameOf(t?.Pointer ?? IntPtr.Zero));
-            IntPtr klass = NativeRuntime.Class("", "", NativeRuntime.NameOf(IL2CPP.il2cpp_class_from_type(Pointer)) + "[" + string.Join(",", names) + "]");
-            return internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
+            var handles = new IntPtr[types.Length];
+            for (int i = 0; i < handles.Length; i++)
+                handles[i] = types[i].Pointer;
+            return handles;
         }
 
-        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
-    }
-
-    public struct RuntimeTypeHandle
-    {
-        public IntPtr value;
+        public RuntimeTypeHandle TypeHandle
+        {
+            get
+            {
+                var handle = new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr));
+                handle.value = Pointer;
+                return handle;
+            }
+        }
     }
 }
 
@@ -104,15 +115,8 @@ namespace Il2CppSystem.Reflection
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>The generic method closed over the type arguments: one stable method handle per instantiation.</summary>
-        public unsafe MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
-        {
-            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(Pointer);
-            var names = new System.Collections.Generic.List<string>();
-            foreach (Type t in typeArguments)
-                names.Add(NativeRuntime.NameOf(t?.Pointer ?? IntPtr.Zero));
-            IntPtr closed = NativeRuntime.Method(NativeRuntime.Class("", "", NativeRuntime.NameOf(method)), "[" + string.Join(",", names) + "]");
-            return new MethodInfo(IL2CPP.il2cpp_method_get_object(closed, IntPtr.Zero));
-        }
+        /// <summary>The generic method instance of this method for the type arguments (same arguments, same handle).</summary>
+        public virtual MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) =>
+            new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeRuntime.MakeGeneric(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.HandlesOf(typeArguments)), IntPtr.Zero));
     }
 }

@@ -1,9 +1,9 @@
-// Stand-in for the interop of mscorlib's Il2CppSystem.Collections.Generic type.
+// Stand-in for Il2CppSystem.Collections.Generic.IEqualityComparer<T> (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
 using System;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEqualityComparer<T> : Il2CppSystem.Object
+    public class IEqualityComparer<T> : Object
     {
         public IEqualityComparer(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the interop of mscorlib's Il2CppSystem.Collections.Generic type.
+// Stand-in for Il2CppSystem.Collections.Generic.IList<T> (Il2Cppmscorlib interop): an interface wrapper.
 using System;
 
 namespace Il2CppSystem.Collections.Generic

@@ -1,9 +1,9 @@
-// Stand-in for the interop of mscorlib's Il2CppSystem.Collections type.
+// Stand-in for Il2CppSystem.Collections.ICollection (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
 using System;
 
 namespace Il2CppSystem.Collections
 {
-    public class ICollection : Il2CppSystem.Object
+    public class ICollection : Object
     {
         public ICollection(IntPtr pointer) : base(pointer) { }
     }

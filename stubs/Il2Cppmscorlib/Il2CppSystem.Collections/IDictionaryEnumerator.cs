@@ -1,9 +1,9 @@
-// Stand-in for the interop of mscorlib's Il2CppSystem.Collections type.
+// Stand-in for Il2CppSystem.Collections.IDictionaryEnumerator (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
 using System;
 
 namespace Il2CppSystem.Collections
 {
-    public class IDictionaryEnumerator : Il2CppSystem.Object
+    public class IDictionaryEnumerator : Object
     {
         public IDictionaryEnumerator(IntPtr pointer) : base(pointer) { }
     }

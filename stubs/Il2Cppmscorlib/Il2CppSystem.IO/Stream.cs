@@ -1,9 +1,9 @@
-// Stand-in for the interop of mscorlib's System.IO.Stream.
+// Stand-in for Il2CppSystem.IO.Stream (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
 using System;
 
 namespace Il2CppSystem.IO
 {
-    public class Stream : Il2CppSystem.Object
+    public class Stream : MarshalByRefObject
     {
         public Stream(IntPtr pointer) : base(pointer) { }
     }

@@ -1,9 +1,9 @@
-// Stand-in for the interop of mscorlib's System.Text.Encoding.
+// Stand-in for Il2CppSystem.Text.Encoding (Il2Cppmscorlib, interop of the game's mscorlib): the interop shape.
 using System;
 
 namespace Il2CppSystem.Text
 {
-    public class Encoding : Il2CppSystem.Object
+    public class Encoding : Object
     {
         public Encoding(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the interop of mscorlib's System.Text.StringBuilder.
+// Stand-in for Il2CppSystem.Text.StringBuilder (Il2Cppmscorlib interop): the native string builder.
 using System;
 
 namespace Il2CppSystem.Text

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.CoreModule's AnimationCurve (interop).
+// Stand-in for UnityEngine.AnimationCurve (UnityEngine.CoreModule interop).
 using System;
 
 namespace UnityEngine
