@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppRewired;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("engine")]
+    public unsafe class RewiredTests
+    {
+        // J15: a mod reads the game's input through Rewired: ReInput.players, then a player's button.
+        [Fact]
+        public void ModReadsAButtonThroughReInputAndPlayer()
+        {
+            ReInput.PlayerHelper players = ReInput.players;
+            NativeCall helperCall = NativeRuntime.Calls.Last(c => c.WrapperName == "ReInput.get_players");
+            Assert.Equal("Rewired.ReInput", helperCall.ClassName);
+            Assert.Equal(IntPtr.Zero, helperCall.Instance);
+            Assert.Null(players); // the runtime stand-in returns no object
+
+            var player = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+            bool held = player.GetButton("Jump");
+            NativeCall call = NativeRuntime.Calls.Last(c => c.WrapperName == "Player.GetButton");
+            Assert.Equal("Rewired.Player", call.ClassName);
+            Assert.Equal("GetButton(System.String)", call.MethodName);
+            Assert.Equal(player.Pointer, call.Instance);
+            Assert.Equal(new object[] { "Jump" }, call.Arguments);
+            Assert.False(held);
+        }
+
+        // Controller.Axis.Range reads the field its static constructor looks up, at that field's offset.
+        [Fact]
+        public void AxisRangeReachesItsNativeField()
+        {
+            var axis = new Controller.Axis(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr));
+            axis.Range = (AxisRange)2;
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, "eQIIPxGvopaSqUZzYHzkFlxVsYsT");
+            Assert.Equal(2, *(int*)(axis.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)));
+            Assert.Equal((AxisRange)2, axis.Range);
+        }
+
+        // A Windows platform manager held as Rewired's PlatformInputManager answers through its own override.
+        [Fact]
+        public void PlatformManagerDispatchesToTheWindowsOverride()
+        {
+            PlatformInputManager manager = new Il2Cpp.WindowsInputManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.WindowsInputManager>.NativeClassPtr));
+            Assert.Equal(0, manager.deviceCount);
+            NativeCall call = NativeRuntime.Calls.Last(c => c.Instance == manager.Pointer);
+            Assert.Equal("WindowsInputManager.get_deviceCount", call.WrapperName);
+            Assert.Equal("SOdhOppsHkwNoqWKEsAKumLAEPWY", call.ClassName);
+        }
+    }
+}
