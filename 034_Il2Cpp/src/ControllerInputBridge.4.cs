@@ -165,20 +165,20 @@ public partial class ControllerInputBridge : global::Il2CppRewired.PlatformInput
       // or by rewired id. They need no instance pointer when invoked.
       ControllerInputBridge.JoystickDevice.NativeMethodInfoPtr_CompareByDeviceIndex_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputBridge.JoystickDevice>.NativeClassPtr, 100664488);
       ControllerInputBridge.JoystickDevice.NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputBridge.JoystickDevice>.NativeClassPtr, 100664489);
-        NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "Index");
-        NativeFieldInfoPtr_DeviceGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "DeviceGuid");
-        NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "Owner");
-        NativeFieldInfoPtr_SerialNumber = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "SerialNumber");
-        NativeFieldInfoPtr_DevicePath = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "DevicePath");
-        NativeFieldInfoPtr_VendorProduct = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "VendorProduct");
-        NativeMethodInfoPtr_Poll_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Poll", "System.Void");
-        NativeMethodInfoPtr_GetProductName_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "GetProductName", "System.String");
-        NativeMethodInfoPtr_SetHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "SetHardwareInfo", "System.Void", "BridgedControllerHWInfo");
-        NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Attach", "System.Void", "BridgedController");
-        NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "GetHats", "Il2CppReferenceArray`1[UnknownControllerHat]");
-        NativeMethodInfoPtr_OnRefresh_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "OnRefresh", "System.Void");
-        NativeMethodInfoPtr_Compare_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Compare", "System.Int32", "JoystickDevice", "JoystickDevice");
-        NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "CompareKeys", "System.Int32", "JoystickDevice", "JoystickDevice");
+      NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "Index");
+      NativeFieldInfoPtr_DeviceGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "DeviceGuid");
+      NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "Owner");
+      NativeFieldInfoPtr_SerialNumber = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "SerialNumber");
+      NativeFieldInfoPtr_DevicePath = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "DevicePath");
+      NativeFieldInfoPtr_VendorProduct = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "VendorProduct");
+      NativeMethodInfoPtr_Poll_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Poll", "System.Void");
+      NativeMethodInfoPtr_GetProductName_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "GetProductName", "System.String");
+      NativeMethodInfoPtr_SetHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "SetHardwareInfo", "System.Void", "BridgedControllerHWInfo");
+      NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Attach", "System.Void", "BridgedController");
+      NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "GetHats", "Il2CppReferenceArray`1[UnknownControllerHat]");
+      NativeMethodInfoPtr_OnRefresh_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "OnRefresh", "System.Void");
+      NativeMethodInfoPtr_Compare_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "Compare", "System.Int32", "JoystickDevice", "JoystickDevice");
+      NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_JoystickDevice_JoystickDevice_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, false, "CompareKeys", "System.Int32", "JoystickDevice", "JoystickDevice");
     }
   }
 }
