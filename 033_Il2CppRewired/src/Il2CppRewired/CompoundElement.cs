@@ -142,7 +142,7 @@ namespace Il2CppRewired
                 NativeMethodInfoPtr_srqrpFWZRjqjeuEwLcpVPKfYtSXL_Private_Int32_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "srqrpFWZRjqjeuEwLcpVPKfYtSXL", "System.Int32", "Element");
                 NativeMethodInfoPtr_IeNyzGhJbXKPevZZwcTsDJuCmizo_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "IeNyzGhJbXKPevZZwcTsDJuCmizo", "System.Int32");
                 NativeMethodInfoPtr_lkYFWmACQkmVZuvcfDgbRbfnKgEj_Internal___Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "lkYFWmACQkmVZuvcfDgbRbfnKgEj", "", "", "System.Int32");
-                NativeMethodInfoPtr_iDxdzWAuYVVvwswdeHOhNUQXbYMtA_Internal___Int32_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "iDxdzWAuYVVvwswdeHOhNUQXbYMtA", "", "", "System.Int32", "byref", "System.Int32");
+                NativeMethodInfoPtr_iDxdzWAuYVVvwswdeHOhNUQXbYMtA_Internal___Int32_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "iDxdzWAuYVVvwswdeHOhNUQXbYMtA", "", "", "System.Int32", "System.Int32&");
             }
 
             private static readonly IntPtr IdFieldInfoPtr;

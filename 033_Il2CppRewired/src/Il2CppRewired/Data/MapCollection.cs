@@ -45,7 +45,7 @@ namespace Il2CppRewired.Data
                     // metadata or calls reach the wrong method.
                     UserData.ControllerMapData.MapCollection.NativeMethodInfoPtr_IndexOf_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapData.MapCollection>.NativeClassPtr, 100670815);
                     UserData.ControllerMapData.MapCollection.NativeMethodInfoPtr_FindEditor_Internal_ControllerMap_Editor_EditorList_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapData.MapCollection>.NativeClassPtr, 100670816);
-                    NativeMethodInfoPtr_suGHDTLiObKPUGMYhFmkczoatvvw_Internal_ControllerMap_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapCollection>.NativeClassPtr, false, "suGHDTLiObKPUGMYhFmkczoatvvw", "ControllerMap", "Editor", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "ControllerMap", "Editor");
+                    NativeMethodInfoPtr_suGHDTLiObKPUGMYhFmkczoatvvw_Internal_ControllerMap_Editor_qhqAqJjrgQjQZqLevMnzCLQkxnwm_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapCollection>.NativeClassPtr, false, "suGHDTLiObKPUGMYhFmkczoatvvw", "ControllerMap_Editor", "qhqAqJjrgQjQZqLevMnzCLQkxnwm", "ControllerMap_Editor");
                 }
 
                 [CallerCount(287)]

@@ -35,7 +35,7 @@ namespace Il2CppRewired.Data
 			static RecordSet()
 			{
 				Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "RecordSet");
-				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_System_String__GetEnumerator", "IEnumerator`1[String]");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_System_String__GetEnumerator", "IEnumerator`1[System.String]");
 				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
 				NativeFieldInfoPtr_zXdSVvzCuFNfoaHzyogiAPrNRyaV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "zXdSVvzCuFNfoaHzyogiAPrNRyaV");
 				NativeFieldInfoPtr_XCSqGtjALtYJDrErBhEZINfHHQwu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordSet>.NativeClassPtr, "XCSqGtjALtYJDrErBhEZINfHHQwu");
