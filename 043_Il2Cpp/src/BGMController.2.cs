@@ -1,14 +1,15 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using Photon.Bolt;
-using Photon.Bolt.Utils;
+using ZaltaRia.Bolt;
+using ZaltaRia.Bolt.Utils;
 using System.Linq;
+using Il2Cpp;
 
 /// <summary>
 /// Controls looping Background Music.
 /// </summary>
-public class BGMController : MonoBehaviour
+public partial class BGMController : MonoBehaviour
 {
     /// <summary>
     /// An array of BGM instances that this BGMController controls the initialization and playing for.
@@ -96,9 +97,6 @@ public class BGMController : MonoBehaviour
         public int fadeInDelay = 0;
     }
 
-    void Awake()
-    {
-    }
     /// <summary>
     /// Prepares the list of playing BGMs and starts the initial BGM during custom cinematics.
     /// </summary>

@@ -74,6 +74,15 @@ public static unsafe class IL2CPP
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>
         *(IntPtr*)targetAddress = gcObj;
 
+    // Two more forms the wrappers call with named arguments: (obj:, targetAddress:, value:) and
+    // (objectPointer:, targetAddress:, obj:), where obj is the stored reference. C# can't tell the
+    // forms apart by the names alone, so each has a trailing optional parameter of its own.
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value, bool valueForm = true) =>
+        *(IntPtr*)targetAddress = value;
+
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr objectPointer, IntPtr targetAddress, IntPtr obj, int objectPointerForm = 0) =>
+        *(IntPtr*)targetAddress = obj;
+
     // The generic forms take the size from the local the wrapper passes; the untyped get form copies
     // one pointer's width out, and the untyped set form takes the reference itself (as il2cpp stores a
     // reference field: the wrappers pass the object or string pointer, not its address).

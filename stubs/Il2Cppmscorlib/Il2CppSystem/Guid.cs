@@ -1,18 +1,12 @@
-// Stand-in for Il2CppSystem.Guid (Il2Cppmscorlib): the native Guid value type, blittable, so the wrappers
-// read it in place from native memory (*(Guid*)unboxed) and keep it in struct arrays.
+// Stand-in for the interop of mscorlib's System.Guid (a blittable struct, read in place from native memory).
 using System.Runtime.InteropServices;
-using Il2CppInterop.Runtime;
+using System;
 
 namespace Il2CppSystem
 {
     [StructLayout(LayoutKind.Sequential)]
     public struct Guid
     {
-        static Guid()
-        {
-            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
-        }
-
         public int _a;
         public short _b;
         public short _c;

@@ -7,5 +7,9 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
     public class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType
     {
         public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
+
+        public AsyncOperationStatus Status { get; set; }
+
+        public TObject Result { get; set; }
     }
 }

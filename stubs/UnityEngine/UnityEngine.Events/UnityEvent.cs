@@ -1,10 +1,12 @@
-// Stand-in for UnityEngine.Events.UnityEvent<T0> (UnityEngine.CoreModule interop).
+// Stand-in for UnityEngine.Events.UnityEvent (UnityEngine.CoreModule interop).
 using System;
 
 namespace UnityEngine.Events
 {
-    public class UnityEvent<T0> : UnityEventBase
+    public class UnityEvent : UnityEventBase
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        public UnityEvent() { }
     }
 }

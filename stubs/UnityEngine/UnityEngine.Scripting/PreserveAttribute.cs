@@ -1,10 +1,9 @@
-// Stand-in for UnityEngine.Scripting.PreserveAttribute (UnityEngine.CoreModule interop).
+// Stand-in for UnityEngine.Scripting.PreserveAttribute (UnityEngine.CoreModule): marks code the linker keeps; no effect here.
 using System;
 
 namespace UnityEngine.Scripting
 {
-    public class PreserveAttribute : Il2CppSystem.Attribute
+    public class PreserveAttribute : Attribute
     {
-        public PreserveAttribute(IntPtr pointer) : base(pointer) { }
     }
 }

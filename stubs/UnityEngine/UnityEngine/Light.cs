@@ -6,5 +6,7 @@ namespace UnityEngine
     public class Light : Behaviour
     {
         public Light(IntPtr pointer) : base(pointer) { }
+
+        public float intensity { get; set; } = 1f;
     }
 }
