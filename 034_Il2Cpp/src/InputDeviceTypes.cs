@@ -22,7 +22,7 @@ namespace Il2Cpp
             public DeviceHandle(IntPtr pointer) : base(pointer) { }
         }
 
-        public class BoxedValueStruct : Il2CppSystem.Object
+        public class BoxedValueStruct : Il2CppSystem.ValueType
         {
             static BoxedValueStruct()
             {

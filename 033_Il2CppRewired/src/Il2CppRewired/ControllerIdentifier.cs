@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppRewired
 {
-    public class ControllerIdentifier : Il2CppSystem.Object
+    public class ControllerIdentifier : Il2CppSystem.ValueType
     {
         static ControllerIdentifier()
         {

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppRewired
 {
-    public class ControllerPollingInfo : Il2CppSystem.Object
+    public class ControllerPollingInfo : Il2CppSystem.ValueType
     {
         static ControllerPollingInfo()
         {

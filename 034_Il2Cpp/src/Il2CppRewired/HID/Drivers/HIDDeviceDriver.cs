@@ -12,7 +12,7 @@ namespace Il2CppRewired.HID.Drivers
 
         public HIDDeviceDriver(IntPtr pointer) : base(pointer) { }
 
-        public class HIDProperties : Il2CppSystem.Object
+        public class HIDProperties : Il2CppSystem.ValueType
         {
             static HIDProperties()
             {
