@@ -37,13 +37,9 @@ namespace Il2CppRewired
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedLabel, &__valueAsPtr);
                 return IL2CPP.Il2CppStringToManaged(__valueAsPtr);
             }
-            // Writes go through the runtime static setter, which takes the address of the
-            // converted native string's pointer.
-            set
-            {
-                nint __valuePtr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedLabel, &__valuePtr);
-            }
+            // Writes go through the runtime static setter, which takes the converted native
+            // string.
+            set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedLabel, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
         
         private static readonly nint NativeFieldInfoPtr_DisplayLabel;
@@ -212,17 +208,19 @@ namespace Il2CppRewired
         }
         
         private static readonly nint NativeFieldInfoPtr_ElementLookup;
-        public unsafe Rewired.Interop.ControllerLayout ElementLookup
-        {
-            get
-            {
-                // ControllerLayout is read as a raw struct at the field offset, so its managed
-                // layout must match the native field exactly or neighbouring fields are misread or
-                // overwritten.
-                return *(Rewired.Interop.ControllerLayout*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementLookup));
+        /// <summary>
+        /// Null when the native field holds no object; the returned wrapper shares the native
+        /// object, so changes made through it are visible to the template.
+        /// </summary>
+        public unsafe Rewired.Interop.ControllerLayout ElementLookup { get {
+                var ptr = (nint) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementLookup));
+                var objectPointer = *(nint*) ptr;
+                return objectPointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Interop.ControllerLayout>(objectPointer);
             }
-            set => *(Rewired.Interop.ControllerLayout*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementLookup)) = value;
-        }
+            set {
+                var thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementLookup)), value == null ? (nint) 0 : value.Pointer);
+            } }
         
         private static readonly nint NativeFieldInfoPtr_ElementCapacity;
         public unsafe int ElementCapacity

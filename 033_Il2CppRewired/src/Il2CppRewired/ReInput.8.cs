@@ -357,24 +357,6 @@ namespace Il2CppRewired
             }
 
             /// <summary>
-            /// Returns the native GlyphHelper singleton.
-            /// </summary>
-            public static unsafe GlyphHelper Instance
-            {
-                [Il2CppInterop.Common.Attributes.CallerCount(0)]
-                [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 604803, XrefRangeEnd = 604808, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-                get
-                {
-                    IntPtr exception = default;
-                    // This static getter call takes no instance and no arguments.
-                    IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GlyphHelper.NativeMethodInfoPtr_Instance_Internal_Static_get_GlyphHelper_0, IntPtr.Zero, (void**)null, ref exception);
-                    // A zero result becomes null, so the singleton may be absent and callers must
-                    // check.
-                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); IntPtr intPtr2 = returnValue; return intPtr2 == IntPtr.Zero ? null : (GlyphHelper)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GlyphHelper>(intPtr2);
-                }
-            }
-
-            /// <summary>
             /// Creates a new native GlyphHelper and runs its constructor.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(287)]

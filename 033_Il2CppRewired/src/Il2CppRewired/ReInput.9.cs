@@ -4,6 +4,47 @@ namespace Il2CppRewired
 	{
 		public sealed partial class GlyphHelper : Il2CppRewired.Utils.Classes.CodeHelper
 		{
+			/// <summary>
+			/// Shared helper stored in a static field on the native side, not in a managed field,
+			/// so every read and write goes through the IL2CPP runtime and sees the value native
+			/// code sees.
+			/// </summary>
+			public static unsafe ReInput.GlyphHelper Instance
+			{
+				get
+				{
+					System.IntPtr zero = System.IntPtr.Zero;
+					// The runtime copies the field's raw object pointer into the local, so the
+					// local must be pointer-sized and start at zero; if the copy leaves it
+					// untouched, the null path below is taken.
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.GlyphHelper.NativeFieldInfoPtr_CurrentInstance, (void*)(&zero));
+					System.IntPtr intPtr = zero;
+					ReInput.GlyphHelper result;
+					// A zero pointer means the native static has not been set, and the property
+					// returns null rather than wrapping an empty handle.
+					if (intPtr == System.IntPtr.Zero)
+					{
+						result = null;
+					}
+					else
+					{
+						// The object pool hands back a managed wrapper for the native pointer, so
+						// repeated reads of the same native object can resolve to the same wrapper
+						// instead of building a new one on each access.
+						result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ReInput.GlyphHelper>(intPtr);
+					}
+					return result;
+				}
+				// Setting this replaces the shared instance for all callers on both the managed
+				// and native side at once.
+				set
+				{
+					// The value is converted to its native pointer before the store, so only the
+					// native object is kept in the static field; a null value is passed through
+					// the pointer conversion as well.
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.GlyphHelper.NativeFieldInfoPtr_CurrentInstance, (void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)));
+				}
+			}
 		}
 		public sealed partial class ConfigHelper : Il2CppRewired.Utils.Classes.CodeHelper
 		{

@@ -107,17 +107,6 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object {
         }
     }
 
-    public virtual unsafe bool IsReadOnly {
-        [CallerCount(0)]
-        get {
-            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, instance, null, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-    }
-
     public virtual unsafe Il2CppSystem.Collections.ICollection Keys2 {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

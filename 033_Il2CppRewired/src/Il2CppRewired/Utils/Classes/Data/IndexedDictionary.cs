@@ -132,6 +132,20 @@ public partial class IndexedDictionary<TKey, TValue> : global::Il2CppSystem.Obje
         }
     }
 
+    public virtual unsafe bool IsReadOnly
+    {
+        [CallerCount(0)]
+        get
+        {
+            global::System.IntPtr intPtr = default(global::System.IntPtr);
+            // This getter forwards to a native member whose name differs from the property; the
+            // call pattern matches the other Boolean getters.
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_slpWXkTnvhBKcsXlZbkDkLCudPae_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
     public virtual unsafe bool IsFixedSize
     {
         [CallerCount(0)]

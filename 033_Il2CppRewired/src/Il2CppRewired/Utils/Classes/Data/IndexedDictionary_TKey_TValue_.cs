@@ -82,6 +82,8 @@ namespace Il2CppRewired.Utils.Classes.Data {
 		private static readonly System.IntPtr NativeMethodInfoPtr_ObjectIndexOf_Private_Virtual_Final_New_Int32_Object_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_ObjectContains_Private_Virtual_Final_New_Boolean_Object_0;
 
+		private static readonly System.IntPtr NativeMethodInfoPtr_slpWXkTnvhBKcsXlZbkDkLCudPae_Private_Virtual_Final_New_get_Boolean_0;
+
 		/// <summary>
 		/// The static constructor binds the managed generic to its closed native type and caches
 		/// every field and method pointer once per TKey/TValue pair, so every instance and call
@@ -186,6 +188,7 @@ namespace Il2CppRewired.Utils.Classes.Data {
 			NativeMethodInfoPtr_RsJJjFtbWHzXCXpKMeuHWGbWBXQy_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "RsJJjFtbWHzXCXpKMeuHWGbWBXQy", "System.Void", "KeyValuePair`2[TKey,TValue]");
 			NativeMethodInfoPtr_rPmSgpdgQKkLtRojWgLvhafXCTAx_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "rPmSgpdgQKkLtRojWgLvhafXCTAx", "System.Boolean", "KeyValuePair`2[TKey,TValue]");
 			NativeMethodInfoPtr_avHDDGjbKyAoLfmqJILsWLPbyHzTB_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "avHDDGjbKyAoLfmqJILsWLPbyHzTB", "System.Boolean", "KeyValuePair`2[TKey,TValue]");
+			NativeMethodInfoPtr_slpWXkTnvhBKcsXlZbkDkLCudPae_Private_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, false, "slpWXkTnvhBKcsXlZbkDkLCudPae", "System.Boolean");
 		}
 
 		/// <summary>
