@@ -8,6 +8,9 @@ namespace Il2CppSystem
 {
     public class Object : Il2CppObjectBase
     {
+        static Object() =>
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
