@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.Camera (UnityEngine.CoreModule interop): the interop shape.
+// Stand-in for UnityEngine.Camera (UnityEngine.CoreModule interop): camera component wrapper, no rendering.
 using System;
 
 namespace UnityEngine
 {
-    public class Camera : Behaviour
+    public sealed class Camera : Behaviour
     {
         public Camera(IntPtr pointer) : base(pointer) { }
     }
