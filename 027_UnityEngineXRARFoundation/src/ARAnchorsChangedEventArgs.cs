@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.XR.CoreUtils;
-using Unity.XR.CoreUtils.Bindings;
 using UnityEngine.XR.ARSubsystems;
 using Object = UnityEngine.Object;
 

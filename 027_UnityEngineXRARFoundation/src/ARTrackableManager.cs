@@ -22,6 +22,13 @@ namespace UnityEngine.XR.ARFoundation
         where TTrackable : ARTrackable<TSessionRelativeData, TTrackable>
     {
         /// <summary>
+        /// Wraps the native manager object that the interop subclasses (ARPlaneManager) stand for.
+        /// </summary>
+        protected ARTrackableManager(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
         /// The most recent instance of the Trackable Manager; may be <c>null</c>.
         /// </summary>
         public static ARTrackableManager<TSubsystem, TSubsystemDescriptor, TProvider, TSessionRelativeData, TTrackable> instance { get; private set; }
@@ -132,6 +139,14 @@ namespace UnityEngine.XR.ARFoundation
         /// origin before OnEnable looks up the parent's XROrigin again and subscribes once more, so
         /// the handler is never registered twice on the same origin.
         /// </summary>
+        void DestroyTrackable(TTrackable trackable)
+        {
+            if (trackable.destroyOnRemoval)
+                Destroy(trackable.gameObject);
+
+            m_Trackables.Remove(trackable.trackableId);
+        }
+
         void OnTrackablesParentTransformChanged(ARTrackablesParentTransformChangedEventArgs eventArgs)
         {
             // This destroys every entry in m_Trackables before the rebuild. Any references held
@@ -163,10 +178,10 @@ namespace UnityEngine.XR.ARFoundation
         /// <seealso cref="s_Added"/>
         /// <seealso cref="s_Updated"/>
         /// <seealso cref="s_Removed"/>
-        protected virtual void OnTrackablesChanged(
-            List<TTrackable> added,
-            List<TTrackable> updated,
-            List<TTrackable> removed)
+        public virtual void OnTrackablesChanged(
+            Il2CppSystem.Collections.Generic.List<TTrackable> added,
+            Il2CppSystem.Collections.Generic.List<TTrackable> updated,
+            Il2CppSystem.Collections.Generic.List<TTrackable> removed)
         { }
 
         /// <summary>
@@ -244,7 +259,7 @@ namespace UnityEngine.XR.ARFoundation
         /// dictionary rather than a copy, so enumerating it while trackables are added or destroyed
         /// is unsafe.
         /// </summary>
-        Dictionary<TrackableId, TTrackable> m_Trackables = new Dictionary<TrackableId, TTrackable>();
+        Il2CppSystem.Collections.Generic.Dictionary<TrackableId, TTrackable> m_Trackables = new Il2CppSystem.Collections.Generic.Dictionary<TrackableId, TTrackable>();
         /// <summary>
         /// This is kept separate from m_Trackables so that entries awaiting addition are not
         /// destroyed by OnDisable, which iterates m_Trackables only.

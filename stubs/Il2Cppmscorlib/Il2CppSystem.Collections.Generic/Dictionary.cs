@@ -57,5 +57,24 @@ namespace Il2CppSystem.Collections.Generic
         public bool Remove(TKey key) => entries.Remove(key);
 
         public void Clear() => entries.Clear();
+
+        public KeyCollection Keys => new KeyCollection(this);
+
+        /// <summary>The dictionary's keys, walked in the stand-in's own order.</summary>
+        public sealed class KeyCollection : System.Collections.Generic.IEnumerable<TKey>
+        {
+            private readonly Dictionary<TKey, TValue> dictionary;
+
+            internal KeyCollection(Dictionary<TKey, TValue> dictionary) => this.dictionary = dictionary;
+
+            public System.Collections.Generic.IEnumerator<TKey> GetEnumerator() => dictionary.entries.Keys.GetEnumerator();
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+
+        public sealed class Enumerator : Il2CppSystem.ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 }
