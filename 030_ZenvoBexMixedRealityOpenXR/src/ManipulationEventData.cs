@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Bindings;
 using UnityEngine.Scripting;
 using System;
 using Il2CppInterop.Runtime;

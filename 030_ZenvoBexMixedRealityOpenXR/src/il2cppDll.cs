@@ -253,6 +253,15 @@ namespace ZenvoBex.MixedReality.OpenXR
             // exception check above has passed.
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
+
+        static FeatureUtils()
+        {
+            nint nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Microsoft.MixedReality.OpenXR.dll", "Microsoft.MixedReality.OpenXR", "FeatureUtils");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_ToTrackableId_Internal_Static_TrackableId_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToTrackableId", "UnityEngine.XR.ARSubsystems.TrackableId", "System.Guid");
+            NativeMethodInfoPtr_ToGuid_Internal_Static_Guid_TrackableId_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToGuid", "System.Guid", "UnityEngine.XR.ARSubsystems.TrackableId");
+            NativeMethodInfoPtr_IsValidAndEnabled_Internal_Static_Boolean_OpenXRFeature_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsValidAndEnabled", "System.Boolean", "UnityEngine.XR.OpenXR.Features.OpenXRFeature");
+        }
     }
 
     /// <summary>

@@ -27,4 +27,11 @@ public static class AnchorSubsystemExtensions
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task<XRAnchorStore>>(intPtr3);
 	}
+
+	static AnchorSubsystemExtensions()
+	{
+		nint nativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.MixedReality.OpenXR.dll", "Microsoft.MixedReality.OpenXR.ARSubsystems", "AnchorSubsystemExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_LoadAnchorStoreAsync_Public_Static_Task_1_XRAnchorStore_XRAnchorSubsystem_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "LoadAnchorStoreAsync", "System.Threading.Tasks.Task<Microsoft.MixedReality.OpenXR.XRAnchorStore>", "UnityEngine.XR.ARSubsystems.XRAnchorSubsystem");
+	}
 }

@@ -12,4 +12,11 @@ namespace ZenvoBex.MixedReality.OpenXR.ARSubsystems;
 public static class MeshSubsystemExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_TrySetMeshComputeSettings_Public_Static_Boolean_XRMeshSubsystem_MeshComputeSettings_0;
+
+	static MeshSubsystemExtensions()
+	{
+		nint nativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.MixedReality.OpenXR.dll", "Microsoft.MixedReality.OpenXR.ARSubsystems", "MeshSubsystemExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_TrySetMeshComputeSettings_Public_Static_Boolean_XRMeshSubsystem_MeshComputeSettings_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "TrySetMeshComputeSettings", "System.Boolean", "UnityEngine.XR.XRMeshSubsystem", "Microsoft.MixedReality.OpenXR.MeshComputeSettings");
+	}
 }

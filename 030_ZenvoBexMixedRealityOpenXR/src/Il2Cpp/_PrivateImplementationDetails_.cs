@@ -13,7 +13,7 @@ namespace Il2Cpp
     /// Opaque value types whose names give the byte size of the data blocks, 5240 and 6852 bytes;
     /// the managed structs declare no fields of their own.
     /// </summary>
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 5240)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=5240")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -23,7 +23,7 @@ namespace Il2Cpp
       }
     }
 
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 6852)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6852")]
     public struct ValueTypeNPrivateSealed1
     {

@@ -7,5 +7,7 @@ namespace UnityEngine.XR.OpenXR.Features
     public class OpenXRFeature : ScriptableObject
     {
         public OpenXRFeature(IntPtr pointer) : base(pointer) { }
+
+        public virtual void OnEnable() { }
     }
 }

@@ -1,0 +1,5 @@
+namespace ZenvoBex.MixedReality.OpenXR.Remoting;
+
+public enum DisconnectReason : int
+{
+}

@@ -1,0 +1,5 @@
+namespace ZenvoBex.MixedReality.OpenXR;
+
+public enum XrSceneObjectTypeMSFT : int
+{
+}
