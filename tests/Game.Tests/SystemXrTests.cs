@@ -6,7 +6,10 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem.Net.Sockets;
 using Il2CppSystem.Security.AccessControl;
 using OBRIREX.OpenXR.Toolkits;
+using UnityEngine.XR.ARFoundation;
+using UnityEngine.XR.ARSubsystems;
 using UnityEngine.XR.OpenXR.Features.Interactions;
+using ZenvoBex.MixedReality.OpenXR.ARSubsystems;
 using Xunit;
 
 namespace Game.Tests
@@ -61,6 +64,26 @@ namespace Game.Tests
             Assert.Equal("OBRIREX.OpenXR.OpenXRHelper", check.ClassName);
             Assert.Equal(IntPtr.Zero, check.Instance);
             Assert.Equal(new object[] { IntPtr.Zero, "XR_EXT_hand_tracking" }, check.Arguments);
+        }
+
+        [Fact]
+        public void ModUsesTheGamesArSubsystemsAndMixedRealityAnchors()
+        {
+            // The plain trackable manager hands its native trackables dictionary to the native collection.
+            ARPlaneManager planes = NewNative(p => new ARPlaneManager(p));
+            TrackableCollection<ARPlane> trackables = planes.trackables;
+            NativeCall collect = LastCall("#100663507");
+            Assert.StartsWith("UnityEngine.XR.ARFoundation.TrackableCollection`1", collect.ClassName);
+            Assert.Single(collect.Arguments);
+            Assert.NotEqual(IntPtr.Zero, (IntPtr)collect.Arguments[0]);
+
+            // AnchorSubsystemExtensions' pointer was never assigned; the extension now reaches the runtime.
+            XRAnchorSubsystem anchors = NewNative(p => new XRAnchorSubsystem(p));
+            Assert.Null(anchors.LoadAnchorStoreAsync());
+            NativeCall load = NativeRuntime.Calls.Last(c => c.MethodName.StartsWith("LoadAnchorStoreAsync("));
+            Assert.Equal("Microsoft.MixedReality.OpenXR.ARSubsystems.AnchorSubsystemExtensions", load.ClassName);
+            Assert.Equal(IntPtr.Zero, load.Instance);
+            Assert.Equal(new object[] { anchors.Pointer }, load.Arguments);
         }
 
         [Fact]
