@@ -1,20 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Photon.Bolt;
-
-[System.Serializable]
-public class TownLocation
-{
-    public string name;
-    public int id;
-    public GameObject[] activatedLights;
-    public GameObject[] pentagrams;
-    public Texture symbol;
-    public GameObject sign;
-    [HideInInspector]
-    public TownPentagramController pentagramController;
-}
+using ZaltaRia.Bolt;
+using Il2Cpp;
 
 public class SurvivalTownAltarController : SurvivalObjectBurnController
 {

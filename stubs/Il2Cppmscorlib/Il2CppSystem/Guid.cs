@@ -1,5 +1,6 @@
 // Stand-in for the interop of mscorlib's System.Guid (a blittable struct, read in place from native memory).
 using System.Runtime.InteropServices;
+using System;
 
 namespace Il2CppSystem
 {

@@ -7,12 +7,18 @@ namespace UnityEngine.UI
     {
         public Selectable(IntPtr pointer) : base(pointer) { }
 
-        public Selectable() { }
-
         public virtual void OnPointerDown(UnityEngine.EventSystems.PointerEventData eventData) { }
 
         public virtual void OnPointerUp(UnityEngine.EventSystems.PointerEventData eventData) { }
 
         public virtual void OnMove(UnityEngine.EventSystems.AxisEventData eventData) { }
+
+        public Navigation navigation { get; set; } = new Navigation();
+
+        public ColorBlock colors { get; set; }
+
+        public enum Transition
+        {
+        }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-    public sealed class Sprite : Object
+    public class Sprite : Object
     {
         public Sprite(IntPtr pointer) : base(pointer) { }
     }

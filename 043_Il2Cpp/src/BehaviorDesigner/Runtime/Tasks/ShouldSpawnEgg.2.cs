@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
-using BehaviorDesigner.Runtime.Tactical;
 using UnityEngine;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {

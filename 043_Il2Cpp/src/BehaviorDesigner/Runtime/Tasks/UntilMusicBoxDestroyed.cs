@@ -1,7 +1,9 @@
-using BehaviorDesigner.Runtime.Tactical;
 using JetBrains.Annotations;
-using Photon.Bolt;
+using ZaltaRia.Bolt;
 using UnityEngine;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2Cpp;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {
