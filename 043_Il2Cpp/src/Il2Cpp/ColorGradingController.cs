@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
 
@@ -8,6 +10,14 @@ namespace Il2Cpp
     /// </summary>
     public class ColorGradingController : MonoBehaviour
     {
+        static ColorGradingController()
+        {
+            Il2CppClassPointerStore<ColorGradingController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ColorGradingController");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ColorGradingController>.NativeClassPtr);
+        }
+
+        public ColorGradingController(IntPtr pointer) : base(pointer) { }
+
         public float fadeInDelay;
         public float fadeInDuration;
         public float fadeOutDuration;

@@ -24,7 +24,18 @@ namespace Il2Cpp
         /// per-instantiation store below, because a generic method needs a handle per TSource and
         /// TKey pair.
         /// </summary>
+        private static readonly IntPtr NativeClassPtr;
+
         private static readonly IntPtr NativeMethodInfoPtr_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0;
+
+        static LinqExtensions()
+        {
+            // A static class can't be a type argument, so the class pointer is kept here.
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LinqExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No token survives: the generic method is looked up by its name, return type and parameter types.
+            NativeMethodInfoPtr_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "DistinctBy", "System.Collections.Generic.IEnumerable<TSource>", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>");
+        }
 
         /// <summary>
         /// Forwards DistinctBy to the native runtime and wraps the returned native sequence. The
@@ -90,6 +101,31 @@ namespace Il2Cpp
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TSource__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TSource_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _DistinctBy_d__0()
+            {
+                // The nested generic definition is closed over the native classes of TSource and TKey.
+                Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<DistinctBy>d__0`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "source");
+                NativeFieldInfoPtr___3__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "<>3__source");
+                NativeFieldInfoPtr_keySelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "keySelector");
+                NativeFieldInfoPtr___3__keySelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "<>3__keySelector");
+                NativeFieldInfoPtr__seenKeys_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "<seenKeys>5__2");
+                NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, "<>7__wrap2");
+                // No token survives for these methods: each is looked up by its name, return type and parameter types.
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TSource__get_Current_Private_Virtual_Final_New_get_TSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<TSource>.get_Current", "TSource");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TSource__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<TSource>.GetEnumerator", "System.Collections.Generic.IEnumerator<TSource>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DistinctBy_d__0<TSource, TKey>>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
 
             /// <summary>
             /// Ends enumeration on the native side, which lets the iterator release what it holds
@@ -375,7 +411,9 @@ namespace Il2Cpp
         /// </summary>
         private sealed class MethodInfoStoreGeneric_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>
         {
-            public static IntPtr Pointer;
+            public static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0, NativeClassPtr))
+                    .MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
         }
     }
 }

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 using Il2CppRewired;
 using UnityEngine;
@@ -12,6 +13,14 @@ namespace Il2Cpp
 {
     public class VRCustomController : MonoBehaviour
     {
+        static VRCustomController()
+        {
+            Il2CppClassPointerStore<VRCustomController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCustomController");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCustomController>.NativeClassPtr);
+        }
+
+        public VRCustomController(IntPtr pointer) : base(pointer) { }
+
         public CustomController controller { get; private set; }
         public VRCustomControllerType type;
 
