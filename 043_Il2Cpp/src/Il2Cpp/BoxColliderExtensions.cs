@@ -31,6 +31,8 @@ namespace Il2Cpp
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             // No token survives for these methods: each is looked up by its name, return type and parameter types.
             NativeMethodInfoPtr_GetRandomPointInsideCollider_Public_Static_Vector3_BoxCollider_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomPointInsideCollider", "UnityEngine.Vector3", "UnityEngine.BoxCollider");
+            // Handles no member reads yet: looked up by name all the same, so every static is set.
+            NativeMethodInfoPtr_ContainsPoint_Public_Static_Boolean_BoxCollider_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsPoint", "System.Boolean", "UnityEngine.BoxCollider", "UnityEngine.Vector3");
         }
     }
 }

@@ -404,5 +404,33 @@ public partial class NorlelioBehaviour : EntityEventListener<IPlayerState>
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _TransitionInToFrying_d__318()
+		{
+			Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "<TransitionInToFrying>d__318");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__startAngle_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startAngle>5__2");
+			NativeFieldInfoPtr__startIntensity_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startIntensity>5__3");
+			NativeFieldInfoPtr__startRange_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startRange>5__4");
+			NativeFieldInfoPtr__startBeamAngle_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startBeamAngle>5__5");
+			NativeFieldInfoPtr__startIntensityInside_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startIntensityInside>5__6");
+			NativeFieldInfoPtr__startFlashlightPosition_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startFlashlightPosition>5__7");
+			NativeFieldInfoPtr__startFlashlightRotation_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startFlashlightRotation>5__8");
+			NativeFieldInfoPtr__endFlashlightRotation_5__9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<endFlashlightRotation>5__9");
+			NativeFieldInfoPtr__startColor_5__10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startColor>5__10");
+			NativeFieldInfoPtr__startBeamColor_5__11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<startBeamColor>5__11");
+			NativeFieldInfoPtr__vrMode_5__12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<vrMode>5__12");
+			NativeFieldInfoPtr__t_5__13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, "<t>5__13");
+			// No token survives for these methods: each is looked up by its name, return type and parameter types.
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_TransitionInToFrying_d__318>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
 	}
 }

@@ -343,5 +343,16 @@ public partial class SurvivalLobbyController : EntityEventListener<ISurvivalLobb
         private static readonly IntPtr NativeFieldInfoPtr_index;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__OnPlayerDropdownOpen_b__0_Internal_Void_0;
+
+        static __c__DisplayClass79_0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SurvivalLobbyController>.NativeClassPtr, "<>c__DisplayClass79_0");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, "index");
+            // No token survives for these methods: each is looked up by its name, return type and parameter types.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__OnPlayerDropdownOpen_b__0_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, false, "<OnPlayerDropdownOpen>b__0", "System.Void");
+        }
     }
 }
