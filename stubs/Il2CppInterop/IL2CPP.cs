@@ -52,6 +52,11 @@ public static unsafe class IL2CPP
         return (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
     }
 
+    // Part 014 passes the two flags by the names returnValue and unboxEnums, in the same positions;
+    // C# cannot overload on parameter names alone, so this form is told apart by a trailing optional parameter.
+    public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool returnValue, bool unboxEnums, bool namedForm = true) =>
+        PointerToValueGeneric<T>(objectPointer, returnValue, unboxEnums);
+
     public static void il2cpp_runtime_class_init(IntPtr klass) { }
 
     public static IntPtr il2cpp_object_new(IntPtr klass) => NativeRuntime.NewObject(klass);
@@ -90,6 +95,8 @@ public static unsafe class IL2CPP
     public static void il2cpp_field_static_set_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticSet(field, value, sizeof(T));
 
+    // The untyped set is how the wrappers store references: like IL2CPP for a reference field, it takes
+    // the object pointer itself, not its address.
     public static void il2cpp_field_static_set_value(IntPtr field, void* value) =>
         NativeRuntime.StaticSet(field, &value, IntPtr.Size);
 

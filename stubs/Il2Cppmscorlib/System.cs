@@ -8,11 +8,17 @@ namespace Il2CppSystem
 {
     public class Object : Il2CppObjectBase
     {
+        static Object() =>
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
 
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        // The wrappers of native Finalize methods override or hide this (as the interop of mscorlib declares it).
+        public virtual void Finalize() { }
     }
 
     public class ValueType : Object

@@ -1,9 +1,9 @@
-// Stands in for Il2CppSystem.Text.RegularExpressions.Regex (System): interop shape, with what the parts use.
+// Stand-in for Il2CppSystem.Text.RegularExpressions.Regex (interop of the game's System.dll; no part holds it): the interop shape.
 using System;
 
 namespace Il2CppSystem.Text.RegularExpressions
 {
-    public class Regex : Il2CppSystem.Object
+    public class Regex : Object
     {
         public Regex(IntPtr pointer) : base(pointer) { }
     }

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Button (UnityEngine.UI): interop shape, with what the parts use.
+// Stand-in for UnityEngine.UI.Button (UnityEngine.UI interop, no part holds it).
 using System;
 
 namespace UnityEngine.UI

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Graphic (UnityEngine.UI): interop shape, with what the parts use.
+// Stand-in for UnityEngine.UI.Graphic (UnityEngine.UI interop, no part holds it): no rendering.
 using System;
 
 namespace UnityEngine.UI
@@ -6,5 +6,7 @@ namespace UnityEngine.UI
     public class Graphic : UnityEngine.EventSystems.UIBehaviour
     {
         public Graphic(IntPtr pointer) : base(pointer) { }
+
+        public virtual void OnPopulateMesh(VertexHelper vh) { }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Image (UnityEngine.UI): interop shape, with what the parts use.
+// Stand-in for UnityEngine.UI.Image (UnityEngine.UI interop, no part holds it): no rendering.
 using System;
 
 namespace UnityEngine.UI

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.RawImage (UnityEngine.UI): interop shape, with what the parts use.
+// Stand-in for UnityEngine.UI.RawImage (UnityEngine.UI interop, no part holds it): no rendering.
 using System;
 
 namespace UnityEngine.UI

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Selectable (UnityEngine.UI): interop shape, with what the parts use.
+// Stand-in for UnityEngine.UI.Selectable (UnityEngine.UI interop, no part holds it).
 using System;
 
 namespace UnityEngine.UI
@@ -6,6 +6,12 @@ namespace UnityEngine.UI
     public class Selectable : UnityEngine.EventSystems.UIBehaviour
     {
         public Selectable(IntPtr pointer) : base(pointer) { }
+
+        public virtual void OnPointerDown(UnityEngine.EventSystems.PointerEventData eventData) { }
+
+        public virtual void OnPointerUp(UnityEngine.EventSystems.PointerEventData eventData) { }
+
+        public virtual void OnMove(UnityEngine.EventSystems.AxisEventData eventData) { }
 
         public Navigation navigation { get; set; } = new Navigation();
 

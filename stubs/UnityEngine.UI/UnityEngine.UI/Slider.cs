@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Slider (UnityEngine.UI): interop shape, with what the parts use.
+// Stand-in for UnityEngine.UI.Slider (UnityEngine.UI interop, no part holds it).
 using System;
 
 namespace UnityEngine.UI
@@ -6,5 +6,13 @@ namespace UnityEngine.UI
     public class Slider : Selectable
     {
         public Slider(IntPtr pointer) : base(pointer) { }
+
+        public enum Direction
+        {
+            LeftToRight = 0,
+            RightToLeft = 1,
+            BottomToTop = 2,
+            TopToBottom = 3
+        }
     }
 }

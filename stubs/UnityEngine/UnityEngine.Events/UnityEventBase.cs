@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Events.UnityEventBase (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Events.UnityEventBase (UnityEngine.CoreModule interop).
 using System;
 
 namespace UnityEngine.Events
@@ -6,5 +6,7 @@ namespace UnityEngine.Events
     public class UnityEventBase : Il2CppSystem.Object
     {
         public UnityEventBase(IntPtr pointer) : base(pointer) { }
+
+        public UnityEventBase() { }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Camera (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Camera (UnityEngine.CoreModule interop): camera component wrapper, no rendering.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Canvas (UnityEngine.UIModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Canvas (UnityEngine.UIModule interop): the interop shape.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.CapsuleCollider (UnityEngine.PhysicsModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.CapsuleCollider (UnityEngine.PhysicsModule interop).
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Collider (UnityEngine.PhysicsModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Collider (UnityEngine.PhysicsModule interop): no physics.
 using System;
 
 namespace UnityEngine

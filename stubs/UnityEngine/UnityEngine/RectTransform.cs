@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.RectTransform (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.RectTransform (UnityEngine.CoreModule interop): a UI transform.
 using System;
 
 namespace UnityEngine

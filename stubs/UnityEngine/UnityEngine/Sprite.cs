@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Sprite (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Sprite (UnityEngine.CoreModule interop): sprite asset wrapper, no rendering.
 using System;
 
 namespace UnityEngine

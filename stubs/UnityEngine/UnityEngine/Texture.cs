@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Texture (UnityEngine.CoreModule): interop shape, with what the parts use.
+// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule interop): the interop shape.
 using System;
 
 namespace UnityEngine
