@@ -1,8 +1,6 @@
 using Il2CppDissonance;
-using Il2CppDissonance.Config;
-using Il2CppDissonance.Datastructures;
-using Il2CppDissonance.Extensions;
 using Il2CppDissonance.Networking;
+using Il2CppDissonance.Integrations.PhotonBolt;
 using ZaltaRia.Bolt;
 using UnityEngine;
 using Il2Cpp;

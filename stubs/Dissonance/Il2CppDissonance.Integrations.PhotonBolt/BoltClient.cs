@@ -1,0 +1,13 @@
+// Stands in for Dissonance.Integrations.PhotonBolt.BoltClient (Dissonance's Photon Bolt integration): interop shape,
+// with what BoltCommsNetwork (part 043) uses; the network is taken as the component it is.
+using System;
+
+namespace Il2CppDissonance.Integrations.PhotonBolt
+{
+    public class BoltClient : Il2CppSystem.Object
+    {
+        public BoltClient(IntPtr pointer) : base(pointer) { }
+
+        public BoltClient(UnityEngine.MonoBehaviour network, BoltDissonanceRelay relay) { }
+    }
+}
