@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Dissonance.Integrations.PhotonBolt;
 using Il2CppInterop.Runtime;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Xunit;
 using ZaltaRia.Bolt;
 using ZaltaRia.Bolt.Internal;
@@ -49,6 +50,22 @@ namespace Game.Tests
             Assert.Equal("EntityEventListenerBase`1.Attached", attached.WrapperName);
             pet.Detached();
             Assert.Equal(pet.Pointer, LastCall("Detached()").Instance);
+        }
+
+        [Fact]
+        public void TheReviveAbilityBaseIsMadeNativelyAndStopsWithItsForceFlag()
+        {
+            // RevivePlayer (043) derives from Interact: constructing it allocates and constructs the native ability.
+            var interact = new Interact();
+            NativeCall ctor = LastCall(".ctor()");
+            Assert.Equal("Opsive.UltimateCharacterController.Character.Abilities.Interact", ctor.ClassName);
+            Assert.Equal(interact.Pointer, ctor.Instance);
+
+            // CalmDown, UseHole and RevivePlayer override AbilityStopped; the base call reaches the native method.
+            interact.AbilityStopped(true);
+            NativeCall stopped = LastCall("#100667521");
+            Assert.Equal(interact.Pointer, stopped.Instance);
+            Assert.Equal(new object[] { true }, stopped.Arguments);
         }
 
         [Fact]
