@@ -12,6 +12,8 @@ public class CharacterMonitor : UnityEngine.MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_CanShowUI_Protected_Virtual_Boolean_0;
+
     private static readonly IntPtr NativeFieldInfoPtr_m_Character;
 
     private static readonly IntPtr NativeFieldInfoPtr_m_Camera;
@@ -21,6 +23,7 @@ public class CharacterMonitor : UnityEngine.MonoBehaviour
         Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.UI", "CharacterMonitor");
         NativeMethodInfoPtr_OnAttachCharacter_Public_Virtual_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, false, "OnAttachCharacter", "System.Void", "UnityEngine.GameObject");
         NativeMethodInfoPtr_Awake_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, false, "Awake", "System.Void");
+        NativeMethodInfoPtr_CanShowUI_Protected_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, false, "CanShowUI", "System.Boolean");
         NativeFieldInfoPtr_m_Character = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, "m_Character");
         NativeFieldInfoPtr_m_Camera = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterMonitor>.NativeClassPtr, "m_Camera");
     }
@@ -47,6 +50,16 @@ public class CharacterMonitor : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    public virtual unsafe bool CanShowUI()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanShowUI_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     protected unsafe GameObject m_Character

@@ -1,0 +1,16 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppOpsive.UltimateCharacterController.Traits;
+
+public class Interactable : UnityEngine.MonoBehaviour
+{
+    static Interactable()
+    {
+        Il2CppClassPointerStore<Interactable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Opsive.UltimateCharacterController.dll", "Opsive.UltimateCharacterController.Traits", "Interactable");
+    }
+
+    public Interactable(IntPtr pointer) : base(pointer)
+    {
+    }
+}
