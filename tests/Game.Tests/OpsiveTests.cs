@@ -76,6 +76,28 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void VirtualsThatTheGameOverridesReachTheRuntimeByName()
+        {
+            var interact = new Interact(NativeRuntime.NewObject(Il2CppClassPointerStore<Interact>.NativeClassPtr));
+            var monitor = new Il2CppOpsive.UltimateCharacterController.UI.CharacterMonitor(NativeRuntime.NewObject(Il2CppClassPointerStore<Il2CppOpsive.UltimateCharacterController.UI.CharacterMonitor>.NativeClassPtr));
+            var door = new GameObject("door");
+            NativeRuntime.ClearCalls();
+
+            Assert.False(interact.TriggerExit(door));
+            Assert.False(monitor.CanShowUI());
+
+            NativeCall[] calls = NativeRuntime.Calls.ToArray();
+            Assert.Equal(2, calls.Length);
+            Assert.Equal("Opsive.UltimateCharacterController.Character.Abilities.DetectObjectAbilityBase", calls[0].ClassName);
+            Assert.Equal("TriggerExit(UnityEngine.GameObject)", calls[0].MethodName);
+            Assert.Equal(interact.Pointer, calls[0].Instance);
+            Assert.Equal(new object[] { door.Pointer }, calls[0].Arguments);
+            Assert.Equal("Opsive.UltimateCharacterController.UI.CharacterMonitor", calls[1].ClassName);
+            Assert.Equal("CanShowUI()", calls[1].MethodName);
+            Assert.Equal(monitor.Pointer, calls[1].Instance);
+        }
+
+        [Fact]
         public void NestedClosureClassStaticFieldReadsBackFromNativeStatics()
         {
             IntPtr native = NativeRuntime.NewObject(Il2CppClassPointerStore<Il2CppSystem.Func<LayerMask>>.NativeClassPtr);
