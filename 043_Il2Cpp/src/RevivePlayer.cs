@@ -1,5 +1,6 @@
 using System.Linq;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using Opsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Items;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using ZaltaRia.Bolt;
@@ -24,11 +25,11 @@ public class RevivePlayer : Interact
 		return false;
 	}
 
-	protected override void AbilityStarted()
+	public override void AbilityStarted()
 	{
 	}
 
-	protected override void AbilityStopped(bool force)
+	public override void AbilityStopped(bool force)
 	{
 	}
 
