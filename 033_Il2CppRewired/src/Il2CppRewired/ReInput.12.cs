@@ -248,5 +248,17 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
+
+        [CallerCount(0)]
+        public unsafe CustomController CreateCustomController(int sourceId)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = default;
+            void** args = stackalloc void*[1];
+            args[0] = &sourceId;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCustomController_Public_CustomController_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomController>(result);
+        }
     }
 }

@@ -78,6 +78,17 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             return result;
         }
 
+        [CallerCount(0)]
+        public unsafe Player GetPlayer(int playerId) {
+            IntPtr il2CppException = default;
+            void** list = stackalloc void*[1];
+            list[0] = &playerId;
+            IntPtr intPtr =
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayer_Public_Player_Int32_0, Pointer, list, ref il2CppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2CppException);
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player>(intPtr);
+        }
+
         [CachedScanResults(RefRangeStart = 611717, RefRangeEnd = 611722, XrefRangeStart = 611710, XrefRangeEnd = 611717, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(5)]
         public unsafe Player GetSystemPlayer() {
