@@ -6,7 +6,7 @@ namespace Il2CppRewired {
             public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper {
                 public sealed partial class ControllerMapSlot : Il2CppSystem.Object {
                     private static readonly System.IntPtr NativeFieldInfoPtr_yeXeTNgTWCFPqKeaQmXEDPGrmcfTA;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
                     private static readonly System.IntPtr NativeFieldInfoPtr_oDcsYrMVJnImWgBccbnJnphlnsnf;
                     private static readonly System.IntPtr NativeFieldInfoPtr_ibwaskNdoNYpIuwnnkEbfmctImIDA;
                     private static readonly System.IntPtr NativeFieldInfoPtr_UFhZdpcKmYbQXkOkFMHegNKxPiuXA;
@@ -16,7 +16,7 @@ namespace Il2CppRewired {
                     {
                         Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapSlot");
                         NativeFieldInfoPtr_yeXeTNgTWCFPqKeaQmXEDPGrmcfTA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "yeXeTNgTWCFPqKeaQmXEDPGrmcfTA");
-                        NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "Version");
+                        NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "Priority");
                         NativeFieldInfoPtr_oDcsYrMVJnImWgBccbnJnphlnsnf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "oDcsYrMVJnImWgBccbnJnphlnsnf");
                         NativeFieldInfoPtr_ibwaskNdoNYpIuwnnkEbfmctImIDA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "ibwaskNdoNYpIuwnnkEbfmctImIDA");
                         NativeFieldInfoPtr_UFhZdpcKmYbQXkOkFMHegNKxPiuXA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapSlot>.NativeClassPtr, "UFhZdpcKmYbQXkOkFMHegNKxPiuXA");
@@ -52,18 +52,13 @@ namespace Il2CppRewired {
                         }
                     }
 
-                    /// <summary>
-                    /// Reads the native field whose pointer is named NativeFieldInfoPtr_Version,
-                    /// not a field named for priority; the Version property below uses a different
-                    /// field. Keep the two pointers distinct when regenerating.
-                    /// </summary>
                     public unsafe int Priority { get {
-                            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapSlot.NativeFieldInfoPtr_Version));
+                            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapSlot.NativeFieldInfoPtr_Priority));
                             return *(int*)num;
                         }
 
                         set {
-                            *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapSlot.NativeFieldInfoPtr_Version)) = value;
+                            *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapSlot.NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 

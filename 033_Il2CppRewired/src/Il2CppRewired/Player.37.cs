@@ -119,15 +119,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        // This property reads the field bound through NativeFieldInfoPtr_Version,
-                        // not one named after attempts; keep the pair unchanged unless the native
-                        // layout is checked.
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
                         return *(int*)field;
                     }
                     set
                     {
-                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
+                        var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
                         *(int*)field = value;
                     }
                 }

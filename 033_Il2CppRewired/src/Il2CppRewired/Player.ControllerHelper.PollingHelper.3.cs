@@ -208,7 +208,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
                 private static readonly System.IntPtr NativeFieldInfoPtr_JoystickList;
                 private static readonly System.IntPtr NativeFieldInfoPtr_ElementCount;
-                private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Attempts;
                 private static readonly System.IntPtr NativeFieldInfoPtr_Enumerator;
                 private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
@@ -239,7 +239,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3>.NativeClassPtr, "enYeNCBWiZBuinTzaectOVxkUwidA");
                     Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_JoystickList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3>.NativeClassPtr, "lOkoOLYUPpthQgdgluzibaybvAQl");
                     Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_ElementCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3>.NativeClassPtr, "PUbTgkRbEEpenNibqrTtiuzobRrV");
-                    Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3>.NativeClassPtr, "AeIymXlpWGvwYeVSBfWPNVhRVscv");
+                    Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_Attempts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3>.NativeClassPtr, "AeIymXlpWGvwYeVSBfWPNVhRVscv");
                     Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_Enumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator3>.NativeClassPtr, "KCQpReerAgeexpwqtawWCXPioEkDA");
                     // Methods are found by metadata token rather than by name, so these token
                     // values must match the loaded native image.
