@@ -1,3 +1,4 @@
+using System;
 using Il2CppRewired;
 
 namespace Rewired.Interop {
@@ -7,7 +8,10 @@ namespace Rewired.Interop {
     /// full, positive and negative targets. The settable properties are the storage and the
     /// read-only ones are aliases of them.
     /// </summary>
-    public sealed class ControllerTemplateSource {
+    public sealed class ControllerTemplateSource : Il2CppSystem.Object {
+
+        public ControllerTemplateSource(IntPtr pointer) : base(pointer) {
+        }
 
         public bool IsSplit { get; set; }
         public ControllerTemplateElementSourceType ElementSourceType {
