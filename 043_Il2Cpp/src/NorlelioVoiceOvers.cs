@@ -23,7 +23,7 @@ public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState
     public PlayRandomAudioClip laughClips;
 
     private UltimateCharacterLocomotion locomotion;
-    private Opsive.UltimateCharacterController.Character.Abilities.Generic laughAbility;
+    private Il2CppOpsive.UltimateCharacterController.Character.Abilities.Generic laughAbility;
     private Animator animator;
 
     private Crawl crawlAbility;

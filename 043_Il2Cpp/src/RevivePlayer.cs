@@ -1,6 +1,5 @@
 using System.Linq;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
-using Opsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Items;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using ZaltaRia.Bolt;

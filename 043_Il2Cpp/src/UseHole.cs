@@ -6,9 +6,6 @@ using Il2CppOpsive.UltimateCharacterController.Utility;
 using ZaltaRia.Bolt;
 using Il2Cpp;
 
-[DefaultStartType(Ability.AbilityStartType.Manual)]
-[DefaultStopType(Ability.AbilityStopType.Automatic)]
-[AllowDuplicateTypes]
 public class UseHole : Ability
 {
     [Tooltip("The value of the AbilityIntData animator parameter.")]

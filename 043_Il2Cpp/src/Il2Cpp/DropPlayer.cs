@@ -9,7 +9,6 @@ using Il2CppOpsive.Shared.Game;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppOpsive.UltimateCharacterController.Traits;
-using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
 using Il2CppOpsive.UltimateCharacterController.Utility;
 using UnityEngine;
 

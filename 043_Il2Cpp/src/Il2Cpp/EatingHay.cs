@@ -12,7 +12,6 @@ using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities.Items;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppOpsive.UltimateCharacterController.Traits;
-using Il2CppOpsive.UltimateCharacterController.Traits.Damage;
 using Il2CppOpsive.UltimateCharacterController.Utility;
 
 namespace Il2Cpp;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Character.MovementTypes;
-using Il2CppOpsive.UltimateCharacterController.Character.MovementTypes.Perspectives;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppOpsive.UltimateCharacterController.Inventory;
 using Il2CppOpsive.UltimateCharacterController.Items;
