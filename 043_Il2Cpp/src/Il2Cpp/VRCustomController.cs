@@ -451,9 +451,12 @@ namespace Il2Cpp
             // Clearing first stops maps from piling up or being duplicated when this is called
             // more than once.
             this.controller.ClearAllMaps();
-            foreach (ActionElementMap actionElementMap in player.controllers.maps.GetAllMaps())
+            foreach (ControllerMap controllerMap in player.controllers.maps.GetAllMaps())
             {
-                this.controller.AddElementMap(actionElementMap);
+                foreach (ActionElementMap actionElementMap in controllerMap.AllMaps)
+                {
+                    this.controller.AddElementMap(actionElementMap);
+                }
             }
         }
     }
