@@ -14,11 +14,36 @@ public sealed partial class ParticleSystem : Component
         // them is used.
         Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystem");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr);
+        // No tokens survive for these members: they are looked up by name.
+        NativeMethodInfoPtr_Play_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "Play", "System.Void");
+        NativeMethodInfoPtr_set_time_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "set_time", "System.Void", "System.Single");
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_time_Public_set_Void_Single_0;
 
     public ParticleSystem(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    public unsafe void Play()
+    {
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe float time
+    {
+        set
+        {
+            IntPtr exc = default;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_time_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     public sealed partial class EmissionModule : Il2CppSystem.ValueType

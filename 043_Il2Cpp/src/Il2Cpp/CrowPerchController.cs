@@ -27,6 +27,17 @@ public class CrowPerchController : MonoBehaviour
 	private static readonly nint NativeMethodInfoPtr_IsInLockedRoom_Public_Boolean_0;
 	private static readonly nint NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_CPUUID;
+	public unsafe string CPUUID
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CPUUID)));
+		set
+		{
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CPUUID)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
 	/// <summary>
 	/// Resolves the native class, runs its static initialiser, then caches field and method handles
 	/// once, so every accessor below depends on this order finishing first.
@@ -34,6 +45,7 @@ public class CrowPerchController : MonoBehaviour
 	static CrowPerchController()
 	{
 		Il2CppClassPointerStore<CrowPerchController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CrowPerchController");
+		NativeFieldInfoPtr_CPUUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrowPerchController>.NativeClassPtr, "CPUUID");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CrowPerchController>.NativeClassPtr);
 		NativeFieldInfoPtr_CrowMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrowPerchController>.NativeClassPtr, "CrowMesh");
 		NativeFieldInfoPtr_m_DoorsToCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrowPerchController>.NativeClassPtr, "m_DoorsToCheck");

@@ -889,6 +889,13 @@ namespace Il2Cpp
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionDuringCall);
         }
 
+        private static readonly System.IntPtr NativeFieldInfoPtr_numberOfTorchEvents;
+        public unsafe int numberOfTorchEvents
+        {
+            get => *(int*)(System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_numberOfTorchEvents));
+            set => *(int*)(System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_numberOfTorchEvents)) = value;
+        }
+
         /// <summary>
         /// Runs once, before first use of the type. Every field and method handle above depends on
         /// the class pointer set here.
@@ -899,6 +906,7 @@ namespace Il2Cpp
             // before any GetIl2CppField or GetIl2CppMethodByToken call, because they all take this
             // pointer.
             Il2CppInterop.Runtime.Il2CppClassPointerStore<InnShrineController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InnShrineController");
+            NativeFieldInfoPtr_numberOfTorchEvents = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InnShrineController>.NativeClassPtr, "numberOfTorchEvents");
             // Runs the native class's static initialisation so instance calls never meet an
             // uninitialised class.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InnShrineController>.NativeClassPtr);

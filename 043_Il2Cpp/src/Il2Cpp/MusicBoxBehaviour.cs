@@ -442,6 +442,18 @@ public class MusicBoxBehaviour : HayBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsValid_Public_Boolean_0;
+	public unsafe bool IsValid
+	{
+		get
+		{
+			IntPtr exc = default;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
 	/// <summary>
 	/// Binds this wrapper to the native class in Assembly-CSharp.dll with no namespace; if that
 	/// class or any named field is absent, the lookups return zero and every accessor using them
@@ -450,6 +462,8 @@ public class MusicBoxBehaviour : HayBehaviour
 	static MusicBoxBehaviour()
 	{
 		Il2CppClassPointerStore<MusicBoxBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MusicBoxBehaviour");
+		// No token survives for get_IsValid: it is looked up by name.
+		NativeMethodInfoPtr_get_IsValid_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MusicBoxBehaviour>.NativeClassPtr, false, "get_IsValid", "System.Boolean");
 		// Class initialisation runs before any field or method pointer is fetched, so keep it
 		// directly after the class lookup.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MusicBoxBehaviour>.NativeClassPtr);

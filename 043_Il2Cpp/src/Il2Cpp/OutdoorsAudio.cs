@@ -676,6 +676,28 @@ public class OutdoorsAudio : UnityEngine.MonoBehaviour
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    public unsafe void DoOnTriggerEnter(UnityEngine.Collider collider, bool overrideIndoorsVolume, float overrideIndoorsVolumeTo)
+    {
+        IntPtr exception;
+        IntPtr* __args = stackalloc IntPtr[3];
+        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collider);
+        __args[1] = (IntPtr)(&overrideIndoorsVolume);
+        __args[2] = (IntPtr)(&overrideIndoorsVolumeTo);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OutdoorsAudio.NativeMethodInfoPtr_DoOnTriggerEnter_Public_Void_Collider_Boolean_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe void DoOnTriggerExit(UnityEngine.Collider collider, bool overrideIndoorsVolume, float overrideIndoorsVolumeTo)
+    {
+        IntPtr exception;
+        IntPtr* __args = stackalloc IntPtr[3];
+        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collider);
+        __args[1] = (IntPtr)(&overrideIndoorsVolume);
+        __args[2] = (IntPtr)(&overrideIndoorsVolumeTo);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OutdoorsAudio.NativeMethodInfoPtr_DoOnTriggerExit_Public_Void_Collider_Boolean_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>
     /// Forces the outdoor mix in native code, regardless of the current trigger state.
     /// </summary>

@@ -80,6 +80,16 @@ public class PlayRandomAudioClip : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_Vector3_0;
+	public unsafe void Play(Vector3 position)
+	{
+		IntPtr exc = default;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&position);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static PlayRandomAudioClip()
 	{
 		// The order matters here. The class pointer must be stored and the class initialised
@@ -87,6 +97,8 @@ public class PlayRandomAudioClip : MonoBehaviour
 		// empty string is the namespace argument, so the class is looked up at the top level of
 		// Assembly-CSharp.dll.
 		Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayRandomAudioClip");
+		// No token survives for Play: it is looked up by name.
+		NativeMethodInfoPtr_Play_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, false, "Play", "System.Void", "UnityEngine.Vector3");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr);
 		// Field handles are resolved by their exact native names. A rename on the native side
 		// makes the lookup fail, and every property that uses that handle then reads at a wrong

@@ -298,6 +298,13 @@ namespace Il2Cpp
     private static readonly nint NativeMethodInfoPtr_DisableOutdoorsAudio_Public_Void_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    private static readonly nint NativeFieldInfoPtr_playerNumber;
+    public unsafe int playerNumber
+    {
+        get => *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerNumber));
+        set => *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerNumber)) = value;
+    }
+
     /// <summary>
     /// Runs once, before any static member of Survival is first used, so every other member can
     /// assume these pointers are filled in. Field and method handles are looked up here rather than
@@ -311,6 +318,7 @@ namespace Il2Cpp
       // inside Assembly-CSharp.dll. If the native class is renamed, moved into a namespace or
       // moved to another assembly, this returns no class and every lookup after it fails.
       Il2CppClassPointerStore<Survival>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Survival");
+      NativeFieldInfoPtr_playerNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "playerNumber");
       // Runs the native class's own static initialization before any handle is read or any method
       // is invoked. Native static fields and the class's runtime state are then ready when managed
       // code first reaches into the object. Keep this call directly after the class lookup and

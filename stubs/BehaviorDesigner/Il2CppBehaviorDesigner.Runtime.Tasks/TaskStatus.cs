@@ -5,5 +5,9 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 {
     public enum TaskStatus
     {
+        Inactive,
+        Failure,
+        Success,
+        Running
     }
 }

@@ -6,10 +6,17 @@ namespace Il2CppBehaviorDesigner.Runtime
     public class SharedVariable : Il2CppSystem.Object
     {
         public SharedVariable(IntPtr pointer) : base(pointer) { }
+
+        public virtual void SetValue(object value) { }
     }
 
     public class SharedVariable<T> : SharedVariable
     {
         public SharedVariable(IntPtr pointer) : base(pointer) { }
+
+        // A plain value that reads back what was set.
+        public T Value { get; set; }
+
+        public override void SetValue(object value) => Value = (T)value;
     }
 }

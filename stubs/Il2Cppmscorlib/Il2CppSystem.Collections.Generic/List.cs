@@ -62,6 +62,9 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => items.Clear();
 
+        // foreach over the stand-in walks the items it holds.
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+
         public sealed class Enumerator : Il2CppSystem.ValueType
         {
             static Enumerator()

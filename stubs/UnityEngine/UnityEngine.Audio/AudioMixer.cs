@@ -6,5 +6,8 @@ namespace UnityEngine.Audio
     public class AudioMixer : UnityEngine.Object
     {
         public AudioMixer(IntPtr pointer) : base(pointer) { }
+
+        // No mixer runs: the parameter is not exposed.
+        public bool SetFloat(string name, float value) => false;
     }
 }

@@ -14,5 +14,11 @@ namespace UnityEngine.Events
         // Plain code passes its listeners as lambdas, which convert to no wrapper class; the
         // stand-in keeps them as managed delegates.
         public void AddListener(Action<T0> call) => listeners.Add(call);
+
+        public void Invoke(T0 arg0)
+        {
+            foreach (var listener in listeners.ToArray())
+                listener(arg0);
+        }
     }
 }

@@ -6,5 +6,9 @@ namespace UnityEngine
     public class Animator : Behaviour
     {
         public Animator(IntPtr pointer) : base(pointer) { }
+
+        public float speed { get; set; } = 1f;
+        public void Play(string stateName) { }
+        public void Play(string stateName, int layer, float normalizedTime) { }
     }
 }

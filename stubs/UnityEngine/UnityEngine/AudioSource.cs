@@ -15,6 +15,7 @@ namespace UnityEngine
         public bool loop { get; set; }
 
         public bool mute { get; set; }
+        public float spatialBlend { get; set; }
 
         public float time { get; set; }
 

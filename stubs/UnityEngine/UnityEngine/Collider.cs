@@ -6,5 +6,8 @@ namespace UnityEngine
     public class Collider : Component
     {
         public Collider(IntPtr pointer) : base(pointer) { }
+
+        public bool enabled { get; set; } = true;
+        public bool isTrigger { get; set; }
     }
 }

@@ -6,5 +6,12 @@ namespace UnityEngine
     public struct LayerMask
     {
         public int m_Mask;
+
+        public static implicit operator int(LayerMask mask) => mask.m_Mask;
+
+        // No layers are defined in the stand-in: every name reads as unknown.
+        public static int NameToLayer(string layerName) => -1;
+
+        public static int GetMask(params string[] layerNames) => 0;
     }
 }

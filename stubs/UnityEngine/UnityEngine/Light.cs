@@ -8,5 +8,6 @@ namespace UnityEngine
         public Light(IntPtr pointer) : base(pointer) { }
 
         public float intensity { get; set; } = 1f;
+        public Color color { get; set; } = Color.white;
     }
 }

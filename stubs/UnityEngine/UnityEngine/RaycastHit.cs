@@ -11,5 +11,7 @@ namespace UnityEngine
         public float m_Distance;
         public Vector2 m_UV;
         public int m_Collider;
+
+        public Vector3 normal => m_Normal;
     }
 }

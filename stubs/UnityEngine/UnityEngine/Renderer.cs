@@ -8,5 +8,8 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer) { }
 
         public Material material { get; set; }
+        public Material[] materials { get; set; }
+        public bool enabled { get; set; } = true;
+        public bool forceRenderingOff { get; set; }
     }
 }

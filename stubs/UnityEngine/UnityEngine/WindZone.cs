@@ -6,5 +6,7 @@ namespace UnityEngine
     public class WindZone : Component
     {
         public WindZone(IntPtr pointer) : base(pointer) { }
+
+        public float windMain { get; set; } = 1f;
     }
 }
