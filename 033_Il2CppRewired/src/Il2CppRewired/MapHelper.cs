@@ -205,6 +205,7 @@ namespace Il2CppRewired
             NativeMethodInfoPtr_GetButtonDoublePressHold_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "GetButtonDoublePressHold", "System.Boolean", "System.String");
             NativeMethodInfoPtr_GetButtonDoublePressDown_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "GetButtonDoublePressDown", "System.Boolean", "System.String");
             NativeMethodInfoPtr_GetButtonDoublePressUp_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "GetButtonDoublePressUp", "System.Boolean", "System.String");
+            NativeFieldInfoPtr_controllers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "controllers");
         }
 
         public sealed partial class ControllerHelper : Il2CppSystem.Object

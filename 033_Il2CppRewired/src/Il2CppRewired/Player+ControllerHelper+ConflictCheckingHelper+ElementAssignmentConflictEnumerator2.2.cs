@@ -53,6 +53,9 @@ namespace Il2CppRewired
                         NativeFieldInfoPtr_Hoisted11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator2>.NativeClassPtr, "VbBCLERykOQmHrinWapIBVzqzaRA");
                         NativeFieldInfoPtr_Hoisted12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator2>.NativeClassPtr, "sjHNXfBAkHkKPsBokFonAEYeKetLA");
                         NativeFieldInfoPtr_Hoisted13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator2>.NativeClassPtr, "cZbZzvfHemvsatXRAfSfrdpHhJqZ");
+                        NativeFieldInfoPtr_SourceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator2>.NativeClassPtr, "SourceMap");
+                        NativeFieldInfoPtr_Items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator2>.NativeClassPtr, "Items");
+                        NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator2>.NativeClassPtr, "Count");
                         // Methods are bound by metadata token rather than by name, so these
                         // numbers must match the native image exactly; a token that points
                         // elsewhere invokes the wrong method without any managed error.

@@ -342,14 +342,14 @@ namespace Il2CppRewired
                     IntPtr ptr;
                     // The static field holds an object reference, so the native runtime copies one
                     // pointer-sized value into the local ptr.
-                    IL2CPP.il2cpp_field_static_get_value(ConfigHelper.NativeFieldInfoPtr_OliGIOjgVFROHOKPqTvIgYWesFcjA, (void*)(&ptr));
+                    IL2CPP.il2cpp_field_static_get_value(ConfigHelper.NativeFieldInfoPtr_SharedInstance, (void*)(&ptr));
                     return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReInput.ConfigHelper>(ptr);
                 }
                 set
                 {
                     // Stores the raw native pointer of the value; passing null writes a zero
                     // pointer, which the getter then reports as null.
-                    IL2CPP.il2cpp_field_static_set_value(ConfigHelper.NativeFieldInfoPtr_OliGIOjgVFROHOKPqTvIgYWesFcjA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(ConfigHelper.NativeFieldInfoPtr_SharedInstance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -360,13 +360,13 @@ namespace Il2CppRewired
                     // Reads the float directly from the native object's memory at the field's
                     // offset, without going through a native getter; the offset is looked up on
                     // each access.
-                    return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_nMdAOcHeeRgohAQzsmlieHTHMkAMB));
+                    return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_CachedSingleValue));
                 }
                 // Writes straight into the native object's memory, so no native setter logic or
                 // change notification runs for this value.
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_nMdAOcHeeRgohAQzsmlieHTHMkAMB)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_CachedSingleValue)) = value;
                 }
             }
 
@@ -376,13 +376,13 @@ namespace Il2CppRewired
                 {
                     // Same direct memory read as CachedSingleValue, but at the offset of a
                     // different native field.
-                    return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_fORxBFjJufindgaePnCXavuZBxLL));
+                    return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_SecondCachedSingleValue));
                 }
                 // Writes the float in place at this field's offset; nothing on the managed side
                 // keeps a copy of the value.
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_fORxBFjJufindgaePnCXavuZBxLL)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ConfigHelper.NativeFieldInfoPtr_SecondCachedSingleValue)) = value;
                 }
             }
         }

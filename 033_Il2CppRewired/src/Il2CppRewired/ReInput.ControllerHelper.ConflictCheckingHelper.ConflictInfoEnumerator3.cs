@@ -15,6 +15,10 @@ namespace Il2CppRewired
                 {
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
                     NativeFieldInfoPtr_HelperField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "HelperField");
+                    // No token survives for these: each is looked up by name, return and parameter types.
+                    NativeMethodInfoPtr_RusEvGGbgBFqqXOcPiMiaSvdTetrB_Internal_Static_get_ConflictCheckingHelper_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "RusEvGGbgBFqqXOcPiMiaSvdTetrB", "ConflictCheckingHelper");
+                    NativeMethodInfoPtr__ctor_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, ".ctor", "System.Void");
+                    NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "DoesAnyElementAssignmentConflict", "System.Boolean");
                 }
 
                 public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object

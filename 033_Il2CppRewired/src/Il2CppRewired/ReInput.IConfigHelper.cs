@@ -20,7 +20,7 @@ namespace Il2CppRewired
                 {
                     IntPtr exception = IntPtr.Zero;
                     // Static getter, so the instance pointer is zero and no arguments are passed.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_syHDdzCQFrnJFxGoWJNqFzvgIWfQb_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, (void**)null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, (void**)null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero pointer means no native instance exists yet and maps to null;
                     // otherwise the pooled wrapper for that native object is returned, so callers

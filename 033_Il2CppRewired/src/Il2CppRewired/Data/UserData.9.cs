@@ -249,6 +249,7 @@ namespace Il2CppRewired.Data
                     NativeMethodInfoPtr_apqJGJGXLlmLHGDWYiiUCkPkIeXi_Internal_Int32_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "apqJGJGXLlmLHGDWYiiUCkPkIeXi", "System.Int32", "InputLayout");
                     NativeMethodInfoPtr_yNREqIIpyUdAFzowfBlCtgImnexR_Internal_String_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "yNREqIIpyUdAFzowfBlCtgImnexR", "System.String", "InputLayout");
                     NativeMethodInfoPtr_KyeseojbEbxOwbHsNtVLOqqudyMhA_Internal_Int32_InputLayout_IList_1_InputLayout_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, "KyeseojbEbxOwbHsNtVLOqqudyMhA", "System.Int32", "InputLayout", "IList`1[InputLayout]");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerLayoutQuery>.NativeClassPtr, false, ".ctor", "System.Void");
                 }
 
                 /// <summary>

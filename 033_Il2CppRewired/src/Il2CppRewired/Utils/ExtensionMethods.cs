@@ -9,6 +9,13 @@ public static unsafe class ExtensionMethods
 {
     private static readonly IntPtr NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0;
 
+    static ExtensionMethods()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils", "ExtensionMethods");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsNullOrDestroyed", "System.Boolean", "System.Object");
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(14)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 646946, RefRangeEnd = 646960, XrefRangeStart = 646945, XrefRangeEnd = 646946, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static bool IsNullOrDestroyed(this Il2CppSystem.Object @object)

@@ -89,6 +89,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 NativeFieldInfoPtr_CzUABhBolSgnjDZCiSwrbuZsNPcec = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "CzUABhBolSgnjDZCiSwrbuZsNPcec");
                 NativeFieldInfoPtr_FpjEdiSudHSPKLXGpTmqphnhZEku = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "FpjEdiSudHSPKLXGpTmqphnhZEku");
                 NativeFieldInfoPtr_KtjcFUXwwpcTBjLUMfNcoBivcqnl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "KtjcFUXwwpcTBjLUMfNcoBivcqnl");
+                NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, ".ctor", "System.Void", "InputBehavior");
             }
 
             /// <summary>

@@ -24,7 +24,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 {
                     // The field lies at its native offset from the object's address. The reference
                     // stored there is read raw, with no runtime call.
-                    var fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries));
+                    var fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary));
                     var valuePtr = *(System.IntPtr*)fieldPtr;
                     // A zero pointer means the native field holds null. Any other value is wrapped
                     // through the object pool.
@@ -36,7 +36,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     // The store goes through the GC write barrier so the collector sees the new
                     // reference. Il2CppObjectBaseToPtr, unlike the NotNull form, accepts null and
                     // writes zero, which clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (System.IntPtr)((byte*)objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (System.IntPtr)((byte*)objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -44,7 +44,7 @@ namespace Il2CppRewired.Utils.Classes.Data
             {
                 get
                 {
-                    var fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastField));
+                    var fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentField));
                     // il2cpp_value_box copies the field's bytes into a new box, so the returned
                     // Field is a snapshot. Changing it leaves the enumerator's stored field as it
                     // was.
@@ -55,7 +55,7 @@ namespace Il2CppRewired.Utils.Classes.Data
             {
                 get
                 {
-                    var fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pairs));
+                    var fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
                     var valuePtr = *(System.IntPtr*)fieldPtr;
                     return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<string, SerializedObject.FieldOptions2>>>(valuePtr);
                 }
@@ -64,7 +64,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     var objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // This is the same write-barrier store as Entries, and a null value clears the
                     // field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (System.IntPtr)((byte*)objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pairs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (System.IntPtr)((byte*)objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
