@@ -19,6 +19,7 @@ public class GlobalEventListenerBase : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EntityAttached", "System.Void", "Photon.Bolt.BoltEntity");
         NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EntityDetached", "System.Void", "Photon.Bolt.BoltEntity");
         NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SceneLoadLocalDone", "System.Void", "System.String", "Photon.Bolt.IProtocolToken");
+        NativeMethodInfoPtr_ConnectRequest_Public_Virtual_New_Void_UdpEndPoint_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ConnectRequest", "System.Void", "UdpKit.UdpEndPoint", "Photon.Bolt.IProtocolToken");
         NativeMethodInfoPtr_BoltStartBegin_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BoltStartBegin", "System.Void");
         NativeMethodInfoPtr_BoltStartDone_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BoltStartDone", "System.Void");
         NativeMethodInfoPtr_SessionConnected_Public_Virtual_New_Void_UdpSession_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SessionConnected", "System.Void", "UdpKit.UdpSession", "Photon.Bolt.IProtocolToken");
@@ -80,6 +81,18 @@ public class GlobalEventListenerBase : UnityEngine.MonoBehaviour
         args[0] = IL2CPP.ManagedStringToIl2Cpp(scene);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(token);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe virtual void ConnectRequest(Il2CppUdpKit.UdpEndPoint endpoint, IProtocolToken token)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
+        IntPtr* args = stackalloc IntPtr[2];
+        // A value-type argument is passed as a pointer to its data.
+        args[0] = (IntPtr)(&endpoint);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(token);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConnectRequest_Public_Virtual_New_Void_UdpEndPoint_IProtocolToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -146,6 +159,7 @@ public class GlobalEventListenerBase : UnityEngine.MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_EntityAttached_Public_Virtual_New_Void_BoltEntity_0;
     private static readonly IntPtr NativeMethodInfoPtr_EntityDetached_Public_Virtual_New_Void_BoltEntity_0;
     private static readonly IntPtr NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_New_Void_String_IProtocolToken_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ConnectRequest_Public_Virtual_New_Void_UdpEndPoint_IProtocolToken_0;
     private static readonly IntPtr NativeMethodInfoPtr_BoltStartBegin_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_BoltStartDone_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_SessionConnected_Public_Virtual_New_Void_UdpSession_IProtocolToken_0;

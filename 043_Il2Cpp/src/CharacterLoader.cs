@@ -12,10 +12,10 @@ using UnityEngine.XR;
 using Il2CppRewired;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
-using UnityEngine.AddressableAssets.ResourceLocators;
 using UnityEngine.ResourceManagement;
 using Il2CppOpsive.UltimateCharacterController.Traits;
 using Il2Cpp;
+using SteamInventoryPlayer = Il2Cpp.SteamInventoryPlayer;
 
 /// <summary>
 /// Loads outfit, robe material and flashlight through Addressables for a player entity and releases

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Dissonance.Integrations.PhotonBolt;
 using Il2CppInterop.Runtime;
+using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Xunit;
 using ZaltaRia.Bolt;
 using ZaltaRia.Bolt.Internal;
@@ -31,6 +32,10 @@ namespace Game.Tests
             Assert.Equal(listener.Pointer, disconnected.Instance);
             Assert.Equal(new object[] { connection.Pointer }, disconnected.Arguments);
 
+            // A host answers a joining player's request: the endpoint goes as a value, the token as an object.
+            listener.ConnectRequest(default(Il2CppUdpKit.UdpEndPoint), token);
+            Assert.Equal(new object[] { default(Il2CppUdpKit.UdpEndPoint), token.Pointer }, LastCall("ConnectRequest(UdpKit.UdpEndPoint,Photon.Bolt.IProtocolToken)").Arguments);
+
             listener.SceneLoadLocalDone("Inn", token);
             Assert.Equal(new object[] { "Inn", token.Pointer }, LastCall("SceneLoadLocalDone(System.String,Photon.Bolt.IProtocolToken)").Arguments);
         }
@@ -45,6 +50,22 @@ namespace Game.Tests
             Assert.Equal("EntityEventListenerBase`1.Attached", attached.WrapperName);
             pet.Detached();
             Assert.Equal(pet.Pointer, LastCall("Detached()").Instance);
+        }
+
+        [Fact]
+        public void TheReviveAbilityBaseIsMadeNativelyAndStopsWithItsForceFlag()
+        {
+            // RevivePlayer (043) derives from Interact: constructing it allocates and constructs the native ability.
+            var interact = new Interact();
+            NativeCall ctor = LastCall(".ctor()");
+            Assert.Equal("Opsive.UltimateCharacterController.Character.Abilities.Interact", ctor.ClassName);
+            Assert.Equal(interact.Pointer, ctor.Instance);
+
+            // CalmDown, UseHole and RevivePlayer override AbilityStopped; the base call reaches the native method.
+            interact.AbilityStopped(true);
+            NativeCall stopped = LastCall("#100667521");
+            Assert.Equal(interact.Pointer, stopped.Instance);
+            Assert.Equal(new object[] { true }, stopped.Arguments);
         }
 
         [Fact]
