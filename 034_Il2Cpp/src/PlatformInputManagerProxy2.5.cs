@@ -304,7 +304,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr06);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field6Ptr);
                     IntPtr valuePtr = *(IntPtr*)fieldAddress.ToPointer();
                     // A zero pointer becomes null, as in PrimaryController.
                     return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ButtonHandle>(valuePtr);
@@ -315,7 +315,7 @@ namespace Il2Cpp
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same write-barrier rule as PrimaryController, since this field also holds an
                     // object reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr06), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(field6Ptr), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

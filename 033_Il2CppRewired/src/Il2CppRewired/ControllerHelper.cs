@@ -64,8 +64,8 @@ public abstract partial class ReInput
 
                 public unsafe bool IsAssignmentPending
                 {
-                    get => *(bool*)FieldAddress(nativeFilterPtr);
-                    set => *(bool*)FieldAddress(nativeFilterPtr) = value;
+                    get => *(bool*)FieldAddress(NativeFieldInfoPtr_UvgDhVjBXKSZAeRqoGDCyRMJpKJNA);
+                    set => *(bool*)FieldAddress(NativeFieldInfoPtr_UvgDhVjBXKSZAeRqoGDCyRMJpKJNA) = value;
                 }
 
                 public unsafe bool IsFirstPass
@@ -76,8 +76,8 @@ public abstract partial class ReInput
 
                 public unsafe bool IsSecondPass
                 {
-                    get => *(bool*)FieldAddress(nativeResultPtr);
-                    set => *(bool*)FieldAddress(nativeResultPtr) = value;
+                    get => *(bool*)FieldAddress(NativeFieldInfoPtr_pEWZEBDNwLggyyYLFmvDkPYuCCpkA);
+                    set => *(bool*)FieldAddress(NativeFieldInfoPtr_pEWZEBDNwLggyyYLFmvDkPYuCCpkA) = value;
                 }
 
                 public unsafe Il2CppSystem.Collections.Generic.IList<Player> Players

@@ -43,6 +43,13 @@ namespace Il2CppRewired
 						NativeFieldInfoPtr_VzKuFzwHSCitziuYhCbpSrAsjOpf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "VzKuFzwHSCitziuYhCbpSrAsjOpf");
 						NativeFieldInfoPtr_LJuBHHtjcyxFxcAeIdIHyWNyElgm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "LJuBHHtjcyxFxcAeIdIHyWNyElgm");
 						NativeFieldInfoPtr_WObQpUDKVcrYYhICcHqyyPvGAIMdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "WObQpUDKVcrYYhICcHqyyPvGAIMdA");
+						// No native name survives for these: each is looked up by the name its pointer gives.
+						nativeElementIndexPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "ElementIndex");
+						nativeConflictKindPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "ConflictKind");
+						nativeFieldInfoPtrFieldSeven = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "FieldSeven");
+						nativeControllerTypePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "ControllerType");
+						nativeFieldInfoPtrFieldThirteen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "FieldThirteen");
+						nativeFieldInfoPtrFieldSeventeen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr, "FieldSeventeen");
 					}
 
 					/// <summary>
