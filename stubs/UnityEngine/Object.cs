@@ -22,7 +22,7 @@ namespace UnityEngine
 
         public string name
         {
-            get => this is Component c && !(c is Transform) && c.gameObject is not null ? c.gameObject.name : objectName;
+            get => this is Component c && c.gameObject is not null ? c.gameObject.name : objectName;
             set
             {
                 if (this is Component c && c.gameObject is not null)
