@@ -17,6 +17,8 @@ public class EntityEventListenerBase<TState> : UnityEngine.MonoBehaviour
         // No token survives for the entity callbacks: each is looked up by name.
         NativeMethodInfoPtr_Attached_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityEventListenerBase<TState>>.NativeClassPtr, false, "Attached", "System.Void");
         NativeMethodInfoPtr_Detached_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityEventListenerBase<TState>>.NativeClassPtr, false, "Detached", "System.Void");
+        NativeMethodInfoPtr_get_entity_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityEventListenerBase<TState>>.NativeClassPtr, false, "get_entity", "Photon.Bolt.BoltEntity");
+        NativeMethodInfoPtr_get_state_Public_get_TState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityEventListenerBase<TState>>.NativeClassPtr, false, "get_state", "TState");
     }
 
     public EntityEventListenerBase(IntPtr pointer) : base(pointer)
@@ -42,4 +44,28 @@ public class EntityEventListenerBase<TState> : UnityEngine.MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_Attached_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_Detached_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_entity_Public_get_BoltEntity_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_state_Public_get_TState_0;
+
+    public unsafe BoltEntity entity
+    {
+        get
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_entity_Public_get_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BoltEntity>(result);
+        }
+    }
+
+    public unsafe TState state
+    {
+        get
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_state_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<TState>(result, false, true);
+        }
+    }
 }
