@@ -4,6 +4,7 @@
 // was written, and every il2cpp_runtime_invoke is recorded, since there is no game code to run.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -286,7 +287,21 @@ public static unsafe class NativeRuntime
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, int wrapperFrame)
     {
-        MethodBase wrapper = new System.Diagnostics.StackFrame(wrapperFrame + 1, false).GetMethod();
+        // The wrapper is the first caller that takes no native pointers: some wrappers reach the runtime
+        // through a helper of their own (InvokeNative(method, void** args, ...)), whose parameters are not
+        // the call's arguments.
+        MethodBase wrapper = null;
+        for (int frame = wrapperFrame + 1; frame < wrapperFrame + 5; frame++)
+        {
+            MethodBase candidate = new System.Diagnostics.StackFrame(frame, false).GetMethod();
+            if (candidate == null)
+                break;
+            if (!candidate.GetParameters().Any(p => p.ParameterType.IsPointer))
+            {
+                wrapper = candidate;
+                break;
+            }
+        }
         ParameterInfo[] parameters = args == null || wrapper == null ? Array.Empty<ParameterInfo>() : wrapper.GetParameters();
         var values = new object[parameters.Length];
         for (int i = 0; i < parameters.Length; i++)

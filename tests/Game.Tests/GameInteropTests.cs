@@ -78,6 +78,10 @@ namespace Game.Tests
             NativeCall kill = LastCall("NorlelioBehaviour.OnKillAbility");
             Assert.Equal("#100667985", kill.MethodName);
             Assert.Equal(player.Pointer, kill.Instance);
+
+            // Some wrappers reach the runtime through a helper of their own; the argument is still the wrapper's.
+            player.StartCarry("Goat");
+            Assert.Equal(new object[] { "Goat" }, LastCall("NorlelioBehaviour.StartCarry").Arguments);
         }
 
         // J5: an enemy (the crow) keeps its poison damage and pursues a player.
