@@ -65,11 +65,11 @@ public class DropObjectAnimation : MonoBehaviour
 				rigidbody.AddTorque(vector2 * Random.Range(0.1f, 0.2f), ForceMode.Impulse);
 				// Each piece hides after a random 0.1 to 5 s; the 5 s call hides any that are
 				// left.
-				Scheduler.Schedule(Random.Range(0.1f, 5f), delegate()
+				Scheduler.Schedule(Random.Range(0.1f, 5f), (System.Action)delegate()
 				{
 					gameObject.SetActive(false);
 				});
-				Scheduler.Schedule(5f, delegate()
+				Scheduler.Schedule(5f, (System.Action)delegate()
 				{
 					gameObject.SetActive(false);
 				});
