@@ -6,5 +6,7 @@ namespace Il2CppPathfinding
     public class GraphNode : Il2CppSystem.Object
     {
         public GraphNode(IntPtr pointer) : base(pointer) { }
+
+        public Int3 position { get; set; }
     }
 }

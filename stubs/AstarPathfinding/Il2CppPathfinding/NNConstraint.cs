@@ -6,5 +6,13 @@ namespace Il2CppPathfinding
     public class NNConstraint : Il2CppSystem.Object
     {
         public NNConstraint(IntPtr pointer) : base(pointer) { }
+
+        public NNConstraint() { }
+
+        public static NNConstraint Default => new NNConstraint();
+
+        public bool constrainWalkability { get; set; }
+
+        public bool walkable { get; set; }
     }
 }

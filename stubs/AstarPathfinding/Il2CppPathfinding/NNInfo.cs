@@ -6,5 +6,7 @@ namespace Il2CppPathfinding
     public class NNInfo : Il2CppSystem.ValueType
     {
         public NNInfo(IntPtr pointer) : base(pointer) { }
+
+        public GraphNode node { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace Il2CppBehaviorDesigner.Runtime
     public class SharedFloat : SharedVariable<float>
     {
         public SharedFloat(IntPtr pointer) : base(pointer) { }
+
+        public SharedFloat() { }
+
+        public static implicit operator SharedFloat(float value) => new SharedFloat { Value = value };
     }
 }

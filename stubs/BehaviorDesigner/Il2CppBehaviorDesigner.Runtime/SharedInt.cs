@@ -6,5 +6,9 @@ namespace Il2CppBehaviorDesigner.Runtime
     public class SharedInt : SharedVariable<int>
     {
         public SharedInt(IntPtr pointer) : base(pointer) { }
+
+        public SharedInt() { }
+
+        public static implicit operator SharedInt(int value) => new SharedInt { Value = value };
     }
 }

@@ -7,12 +7,16 @@ namespace Il2CppBehaviorDesigner.Runtime
     {
         public SharedVariable(IntPtr pointer) : base(pointer) { }
 
+        public SharedVariable() { }
+
         public virtual void SetValue(object value) { }
     }
 
     public class SharedVariable<T> : SharedVariable
     {
         public SharedVariable(IntPtr pointer) : base(pointer) { }
+
+        public SharedVariable() { }
 
         // A plain value that reads back what was set.
         public T Value { get; set; }
