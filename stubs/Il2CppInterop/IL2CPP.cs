@@ -84,8 +84,7 @@ public static unsafe class IL2CPP
         *(IntPtr*)targetAddress = obj;
 
     // The generic forms take the size from the local the wrapper passes; the untyped get form copies
-    // one pointer's width out, and the untyped set form takes the reference itself (as il2cpp stores a
-    // reference field: the wrappers pass the object or string pointer, not its address).
+    // one pointer's width out.
     public static void il2cpp_field_static_get_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticGet(field, value, sizeof(T));
 

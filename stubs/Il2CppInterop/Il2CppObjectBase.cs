@@ -104,18 +104,11 @@ namespace Il2CppInterop.Runtime
             else if (!type.IsGenericParameter)
             {
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-                // Stand-ins declared without a class lookup (the engine and mscorlib wrappers in stubs/)
-                // stand for the native class of their own name, Il2Cpp prefix dropped as the interop adds it.
-                if (nativeClassPtr == IntPtr.Zero && !type.IsGenericType && typeof(Il2CppObjectBase).IsAssignableFrom(type))
-                {
-                    string ns = type.Namespace ?? "";
-                    NativeClassPtr = NativeRuntime.Class(type.Assembly.GetName().Name + ".dll", ns.StartsWith("Il2Cpp") ? ns.Substring(6) : ns, type.Name);
-                }
+                // Stand-ins and blittable engine structs have no class lookup of their own; they get the
+                // class their managed name stands for, so generic classes can close over them.
+                if (nativeClassPtr == IntPtr.Zero)
+                    nativeClassPtr = NativeRuntime.ClassFor(type);
             }
-            // Blittable engine structs have no class lookup of their own either; they get the class their
-            // managed name stands for, so generic classes can close over them.
-            if (nativeClassPtr == IntPtr.Zero && !type.IsGenericParameter)
-                nativeClassPtr = NativeRuntime.ClassFor(type);
         }
 
         /// <summary>The element type of an array wrapper (the native array class is that of its element), or null.</summary>

@@ -63,9 +63,6 @@ public static unsafe class NativeRuntime
         get { lock (Gate) return Record.ToArray(); }
     }
 
-    /// <summary>Whether each call is also printed as it arrives (the start turns it on).</summary>
-    public static bool Echo { get; set; }
-
     public static void ClearCalls()
     {
         lock (Gate) Record.Clear();
@@ -124,10 +121,15 @@ public static unsafe class NativeRuntime
         return Lookup(Kind.Class, "class:" + full, full, IntPtr.Zero);
     }
 
-    /// <summary>The class a managed type stands for, for classes that the project declares without a native twin.</summary>
+    /// <summary>
+    /// The class a managed type stands for, for classes declared without a native lookup (managed
+    /// classes, and the stand-ins in stubs/): the class of its own name, the Il2Cpp prefix dropped as
+    /// the interop adds it.
+    /// </summary>
     public static IntPtr ClassFor(Type type)
     {
-        IntPtr klass = Class(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
+        string ns = type.Namespace ?? "";
+        IntPtr klass = Class(type.Assembly.GetName().Name + ".dll", ns.StartsWith("Il2Cpp") ? ns.Substring(6) : ns, type.Name);
         Bind(klass, type);
         return klass;
     }
@@ -317,8 +319,6 @@ public static unsafe class NativeRuntime
             Arguments = values,
         };
         lock (Gate) Record.Add(call);
-        if (Echo)
-            Console.WriteLine("[native] " + call);
         return IntPtr.Zero;
     }
 
