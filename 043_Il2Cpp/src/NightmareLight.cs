@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Il2CppHorror;
 using UnityEngine;
 using Il2Cpp;
+using EventHandler = Il2CppOpsive.Shared.Events.EventHandler;
 
 /// <summary>
 /// Shows the nightmare meshes and lights only in Nightmare mode, and re-applies this on every game
@@ -14,7 +15,7 @@ public class NightmareLight : MonoBehaviour {
 	public List<NightmareLightData> m_NightmareLightData;
 
 	private void Awake() {
-		EventHandler.AddEventHandler("OnGameMode", this, (Action<DevourGameMode>)OnGameMode);
+		EventHandler.RegisterEvent<DevourGameMode>(this, "OnGameMode", (Action<DevourGameMode>)OnGameMode);
 
 		SetActive();
 	}
@@ -49,7 +50,7 @@ public class NightmareLight : MonoBehaviour {
 
 
 	private void OnDestroy() {
-		EventHandler.RemoveEventHandler("OnGameMode", this);
+		EventHandler.UnregisterEvent<DevourGameMode>(this, "OnGameMode", (Action<DevourGameMode>)OnGameMode);
 
 		List<GameObject> level = GameManager.currentLevel;
 		for (int i = 0; i < level.Count; ++i) {
