@@ -76,6 +76,9 @@ namespace ZaltaRia.Bolt {
         private static readonly IntPtr NativeMethodInfoPtr_set_VRLeftHandRotation_Public_Abstract_Virtual_New_set_Void_Quaternion_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Perk2_Public_Abstract_Virtual_New_get_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_Perk2_Public_Abstract_Virtual_New_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddCallback_Public_Abstract_Virtual_New_Void_String_PropertyCallbackSimple_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTransforms_Public_Abstract_Virtual_New_Void_NetworkTransform_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetAnimator_Public_Abstract_Virtual_New_Void_Animator_0;
 
         static IPlayerState() {
             // The class pointer must be stored before any method lookup below, because every
@@ -151,6 +154,12 @@ namespace ZaltaRia.Bolt {
             NativeMethodInfoPtr_set_VRLeftHandRotation_Public_Abstract_Virtual_New_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663488);
             NativeMethodInfoPtr_get_Perk2_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663489);
             NativeMethodInfoPtr_set_Perk2_Public_Abstract_Virtual_New_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663490);
+            // AddCallback, SetTransforms and SetAnimator are declared on IState, which IPlayerState
+            // extends; they are looked up there by name.
+            IntPtr stateClassPtr = Il2CppClassPointerStore<IState>.NativeClassPtr;
+            NativeMethodInfoPtr_AddCallback_Public_Abstract_Virtual_New_Void_String_PropertyCallbackSimple_0 = IL2CPP.GetIl2CppMethod(stateClassPtr, false, "AddCallback", "System.Void", "System.String", "Photon.Bolt.PropertyCallbackSimple");
+            NativeMethodInfoPtr_SetTransforms_Public_Abstract_Virtual_New_Void_NetworkTransform_Transform_0 = IL2CPP.GetIl2CppMethod(stateClassPtr, false, "SetTransforms", "System.Void", "Photon.Bolt.NetworkTransform", "UnityEngine.Transform");
+            NativeMethodInfoPtr_SetAnimator_Public_Abstract_Virtual_New_Void_Animator_0 = IL2CPP.GetIl2CppMethod(stateClassPtr, false, "SetAnimator", "System.Void", "UnityEngine.Animator");
         }
 
         /// <summary>
@@ -493,6 +502,27 @@ namespace ZaltaRia.Bolt {
             get { return GetString(NativeMethodInfoPtr_get_Perk2_Public_Abstract_Virtual_New_get_String_0); }
             [CallerCount(0)]
             set { SetString(NativeMethodInfoPtr_set_Perk2_Public_Abstract_Virtual_New_set_Void_String_0, value); }
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void AddCallback(string path, PropertyCallbackSimple callback) {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+            InvokeVirtual(NativeMethodInfoPtr_AddCallback_Public_Abstract_Virtual_New_Void_String_PropertyCallbackSimple_0, (void**)args);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void SetTransforms(NetworkTransform transform, Transform simulate) {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(transform);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(simulate);
+            InvokeVirtual(NativeMethodInfoPtr_SetTransforms_Public_Abstract_Virtual_New_Void_NetworkTransform_Transform_0, (void**)args);
+        }
+
+        [CallerCount(0)]
+        public virtual void SetAnimator(Animator animator) {
+            SetObject(NativeMethodInfoPtr_SetAnimator_Public_Abstract_Virtual_New_Void_Animator_0, animator);
         }
     }
 }

@@ -11,7 +11,7 @@ public class LockedCharacter : EntityEventListener<IPlayerState>
         // registered here.
         if (state != null)
         {
-            state.AddCallback("Locked", OnLocked);
+            state.AddCallback("Locked", (System.Action)OnLocked);
         }
     }
 

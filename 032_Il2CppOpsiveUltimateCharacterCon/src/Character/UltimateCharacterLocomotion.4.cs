@@ -271,6 +271,35 @@ namespace Il2CppOpsive.UltimateCharacterController.Character
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
 
+        [CallerCount(0)]
+        public unsafe void TryStopAllAbilities()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(UltimateCharacterLocomotion.NativeMethodInfoPtr_TryStopAllAbilities_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**) null,out var ___exception);
+            Il2CppException.RaiseExceptionIfNecessary(___exception);
+        }
+
+        [CallerCount(0)]
+        public unsafe void SetIndependentMovement(bool independentMovement, int index)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* ___args = stackalloc nint[2];
+            ___args[0] = (nint)(&independentMovement);
+            ___args[1] = (nint)(&index);
+            IL2CPP.il2cpp_runtime_invoke(UltimateCharacterLocomotion.NativeMethodInfoPtr_SetIndependentMovement_Public_Void_Boolean_Int32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**) ___args,out var ___exception);
+            Il2CppException.RaiseExceptionIfNecessary(___exception);
+        }
+
+        [CallerCount(0)]
+        public unsafe void SetForceIndependentLook(bool forceIndependentLook)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* ___args = stackalloc nint[1];
+            ___args[0] = (nint)(&forceIndependentLook);
+            IL2CPP.il2cpp_runtime_invoke(UltimateCharacterLocomotion.NativeMethodInfoPtr_SetForceIndependentLook_Public_Void_Boolean_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**) ___args,out var ___exception);
+            Il2CppException.RaiseExceptionIfNecessary(___exception);
+        }
+
         /// <summary>
         /// Construction happens in two steps. The chained constructor first allocates the native
         /// object and binds this wrapper to it.

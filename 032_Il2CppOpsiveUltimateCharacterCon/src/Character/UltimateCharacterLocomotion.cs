@@ -284,6 +284,12 @@ namespace Il2CppOpsive.UltimateCharacterController.Character
 
         private static readonly IntPtr NativeMethodInfoPtr_set_ThirdPersonStateName_Public_set_Void_String_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_TryStopAllAbilities_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetIndependentMovement_Public_Void_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetForceIndependentLook_Public_Void_Boolean_0;
+
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         static UltimateCharacterLocomotion()
@@ -432,6 +438,9 @@ namespace Il2CppOpsive.UltimateCharacterController.Character
             NativeMethodInfoPtr_set_OnMovementTypeActiveEvent_Public_set_Void_UnityMovementTypeBoolEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_OnMovementTypeActiveEvent", "System.Void", "Opsive.UltimateCharacterController.Events.UnityMovementTypeBoolEvent");
             NativeMethodInfoPtr_set_ThirdPersonMovementTypeFullName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_ThirdPersonMovementTypeFullName", "System.Void", "System.String");
             NativeMethodInfoPtr_set_ThirdPersonStateName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "set_ThirdPersonStateName", "System.Void", "System.String");
+            NativeMethodInfoPtr_TryStopAllAbilities_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "TryStopAllAbilities", "System.Void");
+            NativeMethodInfoPtr_SetIndependentMovement_Public_Void_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "SetIndependentMovement", "System.Void", "System.Boolean", "System.Int32");
+            NativeMethodInfoPtr_SetForceIndependentLook_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateCharacterLocomotion>.NativeClassPtr, false, "SetForceIndependentLook", "System.Void", "System.Boolean");
         }
 
         /// <summary>
