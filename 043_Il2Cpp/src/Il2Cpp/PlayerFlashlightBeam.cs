@@ -17,6 +17,10 @@ public sealed class PlayerFlashlightBeam : Il2CppSystem.ValueType
 
 	private static readonly IntPtr NativeFieldInfoPtr_norlelioBehaviour;
 
+	private static readonly IntPtr NativeFieldInfoPtr_count;
+
+	private static readonly IntPtr NativeFieldInfoPtr_turnedOff;
+
 	public unsafe int collisions
 	{
 		get
@@ -51,6 +55,30 @@ public sealed class PlayerFlashlightBeam : Il2CppSystem.ValueType
 		}
 	}
 
+	public unsafe int count
+	{
+		get
+		{
+			return *(int*)(void*)IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+		}
+		set
+		{
+			*(int*)(void*)IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
+		}
+	}
+
+	public unsafe bool turnedOff
+	{
+		get
+		{
+			return *(bool*)(void*)IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_turnedOff));
+		}
+		set
+		{
+			*(bool*)(void*)IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_turnedOff)) = value;
+		}
+	}
+
 	static PlayerFlashlightBeam()
 	{
 		// Class setup must run before the field handles below are read by any accessor.
@@ -58,6 +86,8 @@ public sealed class PlayerFlashlightBeam : Il2CppSystem.ValueType
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerFlashlightBeam>.NativeClassPtr);
 		NativeFieldInfoPtr_collisions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerFlashlightBeam>.NativeClassPtr, "collisions");
 		NativeFieldInfoPtr_norlelioBehaviour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerFlashlightBeam>.NativeClassPtr, "norlelioBehaviour");
+		NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerFlashlightBeam>.NativeClassPtr, "count");
+		NativeFieldInfoPtr_turnedOff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerFlashlightBeam>.NativeClassPtr, "turnedOff");
 	}
 
 	public PlayerFlashlightBeam(IntPtr pointer)
