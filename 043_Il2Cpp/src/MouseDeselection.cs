@@ -15,7 +15,7 @@ public class MouseDeselection : MonoBehaviour, IPointerExitHandler, IEventSystem
 
 	public void OnPointerExit(PointerEventData eventData)
 	{
-		if (MonoSingleton<PlayerInput>.Instance.player.controllers.hasMouse && this.Selectable != null)
+		if (MonoSingleton<DevourInput>.Instance.m_Player.controllers.hasMouse && this.Selectable != null)
 		{
 			if (this.Selectable.GetComponent<Dropdown>() != null)
 			{

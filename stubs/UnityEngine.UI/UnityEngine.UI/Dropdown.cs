@@ -6,5 +6,7 @@ namespace UnityEngine.UI
     public class Dropdown : Selectable
     {
         public Dropdown(IntPtr pointer) : base(pointer) { }
+
+        public int value { get; set; }
     }
 }

@@ -7,6 +7,8 @@ namespace UnityEngine.UI
     {
         public Slider(IntPtr pointer) : base(pointer) { }
 
+        public float value { get; set; }
+
         public enum Direction
         {
             LeftToRight = 0,
