@@ -281,6 +281,9 @@ namespace UnityEngine
                 NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, 100663577);
                 NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, 100663578);
                 NativeMethodInfoPtr_get_numTilesX_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, 100663579);
+                NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "set_enabled", "System.Void", "System.Boolean");
+                NativeMethodInfoPtr_get_startFrame_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_startFrame", "UnityEngine.ParticleSystem/MinMaxCurve");
+                NativeMethodInfoPtr_set_startFrame_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "set_startFrame", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
                 NativeMethodInfoPtr_get_numTilesY_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, 100663580);
                 NativeMethodInfoPtr_get_animation_Public_get_ParticleSystemAnimationType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, 100663581);
                 NativeMethodInfoPtr_get_rowMode_Public_get_ParticleSystemAnimationRowMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, 100663582);

@@ -17,10 +17,16 @@ public sealed partial class ParticleSystem : Component
         // No tokens survive for these members: they are looked up by name.
         NativeMethodInfoPtr_Play_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "Play", "System.Void");
         NativeMethodInfoPtr_set_time_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "set_time", "System.Void", "System.Single");
+        NativeMethodInfoPtr_get_main_Public_get_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_main", "UnityEngine.ParticleSystem/MainModule");
+        NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_textureSheetAnimation", "UnityEngine.ParticleSystem/TextureSheetAnimationModule");
+        NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_rotationOverLifetime", "UnityEngine.ParticleSystem/RotationOverLifetimeModule");
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_time_Public_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_main_Public_get_MainModule_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0;
 
     public ParticleSystem(IntPtr pointer)
         : base(pointer)
@@ -43,6 +49,45 @@ public sealed partial class ParticleSystem : Component
             args[0] = (IntPtr)(&value);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_time_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    /// <summary>
+    /// The module getters hand back the boxed struct the native getter returns; a zero result reads
+    /// as null.
+    /// </summary>
+    private unsafe IntPtr GetModule(IntPtr method)
+    {
+        IntPtr exc = default;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result;
+    }
+
+    public MainModule main
+    {
+        get
+        {
+            IntPtr result = GetModule(NativeMethodInfoPtr_get_main_Public_get_MainModule_0);
+            return result == IntPtr.Zero ? null : new MainModule(result);
+        }
+    }
+
+    public TextureSheetAnimationModule textureSheetAnimation
+    {
+        get
+        {
+            IntPtr result = GetModule(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0);
+            return result == IntPtr.Zero ? null : new TextureSheetAnimationModule(result);
+        }
+    }
+
+    public RotationOverLifetimeModule rotationOverLifetime
+    {
+        get
+        {
+            IntPtr result = GetModule(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0);
+            return result == IntPtr.Zero ? null : new RotationOverLifetimeModule(result);
         }
     }
 
