@@ -19,7 +19,7 @@ public partial class BGMController : MonoBehaviour
     /// <summary>
     /// The BGMs that are currently faded in.
     /// </summary>
-    private List<BGM> currentBgms;
+    private List<BGM> currentBgms = new List<BGM>();
     /// <summary>
     /// An array of BGM instances that this BGMController controls the initialization and playing for,
     /// which are used during Azazel's Enragement.

@@ -1,5 +1,7 @@
 // Stands in for UnityEngine.Rendering.PostProcessing.PostProcessProfile (Unity.Postprocessing.Runtime): interop shape, with what the parts use.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine.Rendering.PostProcessing
 {
@@ -7,11 +9,13 @@ namespace UnityEngine.Rendering.PostProcessing
     {
         public PostProcessProfile(IntPtr pointer) : base(pointer) { }
 
-        // No effect settings are loaded: none is found.
+        // The effects the profile holds, as the asset sets them; none unless the host adds some.
+        public List<PostProcessEffectSettings> settings { get; } = new List<PostProcessEffectSettings>();
+
         public bool TryGetSettings<T>(out T outSetting) where T : PostProcessEffectSettings
         {
-            outSetting = null;
-            return false;
+            outSetting = settings.OfType<T>().FirstOrDefault();
+            return outSetting != null;
         }
     }
 }

@@ -1,0 +1,392 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using BehaviorDesigner.Runtime.Tasks;
+using BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppDissonance.Integrations.PhotonBolt;
+using Il2CppInterop.Runtime;
+using Start;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.Rendering.PostProcessing;
+using UnityEngine.UI;
+using Xunit;
+using ZaltaRia.Bolt;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Part 043's plain classes doing their jobs (J5-J13) as a scene runs them, and the rules they hold.
+    /// </summary>
+    [Collection("engine")]
+    public class PlainJobTests
+    {
+        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        private static GameObject Child(GameObject parent, string name)
+        {
+            var child = new GameObject(name);
+            child.transform.SetParent(parent.transform, false);
+            return child;
+        }
+
+        // What the scene's serialized data or the behaviour tree sets on a private or protected field.
+        private static void Set(object target, string field, object value)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null)
+                {
+                    f.SetValue(target, value);
+                    return;
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
+        }
+
+        // A behaviour tree on the object runs the task: it hands the task its object and transform.
+        private static T OnTree<T>(T task, GameObject owner) where T : Task
+        {
+            Set(task, "gameObject", owner);
+            Set(task, "transform", owner.transform);
+            task.OnAwake();
+            return task;
+        }
+
+        private static bool LoggedSince(int from, string text) => Debug.Logged.Skip(from).Any(l => l.Contains(text));
+
+        // ---- J5 enemies ----
+
+        [Fact]
+        public void ACrowClaimsItsPerchByWritingItsIdentityOnIt()
+        {
+            EngineLoop.Reset();
+            var crow = new GameObject("Crow");
+            crow.AddComponent<IdentityController>().UUID = "crow-7";
+            var perch = new GameObject("Perch");
+            Il2Cpp.CrowPerchController controller = perch.AddComponent<Il2Cpp.CrowPerchController>();
+            var claim = OnTree(new ClaimPerch { perch = NewNative(p => new SharedGameObject(p)) }, crow);
+            claim.perch.Value = perch;
+
+            Assert.Equal(TaskStatus.Success, claim.OnUpdate());
+            Assert.Equal("crow-7", controller.CPUUID);
+
+            // A perch that is no crow perch is refused, with a warning naming both.
+            int logged = Debug.Logged.Count;
+            claim.perch.Value = new GameObject("Fence");
+            Assert.Equal(TaskStatus.Failure, claim.OnUpdate());
+            Assert.True(LoggedSince(logged, "Crow Crow is landing on a perch Fence which doesn't have a CrowPerchController"));
+        }
+
+        [Fact]
+        public void AnEggIsWantedOnlyBelowTheMaximumUnlessTheCheckIsSkipped()
+        {
+            EngineLoop.Reset();
+            var egg = OnTree(new ShouldSpawnEgg
+            {
+                maxNumberOfEggsInWorld = NewNative(p => new SharedInt(p)),
+                skipMaxNumberOfEggsCheck = NewNative(p => new SharedBool(p)),
+            }, new GameObject("InnMap"));
+
+            // No shrine holds a torch: one egg may come, none may not.
+            egg.maxNumberOfEggsInWorld.Value = 1;
+            Assert.Equal(TaskStatus.Success, egg.OnUpdate());
+            egg.maxNumberOfEggsInWorld.Value = 0;
+            Assert.Equal(TaskStatus.Failure, egg.OnUpdate());
+            egg.skipMaxNumberOfEggsCheck.Value = true;
+            Assert.Equal(TaskStatus.Success, egg.OnUpdate());
+        }
+
+        // ---- J6 interactables ----
+
+        [Fact]
+        public void AnInteractableOnASceneObjectIsANativeBoltListenerThatRefusesByDefault()
+        {
+            EngineLoop.Reset();
+            NativeRuntime.ClearCalls();
+            var door = new GameObject("Door");
+            ObjectInteractable interactable = door.AddComponent<ObjectInteractable>();
+            EngineLoop.Frame();
+
+            // The Bolt listener under it is made natively, as the engine does for a scene component.
+            Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "Photon.Bolt.GlobalEventListener" && c.WrapperName == "GlobalEventListener..ctor" && c.Instance == interactable.Pointer);
+            // The base class offers no interaction, and a request sent to it stays in the plain class.
+            Assert.False(interactable.CanInteract(new GameObject("Player")));
+            int calls = NativeRuntime.Calls.Count;
+            interactable.OnEvent(NewNative(p => new InteractObjectRequestEvent(p)));
+            Assert.Equal(calls, NativeRuntime.Calls.Count);
+        }
+
+        // ---- J8 achievements (the player's statistics screen) ----
+
+        [Fact]
+        public void TheStatsScreenSelectsItsFirstRowOnceTheLayoutHasHadTwoFrames()
+        {
+            EngineLoop.Reset();
+            EventSystem.current = new GameObject("EventSystem").AddComponent<EventSystem>();
+            try
+            {
+                var screen = new GameObject("PlayerStats");
+                var stats = screen.AddComponent<PlayerStatsController>();
+                stats.Content = Child(screen, "Content").transform;
+                GameObject first = Child(stats.Content.gameObject, "Kills");
+                Child(stats.Content.gameObject, "Deaths");
+
+                stats.SelectFirstStat();
+                Assert.Null(EventSystem.current.currentSelectedGameObject);
+                Boot.Run(2);
+                Assert.Same(first, EventSystem.current.currentSelectedGameObject);
+
+                // An empty list has no first row: the routine fails and nothing is selected.
+                EventSystem.current.SetSelectedGameObject(null);
+                stats.Content = Child(screen, "Empty").transform;
+                int logged = Debug.Logged.Count;
+                stats.SelectFirstStat();
+                Boot.Run(2);
+                Assert.Null(EventSystem.current.currentSelectedGameObject);
+                Assert.True(LoggedSince(logged, "ArgumentOutOfRangeException"));
+            }
+            finally
+            {
+                EventSystem.current = null;
+            }
+        }
+
+        // ---- J9 options ----
+
+        private static MotionBlur Volume(string name)
+        {
+            var profile = NewNative(p => new PostProcessProfile(p));
+            var blur = NewNative(p => new MotionBlur(p));
+            profile.settings.Add(blur);
+            new GameObject(name).AddComponent<PostProcessVolume>().profile = profile;
+            return blur;
+        }
+
+        [Fact]
+        public void TheMotionBlurOptionSwitchesTheBlurOfTheSceneVolume()
+        {
+            EngineLoop.Reset();
+            MotionBlur blur = Volume("PostProcessing");
+            var options = new GameObject("Options").AddComponent<MotionBlurController>();
+            EngineLoop.Frame();
+
+            options.SetMotionBlur(false);
+            Assert.False(blur.active);
+            options.SetMotionBlur(true);
+            Assert.True(blur.active);
+        }
+
+        [Fact]
+        public void MotionBlurKeepsOneVolumesEffectAndWarnsWithoutAny()
+        {
+            EngineLoop.Reset();
+            MotionBlur[] blurs = { Volume("Outdoors"), Volume("Indoors") };
+            var options = new GameObject("Options").AddComponent<MotionBlurController>();
+            EngineLoop.Frame();
+            options.SetMotionBlur(false);
+            Assert.Single(blurs, b => !b.active);
+
+            EngineLoop.Reset();
+            var bare = new GameObject("Options").AddComponent<MotionBlurController>();
+            EngineLoop.Frame();
+            int logged = Debug.Logged.Count;
+            bare.SetMotionBlur(false);
+            Assert.True(LoggedSince(logged, "MOTION BLUR EFFECT IS NULL"));
+        }
+
+        // ---- J10 audio (the in-game music) ----
+
+        private static BGMController.BGM Track(GameObject music, string name, int progress, float volume)
+        {
+            var source = Child(music, name).AddComponent<AudioSource>();
+            source.loop = true;
+            source.volume = 0f;
+            return new BGMController.BGM { audioSource = source, progressNumber = progress, volume = volume };
+        }
+
+        private static BGMController Music(out BGMController.BGM intro, out BGMController.BGM garden)
+        {
+            EngineLoop.Reset();
+            GameOptions.setBool(GameOptions.Settings.PlayerIsInCinematicCustom, false);
+            var music = new GameObject("MainAudioSource");
+            music.SetActive(false);
+            var bgm = music.AddComponent<BGMController>();
+            bgm.bgms = new[] { intro = Track(music, "BGM_Intro", 0, 0.5f), garden = Track(music, "BGM_Garden", 2, 0.8f) };
+            bgm.enrageBGMs = new BGMController.BGM[0];
+            music.SetActive(true);
+            EngineLoop.Frame();
+            return bgm;
+        }
+
+        [Fact]
+        public void AGoatBurnSwitchesTheMusicToTheTrackOfTheReachedProgress()
+        {
+            int logged = Debug.Logged.Count;
+            Music(out BGMController.BGM intro, out BGMController.BGM garden);
+            Assert.False(LoggedSince(logged, "Exception"));
+
+            // The game raises the burn event; every BGMController listening switches track.
+            var raised = (Action<int, BoltEntity>)typeof(GoatBurnNearbyEvent).GetField("OnEventRaised", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            raised(2, null);
+            Assert.True(garden.audioSource.isPlaying);
+            Assert.Equal(0.8f, garden.audioSource.volume);
+            Assert.False(intro.audioSource.isPlaying);
+            Assert.True(LoggedSince(logged, "Playing BGM of Progress 2"));
+        }
+
+        [Fact]
+        public void OnlyThePlayerInATriggerHoldsATrackBackAndAZeroCrossfadeMutesAll()
+        {
+            BGMController bgm = Music(out _, out BGMController.BGM garden);
+            var player = new GameObject("Player") { tag = "Player" }.AddComponent<BoxCollider>();
+
+            EngineLoop.Call(bgm, "OnTriggerEnter", new GameObject("Goat").AddComponent<BoxCollider>());
+            bgm.PlayBGM(2, false);
+            Assert.True(garden.audioSource.isPlaying);
+            bgm.PlayBGM(2, false, 0f);
+            Assert.False(garden.audioSource.isPlaying);
+            Assert.Equal(0f, garden.audioSource.volume);
+
+            EngineLoop.Call(bgm, "OnTriggerEnter", player);
+            bgm.PlayBGM(2, false);
+            Assert.False(garden.audioSource.isPlaying);
+
+            EngineLoop.Call(bgm, "OnTriggerExit", player);
+            bgm.PlayBGM(2, false);
+            Assert.True(garden.audioSource.isPlaying);
+        }
+
+        // ---- J11 voice ----
+
+        [Fact]
+        public void TheMenusVoiceNetworkJoinsItsBoltRelay()
+        {
+            Boot.MenuScene scene = Boot.Scene();
+            Boot.Run(2);
+            Assert.Same(scene.Voice, scene.Voice.GetComponent<BoltDissonanceRelay>().Network);
+
+            // Without a relay on its object the network can't start: Awake fails.
+            int logged = Debug.Logged.Count;
+            new GameObject("DissonanceSetup").AddComponent<Dissonance.Integrations.PhotonBolt.BoltCommsNetwork>();
+            Assert.True(LoggedSince(logged, "NullReferenceException"));
+        }
+
+        // ---- J13 localisation and UI ----
+
+        private static KeyHelpers Keys(out KeysManager manager)
+        {
+            EngineLoop.Reset();
+            KeysManager.Instance = manager = new GameObject("KeysManager").AddComponent<KeysManager>();
+            var prefab = new GameObject("KeyHelpers");
+            prefab.SetActive(false);
+            prefab.AddComponent<KeyHelpers>();
+            Resources.Add("UI/KeyHelpers", prefab);
+            return KeyHelpers.singleton;
+        }
+
+        [Fact]
+        public void AKeyNameIsAddedOnceThroughTheKeyHelpersFromResources()
+        {
+            try
+            {
+                KeyHelpers helpers = Keys(out KeysManager manager);
+                Assert.NotNull(helpers);
+                Assert.Equal("BRASS", helpers.AddKey("lvl1", "BRASS"));
+                Assert.Equal("BRASS", helpers.AddKey("lvl1", "BRASS"));
+                Assert.Equal(new[] { "BRASS" }, manager.GetKeys("lvl1"));
+                Assert.True(helpers.IsKeyInArray("lvl1", "brass"));
+            }
+            finally
+            {
+                KeysManager.Instance = null;
+            }
+        }
+
+        [Fact]
+        public void KeysFoundOnALevelAreNotMarkedUsedAndOnlyPresentKeysAreRemoved()
+        {
+            try
+            {
+                KeyHelpers helpers = Keys(out KeysManager manager);
+                helpers.AddKey("lvl2", "IRON");
+                helpers.SetKeyUsed("IRON");
+                helpers.SetKeyUsed("GOLD");
+                Assert.Equal(new[] { "GOLD" }, manager.usedKeys);
+
+                Assert.Null(helpers.RemoveKey("lvl2", "GOLD"));
+                Assert.Equal("IRON", helpers.RemoveKey("lvl2", "IRON"));
+                Assert.Empty(manager.GetKeys("lvl2"));
+
+                // Without a KeysManager nothing is stored, and asking for a key throws.
+                KeysManager.Instance = null;
+                Assert.Null(helpers.AddKey("lvl1", "IRON"));
+                Assert.Throws<ArgumentNullException>(() => helpers.IsKeyInArray("lvl1", "IRON"));
+            }
+            finally
+            {
+                KeysManager.Instance = null;
+            }
+        }
+
+        private static (LocalizationQuality quality, Text text, Localizer localizer) Label(string name)
+        {
+            var label = new GameObject(name);
+            Text text = label.AddComponent<Text>();
+            Localizer localizer = label.AddComponent<Localizer>();
+            return (label.AddComponent<LocalizationQuality>(), text, localizer);
+        }
+
+        [Fact]
+        public void AQualityLabelTakesTheLocalizersFontOrTheDefaultButPromptsKeepTheirs()
+        {
+            EngineLoop.Reset();
+            Font switched = NewNative(p => new Font(p)), fallback = NewNative(p => new Font(p)), own = NewNative(p => new Font(p));
+
+            var (quality, text, localizer) = Label("QualityLabel");
+            localizer.fontToSwitch = switched;
+            localizer.shouldApplyLocalization = true;
+            quality.SetText();
+            Assert.Equal("[kVh]", text.text);
+            Assert.Same(switched, text.font);
+            Assert.False(localizer.fontChanged);
+
+            (quality, text, localizer) = Label("QualityLabel");
+            quality.defaultFont = fallback;
+            quality.SetText();
+            Assert.Same(fallback, text.font);
+            Assert.True(localizer.fontChanged);
+
+            (quality, text, localizer) = Label("PromptQuality");
+            quality.defaultFont = fallback;
+            text.font = own;
+            quality.SetText();
+            Assert.Same(own, text.font);
+            Assert.False(localizer.fontChanged);
+        }
+
+        [Fact]
+        public void ATimedOverlayFadesInToItsColourAndHidesWhenItsTimeIsUp()
+        {
+            EngineLoop.Reset();
+            var overlay = new GameObject("Overlay");
+            overlay.SetActive(false);
+            Image image = overlay.AddComponent<Image>();
+            image.color = new Color(1f, 0f, 0f, 0.8f);
+            var timeout = overlay.AddComponent<UITimeoutController>();
+            Set(timeout, "image", image);
+            overlay.SetActive(true);
+            Assert.Equal(0f, image.color.a);
+
+            timeout.Show(3f);
+            Boot.Run(60);
+            Assert.InRange(image.color.a, 0.7f, 0.8f);
+            Assert.Equal(1f, image.color.r);
+            Boot.Run(120);
+            Assert.Equal(0f, image.color.a);
+        }
+    }
+}
