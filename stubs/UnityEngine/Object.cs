@@ -199,6 +199,9 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) => components.FirstOrDefault(c => type.IsInstanceOfType(c) && c);
 
+        // By the component's class name, as Unity looks a script up.
+        public Component GetComponent(string type) => components.FirstOrDefault(c => c.GetType().Name == type && c);
+
         public bool TryGetComponent<T>(out T component)
         {
             component = GetComponent<T>();

@@ -16,6 +16,8 @@ public class AstarPath : UnityEngine.MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_NNConstraint_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_0;
+
     static AstarPath()
     {
         Il2CppClassPointerStore<AstarPath>.NativeClassPtr = IL2CPP.GetIl2CppClass("AstarPathfindingProject.dll", "", "AstarPath");
@@ -23,6 +25,7 @@ public class AstarPath : UnityEngine.MonoBehaviour
         AstarPath.NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, "data");
         AstarPath.NativeFieldInfoPtr_active = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, "active");
         AstarPath.NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_NNConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, false, "GetNearest", "Pathfinding.NNInfo", "UnityEngine.Vector3", "Pathfinding.NNConstraint");
+        AstarPath.NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, false, "GetNearest", "Pathfinding.NNInfo", "UnityEngine.Vector3");
     }
 
     public unsafe NNInfo GetNearest(UnityEngine.Vector3 position, NNConstraint constraint)
@@ -33,6 +36,17 @@ public class AstarPath : UnityEngine.MonoBehaviour
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(constraint);
         IntPtr exc = default(IntPtr);
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AstarPath.NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_NNConstraint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return new NNInfo(obj);
+    }
+
+    public unsafe NNInfo GetNearest(UnityEngine.Vector3 position)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&position);
+        IntPtr exc = default(IntPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AstarPath.NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new NNInfo(obj);
     }

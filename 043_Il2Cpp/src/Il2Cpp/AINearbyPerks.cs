@@ -94,6 +94,10 @@ public class AINearbyPerks : MonoBehaviour
 
 	private static readonly nint NativeMethodInfoPtr__OnSlowedByPerk_b__12_1_Private_Void_Single_0;
 
+	private static readonly nint NativeFieldInfoPtr_rvo;
+
+	private static readonly nint NativeFieldInfoPtr_rvoSpeed;
+
 	public unsafe Material bodyMaterial
 	{
 		// Each accessor below re-reads the field offset from the native runtime on every call, so
@@ -123,6 +127,30 @@ public class AINearbyPerks : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bodyMaterials), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Vector3 rvo
+	{
+		get
+		{
+			return *(Vector3*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rvo)).ToPointer());
+		}
+		set
+		{
+			*(Vector3*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rvo)).ToPointer()) = value;
+		}
+	}
+
+	public unsafe float rvoSpeed
+	{
+		get
+		{
+			return *(float*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rvoSpeed)).ToPointer());
+		}
+		set
+		{
+			*(float*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rvoSpeed)).ToPointer()) = value;
 		}
 	}
 
@@ -239,6 +267,9 @@ public class AINearbyPerks : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AINearbyPerks>.NativeClassPtr, 100663479);
 		NativeMethodInfoPtr__OnSlowedByPerk_b__12_0_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AINearbyPerks>.NativeClassPtr, 100663480);
 		NativeMethodInfoPtr__OnSlowedByPerk_b__12_1_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AINearbyPerks>.NativeClassPtr, 100663481);
+		// The avoidance push GhostPursue (part 043) hands over: no token survives, looked up by name.
+		NativeFieldInfoPtr_rvo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AINearbyPerks>.NativeClassPtr, "rvo");
+		NativeFieldInfoPtr_rvoSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AINearbyPerks>.NativeClassPtr, "rvoSpeed");
 	}
 
 	[CallerCount(0)]

@@ -247,5 +247,10 @@ public partial class SurvivalAzazelBehaviour : EntityEventListener<IEnemyState>
 		// their tokens must be refreshed together with the rest of the block.
 		NativeMethodInfoPtr__OnPlayerPickedUpEvent_b__164_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, 100664176);
 		NativeMethodInfoPtr__OnPlayerPickedUpEvent_b__164_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, 100664177);
+		NativeFieldInfoPtr_knockedOutPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "knockedOutPlayer");
+		NativeFieldInfoPtr_ghostState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "ghostState");
+		NativeFieldInfoPtr_cachedHeadDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "cachedHeadDirection");
+		NativeFieldInfoPtr_dodgeSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "dodgeSpeed");
+		NativeFieldInfoPtr_aiGhostNearbyPerks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "aiGhostNearbyPerks");
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Common.Attributes;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppHorror;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
@@ -560,6 +561,85 @@ public partial class SurvivalAzazelBehaviour : EntityEventListener<IEnemyState>
         {
 	        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Survival)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+	}
+
+	/// <summary>
+	/// The ghost's state; only the value the ghost tasks compare against is named here.
+	/// </summary>
+	[OriginalName("Assembly-CSharp.dll", "", "SurvivalAzazelBehaviour/GhostState")]
+	public enum GhostState
+	{
+		HEADLESS
+	}
+
+	public unsafe GameObject knockedOutPlayer
+	{
+        get
+        {
+	        IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_knockedOutPlayer));
+	        return value != IntPtr.Zero ? Il2CppObjectPool.Get<GameObject>(value) : null;
+        }
+        set
+        {
+	        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+	        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_knockedOutPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+	}
+
+	public unsafe GhostState ghostState
+	{
+        get
+        {
+	        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ghostState);
+	        return *(GhostState*)obj;
+        }
+        set
+        {
+	        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+	        *(GhostState*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ghostState)) = value;
+        }
+	}
+
+	public unsafe Vector3 cachedHeadDirection
+	{
+        get
+        {
+	        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedHeadDirection);
+	        return *(Vector3*)obj;
+        }
+        set
+        {
+	        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+	        *(Vector3*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedHeadDirection)) = value;
+        }
+	}
+
+	public unsafe float dodgeSpeed
+	{
+        get
+        {
+	        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dodgeSpeed);
+	        return *(float*)intPtr;
+        }
+        set
+        {
+	        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+	        *(float*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dodgeSpeed)) = value;
+        }
+	}
+
+	public unsafe AINearbyPerks aiGhostNearbyPerks
+	{
+        get
+        {
+	        IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiGhostNearbyPerks));
+	        return value != IntPtr.Zero ? Il2CppObjectPool.Get<AINearbyPerks>(value) : null;
+        }
+        set
+        {
+	        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+	        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiGhostNearbyPerks)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 	}
 }

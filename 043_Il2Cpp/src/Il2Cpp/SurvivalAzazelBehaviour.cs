@@ -272,5 +272,12 @@ namespace Il2Cpp
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__OnPlayerPickedUpEvent_b__164_1_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__OnPlayerPickedUpEvent_b__164_0_Private_Void_0;
+        // Fields the ghost tasks read and write (GhostPursue, GhostMoveTowards); no token survives, so
+        // each is looked up by name.
+        private static readonly IntPtr NativeFieldInfoPtr_knockedOutPlayer;
+        private static readonly IntPtr NativeFieldInfoPtr_ghostState;
+        private static readonly IntPtr NativeFieldInfoPtr_cachedHeadDirection;
+        private static readonly IntPtr NativeFieldInfoPtr_dodgeSpeed;
+        private static readonly IntPtr NativeFieldInfoPtr_aiGhostNearbyPerks;
     }
 }

@@ -676,6 +676,12 @@ public unsafe class SurvivalObjectBurnController : EntityEventListener<IBurnTrap
 
 	private static readonly IntPtr NativeMethodInfoPtr_CanKnockoutPlayers_Public_Virtual_New_Boolean_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_currentBurnState;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnFire_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FullFade_Public_Void_Single_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
@@ -1255,6 +1261,10 @@ public unsafe class SurvivalObjectBurnController : EntityEventListener<IBurnTrap
 		NativeMethodInfoPtr_HasGoat_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalObjectBurnController>.NativeClassPtr, 100669587);
 		NativeMethodInfoPtr_IsAzazelActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalObjectBurnController>.NativeClassPtr, 100669588);
 		NativeMethodInfoPtr_CanKnockoutPlayers_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalObjectBurnController>.NativeClassPtr, 100669589);
+		// The burn state and fire calls GhostPursue (part 043) uses: no token survives, looked up by name.
+		NativeFieldInfoPtr_currentBurnState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalObjectBurnController>.NativeClassPtr, "currentBurnState");
+		NativeMethodInfoPtr_OnFire_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalObjectBurnController>.NativeClassPtr, false, "OnFire", "System.Void");
+		NativeMethodInfoPtr_FullFade_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalObjectBurnController>.NativeClassPtr, false, "FullFade", "System.Void", "System.Single");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalObjectBurnController>.NativeClassPtr, 100669590);
 	}
 
@@ -1518,6 +1528,51 @@ public unsafe class SurvivalObjectBurnController : EntityEventListener<IBurnTrap
 		// If the native constructor throws, the object has already been allocated and the wrapper
 		// already points to it.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppInterop.Runtime.Il2CppException(exc);
+		}
+	}
+
+	/// <summary>
+	/// The burn states; only those GhostPursue compares against are named here.
+	/// </summary>
+	[OriginalName("Assembly-CSharp.dll", "", "SurvivalObjectBurnController/FireBurnState")]
+	public enum FireBurnState
+	{
+		Unburnt,
+		Burnt
+	}
+
+	public unsafe FireBurnState currentBurnState
+	{
+		get
+		{
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBurnState);
+			return *(FireBurnState*)(void*)num;
+		}
+		set
+		{
+			*(FireBurnState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBurnState)) = value;
+		}
+	}
+
+	public unsafe void OnFire()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFire_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppInterop.Runtime.Il2CppException(exc);
+		}
+	}
+
+	public unsafe void FullFade(float duration)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&duration);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FullFade_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppInterop.Runtime.Il2CppException(exc);

@@ -6,5 +6,9 @@ namespace Il2CppPathfinding
     public class IAstarAI : Il2CppSystem.Object
     {
         public IAstarAI(IntPtr pointer) : base(pointer) { }
+
+        // The plain tasks of part 043 cast the agent to the movement script behind it, (RichAI)agent:
+        // the same native object, wrapped as that class.
+        public static explicit operator RichAI(IAstarAI agent) => agent?.Cast<RichAI>();
     }
 }

@@ -6,5 +6,9 @@ namespace Il2CppPathfinding
     public class RichAI : UnityEngine.MonoBehaviour
     {
         public RichAI(IntPtr pointer) : base(pointer) { }
+
+        public float maxSpeed { get; set; }
+
+        public UnityEngine.Vector3 destination { get; set; }
     }
 }

@@ -6,5 +6,11 @@ namespace Il2CppPathfinding
     public class Seeker : UnityEngine.MonoBehaviour
     {
         public Seeker(IntPtr pointer) : base(pointer) { }
+
+        // Called when a requested path is done.
+        public OnPathDelegate pathCallback;
+
+        // No path search runs here: the seeker is never busy.
+        public bool IsDone() => true;
     }
 }

@@ -6,5 +6,9 @@ namespace Il2CppBehaviorDesigner.Runtime
     public class SharedBool : SharedVariable<bool>
     {
         public SharedBool(IntPtr pointer) : base(pointer) { }
+
+        public SharedBool() { }
+
+        public static implicit operator SharedBool(bool value) => new SharedBool { Value = value };
     }
 }

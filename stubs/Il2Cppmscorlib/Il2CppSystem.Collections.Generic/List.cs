@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Il2CppSystem.Object
+    public class List<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumerable<T>
     {
         private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Items = new();
 
@@ -62,8 +62,10 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => items.Clear();
 
-        // foreach over the stand-in walks the items it holds.
+        // foreach and LINQ over the stand-in walk the items it holds.
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public sealed class Enumerator : Il2CppSystem.ValueType
         {

@@ -9,5 +9,8 @@ namespace UnityEngine
 
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
+
+        // No physics: the world bounds stay empty.
+        public Bounds bounds => default;
     }
 }
