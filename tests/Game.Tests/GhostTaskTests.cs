@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using BehaviorDesigner.Runtime.Tasks.Movement;
+using Il2Cpp;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The ghost's behaviour-tree tasks of part 043 (plain), run on a ghost GameObject as its tree runs them.
+    [Collection("engine")]
+    public unsafe class GhostTaskTests
+    {
+        private static T FieldOf<T>(Il2CppObjectBase obj, string name) where T : unmanaged =>
+            *(T*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(NativeRuntime.ClassOfObject(obj.Pointer), name)));
+
+        private static SharedGameObject Shared(GameObject value) =>
+            new SharedGameObject(NativeRuntime.NewObject(Il2CppClassPointerStore<SharedGameObject>.NativeClassPtr)) { Value = value };
+
+        /// <summary>A ghost with its tree, pursuing a player with the given dodge chance, set up and started as the tree does.</summary>
+        private static (GhostPursue task, GameObject ghost) Pursue(GameObject player)
+        {
+            EngineLoop.Reset();
+            var ghost = new GameObject("Ghost");
+            ghost.AddComponent<Rigidbody>();
+            ghost.AddComponent<SurvivalAzazelBehaviour>();
+            var tree = ghost.AddComponent<BehaviorTree>();
+            var task = new GhostPursue
+            {
+                rotationSpeed = 50,
+                target = Shared(player),
+                playerFryingMe = Shared(player),
+                rvoRadius = 0,
+                rvoSpeed = 0,
+                swayDistance = 0,
+                swaySpeed = 1,
+                targetOffset = Vector3.zero,
+                purgatoryGhost = false,
+            };
+            foreach (var (name, value) in new (string, object)[] { ("gameObject", ghost), ("transform", ghost.transform) })
+                typeof(Task).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, value);
+            task.Owner = tree;
+            task.OnAwake();
+            task.OnStart();
+            return (task, ghost);
+        }
+
+        private static GameObject Player(Vector3 position)
+        {
+            var player = new GameObject("Player");
+            player.transform.position = position;
+            var settings = player.AddComponent<SurvivalPlayer>();
+            settings.playerDodgeSpeed = new SharedVariable<float> { Value = 7f };
+            settings.playerDodgeIntervalMinMax = new SharedVariable<Vector2> { Value = new Vector2(2f, 3f) };
+            settings.delayToDodgeMinMax = new SharedVariable<Vector2> { Value = new Vector2(1f, 1f) };
+            settings.playerDodgeChance = new SharedVariable<float> { Value = 0f };
+            return player;
+        }
+
+        // J5: an enemy pursues a player: the ghost takes the frying player's dodge settings, turns towards
+        // the player while the pursuit runs, and is set on fire when the pursuit ends unburnt.
+        [Fact]
+        public void GhostTakesThePlayersDodgeSettingsTurnsTowardsThePlayerAndCatchesFireAtTheEnd()
+        {
+            var (task, ghost) = Pursue(Player(new Vector3(10f, 0f, 0f)));
+            var azazel = ghost.GetComponent<SurvivalAzazelBehaviour>();
+            Assert.Equal(7f, FieldOf<float>(azazel, "dodgeSpeed"));
+            Assert.Equal(2f, task.dodgeIntervalMin.Value);
+            Assert.Equal(3f, task.dodgeIntervalMax.Value);
+            Assert.Equal(0f, task.dodgeChance.Value);
+
+            EngineLoop.Frame();
+            Assert.Equal(TaskStatus.Running, task.OnUpdate());
+            Assert.True(Vector3.Dot(ghost.transform.forward, Vector3.right) > 0.99f);
+
+            task.OnEnd();
+            var burn = ghost.GetComponent<SurvivalObjectBurnController>();
+            NativeCall onFire = NativeRuntime.Calls.Last(c => c.WrapperName == "SurvivalObjectBurnController.OnFire");
+            Assert.Equal("SurvivalObjectBurnController", onFire.ClassName);
+            Assert.Equal("OnFire()", onFire.MethodName);
+            Assert.Equal(burn.Pointer, onFire.Instance);
+        }
+
+        // A burnt ghost outside purgatory gives up the pursuit, and ending it sets nothing on fire again.
+        [Fact]
+        public void BurntGhostFailsThePursuitAndIsNotSetOnFireAgain()
+        {
+            var (task, ghost) = Pursue(Player(new Vector3(0f, 0f, 10f)));
+            ghost.GetComponent<SurvivalObjectBurnController>().currentBurnState = SurvivalObjectBurnController.FireBurnState.Burnt;
+
+            Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+            int calls = NativeRuntime.Calls.Count(c => c.WrapperName == "SurvivalObjectBurnController.OnFire");
+            task.OnEnd();
+            Assert.Equal(calls, NativeRuntime.Calls.Count(c => c.WrapperName == "SurvivalObjectBurnController.OnFire"));
+        }
+    }
+}
