@@ -661,6 +661,12 @@ public partial class BGMController : MonoBehaviour
 
     private void OnDestroy()
     {
+        // Awake subscribes to these static events and OnDestroy removes them. Without this, the
+        // static events keep calling a destroyed controller.
+        GoatBurnNearbyEvent.OnEventRaised -= this.OnGlobalGoatBurnEvent;
+        EnragedTracker.OnAnnaEnrageStart -= this.OnAnnaEnrageStart;
+        EnragedTracker.OnAnnaEnrageEnd -= this.OnAnnaEnrageEnd;
+
         UnityEngine.Coroutine cor = GameOptions.GetBgmInCo();
         if (cor != null)
         {

@@ -226,16 +226,22 @@ namespace Game.Tests
         public void AGoatBurnSwitchesTheMusicToTheTrackOfTheReachedProgress()
         {
             int logged = Debug.Logged.Count;
-            Music(out BGMController.BGM intro, out BGMController.BGM garden);
+            BGMController bgm = Music(out BGMController.BGM intro, out BGMController.BGM garden);
             Assert.False(LoggedSince(logged, "Exception"));
 
             // The game raises the burn event; every BGMController listening switches track.
-            var raised = (Action<int, BoltEntity>)typeof(GoatBurnNearbyEvent).GetField("OnEventRaised", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            raised(2, null);
+            Action<int, BoltEntity> raised() => (Action<int, BoltEntity>)typeof(GoatBurnNearbyEvent).GetField("OnEventRaised", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            raised()(2, null);
             Assert.True(garden.audioSource.isPlaying);
             Assert.Equal(0.8f, garden.audioSource.volume);
             Assert.False(intro.audioSource.isPlaying);
             Assert.True(LoggedSince(logged, "Playing BGM of Progress 2"));
+
+            // A destroyed controller stops listening.
+            UnityEngine.Object.DestroyImmediate(bgm.gameObject);
+            logged = Debug.Logged.Count;
+            raised()?.Invoke(0, null);
+            Assert.False(LoggedSince(logged, "Playing BGM"));
         }
 
         [Fact]
