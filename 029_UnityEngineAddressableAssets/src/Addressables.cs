@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine.ResourceManagement.AsyncOperations;
 
 namespace UnityEngine.AddressableAssets;
 
@@ -13,6 +14,17 @@ public class Addressables : Il2CppSystem.Object
         Intersection = 2
     }
 
+    // One generic method pointer per type argument: no tokens survive, so each is looked up by name.
+    private static class MethodInfoStoreGeneric_LoadAssetAsync<TObject>
+    {
+        internal static readonly IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Addressables>.NativeClassPtr, true, "LoadAssetAsync", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<" + typeof(TObject).FullName + ">", "System.Object");
+    }
+
+    private static class MethodInfoStoreGeneric_Release<TObject>
+    {
+        internal static readonly IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Addressables>.NativeClassPtr, true, "Release", "System.Void", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<" + typeof(TObject).FullName + ">");
+    }
+
     static Addressables()
     {
         Il2CppClassPointerStore<Addressables>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Addressables.dll", "UnityEngine.AddressableAssets", "Addressables");
@@ -22,5 +34,24 @@ public class Addressables : Il2CppSystem.Object
     public Addressables(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    public static unsafe AsyncOperationHandle<TObject> LoadAssetAsync<TObject>(string key)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+        IntPtr exc = default;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_LoadAssetAsync<TObject>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return new AsyncOperationHandle<TObject>(result);
+    }
+
+    public static unsafe void Release<TObject>(AsyncOperationHandle<TObject> handle)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Release<TObject>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

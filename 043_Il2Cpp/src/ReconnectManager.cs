@@ -244,11 +244,16 @@ public class ReconnectManager : GlobalEventListener
                                 }
                         }
 
+                        // Connections is a native enumerable, so it is counted by walking it.
+                        var connectionCount = 0;
+                        foreach(var connection in BoltNetwork.Connections)
+                                connectionCount++;
+
                         if (isContains)
                         {
                                 BoltRefuse(endpoint, "Already connected");
                         }
-                        else if(BoltNetwork.Connections.Count() != Global.playerSays)
+                        else if(connectionCount != Global.playerSays)
                         {
                                 BoltAccept(endpoint);
                         }

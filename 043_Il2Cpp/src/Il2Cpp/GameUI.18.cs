@@ -570,10 +570,55 @@ namespace Il2Cpp
         private static readonly nint NativeFieldInfoPtr_audioSettingsButton;
         private static readonly nint NativeFieldInfoPtr_optionsMenuGraphicsSettings;
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowLoadScreen_Public_Void_Bool_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowGlobalIDLoadScreen_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Loaded_Public_Void_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr_mapProgress;
+
+    public unsafe void ShowLoadScreen(bool show, string text)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        System.IntPtr* args = stackalloc System.IntPtr[2];
+        args[0] = (System.IntPtr)(&show);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowLoadScreen_Public_Void_Bool_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void ShowGlobalIDLoadScreen(string text)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowGlobalIDLoadScreen_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void Loaded()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Loaded_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe int mapProgress
+    {
+        get { return *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mapProgress)); }
+        set { *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mapProgress)) = value; }
+    }
+
         static GameUI()
         {
             Il2CppClassPointerStore<GameUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameUI");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameUI>.NativeClassPtr);
+        // Members ReconnectManager uses: no tokens survive for these, so each is looked up by name.
+        NativeMethodInfoPtr_ShowLoadScreen_Public_Void_Bool_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "ShowLoadScreen", "System.Void", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_ShowGlobalIDLoadScreen_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "ShowGlobalIDLoadScreen", "System.Void", "System.String");
+        NativeMethodInfoPtr_Loaded_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "Loaded", "System.Void");
+        NativeFieldInfoPtr_mapProgress = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameUI>.NativeClassPtr, "mapProgress");
             NativeFieldInfoPtr_cameraController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "cameraController");
             NativeFieldInfoPtr_bgmController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "bgmController");
             NativeFieldInfoPtr_bgmIntroClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "bgmIntroClip");

@@ -2,6 +2,13 @@ namespace Il2Cpp;
 
 public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_mapProgressSync;
+
+    public unsafe int mapProgressSync
+    {
+        get { return *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mapProgressSync)); }
+    }
+
 	/// <summary>
 	/// This static constructor runs once, before any member of NorlelioBehaviour is touched from
 	/// managed code. It resolves every native field and method handle the wrapper uses, so no
@@ -20,6 +27,8 @@ public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<Zalta
 		// into it. Moving this below the lookups would let early accesses see an uninitialised
 		// class.
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.NorlelioBehaviour>.NativeClassPtr);
+        // Member ReconnectManager uses: no tokens survive for these, so each is looked up by name.
+        NativeFieldInfoPtr_mapProgressSync = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "mapProgressSync");
 		// Each field handle is looked up by its exact native name, case included. Renaming a
 		// string here without the same rename in the native class breaks every read and write
 		// routed through that handle. The order of these lines does not matter to each other; they

@@ -698,6 +698,49 @@ public class SteamInventoryValidator : EntityEventListener<ISteamInventoryState>
 	{
 	}
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckDLC_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckInfectionBought_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckOutfitOnClient_Public_Void_MyPlayer_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr_playerDLCInfo;
+
+    public unsafe void CheckDLC()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDLC_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void CheckInfectionBought()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckInfectionBought_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void CheckOutfitOnClient(MyPlayer player)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckOutfitOnClient_Public_Void_MyPlayer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe string playerDLCInfo
+    {
+        get { return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerDLCInfo))); }
+    }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_isValidated;
+
+    public unsafe bool isValidated
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isValidated)); }
+    }
+
 	/// <summary>
 	/// Resolves the native class and every field and method handle once, before any member of this
 	/// proxy is used. The class pointer has to be set first, because every later lookup here is
@@ -709,6 +752,13 @@ public class SteamInventoryValidator : EntityEventListener<ISteamInventoryState>
 		// Runs the native static initializer so native static state exists before any method is
 		// invoked through the cached handles.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr);
+        // Member CharacterLoader uses: no tokens survive for these, so each is looked up by name.
+        NativeFieldInfoPtr_isValidated = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, "isValidated");
+        // Members ReconnectManager uses: no tokens survive for these, so each is looked up by name.
+        NativeMethodInfoPtr_CheckDLC_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, false, "CheckDLC", "System.Void");
+        NativeMethodInfoPtr_CheckInfectionBought_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, false, "CheckInfectionBought", "System.Void");
+        NativeMethodInfoPtr_CheckOutfitOnClient_Public_Void_MyPlayer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, false, "CheckOutfitOnClient", "System.Void", "MyPlayer");
+        NativeFieldInfoPtr_playerDLCInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, "playerDLCInfo");
 		// Methods are looked up by metadata token rather than by name. Each token must match the
 		// loaded Assembly-CSharp.dll, or the handle will point at the wrong method or at none.
 		SteamInventoryValidator.NativeMethodInfoPtr_SetupPlayer_Public_Void_UInt32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, 100669113);

@@ -305,6 +305,51 @@ namespace Il2Cpp
         set => *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerNumber)) = value;
     }
 
+    private static readonly System.IntPtr NativeFieldInfoPtr_cameraTransform;
+    private static readonly System.IntPtr NativeFieldInfoPtr_enableMysticKnife;
+    private static readonly System.IntPtr NativeFieldInfoPtr_modifyMysticKnife;
+    private static readonly System.IntPtr NativeFieldInfoPtr_enableLampOil;
+    private static readonly System.IntPtr NativeFieldInfoPtr_modifyLampOil;
+    private static readonly System.IntPtr NativeFieldInfoPtr_turnCount;
+
+    public unsafe UnityEngine.Transform cameraTransform
+    {
+        get
+        {
+            System.IntPtr intPtr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraTransform));
+            return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr);
+        }
+    }
+
+    public unsafe bool enableMysticKnife
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableMysticKnife)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableMysticKnife)) = value; }
+    }
+
+    public unsafe bool modifyMysticKnife
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyMysticKnife)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyMysticKnife)) = value; }
+    }
+
+    public unsafe bool enableLampOil
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLampOil)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLampOil)) = value; }
+    }
+
+    public unsafe bool modifyLampOil
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyLampOil)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyLampOil)) = value; }
+    }
+
+    public unsafe int turnCount
+    {
+        get { return *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_turnCount)); }
+    }
+
     /// <summary>
     /// Runs once, before any static member of Survival is first used, so every other member can
     /// assume these pointers are filled in. Field and method handles are looked up here rather than
@@ -324,6 +369,13 @@ namespace Il2Cpp
       // code first reaches into the object. Keep this call directly after the class lookup and
       // before any member access.
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Survival>.NativeClassPtr);
+        // Members ReconnectManager uses: no tokens survive for these, so each is looked up by name.
+        NativeFieldInfoPtr_cameraTransform = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "cameraTransform");
+        NativeFieldInfoPtr_enableMysticKnife = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "enableMysticKnife");
+        NativeFieldInfoPtr_modifyMysticKnife = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "modifyMysticKnife");
+        NativeFieldInfoPtr_enableLampOil = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "enableLampOil");
+        NativeFieldInfoPtr_modifyLampOil = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "modifyLampOil");
+        NativeFieldInfoPtr_turnCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "turnCount");
       // The auto-property sceneName keeps its value in a field the runtime names
       // "<sceneName>k__BackingField". That exact name, angle brackets included, is what must be
       // passed here. The property accessors further down are separate methods bound by token, and

@@ -6,5 +6,7 @@ namespace Il2CppBehaviorDesigner.Runtime
     public class BehaviorTree : Behavior
     {
         public BehaviorTree(IntPtr pointer) : base(pointer) { }
+
+        public void SendEvent(string name) { }
     }
 }

@@ -11,5 +11,8 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public AsyncOperationStatus Status { get; set; }
 
         public TObject Result { get; set; }
+
+        // No load runs here, so no handle holds an operation.
+        public bool IsValid() => false;
     }
 }

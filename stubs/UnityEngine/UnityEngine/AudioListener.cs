@@ -6,5 +6,7 @@ namespace UnityEngine
     public class AudioListener : AudioBehaviour
     {
         public AudioListener(IntPtr pointer) : base(pointer) { }
+
+        public static float volume { get; set; } = 1f;
     }
 }
