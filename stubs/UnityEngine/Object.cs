@@ -159,6 +159,16 @@ namespace UnityEngine
 
         public bool CompareTag(string tag) => this.tag == tag;
 
+        public UnityEngine.SceneManagement.Scene scene => default;
+
+        // The engine makes the primitive's mesh and collider; the stand-in gives it its renderer.
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            var go = new GameObject(type.ToString());
+            go.AddComponent<MeshRenderer>();
+            return go;
+        }
+
         public void SetActive(bool value)
         {
             if (activeSelf_ == value)

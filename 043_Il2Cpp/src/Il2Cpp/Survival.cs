@@ -305,6 +305,37 @@ namespace Il2Cpp
         set => *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerNumber)) = value;
     }
 
+    private static readonly nint NativeFieldInfoPtr_allowAnnaState;
+    public unsafe bool allowAnnaState
+    {
+        get => *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowAnnaState));
+        set => *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowAnnaState)) = value;
+    }
+
+    private static readonly nint NativeFieldInfoPtr_onCageUnlock;
+    public unsafe UnityEngine.Events.UnityEvent onCageUnlock
+    {
+        get
+        {
+            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onCageUnlock));
+            return value == 0 ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(value);
+        }
+    }
+
+    private static readonly nint NativeFieldInfoPtr_goatsLeftoCollect;
+    public static unsafe int goatsLeftoCollect
+    {
+        get { int value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_goatsLeftoCollect, &value); return value; }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_goatsLeftoCollect, &value);
+    }
+
+    private static readonly nint NativeFieldInfoPtr_objectsLeftoCollect;
+    public static unsafe int objectsLeftoCollect
+    {
+        get { int value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_objectsLeftoCollect, &value); return value; }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_objectsLeftoCollect, &value);
+    }
+
     /// <summary>
     /// Runs once, before any static member of Survival is first used, so every other member can
     /// assume these pointers are filled in. Field and method handles are looked up here rather than
@@ -319,6 +350,10 @@ namespace Il2Cpp
       // moved to another assembly, this returns no class and every lookup after it fails.
       Il2CppClassPointerStore<Survival>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Survival");
       NativeFieldInfoPtr_playerNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "playerNumber");
+      NativeFieldInfoPtr_allowAnnaState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "allowAnnaState");
+      NativeFieldInfoPtr_onCageUnlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "onCageUnlock");
+      NativeFieldInfoPtr_goatsLeftoCollect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "goatsLeftoCollect");
+      NativeFieldInfoPtr_objectsLeftoCollect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "objectsLeftoCollect");
       // Runs the native class's own static initialization before any handle is read or any method
       // is invoked. Native static fields and the class's runtime state are then ready when managed
       // code first reaches into the object. Keep this call directly after the class lookup and

@@ -15,6 +15,8 @@ namespace UnityEngine.Events
         // stand-in keeps them as managed delegates.
         public void AddListener(Action<T0> call) => listeners.Add(call);
 
+        public void RemoveListener(Action<T0> call) => listeners.Remove(call);
+
         public void Invoke(T0 arg0)
         {
             foreach (var listener in listeners.ToArray())

@@ -8,5 +8,19 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
         public UnityEvent() { }
+
+        private readonly System.Collections.Generic.List<Action<T0, T1, T2>> listeners = new();
+
+        // Plain code passes its listeners as method groups or lambdas, which convert to no wrapper
+        // class; the stand-in keeps them as managed delegates.
+        public void AddListener(Action<T0, T1, T2> call) => listeners.Add(call);
+
+        public void RemoveListener(Action<T0, T1, T2> call) => listeners.Remove(call);
+
+        public void Invoke(T0 arg0, T1 arg1, T2 arg2)
+        {
+            foreach (var listener in listeners.ToArray())
+                listener(arg0, arg1, arg2);
+        }
     }
 }

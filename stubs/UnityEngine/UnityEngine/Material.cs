@@ -10,5 +10,7 @@ namespace UnityEngine
         private readonly System.Collections.Generic.Dictionary<string, Color> colors = new();
 
         public void SetColor(string name, Color value) => colors[name] = value;
+
+        public Shader shader { get; set; }
     }
 }

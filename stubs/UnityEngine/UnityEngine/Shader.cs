@@ -6,5 +6,8 @@ namespace UnityEngine
     public sealed class Shader : Object
     {
         public Shader(IntPtr pointer) : base(pointer) { }
+
+        // No shaders are loaded: none is found.
+        public static Shader Find(string name) => null;
     }
 }
