@@ -84,6 +84,10 @@ namespace ZaltaRia.Bolt
             InvokeVirtual(method, (void**)args);
         }
 
+        // The state's property callbacks are IState's, which every Bolt state implements; the
+        // plain listeners pass their handlers as methods.
+        public void AddCallback(string path, Action callback) => new IState(Pointer).AddCallback(path, callback);
+
         public virtual Boolean OpenRight
         {
             [CallerCount(0)]

@@ -5,6 +5,10 @@ namespace ZaltaRia.Bolt
 {
 	public class IGoatState : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsAtticGoat_Public_Abstract_Virtual_New_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_PatrolPaths_Public_Abstract_Virtual_New_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_HeadShepherd_Public_Abstract_Virtual_New_get_Boolean_0;
+
 		static IGoatState()
 		{
 			// The class pointer must be stored before any method lookup below, because every
@@ -30,6 +34,10 @@ namespace ZaltaRia.Bolt
 			IGoatState.NativeMethodInfoPtr_set_Caged_Public_Abstract_Virtual_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IGoatState>.NativeClassPtr, 100663846);
 			IGoatState.NativeMethodInfoPtr_get_LookAtEntity_Public_Abstract_Virtual_New_get_BoltEntity_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IGoatState>.NativeClassPtr, 100663847);
 			IGoatState.NativeMethodInfoPtr_set_LookAtEntity_Public_Abstract_Virtual_New_set_Void_BoltEntity_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IGoatState>.NativeClassPtr, 100663848);
+			// Lost tokens: these accessors are found by name.
+			IGoatState.NativeMethodInfoPtr_get_IsAtticGoat_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IGoatState>.NativeClassPtr, false, "get_IsAtticGoat", "System.Boolean");
+			IGoatState.NativeMethodInfoPtr_get_PatrolPaths_Public_Abstract_Virtual_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IGoatState>.NativeClassPtr, false, "get_PatrolPaths", "System.String");
+			IGoatState.NativeMethodInfoPtr_get_HeadShepherd_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IGoatState>.NativeClassPtr, false, "get_HeadShepherd", "System.Boolean");
 		}
 
 		public unsafe virtual bool Moving
@@ -298,5 +306,43 @@ namespace ZaltaRia.Bolt
 		private static readonly IntPtr NativeMethodInfoPtr_get_LookAtEntity_Public_Abstract_Virtual_New_get_BoltEntity_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_LookAtEntity_Public_Abstract_Virtual_New_set_Void_BoltEntity_0;
+		public unsafe virtual bool IsAtticGoat
+		{
+			[Il2CppInterop.Common.Attributes.CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr = default;
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGoatState.NativeMethodInfoPtr_get_IsAtticGoat_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+			}
+		}
+
+		public unsafe virtual string PatrolPaths
+		{
+			[Il2CppInterop.Common.Attributes.CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr = default;
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGoatState.NativeMethodInfoPtr_get_PatrolPaths_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return IL2CPP.Il2CppStringToManaged(obj);
+			}
+		}
+
+		public unsafe virtual bool HeadShepherd
+		{
+			[Il2CppInterop.Common.Attributes.CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr = default;
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGoatState.NativeMethodInfoPtr_get_HeadShepherd_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+			}
+		}
 	}
 }

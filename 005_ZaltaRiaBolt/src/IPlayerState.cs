@@ -76,6 +76,12 @@ namespace ZaltaRia.Bolt {
         private static readonly IntPtr NativeMethodInfoPtr_set_VRLeftHandRotation_Public_Abstract_Virtual_New_set_Void_Quaternion_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Perk2_Public_Abstract_Virtual_New_get_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_Perk2_Public_Abstract_Virtual_New_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Moaning_Public_Abstract_Virtual_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Moaning_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ShowLaugh_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_AbilityMethodCalls_Public_Abstract_Virtual_New_set_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsLocalPlayer_Public_Abstract_Virtual_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_RagdollTimer_Public_Abstract_Virtual_New_get_Single_0;
 
         static IPlayerState() {
             // The class pointer must be stored before any method lookup below, because every
@@ -151,6 +157,13 @@ namespace ZaltaRia.Bolt {
             NativeMethodInfoPtr_set_VRLeftHandRotation_Public_Abstract_Virtual_New_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663488);
             NativeMethodInfoPtr_get_Perk2_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663489);
             NativeMethodInfoPtr_set_Perk2_Public_Abstract_Virtual_New_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663490);
+            // Lost tokens: these accessors are found by name.
+            NativeMethodInfoPtr_get_Moaning_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Moaning", "System.Boolean");
+            NativeMethodInfoPtr_set_Moaning_Public_Abstract_Virtual_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_Moaning", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_set_ShowLaugh_Public_Abstract_Virtual_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_ShowLaugh", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_set_AbilityMethodCalls_Public_Abstract_Virtual_New_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_AbilityMethodCalls", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_get_IsLocalPlayer_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsLocalPlayer", "System.Boolean");
+            NativeMethodInfoPtr_get_RagdollTimer_Public_Abstract_Virtual_New_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_RagdollTimer", "System.Single");
         }
 
         /// <summary>
@@ -218,6 +231,19 @@ namespace ZaltaRia.Bolt {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             InvokeVirtual(methodInfo, (void**)args);
         }
+
+        private unsafe void SetValue<T>(IntPtr methodInfo, T value) where T : unmanaged {
+            IntPtr* args = stackalloc IntPtr[1];
+            // A value-type parameter's slot points at the value itself.
+            args[0] = (IntPtr)(&value);
+            InvokeVirtual(methodInfo, (void**)args);
+        }
+
+        // The state's property callbacks are IState's, which every Bolt state implements; the
+        // plain listeners pass their handlers as methods.
+        public void AddCallback(string path, System.Action callback) => new IState(Pointer).AddCallback(path, callback);
+
+        public void RemoveCallback(string path, System.Action callback) => new IState(Pointer).RemoveCallback(path, callback);
 
         /// <summary>
         /// Returns null when the native side has no NetworkTransform.
@@ -493,6 +519,33 @@ namespace ZaltaRia.Bolt {
             get { return GetString(NativeMethodInfoPtr_get_Perk2_Public_Abstract_Virtual_New_get_String_0); }
             [CallerCount(0)]
             set { SetString(NativeMethodInfoPtr_set_Perk2_Public_Abstract_Virtual_New_set_Void_String_0, value); }
+        }
+
+        public virtual bool Moaning {
+            [CallerCount(0)]
+            get { return GetValue<bool>(NativeMethodInfoPtr_get_Moaning_Public_Abstract_Virtual_New_get_Boolean_0); }
+            [CallerCount(0)]
+            set { SetValue(NativeMethodInfoPtr_set_Moaning_Public_Abstract_Virtual_New_set_Void_Boolean_0, value); }
+        }
+
+        public virtual bool ShowLaugh {
+            [CallerCount(0)]
+            set { SetValue(NativeMethodInfoPtr_set_ShowLaugh_Public_Abstract_Virtual_New_set_Void_Boolean_0, value); }
+        }
+
+        public virtual int AbilityMethodCalls {
+            [CallerCount(0)]
+            set { SetValue(NativeMethodInfoPtr_set_AbilityMethodCalls_Public_Abstract_Virtual_New_set_Void_Int32_0, value); }
+        }
+
+        public virtual bool IsLocalPlayer {
+            [CallerCount(0)]
+            get { return GetValue<bool>(NativeMethodInfoPtr_get_IsLocalPlayer_Public_Abstract_Virtual_New_get_Boolean_0); }
+        }
+
+        public virtual float RagdollTimer {
+            [CallerCount(0)]
+            get { return GetValue<float>(NativeMethodInfoPtr_get_RagdollTimer_Public_Abstract_Virtual_New_get_Single_0); }
         }
     }
 }

@@ -65,7 +65,7 @@ public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState
         }
         locomotion = entity.gameObject.GetComponent<UltimateCharacterLocomotion>();
         // Matches exact types, so a subclass of Crawl or Jump is not picked up.
-        foreach(Ability ability in locomotion.Abilities)
+        foreach(Ability ability in locomotion.m_Abilities)
         {
             if(ability.GetType() == typeof(Crawl))
             {
@@ -105,7 +105,7 @@ public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState
         }
 
         // Assumes AbilityIndex stays inside the Abilities array.
-        Ability ability = locomotion.Abilities[state.AbilityIndex];
+        Ability ability = locomotion.m_Abilities[state.AbilityIndex];
 
         // Moaning is set before StartMoaning so that later callbacks see it and do not start it a
         // second time.
@@ -153,7 +153,7 @@ public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState
         {
             // The laugh is the Generic ability whose Index is 10; the lookup repeats every frame
             // until one is found.
-            laughAbility = System.Array.Find(locomotion.GetAbilities<Il2CppOpsive.UltimateCharacterController.Character.Abilities.Generic>(), a=>a.Index==10);
+            laughAbility = System.Array.Find(locomotion.GetAbilities<Il2CppOpsive.UltimateCharacterController.Character.Abilities.Generic>().ToArray(), a=>a.Index==10);
         }
 
         // Everything below writes to the state, so only the owner goes on.
@@ -215,7 +215,7 @@ public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState
                     locomotion = entity.gameObject.GetComponent<UltimateCharacterLocomotion>();
                 }
                 
-                if(locomotion.Abilities[state.AbilityIndex] == laughAbility)
+                if(locomotion.m_Abilities[state.AbilityIndex] == laughAbility)
                 {
                     StopMoaning();
                 }

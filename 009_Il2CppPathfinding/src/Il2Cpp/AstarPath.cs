@@ -16,6 +16,8 @@ public class AstarPath : UnityEngine.MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_NNConstraint_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_Scan_Public_Void_Il2CppReferenceArray_1_NavGraph_0;
+
     static AstarPath()
     {
         Il2CppClassPointerStore<AstarPath>.NativeClassPtr = IL2CPP.GetIl2CppClass("AstarPathfindingProject.dll", "", "AstarPath");
@@ -23,6 +25,7 @@ public class AstarPath : UnityEngine.MonoBehaviour
         AstarPath.NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, "data");
         AstarPath.NativeFieldInfoPtr_active = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, "active");
         AstarPath.NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_NNConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, false, "GetNearest", "Pathfinding.NNInfo", "UnityEngine.Vector3", "Pathfinding.NNConstraint");
+        AstarPath.NativeMethodInfoPtr_Scan_Public_Void_Il2CppReferenceArray_1_NavGraph_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AstarPath>.NativeClassPtr, false, "Scan", "System.Void", "Pathfinding.NavGraph[]");
     }
 
     public unsafe NNInfo GetNearest(UnityEngine.Vector3 position, NNConstraint constraint)
@@ -35,6 +38,18 @@ public class AstarPath : UnityEngine.MonoBehaviour
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AstarPath.NativeMethodInfoPtr_GetNearest_Public_NNInfo_Vector3_NNConstraint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new NNInfo(obj);
+    }
+
+    /// <summary>
+    /// Scans the given graphs, or all of them when none are given.
+    /// </summary>
+    public unsafe void Scan(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<NavGraph> graphsToScan = null)
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(graphsToScan);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(AstarPath.NativeMethodInfoPtr_Scan_Public_Void_Il2CppReferenceArray_1_NavGraph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe AstarData data

@@ -105,6 +105,15 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
+        public unsafe UnityEngine.Events.UnityEvent onIntroFinished
+        {
+            get
+            {
+                IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onIntroFinished));
+                return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(ptr);
+            }
+        }
+
         public unsafe GameObject introAnna
         {
             get
@@ -467,6 +476,7 @@ namespace Il2Cpp
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_introAnna;
+        private static readonly IntPtr NativeFieldInfoPtr_onIntroFinished;
         private static readonly IntPtr NativeFieldInfoPtr_moanAudioSource;
         private static readonly IntPtr NativeFieldInfoPtr_whisperAudioSource;
         private static readonly IntPtr NativeFieldInfoPtr_basementAudioLoopSource;
@@ -504,6 +514,8 @@ namespace Il2Cpp
             // Fields are found by their native names. Each cached offset is read again through
             // il2cpp_field_get_offset on every access.
             NativeFieldInfoPtr_introAnna = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnnaIntro>.NativeClassPtr, "introAnna");
+            // Lost token: found by name.
+            NativeFieldInfoPtr_onIntroFinished = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnnaIntro>.NativeClassPtr, "onIntroFinished");
             NativeFieldInfoPtr_moanAudioSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnnaIntro>.NativeClassPtr, "moanAudioSource");
             NativeFieldInfoPtr_whisperAudioSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnnaIntro>.NativeClassPtr, "whisperAudioSource");
             NativeFieldInfoPtr_basementAudioLoopSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnnaIntro>.NativeClassPtr, "basementAudioLoopSource");

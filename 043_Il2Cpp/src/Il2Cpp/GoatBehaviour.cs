@@ -554,6 +554,30 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
 	/// Component reference stored on the native object. The setter goes through the GC write
 	/// barrier, and a zero pointer reads back as null.
 	/// </summary>
+	public IGoatState goatState
+	{
+		get
+		{
+		    unsafe { var ptr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(GoatBehaviour.NativeFieldInfoPtr_goatState)); return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IGoatState>(ptr); }
+		}
+	}
+
+	public GameObject patrolEndCallback
+	{
+		set
+		{
+		    unsafe { var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(GoatBehaviour.NativeFieldInfoPtr_patrolEndCallback)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+		}
+	}
+
+	public GameObject targetGoatTag
+	{
+		set
+		{
+		    unsafe { var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(GoatBehaviour.NativeFieldInfoPtr_targetGoatTag)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+		}
+	}
+
 	public Outline outline
 	{
 		get
@@ -1003,6 +1027,10 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_outline;
+	private static readonly IntPtr NativeFieldInfoPtr_goatState;
+	private static readonly IntPtr NativeFieldInfoPtr_patrolEndCallback;
+	private static readonly IntPtr NativeFieldInfoPtr_targetGoatTag;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCageOpen_Public_Void_0;
 
 	private static readonly IntPtr NativeFieldInfoPtr_timeTillGoatRunsAfterDrop;
 
@@ -1200,6 +1228,11 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27942, XrefRangeEnd = 27973, MetadataInitTokenRva = 0L
 	                   , MetadataInitFlagRva = 0L)]
+	public void OnCageOpen()
+	{
+	    unsafe { IL2CPP.il2cpp_runtime_invoke(GoatBehaviour.NativeMethodInfoPtr_OnCageOpen_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
+	}
+
 	public void OnMoving()
 	{
 	    unsafe { IL2CPP.il2cpp_runtime_invoke(GoatBehaviour.NativeMethodInfoPtr_OnMoving_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
@@ -1433,6 +1466,11 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
 	    // pointer zero, and the accessor that uses it then reads from a wrong offset instead of
 	    // failing cleanly.
 	    GoatBehaviour.NativeFieldInfoPtr_outline = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, "outline");
+	    // Lost tokens: these are found by name.
+	    GoatBehaviour.NativeFieldInfoPtr_goatState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, "goatState");
+	    GoatBehaviour.NativeFieldInfoPtr_patrolEndCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, "patrolEndCallback");
+	    GoatBehaviour.NativeFieldInfoPtr_targetGoatTag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, "targetGoatTag");
+	    GoatBehaviour.NativeMethodInfoPtr_OnCageOpen_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, false, "OnCageOpen", "System.Void");
 	    GoatBehaviour.NativeFieldInfoPtr_timeTillGoatRunsAfterDrop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, "timeTillGoatRunsAfterDrop");
 	    GoatBehaviour.NativeFieldInfoPtr_timeTillGoatRunsAfterEating = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, "timeTillGoatRunsAfterEating");
 	    GoatBehaviour.NativeFieldInfoPtr_timeTillGoatRunsAfterTamed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatBehaviour>.NativeClassPtr, "timeTillGoatRunsAfterTamed");

@@ -90,6 +90,109 @@ public class PlayRandomAudioClip : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_PlayRandomSound_Public_Void_0;
+	public unsafe void PlayRandomSound()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayRandomSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlayRandomSound_Public_Void_Boolean_0;
+	public unsafe void PlayRandomSound(bool value)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayRandomSound_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_StopRandomSound_Public_Void_0;
+	public unsafe void StopRandomSound()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRandomSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_timeBetweenScreams;
+	public unsafe Vector2 timeBetweenScreams
+	{
+		get
+		{
+			return *(Vector2*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeBetweenScreams));
+		}
+		set
+		{
+			*(Vector2*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeBetweenScreams)) = value;
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_playingClip;
+	public unsafe AudioClip playingClip
+	{
+		get
+		{
+			nint intPtr = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playingClip));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AudioClip>(intPtr);
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_endingScreamConfig;
+	public unsafe EndingScreamConfig endingScreamConfig
+	{
+		get
+		{
+			nint intPtr = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endingScreamConfig));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EndingScreamConfig>(intPtr);
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_endingScreamSounds;
+	public unsafe PlayRandomAudioClip endingScreamSounds
+	{
+		get
+		{
+			nint intPtr = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endingScreamSounds));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayRandomAudioClip>(intPtr);
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_screamSounds;
+	public unsafe PlayRandomAudioClip screamSounds
+	{
+		get
+		{
+			nint intPtr = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_screamSounds));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayRandomAudioClip>(intPtr);
+		}
+	}
+
+	/// <summary>
+	/// Wrapper for the native nested EndingScreamConfig: whether the end moan plays after a scream.
+	/// </summary>
+	public sealed class EndingScreamConfig : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_playEndMoan;
+		private static readonly IntPtr NativeFieldInfoPtr_onlyPlayIfFromLaughing;
+		private static readonly IntPtr NativeFieldInfoPtr_playEndMoanFromLaughing;
+
+		static EndingScreamConfig()
+		{
+			Il2CppClassPointerStore<EndingScreamConfig>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, "EndingScreamConfig");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EndingScreamConfig>.NativeClassPtr);
+			NativeFieldInfoPtr_playEndMoan = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndingScreamConfig>.NativeClassPtr, "playEndMoan");
+			NativeFieldInfoPtr_onlyPlayIfFromLaughing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndingScreamConfig>.NativeClassPtr, "onlyPlayIfFromLaughing");
+			NativeFieldInfoPtr_playEndMoanFromLaughing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndingScreamConfig>.NativeClassPtr, "playEndMoanFromLaughing");
+		}
+
+		public EndingScreamConfig(IntPtr pointer) : base(pointer) { }
+
+		public unsafe bool playEndMoan => *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playEndMoan));
+
+		public unsafe bool onlyPlayIfFromLaughing => *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onlyPlayIfFromLaughing));
+
+		public unsafe bool playEndMoanFromLaughing => *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playEndMoanFromLaughing));
+	}
+
 	static PlayRandomAudioClip()
 	{
 		// The order matters here. The class pointer must be stored and the class initialised
@@ -99,6 +202,15 @@ public class PlayRandomAudioClip : MonoBehaviour
 		Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayRandomAudioClip");
 		// No token survives for Play: it is looked up by name.
 		NativeMethodInfoPtr_Play_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, false, "Play", "System.Void", "UnityEngine.Vector3");
+		// Nor for these: looked up by name.
+		NativeMethodInfoPtr_PlayRandomSound_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, false, "PlayRandomSound", "System.Void");
+		NativeMethodInfoPtr_PlayRandomSound_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, false, "PlayRandomSound", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_StopRandomSound_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, false, "StopRandomSound", "System.Void");
+		NativeFieldInfoPtr_timeBetweenScreams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, "timeBetweenScreams");
+		NativeFieldInfoPtr_playingClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, "playingClip");
+		NativeFieldInfoPtr_endingScreamConfig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, "endingScreamConfig");
+		NativeFieldInfoPtr_endingScreamSounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, "endingScreamSounds");
+		NativeFieldInfoPtr_screamSounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr, "screamSounds");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayRandomAudioClip>.NativeClassPtr);
 		// Field handles are resolved by their exact native names. A rename on the native side
 		// makes the lookup fail, and every property that uses that handle then reads at a wrong
