@@ -10,5 +10,13 @@ namespace Il2CppPathfinding
         public float maxSpeed { get; set; }
 
         public UnityEngine.Vector3 destination { get; set; }
+
+        public bool canSearch { get; set; }
+
+        public bool canMove { get; set; }
+
+        public bool isStopped { get; set; }
+
+        public void FinalizeMovement(UnityEngine.Vector3 nextPosition, UnityEngine.Quaternion nextRotation) { }
     }
 }
