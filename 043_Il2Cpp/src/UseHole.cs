@@ -57,9 +57,9 @@ public class UseHole : Ability
         base.Awake();
 
         // The ability should be stopped when the animator event is received if the event trigger time is 0.
-        if (m_StopEvent.ScheduledEventTime != 0 && StopType == AbilityStopType.AnimatorEvent)
+        if (m_StopEvent.Duration != 0 && m_StopEvent.WaitForAnimationEvent)
         {
-            EventHandler.RegisterEvent(m_GameObject, "OnAnimatorUseAbility", OnComplete);
+            EventHandler.RegisterEvent(m_GameObject, "OnAnimatorUseAbility", (System.Action)OnComplete);
         }
     }
 
@@ -76,7 +76,7 @@ public class UseHole : Ability
 #endif
 
         // The ability can stop immediately if the stop event time is 0.
-        if (m_StopEvent.ScheduledEventTime == 0)
+        if (m_StopEvent.Duration == 0)
         {
             StopAbility();
         }
@@ -107,9 +107,9 @@ public class UseHole : Ability
         base.OnDestroy();
 
         // The ability should no longer be stopped when the animator event occurs if the scheduled event time is 0.
-        if (m_StopEvent.ScheduledEventTime != 0 && StopType == AbilityStopType.AnimatorEvent)
+        if (m_StopEvent.Duration != 0 && m_StopEvent.WaitForAnimationEvent)
         {
-            EventHandler.UnregisterEvent(m_GameObject, "OnAnimatorUseAbility", OnComplete);
+            EventHandler.UnregisterEvent(m_GameObject, "OnAnimatorUseAbility", (System.Action)OnComplete);
         }
     }
 }

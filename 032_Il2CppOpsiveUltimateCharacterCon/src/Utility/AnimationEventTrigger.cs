@@ -59,6 +59,13 @@ namespace Il2CppOpsive.UltimateCharacterController.Utility {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+        public unsafe AnimationEventTrigger(bool waitForAnimationEvent, float duration) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationEventTrigger>.NativeClassPtr)) {
+            var native = stackalloc nint[2];
+            native[0] = (nint) (&waitForAnimationEvent);
+            native[1] = (nint) (&duration);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Public_Void_Boolean_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         // Il2Cpp Methods
         private static readonly nint NativeMethodInfoPtr_get_WaitForAnimationEvent_Public_get_Boolean_0;
