@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine.ResourceManagement.AsyncOperations;
 
 namespace UnityEngine.AddressableAssets;
 
@@ -13,14 +14,50 @@ public class Addressables : Il2CppSystem.Object
         Intersection = 2
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_LoadAssetAsync_Public_Static_AsyncOperationHandle_1_TObject_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Release_Public_Static_Void_AsyncOperationHandle_1_TObject_0;
+
     static Addressables()
     {
         Il2CppClassPointerStore<Addressables>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Addressables.dll", "UnityEngine.AddressableAssets", "Addressables");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Addressables>.NativeClassPtr);
+        NativeMethodInfoPtr_LoadAssetAsync_Public_Static_AsyncOperationHandle_1_TObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Addressables>.NativeClassPtr, true, "LoadAssetAsync", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle`1<TObject>", "System.Object");
+        NativeMethodInfoPtr_Release_Public_Static_Void_AsyncOperationHandle_1_TObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Addressables>.NativeClassPtr, true, "Release", "System.Void", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle`1<TObject>");
     }
 
     public Addressables(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    // The native key is a System.Object; the callers pass an address string.
+    public static unsafe AsyncOperationHandle<TObject> LoadAssetAsync<TObject>(string key)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+        IntPtr exc = default;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_AsyncOperationHandle_1_TObject_Object_0<TObject>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return new AsyncOperationHandle<TObject>(result);
+    }
+
+    public static unsafe void Release<TObject>(AsyncOperationHandle<TObject> handle)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Release_Public_Static_Void_AsyncOperationHandle_1_TObject_0<TObject>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    private sealed class MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_AsyncOperationHandle_1_TObject_Object_0<TObject>
+    {
+        internal static readonly IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_LoadAssetAsync_Public_Static_AsyncOperationHandle_1_TObject_Object_0, Il2CppClassPointerStore<Addressables>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(1) { [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) })));
+    }
+
+    private sealed class MethodInfoStoreGeneric_Release_Public_Static_Void_AsyncOperationHandle_1_TObject_0<TObject>
+    {
+        internal static readonly IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Release_Public_Static_Void_AsyncOperationHandle_1_TObject_0, Il2CppClassPointerStore<Addressables>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(1) { [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) })));
     }
 }

@@ -672,6 +672,20 @@ public class SteamInventoryValidator : EntityEventListener<ISteamInventoryState>
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_isValidated;
+
+	public unsafe bool isValidated
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SteamInventoryValidator.NativeFieldInfoPtr_isValidated));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SteamInventoryValidator.NativeFieldInfoPtr_isValidated)) = value;
+		}
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 109782, RefRangeEnd = 109783, XrefRangeStart = 109730, XrefRangeEnd = 109782, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void RemoveDisconnectedPlayers()
@@ -725,5 +739,6 @@ public class SteamInventoryValidator : EntityEventListener<ISteamInventoryState>
 		SteamInventoryValidator.NativeMethodInfoPtr_UpdatePlayerConnectionId_Public_Void_String_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, 100669124);
 		SteamInventoryValidator.NativeMethodInfoPtr_RemoveDisconnectedPlayers_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, 100669125);
 		SteamInventoryValidator.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, 100669126);
+		SteamInventoryValidator.NativeFieldInfoPtr_isValidated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamInventoryValidator>.NativeClassPtr, "isValidated");
 	}
 }
