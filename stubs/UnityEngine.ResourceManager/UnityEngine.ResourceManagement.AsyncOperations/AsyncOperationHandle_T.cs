@@ -11,8 +11,5 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public AsyncOperationStatus Status { get; set; }
 
         public TObject Result { get; set; }
-
-        // Valid while it holds a native handle; the runtime stand-in gives none back, so nothing loaded is valid.
-        public bool IsValid() => Pointer != IntPtr.Zero;
     }
 }
