@@ -11,8 +11,5 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public AsyncOperationStatus Status { get; set; }
 
         public TObject Result { get; set; }
-
-        // No load runs here, so no handle holds an operation.
-        public bool IsValid() => false;
     }
 }
