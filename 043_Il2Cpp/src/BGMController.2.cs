@@ -19,7 +19,7 @@ public partial class BGMController : MonoBehaviour
     /// <summary>
     /// The BGMs that are currently faded in.
     /// </summary>
-    private List<BGM> currentBgms;
+    private List<BGM> currentBgms = new List<BGM>();
     /// <summary>
     /// An array of BGM instances that this BGMController controls the initialization and playing for,
     /// which are used during Azazel's Enragement.
@@ -661,6 +661,12 @@ public partial class BGMController : MonoBehaviour
 
     private void OnDestroy()
     {
+        // Awake subscribes to these static events and OnDestroy removes them. Without this, the
+        // static events keep calling a destroyed controller.
+        GoatBurnNearbyEvent.OnEventRaised -= this.OnGlobalGoatBurnEvent;
+        EnragedTracker.OnAnnaEnrageStart -= this.OnAnnaEnrageStart;
+        EnragedTracker.OnAnnaEnrageEnd -= this.OnAnnaEnrageEnd;
+
         UnityEngine.Coroutine cor = GameOptions.GetBgmInCo();
         if (cor != null)
         {

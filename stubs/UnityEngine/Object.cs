@@ -159,6 +159,16 @@ namespace UnityEngine
 
         public bool CompareTag(string tag) => this.tag == tag;
 
+        public UnityEngine.SceneManagement.Scene scene => default;
+
+        // The engine makes the primitive's mesh and collider; the stand-in gives it its renderer.
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            var go = new GameObject(type.ToString());
+            go.AddComponent<MeshRenderer>();
+            return go;
+        }
+
         public void SetActive(bool value)
         {
             if (activeSelf_ == value)
@@ -198,6 +208,9 @@ namespace UnityEngine
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault(c => c is Object o && o);
 
         public Component GetComponent(Type type) => components.FirstOrDefault(c => type.IsInstanceOfType(c) && c);
+
+        // By the component's class name, as Unity looks a script up.
+        public Component GetComponent(string type) => components.FirstOrDefault(c => c.GetType().Name == type && c);
 
         public bool TryGetComponent<T>(out T component)
         {

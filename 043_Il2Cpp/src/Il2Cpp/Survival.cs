@@ -305,6 +305,82 @@ namespace Il2Cpp
         set => *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerNumber)) = value;
     }
 
+    private static readonly System.IntPtr NativeFieldInfoPtr_cameraTransform;
+    private static readonly System.IntPtr NativeFieldInfoPtr_enableMysticKnife;
+    private static readonly System.IntPtr NativeFieldInfoPtr_modifyMysticKnife;
+    private static readonly System.IntPtr NativeFieldInfoPtr_enableLampOil;
+    private static readonly System.IntPtr NativeFieldInfoPtr_modifyLampOil;
+    private static readonly System.IntPtr NativeFieldInfoPtr_turnCount;
+
+    public unsafe UnityEngine.Transform cameraTransform
+    {
+        get
+        {
+            System.IntPtr intPtr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraTransform));
+            return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr);
+        }
+    }
+
+    public unsafe bool enableMysticKnife
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableMysticKnife)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableMysticKnife)) = value; }
+    }
+
+    public unsafe bool modifyMysticKnife
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyMysticKnife)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyMysticKnife)) = value; }
+    }
+
+    public unsafe bool enableLampOil
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLampOil)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLampOil)) = value; }
+    }
+
+    public unsafe bool modifyLampOil
+    {
+        get { return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyLampOil)); }
+        set { *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modifyLampOil)) = value; }
+    }
+
+    public unsafe int turnCount
+    {
+        get { return *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_turnCount)); }
+    }
+
+    private static readonly nint NativeFieldInfoPtr_allowAnnaState;
+    public unsafe bool allowAnnaState
+    {
+        get => *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowAnnaState));
+        set => *(bool*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowAnnaState)) = value;
+    }
+
+    private static readonly nint NativeFieldInfoPtr_onCageUnlock;
+    public unsafe UnityEngine.Events.UnityEvent onCageUnlock
+    {
+        get
+        {
+            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onCageUnlock));
+            return value == 0 ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(value);
+        }
+    }
+
+    private static readonly nint NativeFieldInfoPtr_goatsLeftoCollect;
+    public static unsafe int goatsLeftoCollect
+    {
+        get { int value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_goatsLeftoCollect, &value); return value; }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_goatsLeftoCollect, &value);
+    }
+
+    private static readonly nint NativeFieldInfoPtr_objectsLeftoCollect;
+    public static unsafe int objectsLeftoCollect
+    {
+        get { int value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_objectsLeftoCollect, &value); return value; }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_objectsLeftoCollect, &value);
+    }
+
     /// <summary>
     /// Runs once, before any static member of Survival is first used, so every other member can
     /// assume these pointers are filled in. Field and method handles are looked up here rather than
@@ -319,11 +395,22 @@ namespace Il2Cpp
       // moved to another assembly, this returns no class and every lookup after it fails.
       Il2CppClassPointerStore<Survival>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Survival");
       NativeFieldInfoPtr_playerNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "playerNumber");
+      NativeFieldInfoPtr_allowAnnaState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "allowAnnaState");
+      NativeFieldInfoPtr_onCageUnlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "onCageUnlock");
+      NativeFieldInfoPtr_goatsLeftoCollect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "goatsLeftoCollect");
+      NativeFieldInfoPtr_objectsLeftoCollect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Survival>.NativeClassPtr, "objectsLeftoCollect");
       // Runs the native class's own static initialization before any handle is read or any method
       // is invoked. Native static fields and the class's runtime state are then ready when managed
       // code first reaches into the object. Keep this call directly after the class lookup and
       // before any member access.
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Survival>.NativeClassPtr);
+        // Members ReconnectManager uses: no tokens survive for these, so each is looked up by name.
+        NativeFieldInfoPtr_cameraTransform = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "cameraTransform");
+        NativeFieldInfoPtr_enableMysticKnife = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "enableMysticKnife");
+        NativeFieldInfoPtr_modifyMysticKnife = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "modifyMysticKnife");
+        NativeFieldInfoPtr_enableLampOil = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "enableLampOil");
+        NativeFieldInfoPtr_modifyLampOil = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "modifyLampOil");
+        NativeFieldInfoPtr_turnCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "turnCount");
       // The auto-property sceneName keeps its value in a field the runtime names
       // "<sceneName>k__BackingField". That exact name, angle brackets included, is what must be
       // passed here. The property accessors further down are separate methods bound by token, and
