@@ -7,9 +7,18 @@ namespace UnityEngine
     {
         public Material(IntPtr pointer) : base(pointer) { }
 
-        private readonly System.Collections.Generic.Dictionary<string, Color> colors = new();
+        public Material(Shader shader) => this.shader = shader;
 
-        public void SetColor(string name, Color value) => colors[name] = value;
+        // The properties set, by name: kept, never drawn.
+        private readonly System.Collections.Generic.Dictionary<string, object> properties = new();
+
+        public void SetColor(string name, Color value) => properties[name] = value;
+
+        public void SetFloat(string name, float value) => properties[name] = value;
+
+        public void SetVector(string name, Vector4 value) => properties[name] = value;
+
+        public void SetTexture(string name, Texture value) => properties[name] = value;
 
         public Shader shader { get; set; }
     }

@@ -9,5 +9,8 @@ namespace UnityEngine
 
         // No shaders are loaded: none is found.
         public static Shader Find(string name) => null;
+
+        // No graphics device runs a shader here.
+        public bool isSupported => false;
     }
 }

@@ -6,5 +6,7 @@ namespace UnityEngine
     public class Texture : Object
     {
         public Texture(IntPtr pointer) : base(pointer) { }
+
+        public Texture() { }
     }
 }
