@@ -133,12 +133,6 @@ namespace UnityEngine.XR.ARFoundation
                 sessionOrigin.trackablesParentTransformChanged -= OnTrackablesParentTransformChanged;
         }
 
-        /// <summary>
-        /// Reacts to a parent-transform change by tearing down every trackable and then re-running
-        /// the enable path. The order matters: OnDisable unsubscribes this handler from the old
-        /// origin before OnEnable looks up the parent's XROrigin again and subscribes once more, so
-        /// the handler is never registered twice on the same origin.
-        /// </summary>
         void DestroyTrackable(TTrackable trackable)
         {
             if (trackable.destroyOnRemoval)
@@ -147,6 +141,12 @@ namespace UnityEngine.XR.ARFoundation
             m_Trackables.Remove(trackable.trackableId);
         }
 
+        /// <summary>
+        /// Reacts to a parent-transform change by tearing down every trackable and then re-running
+        /// the enable path. The order matters: OnDisable unsubscribes this handler from the old
+        /// origin before OnEnable looks up the parent's XROrigin again and subscribes once more, so
+        /// the handler is never registered twice on the same origin.
+        /// </summary>
         void OnTrackablesParentTransformChanged(ARTrackablesParentTransformChangedEventArgs eventArgs)
         {
             // This destroys every entry in m_Trackables before the rebuild. Any references held

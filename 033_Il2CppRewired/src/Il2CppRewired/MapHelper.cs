@@ -294,12 +294,6 @@ namespace Il2CppRewired
 
             public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
-				/// <summary>
-				/// Runs once per AppDomain, before the first static or instance member of MapHelper
-				/// is touched. Every wrapper member relies on the pointers set here, so nothing
-				/// below may be moved into lazy getters without also moving the ordering
-				/// guarantees.
-				/// </summary>
 				private static readonly System.IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
 				private static readonly System.IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
 				private static readonly System.IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0;
@@ -662,6 +656,12 @@ namespace Il2CppRewired
 				private static readonly System.IntPtr NativeMethodInfoPtr_NkhIolZrtfUygmkKcqXVlcPUHoraA_Private_rrrUVbResWNdbXKvkkOIseeimvIu_0;
 				private static readonly System.IntPtr NativeMethodInfoPtr_ZgJKfIucUaaQmzYMDIvwCPWTioMF_Private_IList_1___Controller_0;
 
+				/// <summary>
+				/// Runs once per AppDomain, before the first static or instance member of MapHelper
+				/// is touched. Every wrapper member relies on the pointers set here, so nothing
+				/// below may be moved into lazy getters without also moving the ordering
+				/// guarantees.
+				/// </summary>
 				static MapHelper ()
 				{
 					// The nested type is found through the outer ControllerHelper class pointer,

@@ -550,10 +550,6 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
 		public _WaitUntilEndOfFrameToEatHay_d__46(IntPtr pointer) : base(pointer) { }
 	}
 
-	/// <summary>
-	/// Component reference stored on the native object. The setter goes through the GC write
-	/// barrier, and a zero pointer reads back as null.
-	/// </summary>
 	public IGoatState goatState
 	{
 		get
@@ -578,6 +574,10 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
 		}
 	}
 
+	/// <summary>
+	/// Component reference stored on the native object. The setter goes through the GC write
+	/// barrier, and a zero pointer reads back as null.
+	/// </summary>
 	public Outline outline
 	{
 		get
@@ -1225,14 +1225,14 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
 	    unsafe { IL2CPP.il2cpp_runtime_invoke(GoatBehaviour.NativeMethodInfoPtr_OnAbilityIndex_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
 	}
 
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27942, XrefRangeEnd = 27973, MetadataInitTokenRva = 0L
-	                   , MetadataInitFlagRva = 0L)]
 	public void OnCageOpen()
 	{
 	    unsafe { IL2CPP.il2cpp_runtime_invoke(GoatBehaviour.NativeMethodInfoPtr_OnCageOpen_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
 	}
 
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27942, XrefRangeEnd = 27973, MetadataInitTokenRva = 0L
+	                   , MetadataInitFlagRva = 0L)]
 	public void OnMoving()
 	{
 	    unsafe { IL2CPP.il2cpp_runtime_invoke(GoatBehaviour.NativeMethodInfoPtr_OnMoving_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc); }

@@ -19,13 +19,13 @@ namespace Il2Cpp
     /// </summary>
     public static class LinqExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
         /// <summary>
         /// Native method handle for the non-generic definition. Calls go through the
         /// per-instantiation store below, because a generic method needs a handle per TSource and
         /// TKey pair.
         /// </summary>
-        private static readonly IntPtr NativeClassPtr;
-
         private static readonly IntPtr NativeMethodInfoPtr_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0;
 
         static LinqExtensions()

@@ -5,12 +5,6 @@ namespace Il2CppOpsive.UltimateCharacterController.Character.Abilities
 {
     public partial class Ability : Il2CppOpsive.UltimateCharacterController.StateSystem.StateObject
     {
-        /// <summary>
-        /// The static constructor runs once per process, before the first use of Ability from
-        /// managed code. It stores the native class pointer and caches one handle per native field
-        /// and method so later calls do not repeat the lookup. The type itself only mirrors a
-        /// native class that derives from StateObject.
-        /// </summary>
         private static readonly IntPtr NativeFieldInfoPtr_m_StateAppendItemIdentifierName;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_AbilityIndexParameter;
@@ -355,6 +349,12 @@ namespace Il2CppOpsive.UltimateCharacterController.Character.Abilities
 
         private static readonly IntPtr NativeMethodInfoPtr_SetHeightParameter_Protected_Void_Int32_0;
 
+        /// <summary>
+        /// The static constructor runs once per process, before the first use of Ability from
+        /// managed code. It stores the native class pointer and caches one handle per native field
+        /// and method so later calls do not repeat the lookup. The type itself only mirrors a
+        /// native class that derives from StateObject.
+        /// </summary>
         static Ability()
         {
             // The assembly, namespace and class names must match the native metadata exactly.

@@ -11,11 +11,6 @@ namespace Il2CppOpsive.UltimateCharacterController.Items.Actions
 {
 	public partial class ShootableWeapon : UsableItem
 	{
-		/// <summary>
-		/// Runs once per AppDomain, before any static member of ShootableWeapon is used. It
-		/// resolves every native handle the wrapper's accessors and method calls rely on, so each
-		/// lookup below must finish before any instance member is touched.
-		/// </summary>
 		private static readonly IntPtr NativeFieldInfoPtr_m_ConsumableItemDefinition;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_FireMode;
@@ -642,6 +637,11 @@ namespace Il2CppOpsive.UltimateCharacterController.Items.Actions
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+		/// <summary>
+		/// Runs once per AppDomain, before any static member of ShootableWeapon is used. It
+		/// resolves every native handle the wrapper's accessors and method calls rely on, so each
+		/// lookup below must finish before any instance member is touched.
+		/// </summary>
 		static ShootableWeapon()
 		{
 			// The class pointer must be looked up first, because every field and method lookup
