@@ -1,16 +1,11 @@
 // Stand-in for SharedGameObjectEventKnockoutBox, a BehaviorDesigner shared variable foreign to this game that
 // ReconnectManager sets on enemy and player trees to hook its knock-box handler; the handler takes
-// BoltEntity, so it lives here rather than in stubs/Foreign/. SetValue takes the handler of the
-// variable it is given.
+// BoltEntity, so it lives here rather than in stubs/Foreign/.
 using System;
 using Il2CppBehaviorDesigner.Runtime;
 using ZaltaRia.Bolt;
 
-public class SharedGameObjectEventKnockoutBox : SharedVariable
+public class SharedGameObjectEventKnockoutBox : SharedVariable<Action<string, BoltEntity>>
 {
-    public Action<string, BoltEntity> Value;
-
     public SharedGameObjectEventKnockoutBox(Action<string, BoltEntity> value) { Value = value; }
-
-    public override void SetValue(object value) => Value = ((SharedGameObjectEventKnockoutBox)value).Value;
 }

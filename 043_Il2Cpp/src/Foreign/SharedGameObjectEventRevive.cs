@@ -1,16 +1,11 @@
 // Stand-in for SharedGameObjectEventRevive, a BehaviorDesigner shared variable foreign to this game that
 // ReconnectManager sets on enemy and player trees to hook its revive handler; the handler takes
-// BoltEntity, so it lives here rather than in stubs/Foreign/. SetValue takes the handler of the
-// variable it is given.
+// BoltEntity, so it lives here rather than in stubs/Foreign/.
 using System;
 using Il2CppBehaviorDesigner.Runtime;
 using ZaltaRia.Bolt;
 
-public class SharedGameObjectEventRevive : SharedVariable
+public class SharedGameObjectEventRevive : SharedVariable<Action<BoltEntity, BoltEntity>>
 {
-    public Action<BoltEntity, BoltEntity> Value;
-
     public SharedGameObjectEventRevive(Action<BoltEntity, BoltEntity> value) { Value = value; }
-
-    public override void SetValue(object value) => Value = ((SharedGameObjectEventRevive)value).Value;
 }

@@ -1,16 +1,11 @@
 // Stand-in for SharedGameObjectEventSleepCondition, a BehaviorDesigner shared variable foreign to this game that
 // ReconnectManager sets on enemy and player trees to hook its sleep-condition handler; the handler takes
-// BoltEntity, so it lives here rather than in stubs/Foreign/. SetValue takes the handler of the
-// variable it is given.
+// BoltEntity, so it lives here rather than in stubs/Foreign/.
 using System;
 using Il2CppBehaviorDesigner.Runtime;
 using ZaltaRia.Bolt;
 
-public class SharedGameObjectEventSleepCondition : SharedVariable
+public class SharedGameObjectEventSleepCondition : SharedVariable<Action<BoltEntity, BoltEntity, bool>>
 {
-    public Action<BoltEntity, BoltEntity, bool> Value;
-
     public SharedGameObjectEventSleepCondition(Action<BoltEntity, BoltEntity, bool> value) { Value = value; }
-
-    public override void SetValue(object value) => Value = ((SharedGameObjectEventSleepCondition)value).Value;
 }

@@ -18,9 +18,9 @@ namespace Il2CppBehaviorDesigner.Runtime
 
         public SharedVariable() { }
 
-        // A plain value that reads back what was set.
+        // A plain value that reads back what was set; a variable given takes over its value.
         public T Value { get; set; }
 
-        public override void SetValue(object value) => Value = (T)value;
+        public override void SetValue(object value) => Value = value is SharedVariable<T> variable ? variable.Value : (T)value;
     }
 }

@@ -8,8 +8,7 @@ namespace UnityEngine.Timeline
     {
         public TimelineAsset(IntPtr pointer) : base(pointer) { }
 
-        private readonly List<TrackAsset> outputTracks = new();
-
-        public IEnumerable<TrackAsset> GetOutputTracks() => outputTracks;
+        // No timeline is loaded: it has no tracks.
+        public IEnumerable<TrackAsset> GetOutputTracks() => Array.Empty<TrackAsset>();
     }
 }
