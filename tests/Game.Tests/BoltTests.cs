@@ -7,14 +7,13 @@ using Photon.Bolt;
 using Xunit;
 using ZaltaRia.Bolt;
 using ZaltaRia.Bolt.Internal;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
     [Collection("engine")]
     public class BoltTests
     {
-        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         private static NativeCall LastCall(string method) => NativeRuntime.Calls.Last(c => c.MethodName == method);
 
         [Fact]

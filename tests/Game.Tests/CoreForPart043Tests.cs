@@ -3,14 +3,13 @@ using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppRewired;
 using Xunit;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
     [Collection("engine")]
     public unsafe class CoreForPart043Tests
     {
-        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         // The Bolt callbacks that 043's listeners override reach the native method of their own name.
         [Fact]
         public void GlobalEventListenerSessionCallbacksReachTheirNativeMethods()

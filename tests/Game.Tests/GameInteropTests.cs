@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Xunit;
 using Menu = Il2CppHorror.Menu;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
@@ -15,19 +16,13 @@ namespace Game.Tests
     [Collection("engine")]
     public unsafe class GameInteropTests
     {
-        private static T New<T>(Func<IntPtr, T> wrap) => wrap(NativeRuntime.NewObject(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         private static NativeCall LastCall(string wrapperName) => NativeRuntime.Calls.Last(c => c.WrapperName == wrapperName);
-
-        /// <summary>The native field of that name in the object's own class, read at the offset the runtime gives it.</summary>
-        private static T FieldOf<T>(Il2CppObjectBase obj, string name) where T : unmanaged =>
-            *(T*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(NativeRuntime.ClassOfObject(obj.Pointer), name)));
 
         // J2: the menu shows a pet preview and keeps the scene it loads.
         [Fact]
         public void MenuKeepsItsSceneAndShowsAPetPreview()
         {
-            Menu menu = New(p => new Menu(p));
+            Menu menu = NewNative(p => new Menu(p));
             menu.mainSceneName = "Devour";
             Assert.Equal("Devour", IL2CPP.Il2CppStringToManaged(FieldOf<IntPtr>(menu, "mainSceneName")));
             Assert.Equal("Devour", menu.mainSceneName);
@@ -44,7 +39,7 @@ namespace Game.Tests
         [Fact]
         public void MatchKeepsItsHayMinimumAndSpawnsTheFirstDemon()
         {
-            Survival match = New(p => new Survival(p));
+            Survival match = NewNative(p => new Survival(p));
             match.m_MinHayInWorld = 6;
             Assert.Equal(6, FieldOf<int>(match, "m_MinHayInWorld"));
             Assert.Equal(6, match.m_MinHayInWorld);
@@ -62,7 +57,7 @@ namespace Game.Tests
         [Fact]
         public void PlayerKeepsAPerkAndAsksTheFailCheckAndKillAbility()
         {
-            NorlelioBehaviour player = New(p => new NorlelioBehaviour(p));
+            NorlelioBehaviour player = NewNative(p => new NorlelioBehaviour(p));
             player.isFieldMedicPerkActive = true;
             Assert.True(FieldOf<bool>(player, "isFieldMedicPerkActive"));
             Assert.True(player.isFieldMedicPerkActive);
@@ -88,7 +83,7 @@ namespace Game.Tests
         [Fact]
         public void CrowKeepsItsPoisonDamageAndPursuesAPlayer()
         {
-            CrowBehaviour crow = New(p => new CrowBehaviour(p));
+            CrowBehaviour crow = NewNative(p => new CrowBehaviour(p));
             crow.poisonDamage = 12.5f;
             Assert.Equal(12.5f, FieldOf<float>(crow, "poisonDamage"));
             Assert.Equal(12.5f, crow.poisonDamage);
@@ -106,7 +101,7 @@ namespace Game.Tests
         [Fact]
         public void KeyInteractsThroughItsOverride()
         {
-            KeyInteractable key = New(p => new KeyInteractable(p));
+            KeyInteractable key = NewNative(p => new KeyInteractable(p));
             key.pickupAudioVolume = 0.8f;
             Assert.Equal(0.8f, FieldOf<float>(key, "pickupAudioVolume"));
             Assert.Equal(0.8f, key.pickupAudioVolume);
@@ -125,7 +120,7 @@ namespace Game.Tests
         [Fact]
         public void InnMapControllerReportsProgressThroughItsOverride()
         {
-            InnMapController inn = New(p => new InnMapController(p));
+            InnMapController inn = NewNative(p => new InnMapController(p));
             inn.instancesPerMaze = 3;
             Assert.Equal(3, FieldOf<int>(inn, "instancesPerMaze"));
             Assert.Equal(3, inn.instancesPerMaze);
@@ -143,7 +138,7 @@ namespace Game.Tests
         [Fact]
         public void AchievementsKeepAFlagAndClearAnAchievement()
         {
-            AchievementHelpers achievements = New(p => new AchievementHelpers(p));
+            AchievementHelpers achievements = NewNative(p => new AchievementHelpers(p));
             achievements.hasCompletedNightmareAnyMapAsSam = true;
             Assert.True(FieldOf<bool>(achievements, "hasCompletedNightmareAnyMapAsSam"));
             Assert.True(achievements.hasCompletedNightmareAnyMapAsSam);
@@ -160,7 +155,7 @@ namespace Game.Tests
         [Fact]
         public void OptionsKeepTheResolutionAndAskForAnUnlockedCharacter()
         {
-            OptionsHelpers options = New(p => new OptionsHelpers(p));
+            OptionsHelpers options = NewNative(p => new OptionsHelpers(p));
             options.selectedResolutionIndex = 2;
             Assert.Equal(2, FieldOf<int>(options, "selectedResolutionIndex"));
             Assert.Equal(2, options.selectedResolutionIndex);
@@ -197,12 +192,12 @@ namespace Game.Tests
         [Fact]
         public void VoiceReverbKeepsItsVolumeAndLooksUpASpeakersFilter()
         {
-            VoiceReverbTrigger reverb = New(p => new VoiceReverbTrigger(p));
+            VoiceReverbTrigger reverb = NewNative(p => new VoiceReverbTrigger(p));
             reverb.overrideAudioSourceVolume = 0.5f;
             Assert.Equal(0.5f, FieldOf<float>(reverb, "overrideAudioSourceVolume"));
             Assert.Equal(0.5f, reverb.overrideAudioSourceVolume);
 
-            ZaltaRia.Bolt.BoltEntity speaker = New(p => new ZaltaRia.Bolt.BoltEntity(p));
+            ZaltaRia.Bolt.BoltEntity speaker = NewNative(p => new ZaltaRia.Bolt.BoltEntity(p));
             Assert.Null(reverb.GetVoiceReverbFilter(speaker));
             NativeCall call = LastCall("VoiceReverbTrigger.GetVoiceReverbFilter");
             Assert.Equal("VoiceReverbTrigger", call.ClassName);
@@ -215,12 +210,12 @@ namespace Game.Tests
         [Fact]
         public void VRKeepsLeftHandedModeAndResetsItsXRStart()
         {
-            SurvivalVR vr = New(p => new SurvivalVR(p));
+            SurvivalVR vr = NewNative(p => new SurvivalVR(p));
             vr.m_LeftHandedMode = true;
             Assert.True(FieldOf<bool>(vr, "m_LeftHandedMode"));
             Assert.True(vr.m_LeftHandedMode);
 
-            SurvivalVR._StartXR_d__118 startXR = New(p => new SurvivalVR._StartXR_d__118(p));
+            SurvivalVR._StartXR_d__118 startXR = NewNative(p => new SurvivalVR._StartXR_d__118(p));
             startXR.System_Collections_IEnumerator_Reset();
             NativeCall call = LastCall("_StartXR_d__118.System_Collections_IEnumerator_Reset");
             Assert.Equal("SurvivalVR/<StartXR>d__118", call.ClassName);
@@ -232,7 +227,7 @@ namespace Game.Tests
         [Fact]
         public void GameUIKeepsTheLanguageAndShowsAKeyPickup()
         {
-            GameUI ui = New(p => new GameUI(p));
+            GameUI ui = NewNative(p => new GameUI(p));
             ui.selectedLanguage = 4;
             Assert.Equal(4, FieldOf<int>(ui, "selectedLanguage"));
             Assert.Equal(4, ui.selectedLanguage);

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Xunit;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
@@ -16,9 +17,6 @@ namespace Game.Tests
     [Collection("engine")]
     public unsafe class GhostTaskTests
     {
-        private static T FieldOf<T>(Il2CppObjectBase obj, string name) where T : unmanaged =>
-            *(T*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(NativeRuntime.ClassOfObject(obj.Pointer), name)));
-
         private static SharedGameObject Shared(GameObject value) =>
             new SharedGameObject(NativeRuntime.NewObject(Il2CppClassPointerStore<SharedGameObject>.NativeClassPtr)) { Value = value };
 

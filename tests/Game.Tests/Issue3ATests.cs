@@ -10,6 +10,7 @@ using UnityEngine.XR.Interaction.Toolkit.Samples.SpatialKeyboard;
 using UnityEngine.XR.Interaction.Toolkit.Samples.SpatialKeyboard.KeyFunctions;
 using ZaltaRia.Bolt;
 using Xunit;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
@@ -18,8 +19,6 @@ namespace Game.Tests
     {
         private static NativeCall LastCall(string wrapperName) =>
             NativeRuntime.Calls.Last(c => c.WrapperName == wrapperName);
-
-        private static T Native<T>(Func<IntPtr, T> wrap) => wrap(NativeRuntime.NewObject(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         // 002: a MicroSplat keyword reaches the native method as a string; the emitter's stream manager is kept in native memory.
         [Fact]
@@ -32,8 +31,8 @@ namespace Game.Tests
             Assert.Equal(keywords.Pointer, call.Instance);
             Assert.Equal(new object[] { "_SNOW" }, call.Arguments);
 
-            var emitter = Native(p => new StreamEmitter(p));
-            var manager = Native(p => new StreamManager(p));
+            var emitter = NewNative(p => new StreamEmitter(p));
+            var manager = NewNative(p => new StreamManager(p));
             emitter.streamMgr = manager;
             Assert.Same(manager, emitter.streamMgr);
             Assert.Equal("DraroTia.MicroSplat.StreamManager", NativeRuntime.NameOf(manager.ObjectClass));
@@ -59,14 +58,14 @@ namespace Game.Tests
         [Fact]
         public void CustomTriangleMeshNodeConstructsAndKeepsDoor()
         {
-            var astar = Native(p => new Il2Cpp.AstarPath(p));
+            var astar = NewNative(p => new Il2Cpp.AstarPath(p));
             var node = new CustomTriangleMeshNode(astar);
             NativeCall call = LastCall("CustomTriangleMeshNode..ctor");
             Assert.Equal("Pathfinding.CustomTriangleMeshNode", call.ClassName);
             Assert.Equal(node.Pointer, call.Instance);
             Assert.Equal(new object[] { astar.Pointer }, call.Arguments);
 
-            var door = Native(p => new BoltEntity(p));
+            var door = NewNative(p => new BoltEntity(p));
             node.door = door;
             Assert.Same(door, node.door);
         }
@@ -94,9 +93,9 @@ namespace Game.Tests
         [Fact]
         public void HairDesignerGeneratorBaseCallReachesNative()
         {
-            HairDesignerGenerator generator = Native(p => new HairDesignerGeneratorFurShellBase(p));
-            var data = Native(p => new StrandData(p));
-            var brush = Native(p => new BrushToolData(p));
+            HairDesignerGenerator generator = NewNative(p => new HairDesignerGeneratorFurShellBase(p));
+            var data = NewNative(p => new StrandData(p));
+            var brush = NewNative(p => new BrushToolData(p));
 
             generator.PaintTool(data, brush);
 
@@ -111,15 +110,15 @@ namespace Game.Tests
         [Fact]
         public void XRKeyboardKeyFunctionAndEventArgsReachNative()
         {
-            var keyboard = Native(p => new XRKeyboard(p));
-            var key = Native(p => new XRKeyboardKey(p));
+            var keyboard = NewNative(p => new XRKeyboard(p));
+            var key = NewNative(p => new XRKeyboardKey(p));
             KeyFunction function = new HideFunction();
             function.ProcessKey(keyboard, key);
             NativeCall call = LastCall("HideFunction.ProcessKey");
             Assert.Equal("UnityEngine.XR.Interaction.Toolkit.Samples.SpatialKeyboard.KeyFunctions.HideFunction", call.ClassName);
             Assert.Equal(new object[] { keyboard.Pointer, key.Pointer }, call.Arguments);
 
-            var args = Native(p => new KeyboardTextEventArgs(p));
+            var args = NewNative(p => new KeyboardTextEventArgs(p));
             args.keyboardText = "hello";
             NativeCall set = LastCall("KeyboardTextEventArgs.set_keyboardText");
             Assert.Equal("UnityEngine.XR.Interaction.Toolkit.Samples.SpatialKeyboard.KeyboardTextEventArgs", set.ClassName);

@@ -6,6 +6,7 @@ using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Xunit;
 using ZaltaRia.Bolt;
 using ZaltaRia.Bolt.Internal;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
@@ -14,8 +15,6 @@ namespace Game.Tests
     [Collection("engine")]
     public class PlainGameTests
     {
-        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         private static NativeCall LastCall(string method) => NativeRuntime.Calls.Last(c => c.MethodName == method);
 
         [Fact]

@@ -14,6 +14,7 @@ using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.UI;
 using Xunit;
 using ZaltaRia.Bolt;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
@@ -23,8 +24,6 @@ namespace Game.Tests
     [Collection("engine")]
     public class PlainJobTests
     {
-        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         private static GameObject Child(GameObject parent, string name)
         {
             var child = new GameObject(name);

@@ -11,14 +11,13 @@ using UnityEngine.XR.ARSubsystems;
 using UnityEngine.XR.OpenXR.Features.Interactions;
 using ZenvoBex.MixedReality.OpenXR.ARSubsystems;
 using Xunit;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
     [Collection("engine")]
     public class SystemXrTests
     {
-        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         private static NativeCall LastCall(string method) => NativeRuntime.Calls.Last(c => c.MethodName == method);
 
         [Fact]

@@ -3,14 +3,13 @@ using System.Linq;
 using Il2CppInterop.Runtime;
 using UnityEngine.InputSystem;
 using Xunit;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
     [Collection("engine")]
     public class UiInputTests
     {
-        private static T NewNative<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         private static NativeCall LastCall(string method) => NativeRuntime.Calls.Last(c => c.MethodName == method);
 
         [Fact]
