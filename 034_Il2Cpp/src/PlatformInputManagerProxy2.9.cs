@@ -117,20 +117,25 @@ namespace Il2Cpp
                     // rather than failing here.
                     CalibrationValues.NativeFieldPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "csNhoLCceKSoLSCzsHQARKYuBOqHA");
                     CalibrationValues.NativeFieldPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "HEFdmhNOcjPiwqKpOnPFVTcGOyZJ");
+                    CalibrationValues.fieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "HEFdmhNOcjPiwqKpOnPFVTcGOyZJ");
                     CalibrationValues.NativeFieldPtr03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "GfEOiDvakbKYfFhjATHIUQvEuOdV");
                     CalibrationValues.NativeFieldPtr04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "ufVGRPcwoncdAmOxfurPGcpzVzVC");
                     CalibrationValues.NativeFieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "VkQVLxiKbsICyCTgADtESUZAHPBK");
                     CalibrationValues.NativeFieldPtr06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "eFDCcqDpxvpLXMrHMfIXnxvEVrJDA");
+                    CalibrationValues.fieldInfoPtr06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "eFDCcqDpxvpLXMrHMfIXnxvEVrJDA");
                     CalibrationValues.NativeFieldPtr07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "LPKVgGNdyleGriFyiKhyYyFbQXKC");
                     CalibrationValues.NativeFieldPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "KARmNfoTiicECFgoKUGkdVNfusoW");
                     CalibrationValues.NativeFieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "aFliTDicBAviiSXuYoPUBCbYhGQiA");
                     CalibrationValues.NativeFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "JOnaQBHvhDvcOqpRiFWqNYcLtOWKA");
                     CalibrationValues.NativeFieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "aXtXIHlAlXUctmHDvLkHjacbriS");
                     CalibrationValues.NativeFieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "cBtQNbMRKJQIpvnXxyUeMCvtMdeb");
+                    CalibrationValues.fieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "cBtQNbMRKJQIpvnXxyUeMCvtMdeb");
                     CalibrationValues.NativeFieldPtr13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "GZuusnBjeIwsNsBaigOIhqNrqwYpA");
                     CalibrationValues.NativeFieldPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "mgqqwDUgchcCYjFtpzQAWamrlTzAb");
                     CalibrationValues.NativeFieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "RHrQGGmLHzxJgfjbcYxpsyJsjaoC");
+                    CalibrationValues.fieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "RHrQGGmLHzxJgfjbcYxpsyJsjaoC");
                     CalibrationValues.NativeFieldPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "CJJvnrocegtMKXFvvDjVKBmWOXZIA");
+                    CalibrationValues.fieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "CJJvnrocegtMKXFvvDjVKBmWOXZIA");
                     CalibrationValues.NativeFieldPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "fWFDiddsrvsQhcNPhsKfqiNqhyxMA");
                     CalibrationValues.NativeFieldPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "nLVLYbCUXYFBdVwrOoryyhZiZrao");
                     CalibrationValues.NativeFieldPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "OttHwKqmmhEXiXCymsKAnCCvDtYA");
@@ -154,6 +159,7 @@ namespace Il2Cpp
                     // cached here as well, although only the constructor and Flush are wrapped in
                     // this class.
                     CalibrationValues.NativeEnqueueInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, 100663439);
+                    CalibrationValues.methodInfoPtrSetProcessor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, 100663439);
                     CalibrationValues.NativeMethodInfoPtr_HandleEvent_Public_Void_byref_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, 100663440);
                     CalibrationValues.NativeMethodInfoPtr_ApplyEvent_Public_Static_Void_AxisSettings_Double_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, 100663441);
                     NativeFieldInfoPtr_Deadzone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationValues>.NativeClassPtr, "Deadzone");

@@ -29,6 +29,19 @@ namespace Game.Tests
             Assert.False(held);
         }
 
+        // J15: a mod writes a Rewired player's name, level and lives: three native fields, each read back as written.
+        [Fact]
+        public void PlayerNameLevelAndLivesAreThreeFields()
+        {
+            Player player = NativeObjects.NewNative(p => new Player(p));
+            player.Name = "Daniel";
+            player.Level = 3;
+            player.Lives = 5;
+            Assert.Equal("Daniel", player.Name);
+            Assert.Equal(3, player.Level);
+            Assert.Equal(5, player.Lives);
+        }
+
         // Controller.Axis.Range reads the field its static constructor looks up, at that field's offset.
         [Fact]
         public void AxisRangeReachesItsNativeField()

@@ -56,15 +56,25 @@ public sealed partial class Player
 					NativeFieldInfoPtr_KbifLsePjYezPFiSHbwgTtUcFarb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "KbifLsePjYezPFiSHbwgTtUcFarb");
 					NativeFieldInfoPtr_gaoVBuFveGrrWTFHEGDKwhkKDgvFA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "gaoVBuFveGrrWTFHEGDKwhkKDgvFA");
 					NativeFieldInfoPtr_bTIsEssjoltvPvSZqIbaNDXHnFxR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "bTIsEssjoltvPvSZqIbaNDXHnFxR");
+					NativeFieldInfoPtrSlot05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "bTIsEssjoltvPvSZqIbaNDXHnFxR");
 					NativeFieldInfoPtr_UslgBwnSiurfNGUBAiaNWdXtvRqH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "UslgBwnSiurfNGUBAiaNWdXtvRqH");
+					NativeFieldInfoPtrSlot06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "UslgBwnSiurfNGUBAiaNWdXtvRqH");
 					NativeFieldInfoPtr_mqiqJXbddOCgIUlOnThkizzWcghE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "mqiqJXbddOCgIUlOnThkizzWcghE");
+					NativeFieldInfoPtrSlot07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "mqiqJXbddOCgIUlOnThkizzWcghE");
 					NativeFieldInfoPtr_DDgaXXmcGjQCPcPXyvCqHCpFWdTM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "DDgaXXmcGjQCPcPXyvCqHCpFWdTM");
+					NativeFieldInfoPtrSlot08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "DDgaXXmcGjQCPcPXyvCqHCpFWdTM");
 					NativeFieldInfoPtr_pxNKEeWpYMUOqgMZDpsJlYMDnaFS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "pxNKEeWpYMUOqgMZDpsJlYMDnaFS");
+					NativeFieldInfoPtrSlot09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "pxNKEeWpYMUOqgMZDpsJlYMDnaFS");
 					NativeFieldInfoPtr_LKQxBTDIkcdRWHbANImgUEnUECLuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "LKQxBTDIkcdRWHbANImgUEnUECLuA");
+					NativeFieldInfoPtrSlot10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "LKQxBTDIkcdRWHbANImgUEnUECLuA");
 					NativeFieldInfoPtr_sEmVLfWBdHKYSmNmFlWnQShJjmkt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "sEmVLfWBdHKYSmNmFlWnQShJjmkt");
+					NativeFieldInfoPtrSlot11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "sEmVLfWBdHKYSmNmFlWnQShJjmkt");
 					NativeFieldInfoPtr_QcDwmsRttFdLTsgaXGnCtQtSHHSf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "QcDwmsRttFdLTsgaXGnCtQtSHHSf");
+					NativeFieldInfoPtrSlot12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "QcDwmsRttFdLTsgaXGnCtQtSHHSf");
 					NativeFieldInfoPtr_oCdZNloFUQAcByoWqBnLcrkDUtQt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "oCdZNloFUQAcByoWqBnLcrkDUtQt");
+					NativeFieldInfoPtrSlot13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "oCdZNloFUQAcByoWqBnLcrkDUtQt");
 					NativeFieldInfoPtr_rxjsVSJpFpNkrTgULvyGgDZrOgxx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "rxjsVSJpFpNkrTgULvyGgDZrOgxx");
+					NativeFieldInfoPtrSlot14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "rxjsVSJpFpNkrTgULvyGgDZrOgxx");
 					// Methods are found by metadata token rather than by name, so these numbers
 					// must match the exact native assembly being loaded.
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100667649);

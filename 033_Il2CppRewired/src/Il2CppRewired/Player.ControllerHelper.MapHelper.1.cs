@@ -270,8 +270,11 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeFieldInfoPtr_wXIfxurxPxRefkIMzHxWPKaFWgKV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "wXIfxurxPxRefkIMzHxWPKaFWgKV");
 					NativeFieldInfoPtr_EsXcCXfDXCUhFWsnNvNSgFYQVdO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "EsXcCXfDXCUhFWsnNvNSgFYQVdO");
 					NativeFieldInfoPtr_XTNXytdWUXGDgJxKjufcHHFDrunj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "XTNXytdWUXGDgJxKjufcHHFDrunj");
+					controllerIndexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "XTNXytdWUXGDgJxKjufcHHFDrunj");
 					NativeFieldInfoPtr_smNabBfpamGfvUCgKVLjLXNNqRxbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "smNabBfpamGfvUCgKVLjLXNNqRxbA");
+					countFieldPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "smNabBfpamGfvUCgKVLjLXNNqRxbA");
 					NativeFieldInfoPtr_zHovbXlhyYOTxuBgzwPwwVUWJkHr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "zHovbXlhyYOTxuBgzwPwwVUWJkHr");
+					controllerKindFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "zHovbXlhyYOTxuBgzwPwwVUWJkHr");
 					NativeFieldInfoPtr_MsQnOZQJWcnvShkaFKewgrHEHrAg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "MsQnOZQJWcnvShkaFKewgrHEHrAg");
 					NativeFieldInfoPtr_gEKaotidvUBdZqcYVnpebhJdRYDXA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "gEKaotidvUBdZqcYVnpebhJdRYDXA");
 					NativeFieldInfoPtr_njCQZnkwLgBrPEjrUShFKYxBSoMA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "njCQZnkwLgBrPEjrUShFKYxBSoMA");

@@ -71,17 +71,23 @@ namespace Il2CppRewired
                         NativeFieldInfoPtr_Field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GsdFkozOBctvXaGkeXPxRSvGbyNs");
                         NativeFieldInfoPtr_Field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "gQrRkatzIwOGIuhQerhDplxBJTiV");
                         NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "dPNWPhvYQXTNNBNWMdzLWeFwWdSA");
+                        secondElementMapFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "dPNWPhvYQXTNNBNWMdzLWeFwWdSA");
                         NativeFieldInfoPtr_Field8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "THEaFaBaQFLuICVsBsydiiDpsWyzA");
                         NativeFieldInfoPtr_Field9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "lmpeMhFqXDpLxojLjMQjGlSVELzW");
+                        isReplacingFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "lmpeMhFqXDpLxojLjMQjGlSVELzW");
                         NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "dcNxekbnkKrukvtlGRXXkDfJUMYE");
+                        firstKeyboardMapFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "dcNxekbnkKrukvtlGRXXkDfJUMYE");
                         NativeFieldInfoPtr_Field11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "TYmGFsbulXlBanCyVymxOWqRjwmV");
                         NativeFieldInfoPtr_Field12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "EdLByOsavaUitIwkcoEhcUiJrLWO");
                         NativeFieldInfoPtr_Field13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "SunVKxgjXDuwRFCQuHeYQvYnFDJn");
                         NativeFieldInfoPtr_Field14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "rsmKCjfNgznIoxNcYEmObVXdJgNb");
                         NativeFieldInfoPtr_Field15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "MWWbQQDpcPlxOWWUjLBWuHIOCAPAb");
+                        isCancelledFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "MWWbQQDpcPlxOWWUjLBWuHIOCAPAb");
                         NativeFieldInfoPtr_Field16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "EJNlNlBpytecBkjzYDxBqHoxVqPm");
+                        playersFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "EJNlNlBpytecBkjzYDxBqHoxVqPm");
                         NativeFieldInfoPtr_Field17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "adDnOLgPhkhTgJeeyXTXqAKgSJssA");
                         NativeFieldInfoPtr_Field18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "XYkXRfdiKoUWjGZOVLBwSLCqYPRb");
+                        conflictEnumeratorFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "XYkXRfdiKoUWjGZOVLBwSLCqYPRb");
                         // Methods are bound by metadata token, not by name, so these numbers are
                         // tied to the exact native build this bridge was made against.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100669154);

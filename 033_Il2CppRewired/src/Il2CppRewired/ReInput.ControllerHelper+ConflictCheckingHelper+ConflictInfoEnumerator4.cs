@@ -53,6 +53,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     NativeFieldInfoPtr_CRdgFihCCUieYawnBzLEdRVKbxQVb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "CRdgFihCCUieYawnBzLEdRVKbxQVb");
                     NativeFieldInfoPtr_xFktnrippQCBFAScTglzNiQKkfTS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "xFktnrippQCBFAScTglzNiQKkfTS");
                     NativeFieldInfoPtr_rTzzWmYaeVdIhYJmJahqJfhSzDZZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "rTzzWmYaeVdIhYJmJahqJfhSzDZZ");
+                    conflictActionIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "rTzzWmYaeVdIhYJmJahqJfhSzDZZ");
                     NativeFieldInfoPtr_XOveabSIqhASYuyskgaIBSnlehbF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "XOveabSIqhASYuyskgaIBSnlehbF");
                     NativeFieldInfoPtr_hWpdokUkDchAVPFTshPZrURfhsay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "hWpdokUkDchAVPFTshPZrURfhsay");
                     NativeFieldInfoPtr_YkMJOzDhjulDjicAmMTntDpPIsHn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "YkMJOzDhjulDjicAmMTntDpPIsHn");
@@ -60,6 +61,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     NativeFieldInfoPtr_mQbeqZXXQElUoimjEuMatBPGiEQJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "mQbeqZXXQElUoimjEuMatBPGiEQJ");
                     NativeFieldInfoPtr_eiUMmxKOYBjTFqWyclohzNoOIOmp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "eiUMmxKOYBjTFqWyclohzNoOIOmp");
                     NativeFieldInfoPtr_hkekkDLWTDJyQIfLwNuXHznHhqCK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "hkekkDLWTDJyQIfLwNuXHznHhqCK");
+                    conflictingMouseMapFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "hkekkDLWTDJyQIfLwNuXHznHhqCK");
                     NativeFieldInfoPtr_GaYRfraFVBkCcBNgNTfkKYvwPRCt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "GaYRfraFVBkCcBNgNTfkKYvwPRCt");
                     NativeFieldInfoPtr_bGWltlsyKWFuXejUJNJbIuvNmRAE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "bGWltlsyKWFuXejUJNJbIuvNmRAE");
                     NativeFieldInfoPtr_nmOxYtxKVuprWVCVasANEmKweINN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "nmOxYtxKVuprWVCVasANEmKweINN");
@@ -68,6 +70,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     NativeFieldInfoPtr_fmyoSIfEoqiPAKpjQSEumFtdkzaJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "fmyoSIfEoqiPAKpjQSEumFtdkzaJ");
                     NativeFieldInfoPtr_XqzCadceTRrUhTYkMBEyqHxMuXjf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "XqzCadceTRrUhTYkMBEyqHxMuXjf");
                     NativeFieldInfoPtr_KcNCJjinRWBemSbVCCFgXwPuwtmV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "KcNCJjinRWBemSbVCCFgXwPuwtmV");
+                    conflictEnumeratorFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "KcNCJjinRWBemSbVCCFgXwPuwtmV");
                     // Methods are resolved by metadata token, not by name. The tokens must match
                     // the loaded game assembly exactly, or a different method, or none, is
                     // invoked.

@@ -49,6 +49,7 @@ namespace Il2CppRewired
                     ReInput.InputData.TimingSettings.NativeFieldInfoPtr_Flags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputData.TimingSettings>.NativeClassPtr, "CvJsPmSbnfyWXbZGZgELUagwGEOA");
                     ReInput.InputData.TimingSettings.NativeFieldInfoPtr_Mask = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputData.TimingSettings>.NativeClassPtr, "fbAZoJiIWZaVIOovQbgbkETJulSW");
                     ReInput.InputData.TimingSettings.NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputData.TimingSettings>.NativeClassPtr, "svCnYdzVVxDiZXEWqRTZFElOhJFm");
+                    ReInput.InputData.TimingSettings.FirstValuePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputData.TimingSettings>.NativeClassPtr, "svCnYdzVVxDiZXEWqRTZFElOhJFm");
                     ReInput.InputData.TimingSettings.NativeFieldInfoPtr_Timeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputData.TimingSettings>.NativeClassPtr, "thrOgGyBgPFBIKDqrtmqtgljIBgL");
                     // Methods are resolved by metadata token, not by name, so these numbers must
                     // match the loaded game assembly exactly; a mismatch binds a different method

@@ -89,6 +89,13 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 NativeFieldInfoPtr_CzUABhBolSgnjDZCiSwrbuZsNPcec = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "CzUABhBolSgnjDZCiSwrbuZsNPcec");
                 NativeFieldInfoPtr_FpjEdiSudHSPKLXGpTmqphnhZEku = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "FpjEdiSudHSPKLXGpTmqphnhZEku");
                 NativeFieldInfoPtr_KtjcFUXwwpcTBjLUMfNcoBivcqnl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "KtjcFUXwwpcTBjLUMfNcoBivcqnl");
+                fieldPtr01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "DirectDoubleValue");
+                fieldPtr04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "DeadZone");
+                fieldPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "RawValue");
+                fieldPtr15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "LastUpdateTime");
+                fieldPtr17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "ReleaseTime");
+                fieldPtr20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "DefaultSettings");
+                fieldPtr27 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, "ElementState");
                 NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisTuning>.NativeClassPtr, false, ".ctor", "System.Void", "InputBehavior");
             }
 
