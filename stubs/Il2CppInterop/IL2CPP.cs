@@ -84,12 +84,13 @@ public static unsafe class IL2CPP
         *(IntPtr*)targetAddress = obj;
 
     // The generic forms take the size from the local the wrapper passes; the untyped get form copies
-    // one pointer's width out.
+    // the field's own size out.
     public static void il2cpp_field_static_get_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticGet(field, value, sizeof(T));
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public static void il2cpp_field_static_get_value(IntPtr field, void* value) =>
-        NativeRuntime.StaticGet(field, value, IntPtr.Size);
+        NativeRuntime.StaticGet(field, value, NativeRuntime.StaticSize(1));
 
     public static void il2cpp_field_static_set_value<T>(IntPtr field, T* value) where T : unmanaged =>
         NativeRuntime.StaticSet(field, value, sizeof(T));

@@ -81,6 +81,10 @@ public static unsafe class NativeRuntime
         }
     }
 
+    /// <summary>The real runtime reads through whatever handle it is given; a zero or unknown one is a lookup the wrapper never made.</summary>
+    private static Exception NoHandle(string kind, IntPtr handle) =>
+        new ArgumentException($"{kind} handle 0x{handle:X} was never looked up");
+
     private static Handle Get(IntPtr handle)
     {
         lock (Gate) return Handles.TryGetValue(handle, out Handle h) ? h : null;
@@ -98,9 +102,10 @@ public static unsafe class NativeRuntime
         return Lookup(Kind.Class, "class:" + full, full, enclosing);
     }
 
-    public static IntPtr Field(IntPtr klass, string name) => Lookup(Kind.Field, $"field:{klass}:{name}", name, klass);
+    // A class never looked up has no fields or methods: their handles are zero, as the interop answers.
+    public static IntPtr Field(IntPtr klass, string name) => klass == IntPtr.Zero ? IntPtr.Zero : Lookup(Kind.Field, $"field:{klass}:{name}", name, klass);
 
-    public static IntPtr Method(IntPtr klass, string name) => Lookup(Kind.Method, $"method:{klass}:{name}", name, klass);
+    public static IntPtr Method(IntPtr klass, string name) => klass == IntPtr.Zero ? IntPtr.Zero : Lookup(Kind.Method, $"method:{klass}:{name}", name, klass);
 
     public static IntPtr TypeOf(IntPtr klass) => klass == IntPtr.Zero ? IntPtr.Zero : Lookup(Kind.Type, $"type:{klass}", NameOf(klass), klass);
 
@@ -168,7 +173,7 @@ public static unsafe class NativeRuntime
         lock (Gate)
         {
             if (!Handles.TryGetValue(field, out Handle f))
-                return HeaderSize;
+                throw NoHandle("field", field);
             if (f.Offset < 0)
             {
                 Handles.TryGetValue(f.Owner, out Handle owner);
@@ -186,7 +191,7 @@ public static unsafe class NativeRuntime
         lock (Gate)
         {
             if (!Handles.TryGetValue(field, out Handle f))
-                return Zeroes;
+                throw NoHandle("field", field);
             if (f.Static == IntPtr.Zero)
                 f.Static = (IntPtr)NativeMemory.AllocZeroed(Slot * 2);
             return f.Static;
@@ -195,6 +200,28 @@ public static unsafe class NativeRuntime
 
     public static void StaticGet(IntPtr field, void* value, int size) =>
         Buffer.MemoryCopy((void*)StaticStorage(field), value, size, Math.Min(size, Slot * 2));
+
+    /// <summary>
+    /// Bytes of a static field read without a type: the runtime copies the field's own size, which the
+    /// stand-in knows from the type the reading wrapper returns (a pointer's width for references).
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int StaticSize(int wrapperFrame)
+    {
+        for (int frame = wrapperFrame + 1; frame < wrapperFrame + 5; frame++)
+        {
+            MethodBase candidate = new System.Diagnostics.StackFrame(frame, false).GetMethod();
+            if (candidate == null)
+                break;
+            if (candidate.GetParameters().Any(p => p.ParameterType.IsPointer))
+                continue;
+            Type type = (candidate as MethodInfo)?.ReturnType;
+            if (type == null || !type.IsValueType || type == typeof(void))
+                break;
+            return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null);
+        }
+        return IntPtr.Size;
+    }
 
     public static void StaticSet(IntPtr field, void* value, int size) =>
         Buffer.MemoryCopy(value, (void*)StaticStorage(field), Slot * 2, Math.Min(size, Slot * 2));
@@ -289,6 +316,8 @@ public static unsafe class NativeRuntime
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, int wrapperFrame)
     {
+        if (method == IntPtr.Zero)
+            throw NoHandle("method", method);
         // The wrapper is the first caller that takes no native pointers: some wrappers reach the runtime
         // through a helper of their own (InvokeNative(method, void** args, ...)), whose parameters are not
         // the call's arguments.

@@ -32,8 +32,8 @@ namespace Game.Tests
             }
         }
 
-        /// <summary>The pointer statics that some method of the type loads (ldsfld), the static constructor aside.</summary>
-        private static HashSet<FieldInfo> ReadPointers(Type type, List<FieldInfo> pointers)
+        /// <summary>The IntPtr statics that some method of the type loads (ldsfld), its own or another type's, the static constructor aside.</summary>
+        private static HashSet<FieldInfo> ReadPointers(Type type)
         {
             var read = new HashSet<FieldInfo>();
             const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
@@ -52,12 +52,19 @@ namespace Game.Tests
                     continue;
                 for (int i = 0; i + 4 < il.Length; i++)
                 {
-                    if (il[i] != 0x7E)
+                    if (il[i] != 0x7E || (il[i + 4] != 0x04 && il[i + 4] != 0x0A))
                         continue;
-                    int token = BitConverter.ToInt32(il, i + 1);
-                    foreach (FieldInfo f in pointers)
-                        if (f.MetadataToken == token)
-                            read.Add(f);
+                    FieldInfo f;
+                    try
+                    {
+                        f = method.Module.ResolveField(BitConverter.ToInt32(il, i + 1));
+                    }
+                    catch (Exception)
+                    {
+                        continue;
+                    }
+                    if (f.IsStatic && f.FieldType == typeof(IntPtr) && f.DeclaringType != typeof(IntPtr) && !f.DeclaringType.ContainsGenericParameters)
+                        read.Add(f);
                 }
             }
             return read;
@@ -66,23 +73,20 @@ namespace Game.Tests
         [Fact]
         public void EveryPointerAMemberReadsIsSetByItsStaticConstructor()
         {
-            var unset = new List<string>();
+            var unset = new SortedSet<string>();
             foreach (Assembly part in Parts())
                 foreach (Type type in TypesOf(part))
                 {
                     if (type.ContainsGenericParameters)
                         continue;
-                    var pointers = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
-                        .Where(f => f.FieldType == typeof(IntPtr) && (f.Name.StartsWith("NativeFieldInfoPtr_") || f.Name.StartsWith("NativeMethodInfoPtr_")))
-                        .ToList();
-                    if (pointers.Count == 0)
-                        continue;
-                    RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-                    foreach (FieldInfo f in ReadPointers(type, pointers))
+                    foreach (FieldInfo f in ReadPointers(type))
+                    {
+                        RuntimeHelpers.RunClassConstructor(f.DeclaringType.TypeHandle);
                         if ((IntPtr)f.GetValue(null) == IntPtr.Zero)
-                            unset.Add($"{part.GetName().Name}: {type.FullName}.{f.Name}");
+                            unset.Add($"{f.DeclaringType.Assembly.GetName().Name}: {f.DeclaringType.FullName}.{f.Name}");
+                    }
                 }
-            Assert.True(unset.Count == 0, $"{unset.Count} pointers read but never set:\n" + string.Join("\n", unset.Take(40)));
+            Assert.True(unset.Count == 0, $"{unset.Count} pointers read but never set:\n" + string.Join("\n", unset));
         }
     }
 }
