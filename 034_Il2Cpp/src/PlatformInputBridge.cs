@@ -166,8 +166,8 @@ namespace Il2Cpp
             NativeMethodInfoPtr_XMQlVrsXbKLHLpFJqXHFpNCOEvHI_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "XMQlVrsXbKLHLpFJqXHFpNCOEvHI", "System.Void");
             NativeMethodInfoPtr_BWcSZkJbFaCeOQaRhWxJmEerFaNC_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "BWcSZkJbFaCeOQaRhWxJmEerFaNC", "System.Void");
             NativeMethodInfoPtr_PTsoQfCtOAHnBCIaYLQZHQstOjTEb_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "PTsoQfCtOAHnBCIaYLQZHQstOjTEb", "System.Boolean");
-            NativeMethodInfoPtr_igEoTcjjorCbOtIFGZzTieGwTdoI_Private_Il2CppStructArray_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "igEoTcjjorCbOtIFGZzTieGwTdoI", "Il2CppStructArray`1[System.Boolean]");
-            NativeMethodInfoPtr_afbJJlnDKZFthioMUWXNlQgIbuWu_Private_Void_Il2CppStructArray_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "afbJJlnDKZFthioMUWXNlQgIbuWu", "System.Void", "Il2CppStructArray`1[System.Boolean]");
+            NativeMethodInfoPtr_igEoTcjjorCbOtIFGZzTieGwTdoI_Private_Il2CppStructArray_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "igEoTcjjorCbOtIFGZzTieGwTdoI", "System.Boolean[]");
+            NativeMethodInfoPtr_afbJJlnDKZFthioMUWXNlQgIbuWu_Private_Void_Il2CppStructArray_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "afbJJlnDKZFthioMUWXNlQgIbuWu", "System.Void", "System.Boolean[]");
         }
 
         // Property buckets

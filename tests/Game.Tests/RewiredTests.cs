@@ -42,6 +42,16 @@ namespace Game.Tests
             Assert.Equal(5, player.Lives);
         }
 
+        // A player's localisation key category is read through its explicit INameLocalizerSource getter, looked up by that name.
+        [Fact]
+        public void PlayerKeyCategoryCallsTheExplicitInterfaceGetter()
+        {
+            Player player = NativeObjects.NewNative(p => new Player(p));
+            _ = player.KeyCategory;
+            NativeCall call = NativeRuntime.Calls.Last(c => c.Instance == player.Pointer);
+            Assert.Equal("Rewired.Internal.Localization.INameLocalizerSource.get_keyCategory()", call.MethodName);
+        }
+
         // Controller.Axis.Range reads the field its static constructor looks up, at that field's offset.
         [Fact]
         public void AxisRangeReachesItsNativeField()
