@@ -1,7 +1,8 @@
 // Stand-in for the game's native IL2CPP runtime, the engine behind IL2CPP.il2cpp_*. The real runtime
 // is the Unity player's; it is not rebuilt here. Lookups hand out stable non-zero handles (same name,
-// same handle), objects, strings, arrays and static fields live in native memory that reads back what
-// was written, and every il2cpp_runtime_invoke is recorded, since there is no game code to run.
+// same handle; a zero or unknown handle is refused where it is used), objects, strings, arrays and
+// static fields live in native memory that reads back what was written, and every
+// il2cpp_runtime_invoke is recorded, since there is no game code to run.
 using System;
 using System.Collections.Generic;
 using System.Linq;
