@@ -223,6 +223,21 @@ namespace Game.Tests
             Assert.Equal(startXR.Pointer, call.Instance);
         }
 
+        // J12: VR keeps its camera and gamepad mode in the native fields of those names.
+        [Fact]
+        public void VRKeepsItsCameraAndGamepadModeInTheNativeObject()
+        {
+            SurvivalVR vr = NewNative(p => new SurvivalVR(p));
+            var camera = new GameObject("VRCamera");
+            vr.m_VRCamera = camera;
+            Assert.Equal(camera.Pointer, FieldOf<IntPtr>(vr, "m_VRCamera"));
+            Assert.Same(camera, vr.m_VRCamera);
+
+            vr.m_GamepadMode = true;
+            Assert.True(FieldOf<bool>(vr, "m_GamepadMode"));
+            Assert.True(vr.m_GamepadMode);
+        }
+
         // J13: the game UI keeps the selected language and shows a key pickup by its localized name.
         [Fact]
         public void GameUIKeepsTheLanguageAndShowsAKeyPickup()
