@@ -59,6 +59,18 @@ public partial class AzazelKaiBehaviour : SurvivalAzazelBehaviour
 	private static readonly nint NativeFieldInfoPtr_playerBeingKnockedOut;
 	private static readonly nint NativeFieldInfoPtr_colorGradingController;
 	private static readonly nint NativeFieldInfoPtr_originalCutoffs;
+	private static readonly nint NativeFieldInfoPtr_BurpGasAudioClips;
+	private static readonly nint NativeFieldInfoPtr_FireBreathAudioClips;
+	private static readonly nint NativeFieldInfoPtr_ThrowPieAudioClips;
+	private static readonly nint NativeFieldInfoPtr_WanderSurpriseAudioClips;
+	private static readonly nint NativeFieldInfoPtr_ConfettiAudio;
+	private static readonly nint NativeFieldInfoPtr_OcclusionTargets;
+	private static readonly nint NativeFieldInfoPtr_YDifferenceThreshold;
+	private static readonly nint NativeFieldInfoPtr_CutoffAboveThreshold;
+	private static readonly nint NativeFieldInfoPtr_WanderKnockoutFlameBreath;
+	private static readonly nint NativeFieldInfoPtr_WanderKnockoutPoisonBox;
+	private static readonly nint NativeFieldInfoPtr_MatchPrefab;
+	private static readonly nint NativeFieldInfoPtr_KaiBaseballBat;
 
 	static AzazelKaiBehaviour()
 	{
@@ -91,6 +103,18 @@ public partial class AzazelKaiBehaviour : SurvivalAzazelBehaviour
 		NativeFieldInfoPtr_playerBeingKnockedOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "playerBeingKnockedOut");
 		NativeFieldInfoPtr_colorGradingController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "colorGradingController");
 		NativeFieldInfoPtr_originalCutoffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "originalCutoffs");
+		NativeFieldInfoPtr_BurpGasAudioClips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "BurpGasAudioClips");
+		NativeFieldInfoPtr_FireBreathAudioClips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "FireBreathAudioClips");
+		NativeFieldInfoPtr_ThrowPieAudioClips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "ThrowPieAudioClips");
+		NativeFieldInfoPtr_WanderSurpriseAudioClips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "WanderSurpriseAudioClips");
+		NativeFieldInfoPtr_ConfettiAudio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "ConfettiAudio");
+		NativeFieldInfoPtr_OcclusionTargets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "OcclusionTargets");
+		NativeFieldInfoPtr_YDifferenceThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "YDifferenceThreshold");
+		NativeFieldInfoPtr_CutoffAboveThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "CutoffAboveThreshold");
+		NativeFieldInfoPtr_WanderKnockoutFlameBreath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "WanderKnockoutFlameBreath");
+		NativeFieldInfoPtr_WanderKnockoutPoisonBox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "WanderKnockoutPoisonBox");
+		NativeFieldInfoPtr_MatchPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "MatchPrefab");
+		NativeFieldInfoPtr_KaiBaseballBat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "KaiBaseballBat");
 		// No token survives for these methods: each is looked up by its name, return type and parameter types.
 		NativeMethodInfoPtr_Attached_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "Attached", "System.Void");
 		NativeMethodInfoPtr_Detached_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "Detached", "System.Void");
