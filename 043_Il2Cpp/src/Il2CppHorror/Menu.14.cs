@@ -1,3 +1,6 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
 using ZaltaRia.Bolt;
 using Il2CppTMPro;
@@ -12,50 +15,270 @@ public partial class Menu : GlobalEventListener
 	/// Public fields on this Bolt GlobalEventListener are serialized by Unity, so these references
 	/// are assigned in the scene or prefab; renaming one drops its saved assignment.
 	/// </summary>
-	public GameObject confirmExitLobbyExcludeFromQuickPlay;
+	public unsafe GameObject confirmExitLobbyExcludeFromQuickPlay
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confirmExitLobbyExcludeFromQuickPlay));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confirmExitLobbyExcludeFromQuickPlay)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Toggle confirmExitLobbyExcludeFromQuickPlayToggle;
+	public unsafe Toggle confirmExitLobbyExcludeFromQuickPlayToggle
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confirmExitLobbyExcludeFromQuickPlayToggle));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Toggle>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confirmExitLobbyExcludeFromQuickPlayToggle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button serverBrowserBackButton;
+	public unsafe Button serverBrowserBackButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serverBrowserBackButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serverBrowserBackButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Dropdown serverBrowserRegionPicker;
+	public unsafe Dropdown serverBrowserRegionPicker
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serverBrowserRegionPicker));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Dropdown>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serverBrowserRegionPicker)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Text playerCountText;
+	public unsafe Text playerCountText
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerCountText));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Text>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerCountText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button optionsBackButton;
+	public unsafe Button optionsBackButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionsBackButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionsBackButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button gameplayButton;
+	public unsafe Button gameplayButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameplayButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameplayButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button audioSettingsButton;
+	public unsafe Button audioSettingsButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSettingsButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSettingsButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button graphicsSettingsButton;
+	public unsafe Button graphicsSettingsButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicsSettingsButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicsSettingsButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button keyBindingsButton;
+	public unsafe Button keyBindingsButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyBindingsButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyBindingsButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button vrSettingsButton;
+	public unsafe Button vrSettingsButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vrSettingsButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vrSettingsButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button statsButton;
+	public unsafe Button statsButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statsButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statsButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button gameplayBackButton;
+	public unsafe Button gameplayBackButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameplayBackButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameplayBackButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Slider sensitivitySlider;
+	public unsafe Slider sensitivitySlider
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sensitivitySlider));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Slider>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sensitivitySlider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
 	/// <summary>
 	/// The sensitivity setting has both a slider and a TextMeshPro input field.
 	/// </summary>
-	public TMP_InputField sensitivityInputField;
+	public unsafe TMP_InputField sensitivityInputField
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sensitivityInputField));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TMP_InputField>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sensitivityInputField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Slider fovSlider;
+	public unsafe Slider fovSlider
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fovSlider));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Slider>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fovSlider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Text fovText;
+	public unsafe Text fovText
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fovText));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Text>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fovText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button invertMouseButton;
+	public unsafe Button invertMouseButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invertMouseButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invertMouseButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public LocalizationTextToggle invertMouseState;
+	public unsafe LocalizationTextToggle invertMouseState
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invertMouseState));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<LocalizationTextToggle>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invertMouseState)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Dropdown crouchModeDropdown;
+	public unsafe Dropdown crouchModeDropdown
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crouchModeDropdown));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Dropdown>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crouchModeDropdown)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Dropdown sprintModeDropdown;
+	public unsafe Dropdown sprintModeDropdown
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sprintModeDropdown));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Dropdown>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sprintModeDropdown)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public Button languageButton;
+	public unsafe Button languageButton
+	{
+		get {
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageButton));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(fieldPtr);
+		}
+		set {
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 }
