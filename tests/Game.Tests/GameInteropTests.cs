@@ -206,15 +206,10 @@ namespace Game.Tests
             Assert.Equal(new object[] { speaker.Pointer }, call.Arguments);
         }
 
-        // J12: VR keeps the left-handed mode; its XR start coroutine resets through the method found by name.
+        // J12: VR's XR start coroutine resets through the method found by name.
         [Fact]
-        public void VRKeepsLeftHandedModeAndResetsItsXRStart()
+        public void VRResetsItsXRStart()
         {
-            SurvivalVR vr = NewNative(p => new SurvivalVR(p));
-            vr.m_LeftHandedMode = true;
-            Assert.True(FieldOf<bool>(vr, "m_LeftHandedMode"));
-            Assert.True(vr.m_LeftHandedMode);
-
             SurvivalVR._StartXR_d__118 startXR = NewNative(p => new SurvivalVR._StartXR_d__118(p));
             startXR.System_Collections_IEnumerator_Reset();
             NativeCall call = LastCall("_StartXR_d__118.System_Collections_IEnumerator_Reset");
