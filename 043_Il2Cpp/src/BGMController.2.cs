@@ -98,12 +98,10 @@ public partial class BGMController : MonoBehaviour
     }
 
     /// <summary>
-    /// Prepares the list of playing BGMs and starts the initial BGM during custom cinematics.
+    /// Starts the initial BGM during custom cinematics.
     /// </summary>
     void Start()
     {
-        currentBgms = new List<BGM>();
-
         // Only during custom cinematics is the music reset and started here; otherwise it waits
         // for progress events.
         if (GameOptions.getBool(GameOptions.Settings.PlayerIsInCinematicCustom))
@@ -328,7 +326,7 @@ public partial class BGMController : MonoBehaviour
                     var bgmc = bgms.Concat(enrageBGMs).FirstOrDefault(b => b.audioSource == bgm);
                     // Number of entries scanned in "has"; it is switched to the enrage array's
                     // length only on "MainAudioSource" in semi-dark.
-                    var points = bgms.GetLength(0);
+                    var points = (!azazelIsEnraged ? bgms : enrageBGMs).GetLength(0);
                     if (GameObject.Find("SceneLightingController") != null &&
                         gameObject.name == "MainAudioSource")
                     {
@@ -426,7 +424,7 @@ public partial class BGMController : MonoBehaviour
                 || currentLightingProgress > 0)
             {
                 BGM bgmc = bgms.Concat(enrageBGMs).FirstOrDefault(b => b.audioSource == bgm);
-                var points = bgms.GetLength(0);
+                var points = (!azazelIsEnraged ? bgms : enrageBGMs).GetLength(0);
                 try
                 {
                     if (GameObject.Find("SceneLightingController") != null)
@@ -461,8 +459,7 @@ public partial class BGMController : MonoBehaviour
                     if (sl.refl_in_semi_dark)
                     {
                         var ind = Mathf.RoundToInt(sl.refl_intensity_transition);
-                            // Clamped to "points", which may be the normal array's length, so it
-                            // must not exceed enrageBGMs.
+                            // Clamped to "points", the enrage array's length while enraged.
                             ind = Mathf.Clamp(ind, 0, points - 1);
 
                             var bgmc_ = enrageBGMs[ind];
@@ -591,17 +588,12 @@ public partial class BGMController : MonoBehaviour
     /// <param name="_playerInTrigger">Wether or not the player is in one of the trigger zone (only for InTrigger and OutTrigger RequiresTrigger values)</param>
     private void SetPlayerInTrigger(bool _playerInTrigger)
     {
-        this.playerInTrigger = _playerInTrigger;
-
         // Counts nested triggers, so leaving one while still inside another keeps the count
         // positive.
-        this.collisions = this.collisions + (playerInTrigger ? 1 : -1);
+        this.collisions = this.collisions + (_playerInTrigger ? 1 : -1);
         // A count at or below 0 forces "outside", even if an exit event arrives without a matching
         // enter.
-        if (collisions <= 0)
-        { /* this is to prevent bug here in unity physics */
-            this.playerInTrigger = false;
-        }
+        this.playerInTrigger = collisions > 0; /* this is to prevent bug here in unity physics */
 
         try
         {

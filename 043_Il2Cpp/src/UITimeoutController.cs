@@ -39,6 +39,8 @@ public class UITimeoutController : MonoBehaviour
 			// The target alpha is the inverse of the duration. For example, a 3 s show fades
 			// towards 0.33 opacity.
 			imageColor.a = 1f / time;
+			this.color = imageColor;
+			this.activeTime = time;
 			this.pulsate = false;
 		}
 		else
@@ -72,8 +74,8 @@ public class UITimeoutController : MonoBehaviour
 			bool flag2 = this.pulsate;
 			if (flag2)
 			{
-				// activeTime is set only by the first Show overload. The limit is ten times it,
-				// e.g. 3 s gives 30 s.
+				// activeTime is set by the first Show overload and the fading one, not by this
+				// mode's. The limit is ten times it, e.g. 3 s gives 30 s.
 				bool flag3 = this.t >= this.activeTime / 0.1f;
 				if (flag3)
 				{

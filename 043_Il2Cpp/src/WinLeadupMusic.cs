@@ -5,6 +5,7 @@ using ZaltaRia.Bolt;
 using UnityEngine;
 using UnityEngine.Audio;
 using Il2Cpp;
+using EventHandler = Il2CppOpsive.Shared.Events.EventHandler;
 
 /// <summary>
 /// Manages the lead-up music near the trigger and starts the win sequence once enough objects are
@@ -16,6 +17,7 @@ public class WinLeadupMusic : MonoBehaviour
 	{
 		this.m_Survival = base.gameObject.scene.GetRootGameObjects()[0].transform.Find("Scripts/Survival").GetComponent<Survival>();
 		this.audioSource = base.GetComponent<AudioSource>();
+		EventHandler.RegisterEvent<int, BoltEntity>("OnGlobalGoatBurn", (Action<int, BoltEntity>)this.OnGlobalGoatBurnEvent);
 	}
 
 	private void OnTriggerEnter(Collider other)
@@ -144,6 +146,7 @@ public class WinLeadupMusic : MonoBehaviour
 
 	private void OnDestroy()
 	{
+		EventHandler.UnregisterEvent<int, BoltEntity>("OnGlobalGoatBurn", (Action<int, BoltEntity>)this.OnGlobalGoatBurnEvent);
 		AudioSource component = base.GetComponent<AudioSource>();
 		if (component && component.clip)
 		{
