@@ -458,6 +458,8 @@ namespace ZaltaRia.Bolt {
         public virtual int Rank {
             [CallerCount(0)]
             get { return GetValue<int>(NativeMethodInfoPtr_get_Rank_Public_Abstract_Virtual_New_get_Int32_0); }
+            [CallerCount(0)]
+            set { SetValue(NativeMethodInfoPtr_set_Rank_Public_Abstract_Virtual_New_set_Void_Int32_0, value); }
         }
 
         public virtual string PlayerName {

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
 using Il2Cpp;
 
 public class AntiAliasingController : MonoBehaviour
@@ -12,5 +13,10 @@ public class AntiAliasingController : MonoBehaviour
 	/// </summary>
 	public void SetAntialiasing(int antialiasingMode)
 	{
+		// Every camera's post-processing layer takes the mode, e.g. 3 for temporal antialiasing.
+		foreach (PostProcessLayer layer in FindObjectsOfType<PostProcessLayer>())
+		{
+			layer.antialiasingMode = (PostProcessLayer.Antialiasing)antialiasingMode;
+		}
 	}
 }

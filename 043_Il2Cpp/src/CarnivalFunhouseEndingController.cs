@@ -27,5 +27,6 @@ public class CarnivalFunhouseEndingController : MonoBehaviour
 
     private void OnDisable()
     {
+        m_Survival.enabled = true;
     }
 }

@@ -8,6 +8,7 @@ public class LocalizationQuality : MonoBehaviour
 {
 	private void Start()
 	{
+		this.SetText();
 	}
 
 	public void SetText()

@@ -3,8 +3,8 @@ using UnityEngine;
 using ZaltaRia.Bolt;
 using Il2Cpp;
 /// <summary>
-/// Keeps the player's rank; on attach it reads the rank and applies it, and GetRank here always
-/// yields 0.
+/// Keeps the player's rank in its networked state; on attach it reads the rank and applies it, and
+/// every change of it is shown in the lobby.
 /// </summary>
 public class NorlelioRankController : ZaltaRia.Bolt.EntityEventListener<IPlayerState>
 {
@@ -12,25 +12,37 @@ public class NorlelioRankController : ZaltaRia.Bolt.EntityEventListener<IPlayerS
 
     public override void Attached()
     {
+        state.AddCallback("Rank", UpdateRank);
         SetRank(GetRank());
     }
 
     public int GetRank()
     {
-        return 0;
+        return state.Rank;
     }
 
     private void UpdateRank()
     {
-
+        if (survivalLobbyController == null)
+        {
+            survivalLobbyController = FindObjectOfType<SurvivalLobbyController>();
+        }
+        StartCoroutine(UpdateSurvivalLobbyController());
     }
 
     public void SetRank(int rank)
     {
+        // Only the owner writes the state; the other copies take it from the Rank callback.
+        if (entity.IsOwner)
+        {
+            state.Rank = rank;
+        }
+        UpdateRank();
     }
 
     private void OnRank()
     {
+        survivalLobbyController.SetPlayerRank(state.ConnectionId, state.Rank, state.IsLocalPlayer);
     }
 
     private IEnumerator UpdateSurvivalLobbyController()

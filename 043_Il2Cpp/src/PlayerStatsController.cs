@@ -23,8 +23,38 @@ public class PlayerStatsController : MonoBehaviour
 
 	public ScrollRect ScrollRect;
 
+	/// <summary>
+	/// Rebuilds the rows: each category's heading, then a row per stat under it with its label
+	/// and value.
+	/// </summary>
 	public void LoadStats()
 	{
+		foreach (Transform row in this.Content)
+		{
+			Object.Destroy(row.gameObject);
+		}
+		foreach (PlayerStatsController.Category category in this.categories)
+		{
+			float total = 0f;
+			foreach (PlayerStatsController.Stat stat in category.Stats)
+			{
+				total += stat.Value;
+			}
+			Text[] heading = Object.Instantiate<GameObject>(this.CategoryPrefab, this.Content).GetComponentsInChildren<Text>();
+			heading[0].text = category.LocalizedKey;
+			if (category.CalculateTotal && heading.Length > 1)
+			{
+				heading[1].text = total.ToString();
+			}
+			foreach (PlayerStatsController.Stat stat in category.Stats)
+			{
+				Text[] item = Object.Instantiate<GameObject>(this.ItemPrefab, this.Content).GetComponentsInChildren<Text>();
+				item[0].text = stat.LocalizedKey;
+				// A share of the category's total, e.g. 5 of 20 shows as 25.
+				float value = (stat.CalcPercentageOfTotal && total > 0f) ? (stat.Value / total * 100f) : stat.Value;
+				item[1].text = (stat.ValueFormat != null) ? value.ToString(stat.ValueFormat) : value.ToString();
+			}
+		}
 	}
 
 	public void SelectFirstStat()
@@ -112,7 +142,9 @@ public class PlayerStatsController : MonoBehaviour
 
 		public static PlayerStatsController.Stat GlobalCollectableStat(string name, string localizedKey)
 		{
-			return null;
+			PlayerStatsController.Stat stat = new PlayerStatsController.Stat(name, localizedKey, "int");
+			stat.globalCollectable = true;
+			return stat;
 		}
 
 		public string Name
@@ -179,7 +211,7 @@ public class PlayerStatsController : MonoBehaviour
 		}
 
 		/// <summary>
-		/// Never assigned here, so it is always false.
+		/// Set only by GlobalCollectableStat.
 		/// </summary>
 		public bool GlobalCollectable
 		{

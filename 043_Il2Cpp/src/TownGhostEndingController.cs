@@ -53,6 +53,10 @@ public class TownGhostEndingController : MonoBehaviour
 
 	public void PlayPlayerBloodSplashes()
 	{
+		foreach (GameObject splash in playerBloodSplashes)
+		{
+			splash.SetActive(true);
+		}
 	}
 
 	public void LookAtSam()
@@ -64,10 +68,19 @@ public class TownGhostEndingController : MonoBehaviour
 	/// </summary>
 	private void Update()
 	{
+		if (samLookAtLerp)
+		{
+			// Sam's head turns over one second.
+			samLookAtLerpT = Mathf.Clamp01(samLookAtLerpT + Time.deltaTime);
+			samLookAtTarget.m_Weight = samLookAtLerpT;
+			samLookAtLerp = samLookAtLerpT < 1f;
+		}
 	}
 
 	public void SamLookAtCamera()
 	{
+		samLookAtLerpT = 0f;
+		samLookAtLerp = true;
 	}
 
 	private void OnDestroy()

@@ -11,6 +11,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Camera
     { 
         private Transform m_Transform;
         private Transform m_ParentTransform;
+        private System.Action<XRNodeState> m_OnTrackingAcquired;
 
         /// <summary>
         /// Cache the components.
@@ -26,6 +27,10 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Camera
         /// </summary>
         private void Start()
         {
+            OnRecenter();
+            // Kept so that OnDestroy removes the same handler.
+            m_OnTrackingAcquired = node => OnNodeStatusChange(node.nodeType, 0, true);
+            InputTracking.trackingAcquired += m_OnTrackingAcquired;
         }
 
         /// <summary>
@@ -33,6 +38,8 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Camera
         /// </summary>
         private void OnRecenter()
         {
+            // The view is put back on its parent, at its position and facing its forward.
+            m_Transform.SetPositionAndRotation(m_ParentTransform.position, m_ParentTransform.rotation);
         }
 
         /// <summary>
@@ -41,6 +48,10 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Camera
         /// </summary>
         private void OnNodeStatusChange(XRNode node, int index, bool tracked)
         {
+            // Only the headset gaining tracking recenters; the hands and other nodes are ignored.
+            if (node == XRNode.Head && tracked) {
+                OnRecenter();
+            }
         }
 
         /// <summary>
@@ -48,6 +59,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Camera
         /// </summary>
         private void OnDestroy()
         {
+            InputTracking.trackingAcquired -= m_OnTrackingAcquired;
         }
     }
 }

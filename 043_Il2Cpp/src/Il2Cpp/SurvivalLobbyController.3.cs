@@ -323,6 +323,24 @@ public partial class SurvivalLobbyController : ZaltaRia.Bolt.EntityEventListener
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe void SetPlayerRank(int connectionId, int rank, bool isLocalPlayer)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __exception_local = IntPtr.Zero;
+        void** __args = stackalloc void*[3];
+        // Value-type arguments: each slot points at its value.
+        __args[0] = &connectionId;
+        __args[1] = &rank;
+        __args[2] = &isLocalPlayer;
+        var __result = IntPtr.Zero;
+        __result = IL2CPP.il2cpp_runtime_invoke(
+            SurvivalLobbyController.NativeMethodInfoPtr_SetPlayerRank_Public_Void_Int32_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args,
+            out __exception_local);
+        Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+        return;
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe bool IsPlayerDropdownOpen()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -6,5 +6,15 @@ namespace UnityEngine.Rendering.PostProcessing
     public class PostProcessLayer : UnityEngine.MonoBehaviour
     {
         public PostProcessLayer(IntPtr pointer) : base(pointer) { }
+
+        public enum Antialiasing
+        {
+            None,
+            FastApproximateAntialiasing,
+            SubpixelMorphologicalAntialiasing,
+            TemporalAntialiasing
+        }
+
+        public Antialiasing antialiasingMode { get; set; }
     }
 }
