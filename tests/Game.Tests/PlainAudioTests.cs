@@ -1,4 +1,5 @@
 using System.Linq;
+using Il2CppInterop.Runtime;
 using Il2Cpp;
 using UnityEngine;
 using Xunit;
@@ -40,6 +41,100 @@ namespace Game.Tests
             Assert.Same(player.transform, approach.target);
             Assert.Equal(new Vector3(4f, 0f, 2f), approach.transform.position);
             Assert.True(approach.GetComponent<MeshRenderer>().forceRenderingOff);
+        }
+
+        [Fact]
+        public void WinLeadupMusicHearsTheGlobalGoatBurnUntilItIsDestroyed()
+        {
+            EngineLoop.Reset();
+            NativeRuntime.ClearCalls();
+            var scripts = new GameObject("Scripts");
+            scripts.transform.SetParent(new GameObject("Level").transform);
+            var survivalObject = new GameObject("Survival");
+            survivalObject.transform.SetParent(scripts.transform);
+            survivalObject.AddComponent<Survival>().allowAnnaState = true;
+            var music = new GameObject("WinLeadupMusic", typeof(AudioSource)).AddComponent<WinLeadupMusic>();
+            music.m_winEndingDestination = new GameObject("WinEndingDestination").transform;
+
+            // The game raises the event through the handler it registered by name.
+            NativeCall registered = Assert.Single(NativeRuntime.Calls, c => c.WrapperName.Contains("RegisterEvent") && c.Arguments.Contains("OnGlobalGoatBurn"));
+            var handler = (System.Action<int, BoltEntity>)NativeRuntime.DelegateOf((System.IntPtr)registered.Arguments[1]);
+            handler(34, new GameObject("Player").AddComponent<BoltEntity>());
+            Assert.Single(Object.FindObjectsOfType<OnApproach>());
+
+            Object.DestroyImmediate(music.gameObject);
+            Assert.Single(NativeRuntime.Calls, c => c.WrapperName.Contains("UnregisterEvent") && c.Arguments.Contains("OnGlobalGoatBurn"));
+        }
+
+        // The level's music: a first track and the garden's, both looping, with one enrage track of the garden.
+        private static BGMController Music(out BGMController.BGM intro, out BGMController.BGM garden, out BGMController.BGM enraged)
+        {
+            EngineLoop.Reset();
+            GameOptions.setBool(GameOptions.Settings.PlayerIsInCinematicCustom, false);
+            var music = new GameObject("MainAudioSource");
+            music.SetActive(false);
+            BGMController.BGM track(string name, int progress)
+            {
+                var source = new GameObject(name).AddComponent<AudioSource>();
+                source.transform.SetParent(music.transform);
+                source.loop = true;
+                return new BGMController.BGM { audioSource = source, progressNumber = progress, volume = 0.8f };
+            }
+            var bgm = music.AddComponent<BGMController>();
+            bgm.bgms = new[] { intro = track("BGM_Intro", 0), garden = track("BGM_Garden", 2) };
+            bgm.enrageBGMs = new[] { enraged = track("BGM_GardenEnraged", 2) };
+            music.SetActive(true);
+            EngineLoop.Frame();
+            return bgm;
+        }
+
+        [Fact]
+        public void TheFirstTrackStaysCurrentAfterStartSoStoppingTheOthersKeepsItPlaying()
+        {
+            BGMController bgm = Music(out BGMController.BGM intro, out BGMController.BGM garden, out _);
+            intro.audioSource.Play();
+            garden.audioSource.Play();
+
+            bgm.StopAllBGMs();
+            Assert.True(intro.audioSource.isPlaying);
+            Assert.False(garden.audioSource.isPlaying);
+        }
+
+        [Fact]
+        public void ThePlayerLeavingOneOfTwoTriggersIsStillInATrigger()
+        {
+            BGMController bgm = Music(out _, out BGMController.BGM garden, out _);
+            var player = new GameObject("Player") { tag = "Player" }.AddComponent<BoxCollider>();
+
+            EngineLoop.Call(bgm, "OnTriggerEnter", player);
+            EngineLoop.Call(bgm, "OnTriggerEnter", player);
+            EngineLoop.Call(bgm, "OnTriggerExit", player);
+            bgm.PlayBGM(2, false);
+            Assert.False(garden.audioSource.isPlaying);
+
+            EngineLoop.Call(bgm, "OnTriggerExit", player);
+            bgm.PlayBGM(2, false);
+            Assert.True(garden.audioSource.isPlaying);
+        }
+
+        [Fact]
+        public void AzazelsEnrageMutesTheTracksPlayingAndSwitchesToTheEnrageTrackOfTheProgress()
+        {
+            BGMController bgm = Music(out _, out BGMController.BGM garden, out BGMController.BGM enraged);
+            bgm.PlayBGM(2, false);
+            Assert.Equal(0.8f, garden.audioSource.volume);
+            PlayerPrefs.SetInt("Settings_HitHighlight", 1);
+            try
+            {
+                bgm.OnAnnaEnrageStart(null);
+                Assert.Equal(0f, garden.audioSource.volume);
+                Assert.True(enraged.audioSource.isPlaying);
+                Assert.Equal(0.8f, enraged.audioSource.volume);
+            }
+            finally
+            {
+                PlayerPrefs.SetInt("Settings_HitHighlight", 0);
+            }
         }
     }
 }

@@ -1,0 +1,249 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Il2Cpp;
+using Opsive.UltimateCharacterController.AddOns.VR.Camera;
+using Start;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.XR;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The presentation classes of parts 043 and 041 (J7, J8, J12, J13) on GameObjects as the scene holds them:
+    /// the camera shake, the stats screen, an ending, the VR pivot and the timed overlay.
+    /// </summary>
+    [Collection("engine")]
+    public class PresentationTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
+
+        // A component added to an inactive object, so that the scene's values are set before Awake runs.
+        private static T Inactive<T>(string name, out GameObject owner) where T : Component
+        {
+            owner = new GameObject(name);
+            owner.SetActive(false);
+            return owner.AddComponent<T>();
+        }
+
+        // ---- J7 the camera shake ----
+
+        private static CameraShake Shake(out Transform camera)
+        {
+            EngineLoop.Reset();
+            CameraShake shake = Inactive<CameraShake>("Camera", out GameObject owner);
+            camera = owner.transform;
+            camera.localPosition = new Vector3(0f, 1.6f, 0f);
+            shake.shakeDuration = 1f;
+            shake.shakeAmount = 0.5f;
+            shake.decreaseFactor = 2f;
+            shake.lerpTime = 0.05f;
+            owner.SetActive(true);
+            return shake;
+        }
+
+        [Fact]
+        public void AStartedCameraShakeMovesTheCameraAndAStoppedOnePutsItBack()
+        {
+            CameraShake shake = Shake(out Transform camera);
+            shake.StartCameraShake();
+            Boot.Run(2);
+            Assert.NotEqual(new Vector3(0f, 1.6f, 0f), camera.localPosition);
+            Assert.InRange(Vector3.Distance(new Vector3(0f, 1.6f, 0f), camera.localPosition), 0f, 0.5f);
+
+            shake.StopCameraShake();
+            Assert.Equal(new Vector3(0f, 1.6f, 0f), camera.localPosition);
+        }
+
+        [Fact]
+        public void AShakeRunsOutAfterItsDecayedDurationAndEachStartShakesAfresh()
+        {
+            CameraShake shake = Shake(out Transform camera);
+
+            // One second decaying twice as fast ends after half a second, back at rest.
+            shake.StartCameraShake();
+            Boot.Run(20);
+            Assert.True(shake.shake);
+            Boot.Run(15);
+            Assert.False(shake.shake);
+            Assert.Equal(new Vector3(0f, 1.6f, 0f), camera.localPosition);
+
+            // The next shake runs its whole duration again; switching the camera off ends it at rest.
+            shake.StartCameraShake();
+            Boot.Run(20);
+            Assert.True(shake.shake);
+            camera.gameObject.SetActive(false);
+            Assert.False(shake.shake);
+            Assert.Equal(new Vector3(0f, 1.6f, 0f), camera.localPosition);
+        }
+
+        // ---- J8 the player's statistics screen ----
+
+        private static GameObject Row(string name)
+        {
+            var row = new GameObject(name);
+            foreach (string part in new[] { "Label", "Value" })
+            {
+                var text = new GameObject(part);
+                text.transform.SetParent(row.transform, false);
+                text.AddComponent<Text>();
+            }
+            return row;
+        }
+
+        // The screen's list of stats, as the class would hold it; the files hold no such list.
+        private static object Stat(string name, string key, float value, string format = null, bool ofTotal = false)
+        {
+            Type type = typeof(PlayerStatsController).GetNestedType("Stat", Private);
+            object stat = Activator.CreateInstance(type, Private | BindingFlags.Public, null, new object[] { name, key, "int", format, ofTotal, false }, null);
+            type.GetProperty("Value").SetValue(stat, value);
+            return stat;
+        }
+
+        private static object Category(string key, bool total, params object[] stats)
+        {
+            Type statType = typeof(PlayerStatsController).GetNestedType("Stat", Private);
+            Array array = Array.CreateInstance(statType, stats.Length);
+            Array.Copy(stats, array, stats.Length);
+            return Activator.CreateInstance(typeof(PlayerStatsController).GetNestedType("Category", Private), key, array, total);
+        }
+
+        private static string[] Texts(Transform content) =>
+            Enumerable.Range(0, content.childCount).Select(i => string.Join("|", content.GetChild(i).GetComponentsInChildren<Text>().Select(t => t.text))).ToArray();
+
+        private static PlayerStatsController Stats(params object[] categories)
+        {
+            EngineLoop.Reset();
+            var screen = new GameObject("PlayerStats");
+            var stats = screen.AddComponent<PlayerStatsController>();
+            stats.Content = new GameObject("Content").transform;
+            stats.CategoryPrefab = Row("Category");
+            stats.ItemPrefab = Row("Item");
+            Array list = Array.CreateInstance(typeof(PlayerStatsController).GetNestedType("Category", Private), categories.Length);
+            Array.Copy(categories, list, categories.Length);
+            typeof(PlayerStatsController).GetField("categories", Private).SetValue(stats, list);
+            return stats;
+        }
+
+        [Fact]
+        public void TheStatsScreenGetsARowPerStatUnderItsCategory()
+        {
+            PlayerStatsController stats = Stats(
+                Category("STATS_GAMES", false, Stat("gamesPlayed", "STAT_PLAYED", 12f), Stat("gamesWon", "STAT_WON", 3f)),
+                Category("STATS_GOATS", false, Stat("goatsBurnt", "STAT_GOATS", 40f)));
+
+            stats.LoadStats();
+            Assert.Equal(new[] { "STATS_GAMES|", "STAT_PLAYED|12", "STAT_WON|3", "STATS_GOATS|", "STAT_GOATS|40" }, Texts(stats.Content));
+        }
+
+        [Fact]
+        public void ASummedCategoryShowsItsTotalSharesAndFormatsAndAReloadReplacesTheRows()
+        {
+            PlayerStatsController stats = Stats(
+                Category("STATS_DEATHS", true, Stat("killedByAzazel", "STAT_AZAZEL", 15f, "0.0", true), Stat("killedByDemons", "STAT_DEMONS", 5f, null, true)));
+
+            stats.LoadStats();
+            Assert.Equal(new[] { "STATS_DEATHS|20", "STAT_AZAZEL|75.0", "STAT_DEMONS|25" }, Texts(stats.Content));
+
+            stats.LoadStats();
+            EngineLoop.Frame();
+            Assert.Equal(3, stats.Content.childCount);
+        }
+
+        // ---- J7 an ending ----
+
+        [Fact]
+        public void AnEndingPlacesThePlayerAtThePositionOfItsNumberAndLetsItsBodiesFall()
+        {
+            EngineLoop.Reset();
+            var player = new GameObject("Player");
+            Survival survival = player.AddComponent<Survival>();
+            survival.playerNumber = 2;
+            survival.enabled = false;
+            var body = new GameObject("Spine").AddComponent<Rigidbody>();
+            body.transform.SetParent(player.transform, false);
+            body.isKinematic = true;
+            MultikillDirector.Instance = new MultikillDirector { Players = { new MultikillDirectorPlayer { GameObject = player } } };
+            try
+            {
+                TownSaloonEndingController ending = Inactive<TownSaloonEndingController>("TownSaloonEnding", out GameObject owner);
+                ending.m_playerPositions = Enumerable.Range(0, 4).Select(i => new GameObject("Position" + i).transform).ToArray();
+                ending.m_playerPositions[2].SetPositionAndRotation(new Vector3(3f, 0f, -2f), Quaternion.Euler(0f, 90f, 0f));
+                ending.samHorns = new GameObject("SamHorns");
+                ending.samHorns.SetActive(false);
+
+                owner.SetActive(true);
+                Assert.Equal(new Vector3(3f, 0f, -2f), player.transform.position);
+                Assert.Equal(90f, player.transform.eulerAngles.y, 3);
+                Assert.True(ending.samHorns.activeSelf);
+                Boot.Run(1);
+                Assert.False(body.isKinematic);
+
+                // When the ending is done the player's game runs again.
+                owner.SetActive(false);
+                Assert.True(survival.enabled);
+                Assert.False(ending.samHorns.activeSelf);
+            }
+            finally
+            {
+                MultikillDirector.Instance = null;
+            }
+        }
+
+        // ---- J12 the VR camera pivot ----
+
+        private static void TrackingAcquired(XRNode node) =>
+            ((Action<XRNodeState>)typeof(InputTracking).GetField("trackingAcquired", Private).GetValue(null))?.Invoke(new XRNodeState { nodeType = node });
+
+        [Fact]
+        public void TheVRPivotRecentersOnItsParentWhenTheHeadsetIsTrackedAgain()
+        {
+            EngineLoop.Reset();
+            var character = new GameObject("Character");
+            character.transform.SetPositionAndRotation(new Vector3(1f, 0f, 2f), Quaternion.Euler(0f, 90f, 0f));
+            var pivot = new GameObject("VRCameraPivot");
+            pivot.transform.SetParent(character.transform, false);
+            pivot.transform.localPosition = new Vector3(0.3f, 0f, -0.2f);
+            pivot.transform.localRotation = Quaternion.Euler(0f, 40f, 0f);
+            pivot.AddComponent<VRCameraPivot>();
+            Boot.Run(1);
+            Assert.Equal(character.transform.position, pivot.transform.position);
+            Assert.Equal(90f, pivot.transform.eulerAngles.y, 3);
+
+            // A hand coming back leaves the view where it is; the headset coming back recenters it.
+            pivot.transform.localPosition = new Vector3(0.5f, 0f, 0f);
+            TrackingAcquired(XRNode.LeftHand);
+            Assert.Equal(new Vector3(0.5f, 0f, 0f), pivot.transform.localPosition);
+            TrackingAcquired(XRNode.Head);
+            Assert.Equal(character.transform.position, pivot.transform.position);
+
+            // A destroyed pivot no longer listens.
+            UnityEngine.Object.DestroyImmediate(pivot);
+            Assert.Null(typeof(InputTracking).GetField("trackingAcquired", Private).GetValue(null));
+        }
+
+        // ---- J13 the timed overlay ----
+
+        [Fact]
+        public void AFadingOverlayFadesInTheGivenColourForItsTimeThenHides()
+        {
+            EngineLoop.Reset();
+            UITimeoutController timeout = Inactive<UITimeoutController>("Overlay", out GameObject overlay);
+            Image image = overlay.AddComponent<Image>();
+            typeof(UITimeoutController).GetField("image", Private).SetValue(timeout, image);
+            overlay.SetActive(true);
+
+            // Three seconds fade towards a third of full opacity, and it hides a third of a second early.
+            timeout.Show(new Color(0f, 1f, 0f, 1f), 3f, true);
+            Boot.Run(60);
+            Assert.Equal(new Vector3(0f, 1f, 0f), new Vector3(image.color.r, image.color.g, image.color.b));
+            Assert.InRange(image.color.a, 0.28f, 0.34f);
+            Boot.Run(90);
+            Assert.NotEqual(0f, image.color.a);
+            Boot.Run(20);
+            Assert.Equal(0f, image.color.a);
+        }
+    }
+}
