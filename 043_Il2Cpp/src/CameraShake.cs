@@ -52,7 +52,10 @@ public class CameraShake : MonoBehaviour
 
 	private void OnDisable()
 	{
-		this.StopCameraShake();
+		if (this.shake)
+		{
+			this.StopCameraShake();
+		}
 	}
 
 	/// <summary>

@@ -4,8 +4,8 @@ using Il2CppHorror;
 using Il2Cpp;
 
 /// <summary>
-/// Networked intro sequence listener bound to the IIntroState entity state; this class holds
-/// designer references and tuning, and Awake sets up the music's coroutine slots.
+/// Networked intro sequence listener bound to the IIntroState entity state; this class holds only
+/// designer references and tuning, and Awake does nothing.
 /// </summary>
 public class CarnivalIntro : EntityEventListener<IIntroState>
 {
@@ -95,8 +95,5 @@ public class CarnivalIntro : EntityEventListener<IIntroState>
 
     private void Awake()
     {
-        // One slot for each of the three stage loops.
-        m_StartMusicCoroutines = new Coroutine[3];
-        m_StopMusicCoroutines = new Coroutine[3];
     }
 }
