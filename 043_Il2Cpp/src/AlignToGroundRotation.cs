@@ -8,6 +8,14 @@ using Il2Cpp;
 [DefaultExecutionOrder(-1)]
 public class AlignToGroundRotation : MonoBehaviour
 {
+	static AlignToGroundRotation()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<AlignToGroundRotation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AlignToGroundRotation");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AlignToGroundRotation>.NativeClassPtr);
+	}
+
+	public AlignToGroundRotation(System.IntPtr pointer) : base(pointer) { }
+
 	private void Awake()
 	{
 		if(target != null)

@@ -4,6 +4,14 @@ using Il2Cpp;
 
 public partial class BGMController : MonoBehaviour
 {
+	static BGMController()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<BGMController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BGMController");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BGMController>.NativeClassPtr);
+	}
+
+	public BGMController(IntPtr pointer) : base(pointer) { }
+
 	private void Awake()
 	{
 		// bgms must hold at least one element, or this index throws. The first entry is always the

@@ -3,6 +3,14 @@ using Il2Cpp;
 
 public class CameraShake : MonoBehaviour
 {
+	static CameraShake()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraShake>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CameraShake");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraShake>.NativeClassPtr);
+	}
+
+	public CameraShake(System.IntPtr pointer) : base(pointer) { }
+
 	public Transform camTransform;
 
 	public float shakeDuration;

@@ -3,6 +3,14 @@ using Il2Cpp;
 
 public class FreezerRoomLightController : MonoBehaviour
 {
+	static FreezerRoomLightController()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<FreezerRoomLightController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FreezerRoomLightController");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<FreezerRoomLightController>.NativeClassPtr);
+	}
+
+	public FreezerRoomLightController(System.IntPtr pointer) : base(pointer) { }
+
 	public Material activeMat;
 
 	public Material inactiveMat;

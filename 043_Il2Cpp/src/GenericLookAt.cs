@@ -7,6 +7,14 @@ using Il2Cpp;
 /// </summary>
 public class GenericLookAt : MonoBehaviour
 {
+    static GenericLookAt()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericLookAt>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GenericLookAt");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericLookAt>.NativeClassPtr);
+    }
+
+    public GenericLookAt(System.IntPtr pointer) : base(pointer) { }
+
     public GameObject       lookTransform;
     public GameObject[]     lookTransforms;
     public Transform        target;

@@ -8,6 +8,14 @@ using Il2Cpp;
 /// </summary>
 public class MenuBGMSwitcher : MonoBehaviour
 {
+	static MenuBGMSwitcher()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<MenuBGMSwitcher>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MenuBGMSwitcher");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MenuBGMSwitcher>.NativeClassPtr);
+	}
+
+	public MenuBGMSwitcher(IntPtr pointer) : base(pointer) { }
+
 	private void Start()
 	{
 		// A stored index beyond the list resets to 0 without changing the clip, so whatever was

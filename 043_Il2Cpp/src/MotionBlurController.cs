@@ -4,6 +4,14 @@ using Il2Cpp;
 
 public class MotionBlurController : MonoBehaviour
 {
+    static MotionBlurController()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<MotionBlurController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MotionBlurController");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MotionBlurController>.NativeClassPtr);
+    }
+
+    public MotionBlurController(System.IntPtr pointer) : base(pointer) { }
+
     private MotionBlur motionBlurEffect;
 
     private void Start()

@@ -9,6 +9,14 @@ using Il2Cpp;
 /// </summary>
 public class MouseDeselection : MonoBehaviour, IPointerExitHandler, IEventSystemHandler
 {
+	static MouseDeselection()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseDeselection>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MouseDeselection");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseDeselection>.NativeClassPtr);
+	}
+
+	public MouseDeselection(System.IntPtr pointer) : base(pointer) { }
+
 	private void Awake()
 	{
 	}

@@ -9,6 +9,14 @@ using Il2Cpp;
 /// </summary>
 public class PlayerStatsController : MonoBehaviour
 {
+	static PlayerStatsController()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerStatsController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerStatsController");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerStatsController>.NativeClassPtr);
+	}
+
+	public PlayerStatsController(System.IntPtr pointer) : base(pointer) { }
+
 	public Transform Content;
 
 

@@ -5,6 +5,14 @@ using Il2Cpp;
 [ExecuteInEditMode]
 public class RadialBlur : MonoBehaviour
 {
+    static RadialBlur()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<RadialBlur>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RadialBlur");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RadialBlur>.NativeClassPtr);
+    }
+
+    public RadialBlur(IntPtr pointer) : base(pointer) { }
+
     public Shader shader;
     public float blurStrength;
     public float blurWidth;

@@ -11,6 +11,14 @@ using Il2Cpp;
 /// </summary>
 public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHandler, IPointerClickHandler
 {
+	static UISoundEvents()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<UISoundEvents>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UISoundEvents");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UISoundEvents>.NativeClassPtr);
+	}
+
+	public UISoundEvents(IntPtr pointer) : base(pointer) { }
+
 	private void Awake()
 	{
 		bool flag = this.hoverAudioSource == null;

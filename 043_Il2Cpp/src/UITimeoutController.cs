@@ -8,6 +8,14 @@ using Il2Cpp;
 /// </summary>
 public class UITimeoutController : MonoBehaviour
 {
+	static UITimeoutController()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<UITimeoutController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UITimeoutController");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UITimeoutController>.NativeClassPtr);
+	}
+
+	public UITimeoutController(System.IntPtr pointer) : base(pointer) { }
+
 	private void OnEnable()
 	{
 		// The inspector colour is remembered, then the image starts fully transparent.

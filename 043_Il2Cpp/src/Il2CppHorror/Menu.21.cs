@@ -297,20 +297,20 @@ public partial class Menu : GlobalEventListener
     /// The stats controller is a game component referenced from the scene. This property only reads
     /// or replaces the reference and does not create a controller.
     /// </summary>
-    public unsafe Il2Cpp.PlayerStatsController playerStatsController
+    public unsafe PlayerStatsController playerStatsController
     {
         get
         {
             nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerStatsController));
             nint valuePointer = *(nint*)fieldAddress;
-            Il2Cpp.PlayerStatsController? result;
+            PlayerStatsController? result;
             if (valuePointer == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2Cpp.PlayerStatsController>(valuePointer);
+                result = Il2CppObjectPool.Get<PlayerStatsController>(valuePointer);
             }
 
             return result;
@@ -413,20 +413,20 @@ public partial class Menu : GlobalEventListener
     /// Replacing the switcher reference does not stop or start music. It only changes which object
     /// this menu points to.
     /// </summary>
-    public unsafe Il2Cpp.MenuBGMSwitcher bgmSwitcher
+    public unsafe MenuBGMSwitcher bgmSwitcher
     {
         get
         {
             nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bgmSwitcher));
             nint valuePointer = *(nint*)fieldAddress;
-            Il2Cpp.MenuBGMSwitcher? result;
+            MenuBGMSwitcher? result;
             if (valuePointer == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2Cpp.MenuBGMSwitcher>(valuePointer);
+                result = Il2CppObjectPool.Get<MenuBGMSwitcher>(valuePointer);
             }
 
             return result;
