@@ -9,6 +9,14 @@ using Il2Cpp;
 /// </summary>
 public class CarnivalIntro : EntityEventListener<IIntroState>
 {
+    static CarnivalIntro()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<CarnivalIntro>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CarnivalIntro");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CarnivalIntro>.NativeClassPtr);
+    }
+
+    public CarnivalIntro(System.IntPtr pointer) : base(pointer) { }
+
     public bool disableIntro;
 
     public Survival m_Survival;

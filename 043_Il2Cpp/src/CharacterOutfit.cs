@@ -3,8 +3,16 @@ using UnityEngine;
 using Il2Cpp;
 
 [Serializable]
-public class CharacterOutfit
+public class CharacterOutfit : Il2CppSystem.Object
 {
+	static CharacterOutfit()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterOutfit>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CharacterOutfit");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterOutfit>.NativeClassPtr);
+	}
+
+	public CharacterOutfit(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Steam inventory item definition id used to look up and grant this outfit.
 	/// </summary>
@@ -25,8 +33,16 @@ public class CharacterOutfit
 }
 
 [Serializable]
-public class CharacterPerk
+public class CharacterPerk : Il2CppSystem.Object
 {
+	static CharacterPerk()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterPerk>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CharacterPerk");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterPerk>.NativeClassPtr);
+	}
+
+	public CharacterPerk(IntPtr pointer) : base(pointer) { }
+
 	public int steamItemDefID;
 	public Sprite sprite;
 	public string localizedNameKey;

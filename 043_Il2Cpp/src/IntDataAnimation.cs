@@ -9,7 +9,15 @@ using Il2Cpp;
 /// Maps an AbilityIntData value to an animation clip length, optionally randomized.
 /// </summary>
 [System.Serializable]
-public class IntDataAnimation {
+public class IntDataAnimation : Il2CppSystem.Object {
+    static IntDataAnimation()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<IntDataAnimation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IntDataAnimation");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<IntDataAnimation>.NativeClassPtr);
+    }
+
+    public IntDataAnimation(System.IntPtr pointer) : base(pointer) { }
+
     public int abilityIntData;
     public float clipLength;
     public bool randomLength;

@@ -7,6 +7,14 @@ using Il2Cpp;
 /// </summary>
 public class KeyBehaviour : global::ZaltaRia.Bolt.EntityEventListener<global::ZaltaRia.Bolt.IInteractObjectState>
 {
+    static KeyBehaviour()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyBehaviour>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "KeyBehaviour");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyBehaviour>.NativeClassPtr);
+    }
+
+    public KeyBehaviour(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Name that links this key to its KeyListItem entry.
     /// </summary>

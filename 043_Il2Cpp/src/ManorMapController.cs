@@ -30,6 +30,14 @@ public class ManorMenuCrowIdling : MonoBehaviour {
 }
 
 public class ManorMapController : MapController {
+    static ManorMapController()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<ManorMapController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ManorMapController");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ManorMapController>.NativeClassPtr);
+    }
+
+    public ManorMapController(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Static, so every controller instance and any other script reads the same dead realm offset.
     /// </summary>

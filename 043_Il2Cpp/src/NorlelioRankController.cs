@@ -8,6 +8,14 @@ using Il2Cpp;
 /// </summary>
 public class NorlelioRankController : ZaltaRia.Bolt.EntityEventListener<IPlayerState>
 {
+    static NorlelioRankController()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<NorlelioRankController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NorlelioRankController");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<NorlelioRankController>.NativeClassPtr);
+    }
+
+    public NorlelioRankController(System.IntPtr pointer) : base(pointer) { }
+
     private SurvivalLobbyController survivalLobbyController;
 
     public override void Attached()

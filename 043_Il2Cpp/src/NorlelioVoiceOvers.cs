@@ -13,6 +13,14 @@ using Il2Cpp;
 /// </summary>
 public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState>
 {
+    static NorlelioVoiceOvers()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<NorlelioVoiceOvers>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NorlelioVoiceOvers");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<NorlelioVoiceOvers>.NativeClassPtr);
+    }
+
+    public NorlelioVoiceOvers(System.IntPtr pointer) : base(pointer) { }
+
     public PlayRandomAudioClip yesClips;
     public PlayRandomAudioClip noClips;
     public PlayRandomAudioClip beckonClips;

@@ -8,6 +8,14 @@ using Il2Cpp;
 /// </summary>
 public class TownPentagramController : EntityEventListener<ITownPentagramState>
 {
+	static TownPentagramController()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<TownPentagramController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TownPentagramController");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<TownPentagramController>.NativeClassPtr);
+	}
+
+	public TownPentagramController(System.IntPtr pointer) : base(pointer) { }
+
 	public enum PentagramState
 	{
 		/// <summary>

@@ -171,13 +171,13 @@ public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
         /// <summary>
         /// Captured by the routine while it runs, so this may be null before the first MoveNext.
         /// </summary>
-        public unsafe Il2Cpp.NorlelioRankController _norlelioRankController_5__2
+        public unsafe NorlelioRankController _norlelioRankController_5__2
         {
             get
             {
                 System.IntPtr ptr = (System.IntPtr)(void*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__norlelioRankController_5__2));
                 System.IntPtr objectPtr = *(System.IntPtr*)(void*)ptr;
-                return (objectPtr != System.IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.NorlelioRankController>(objectPtr) : default(Il2Cpp.NorlelioRankController);
+                return (objectPtr != System.IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<NorlelioRankController>(objectPtr) : default(NorlelioRankController);
             }
             set
             {

@@ -6,9 +6,6 @@ using ZaltaRia.Bolt;
 using UnityEngine.UI;
 using static Il2CppInterop.Runtime.IL2CPP;
 namespace Il2CppHorror;
-// The plain CharacterOutfit and CharacterPerk of the global namespace would hide the interop ones.
-using CharacterOutfit = Il2Cpp.CharacterOutfit;
-using CharacterPerk = Il2Cpp.CharacterPerk;
 
 // Namespace: Il2CppHorror
 public partial class Menu : GlobalEventListener

@@ -15,9 +15,6 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppHorror
 {
-    // The plain CharacterPerk of the global namespace would hide the interop one.
-    using CharacterPerk = Il2Cpp.CharacterPerk;
-
     public partial class Menu
     {
         public sealed partial class __c : Il2CppSystem.Object

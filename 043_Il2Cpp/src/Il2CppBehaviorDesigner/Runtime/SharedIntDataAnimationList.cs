@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
 
 namespace Il2CppBehaviorDesigner.Runtime;
-// The plain IntDataAnimation of the global namespace would hide the interop one.
-using IntDataAnimation = Il2Cpp.IntDataAnimation;
 
 /// <summary>
 /// Managed wrapper over the native SharedIntDataAnimationList, holding a native list of
