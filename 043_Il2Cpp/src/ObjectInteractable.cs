@@ -13,6 +13,14 @@ using Il2CppInterop.Runtime.Attributes;
 [Il2CppImplements(typeof(IInteractableTarget), typeof(IInteractableMessage))]
 public class ObjectInteractable : GlobalEventListener
 {
+	static ObjectInteractable()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectInteractable>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectInteractable");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectInteractable>.NativeClassPtr);
+	}
+
+	public ObjectInteractable(System.IntPtr pointer) : base(pointer) { }
+
 	public virtual void Awake()
 	{
 	}
@@ -33,7 +41,7 @@ public class ObjectInteractable : GlobalEventListener
 	/// <summary>
 	/// Host-side gate for a request; as shown, the base always returns false.
 	/// </summary>
-	protected virtual bool ShouldAllowInteractRequest(InteractObjectRequestEvent requestEvent)
+	public virtual bool ShouldAllowInteractRequest(InteractObjectRequestEvent requestEvent)
 	{
 		return false;
 	}
@@ -41,14 +49,14 @@ public class ObjectInteractable : GlobalEventListener
 	/// <summary>
 	/// Runs only after ShouldAllowInteractRequest has accepted the request.
 	/// </summary>
-	protected virtual void OnInteractRequestAllowed(InteractObjectRequestEvent requestEvent)
+	public virtual void OnInteractRequestAllowed(InteractObjectRequestEvent requestEvent)
 	{
 	}
 
 	/// <summary>
 	/// Host-side name of the object a requester will end up carrying; null as shown.
 	/// </summary>
-	protected virtual string GetPendingCarryObjectNameHost(InteractObjectRequestEvent requestEvent)
+	public virtual string GetPendingCarryObjectNameHost(InteractObjectRequestEvent requestEvent)
 	{
 		return null;
 	}

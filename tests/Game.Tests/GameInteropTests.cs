@@ -106,7 +106,7 @@ namespace Game.Tests
             Assert.Equal(0.8f, FieldOf<float>(key, "pickupAudioVolume"));
             Assert.Equal(0.8f, key.pickupAudioVolume);
 
-            Il2Cpp.ObjectInteractable interactable = key;
+            ObjectInteractable interactable = key;
             var character = new GameObject("Character");
             interactable.Interact(character);
             NativeCall call = LastCall("KeyInteractable.Interact");
