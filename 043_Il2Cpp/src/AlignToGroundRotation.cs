@@ -14,6 +14,8 @@ public class AlignToGroundRotation : MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AlignToGroundRotation>.NativeClassPtr);
 	}
 
+	public AlignToGroundRotation() { }
+
 	public AlignToGroundRotation(System.IntPtr pointer) : base(pointer) { }
 
 	private void Awake()

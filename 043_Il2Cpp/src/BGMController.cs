@@ -10,6 +10,8 @@ public partial class BGMController : MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BGMController>.NativeClassPtr);
 	}
 
+	public BGMController() { }
+
 	public BGMController(IntPtr pointer) : base(pointer) { }
 
 	private void Awake()

@@ -9,6 +9,8 @@ public class CameraShake : MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraShake>.NativeClassPtr);
 	}
 
+	public CameraShake() { }
+
 	public CameraShake(System.IntPtr pointer) : base(pointer) { }
 
 	public Transform camTransform;

@@ -15,6 +15,8 @@ public class CarnivalIntro : EntityEventListener<IIntroState>
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CarnivalIntro>.NativeClassPtr);
     }
 
+    public CarnivalIntro() { }
+
     public CarnivalIntro(System.IntPtr pointer) : base(pointer) { }
 
     public bool disableIntro;

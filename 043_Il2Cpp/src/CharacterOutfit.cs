@@ -11,6 +11,8 @@ public class CharacterOutfit : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterOutfit>.NativeClassPtr);
 	}
 
+	public CharacterOutfit() { }
+
 	public CharacterOutfit(IntPtr pointer) : base(pointer) { }
 
 	/// <summary>
@@ -40,6 +42,8 @@ public class CharacterPerk : Il2CppSystem.Object
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterPerk>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CharacterPerk");
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterPerk>.NativeClassPtr);
 	}
+
+	public CharacterPerk() { }
 
 	public CharacterPerk(IntPtr pointer) : base(pointer) { }
 

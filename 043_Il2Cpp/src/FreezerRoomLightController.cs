@@ -9,6 +9,8 @@ public class FreezerRoomLightController : MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<FreezerRoomLightController>.NativeClassPtr);
 	}
 
+	public FreezerRoomLightController() { }
+
 	public FreezerRoomLightController(System.IntPtr pointer) : base(pointer) { }
 
 	public Material activeMat;

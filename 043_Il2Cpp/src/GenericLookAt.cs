@@ -13,6 +13,8 @@ public class GenericLookAt : MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericLookAt>.NativeClassPtr);
     }
 
+    public GenericLookAt() { }
+
     public GenericLookAt(System.IntPtr pointer) : base(pointer) { }
 
     public GameObject       lookTransform;

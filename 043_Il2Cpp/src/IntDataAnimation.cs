@@ -16,6 +16,8 @@ public class IntDataAnimation : Il2CppSystem.Object {
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<IntDataAnimation>.NativeClassPtr);
     }
 
+    public IntDataAnimation() { }
+
     public IntDataAnimation(System.IntPtr pointer) : base(pointer) { }
 
     public int abilityIntData;

@@ -13,6 +13,8 @@ public class KeyBehaviour : global::ZaltaRia.Bolt.EntityEventListener<global::Za
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyBehaviour>.NativeClassPtr);
     }
 
+    public KeyBehaviour() { }
+
     public KeyBehaviour(System.IntPtr pointer) : base(pointer) { }
 
     /// <summary>

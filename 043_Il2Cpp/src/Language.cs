@@ -11,6 +11,8 @@ public class Language : Il2CppSystem.Object {
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Language>.NativeClassPtr);
 	}
 
+	public Language() { }
+
 	public Language(IntPtr pointer) : base(pointer) { }
 
 	public string languageString;

@@ -12,6 +12,8 @@ public class LanguageUniqueFont : Il2CppSystem.Object {
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<LanguageUniqueFont>.NativeClassPtr);
 	}
 
+	public LanguageUniqueFont() { }
+
 	public LanguageUniqueFont(IntPtr pointer) : base(pointer) { }
 
 	public int languageID;

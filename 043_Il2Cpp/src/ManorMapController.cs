@@ -36,6 +36,8 @@ public class ManorMapController : MapController {
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ManorMapController>.NativeClassPtr);
     }
 
+    public ManorMapController() { }
+
     public ManorMapController(IntPtr pointer) : base(pointer) { }
 
     /// <summary>

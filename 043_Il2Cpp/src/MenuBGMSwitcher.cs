@@ -14,6 +14,8 @@ public class MenuBGMSwitcher : MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MenuBGMSwitcher>.NativeClassPtr);
 	}
 
+	public MenuBGMSwitcher() { }
+
 	public MenuBGMSwitcher(IntPtr pointer) : base(pointer) { }
 
 	private void Start()

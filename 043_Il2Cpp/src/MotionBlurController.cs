@@ -10,6 +10,8 @@ public class MotionBlurController : MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MotionBlurController>.NativeClassPtr);
     }
 
+    public MotionBlurController() { }
+
     public MotionBlurController(System.IntPtr pointer) : base(pointer) { }
 
     private MotionBlur motionBlurEffect;

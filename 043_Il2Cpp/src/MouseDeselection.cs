@@ -15,6 +15,8 @@ public class MouseDeselection : MonoBehaviour, IPointerExitHandler, IEventSystem
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseDeselection>.NativeClassPtr);
 	}
 
+	public MouseDeselection() { }
+
 	public MouseDeselection(System.IntPtr pointer) : base(pointer) { }
 
 	private void Awake()

@@ -14,6 +14,8 @@ public class NorlelioRankController : ZaltaRia.Bolt.EntityEventListener<IPlayerS
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<NorlelioRankController>.NativeClassPtr);
     }
 
+    public NorlelioRankController() { }
+
     public NorlelioRankController(System.IntPtr pointer) : base(pointer) { }
 
     private SurvivalLobbyController survivalLobbyController;

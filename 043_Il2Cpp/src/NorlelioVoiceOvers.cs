@@ -19,6 +19,8 @@ public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<NorlelioVoiceOvers>.NativeClassPtr);
     }
 
+    public NorlelioVoiceOvers() { }
+
     public NorlelioVoiceOvers(System.IntPtr pointer) : base(pointer) { }
 
     public PlayRandomAudioClip yesClips;

@@ -19,6 +19,8 @@ public class ObjectInteractable : GlobalEventListener
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectInteractable>.NativeClassPtr);
 	}
 
+	public ObjectInteractable() { }
+
 	public ObjectInteractable(System.IntPtr pointer) : base(pointer) { }
 
 	public virtual void Awake()

@@ -15,6 +15,8 @@ public class PlayerStatsController : MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerStatsController>.NativeClassPtr);
 	}
 
+	public PlayerStatsController() { }
+
 	public PlayerStatsController(System.IntPtr pointer) : base(pointer) { }
 
 	public Transform Content;

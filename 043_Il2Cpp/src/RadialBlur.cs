@@ -11,6 +11,8 @@ public class RadialBlur : MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RadialBlur>.NativeClassPtr);
     }
 
+    public RadialBlur() { }
+
     public RadialBlur(IntPtr pointer) : base(pointer) { }
 
     public Shader shader;

@@ -14,6 +14,8 @@ public class TownPentagramController : EntityEventListener<ITownPentagramState>
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<TownPentagramController>.NativeClassPtr);
 	}
 
+	public TownPentagramController() { }
+
 	public TownPentagramController(System.IntPtr pointer) : base(pointer) { }
 
 	public enum PentagramState

@@ -17,6 +17,8 @@ public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UISoundEvents>.NativeClassPtr);
 	}
 
+	public UISoundEvents() { }
+
 	public UISoundEvents(IntPtr pointer) : base(pointer) { }
 
 	private void Awake()

@@ -14,6 +14,8 @@ public class UITimeoutController : MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UITimeoutController>.NativeClassPtr);
 	}
 
+	public UITimeoutController() { }
+
 	public UITimeoutController(System.IntPtr pointer) : base(pointer) { }
 
 	private void OnEnable()

@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Start;
 using UnityEngine;
 using Xunit;
+using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
@@ -44,6 +45,29 @@ namespace Game.Tests
             {
                 GameManager.USING_POINTER = false;
             }
+        }
+
+        // J13: the button's sounds, held in the native field of a map button beside them, read back as the scene's own object.
+        [Fact]
+        public void ButtonSoundsReadThroughAWrapperFieldAreTheSceneObjectAndPlayTheirHoverSound()
+        {
+            Boot.MenuScene scene = Boot.Scene();
+            var mapButton = scene.ButtonSounds.gameObject.AddComponent<Il2Cpp.UIMapSelectionType>();
+            mapButton.soundEvents = scene.ButtonSounds;
+            Assert.Equal(scene.ButtonSounds.Pointer, FieldOf<System.IntPtr>(mapButton, "soundEvents"));
+
+            UISoundEvents sounds = mapButton.soundEvents;
+            Assert.Same(scene.ButtonSounds, sounds);
+            GameManager.USING_POINTER = true;
+            try
+            {
+                sounds.OnPointerEnter(null);
+            }
+            finally
+            {
+                GameManager.USING_POINTER = false;
+            }
+            Assert.True(scene.ButtonSounds.hoverAudioSource.isPlaying);
         }
     }
 }
