@@ -4,6 +4,7 @@ using Il2CppOpsive.UltimateCharacterController.Demo;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Utility;
 using Il2CppOpsive.Shared.Game;
+using Il2CppOpsive.Shared.Events;
 using Il2Cpp;
 
 public class CalmDown : Ability
@@ -17,16 +18,11 @@ public class CalmDown : Ability
     [Tooltip("Specifies if the ability should stop when the OnAnimatorGenericAbilityComplete event is received or wait the specified amount of time before ending the ability.")]
     protected AnimationEventTrigger m_StopEvent;
 
+    public AnimationEventTrigger StopEvent { get => m_StopEvent; set => m_StopEvent = value; }
     /// <summary>
-    /// The getter always returns null and the setter only overwrites its own argument, so this
-    /// property neither reads nor writes m_StopEvent.
+    /// Gets or sets the value of the AbilityIntData animator parameter.
     /// </summary>
-    public AnimationEventTrigger StopEvent { get => null; set => value = m_StopEvent; }
-    /// <summary>
-    /// The getter always returns 0; assigning through this property leaves m_AbilityIntDataValue
-    /// unchanged.
-    /// </summary>
-    public int AbilityIntDataValue { get => 0; set => value = m_AbilityIntDataValue; }
+    public int AbilityIntDataValue { get => m_AbilityIntDataValue; set => m_AbilityIntDataValue = value; }
 
 
     /// <summary>
@@ -34,16 +30,18 @@ public class CalmDown : Ability
     /// </summary>
     public override bool IsConcurrent => false;
     /// <summary>
-    /// Always reports 0 to the animator, whatever m_AbilityIntDataValue holds.
+    /// Gets the value of the AbilityIntData animator parameter.
     /// </summary>
-    public override int AbilityIntData => 0;
+    public override int AbilityIntData => m_AbilityIntDataValue;
 
     public CalmDown() { return; }
 
 
     public override void Awake()
     {
+        base.Awake();
 
+        EventHandler.RegisterEvent(m_GameObject, "OnAnimatorGenericAbilityComplete", (System.Action)OnComplete);
     }
 
     /// <summary>
@@ -51,12 +49,21 @@ public class CalmDown : Ability
     /// </summary>
     public override void AbilityStarted()
     {
+        base.AbilityStarted();
 
+        // Without the animation event the ability stops after StopEvent.Duration.
+        if (!m_StopEvent.WaitForAnimationEvent)
+        {
+            Scheduler.Schedule(m_StopEvent.Duration, (System.Action)OnComplete);
+        }
     }
 
+    /// <summary>
+    /// The character has calmed down.
+    /// </summary>
     private void OnComplete()
     {
-
+        StopAbility();
     }
 
     /// <summary>
@@ -65,7 +72,7 @@ public class CalmDown : Ability
     /// <param name="force">Was the ability force stopped?</param>
     public override void AbilityStopped(bool force)
     {
-
+        base.AbilityStopped(force);
     }
 
     /// <summary>
@@ -73,7 +80,9 @@ public class CalmDown : Ability
     /// </summary>
     public override void OnDestroy()
     {
+        base.OnDestroy();
 
+        EventHandler.UnregisterEvent(m_GameObject, "OnAnimatorGenericAbilityComplete", (System.Action)OnComplete);
     }
 
     public override void UpdateRotation()

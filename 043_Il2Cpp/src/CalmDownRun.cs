@@ -14,15 +14,15 @@ public class CalmDownRun : Ability
 
 
     /// <summary>
-    /// Reads always return 0 and writes do not reach m_AbilityIntDataValue.
+    /// Gets or sets the value of the AbilityIntData animator parameter.
     /// </summary>
-    public int AbilityIntDataValue { get => 0; set => value = m_AbilityIntDataValue; }
+    public int AbilityIntDataValue { get => m_AbilityIntDataValue; set => m_AbilityIntDataValue = value; }
 
     public override bool IsConcurrent => false;
     /// <summary>
-    /// The animator parameter is always 0 here, independent of the serialized value.
+    /// Gets the value of the AbilityIntData animator parameter.
     /// </summary>
-    public override int AbilityIntData => 0;
+    public override int AbilityIntData => m_AbilityIntDataValue;
 
     public CalmDownRun() { return; }
 

@@ -56,7 +56,7 @@ public class UseHole : Ability
     {
         base.Awake();
 
-        // The ability should be stopped when the animator event is received if the event trigger time is 0.
+        // The ability should be stopped when the animator event is received if the event trigger time isn't 0.
         if (m_StopEvent.Duration != 0 && m_StopEvent.WaitForAnimationEvent)
         {
             EventHandler.RegisterEvent(m_GameObject, "OnAnimatorUseAbility", (System.Action)OnComplete);
@@ -106,7 +106,7 @@ public class UseHole : Ability
     {
         base.OnDestroy();
 
-        // The ability should no longer be stopped when the animator event occurs if the scheduled event time is 0.
+        // The ability should no longer be stopped when the animator event occurs if the scheduled event time isn't 0.
         if (m_StopEvent.Duration != 0 && m_StopEvent.WaitForAnimationEvent)
         {
             EventHandler.UnregisterEvent(m_GameObject, "OnAnimatorUseAbility", (System.Action)OnComplete);
