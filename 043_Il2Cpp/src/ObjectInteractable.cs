@@ -15,27 +15,41 @@ public class ObjectInteractable : GlobalEventListener
 {
 	public virtual void Awake()
 	{
+		m_BoltEntity = GetComponentInParent<BoltEntity>();
+		m_Outline = GetComponent<Outline>();
+		crawlLayer = LayerMask.NameToLayer("Crawl");
+		m_CanInteract = true;
 	}
 
 	public virtual void Start()
 	{
-	}
-
-	public virtual bool CanInteract(GameObject character)
-	{
-		return false;
-	}
-
-	public virtual void Interact(GameObject character)
-	{
+		gameUI = FindObjectOfType<GameUI>();
+		m_Survival = FindObjectOfType<Survival>();
 	}
 
 	/// <summary>
-	/// Host-side gate for a request; as shown, the base always returns false.
+	/// The object can be interacted with until the host has handed it out, and only by a player who
+	/// isn't down.
+	/// </summary>
+	public virtual bool CanInteract(GameObject character)
+	{
+		return m_CanInteract && IsPlayerAlive(character);
+	}
+
+	/// <summary>
+	/// Asks the host for the object; the host decides in OnEvent.
+	/// </summary>
+	public virtual void Interact(GameObject character)
+	{
+		InteractObjectRequestEvent.Post(m_BoltEntity, character.GetComponentInParent<BoltEntity>(), "", name, character.name);
+	}
+
+	/// <summary>
+	/// Host-side gate for a request: the first request for the object wins.
 	/// </summary>
 	protected virtual bool ShouldAllowInteractRequest(InteractObjectRequestEvent requestEvent)
 	{
-		return false;
+		return m_CanInteract;
 	}
 
 	/// <summary>
@@ -43,10 +57,15 @@ public class ObjectInteractable : GlobalEventListener
 	/// </summary>
 	protected virtual void OnInteractRequestAllowed(InteractObjectRequestEvent requestEvent)
 	{
+		m_CanInteract = false;
+		if (m_shouldDestroyObject)
+		{
+			Destroy(gameObject);
+		}
 	}
 
 	/// <summary>
-	/// Host-side name of the object a requester will end up carrying; null as shown.
+	/// Host-side name of the object a requester will end up carrying; the base carries nothing.
 	/// </summary>
 	protected virtual string GetPendingCarryObjectNameHost(InteractObjectRequestEvent requestEvent)
 	{
@@ -54,10 +73,25 @@ public class ObjectInteractable : GlobalEventListener
 	}
 
 	/// <summary>
-	/// Bolt entry point for interact requests from any peer.
+	/// Bolt entry point for interact requests from any peer; only the host answers those sent for
+	/// this object.
 	/// </summary>
 	public override void OnEvent(InteractObjectRequestEvent requestEvent)
 	{
+		if (!BoltNetwork.IsServer || requestEvent.Entity != m_BoltEntity)
+		{
+			return;
+		}
+
+		if (m_CheckObjectName && requestEvent.ObjectName != name)
+		{
+			return;
+		}
+
+		if (ShouldAllowInteractRequest(requestEvent))
+		{
+			OnInteractRequestAllowed(requestEvent);
+		}
 	}
 
 	public string AbilityMessage()
@@ -67,12 +101,15 @@ public class ObjectInteractable : GlobalEventListener
 
 	public virtual Sprite AbilityIcon()
 	{
-		return null;
+		return m_CustomIcon;
 	}
 
+	/// <summary>
+	/// A downed player is moved to the crawl layer.
+	/// </summary>
 	private bool IsPlayerAlive(GameObject character)
 	{
-		return false;
+		return character.layer != crawlLayer;
 	}
 
 	protected BoltEntity m_BoltEntity;

@@ -1,4 +1,5 @@
 using System.Linq;
+using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Items;
 using Il2CppOpsive.UltimateCharacterController.Traits;
@@ -14,27 +15,64 @@ public class RevivePlayer : Interact
 {
 	public override void Awake()
 	{
+		base.Awake();
+
+		m_PlayerInput = m_GameObject.GetComponent<DevourInput>();
+		m_NorlelioBehaviour = m_GameObject.GetComponent<NorlelioBehaviour>();
+		m_RevivingAbility = m_CharacterLocomotion.GetAbility<Generic>();
+		m_LongInteractAbility = m_CharacterLocomotion.GetAbility<LongInteract>();
 	}
 
 	/// <summary>
-	/// As shown, this returns false, so input never starts a revive.
+	/// Input never starts a revive of its own: the long interact that holds this ability starts it.
 	/// </summary>
 	public override bool CanInputStartAbility(Il2CppOpsive.UltimateCharacterController.Input.PlayerInput playerInput)
 	{
 		return false;
 	}
 
+	/// <summary>
+	/// The reviving animation plays while the downed player is revived.
+	/// </summary>
 	public override void AbilityStarted()
 	{
+		base.AbilityStarted();
+
+		m_CharacterLocomotion.TryStartAbility(m_RevivingAbility);
 	}
 
+	/// <summary>
+	/// A revive that ran its course gets the downed player up; a forced stop leaves them crawling.
+	/// </summary>
 	public override void AbilityStopped(bool force)
 	{
+		base.AbilityStopped(force);
+
+		m_CharacterLocomotion.TryStopAbility(m_RevivingAbility);
+		if (!force && m_InteractableCrawlAbility != null)
+		{
+			m_InteractableCrawlAbility.StopAbility();
+		}
 	}
 
+	/// <summary>
+	/// Only a downed (crawling) player within m_MaxDistanceFromPlayer can be revived.
+	/// </summary>
 	public override bool CanStartAbility()
 	{
-		return false;
+		if (m_lastInteractableGameObject == null)
+		{
+			return false;
+		}
+
+		if (Vector3.Distance(m_Transform.position, m_lastInteractableGameObject.transform.position) > m_MaxDistanceFromPlayer)
+		{
+			return false;
+		}
+
+		m_InteractableEntity = m_lastInteractableGameObject.GetComponentInParent<BoltEntity>();
+		m_InteractableCrawlAbility = m_lastInteractableGameObject.GetComponentInParent<UltimateCharacterLocomotion>().GetAbility<Crawl>();
+		return m_InteractableCrawlAbility != null && m_InteractableCrawlAbility.IsActive;
 	}
 
 	/// <summary>
