@@ -24,20 +24,65 @@ public class CollectableInteractable : MonoBehaviour
 	public GameObject[] otherObjectsToDisable;
 	private PresentMesh presentMesh;
 
+	/// <summary>
+	/// A collectable already collected is not shown again.
+	/// </summary>
 	private void Start()
 	{
+		presentMesh = GetComponentInChildren<PresentMesh>();
+		if (SaveHelpers.instance.IsCollectableInArray(CollectableID))
+		{
+			Hide(disableParentOnStartIfCollected);
+		}
 	}
 
 	/// <summary>
-	/// Always false, so interaction systems never offer this object as a target.
+	/// Only a collectable not yet collected can be picked up.
 	/// </summary>
 	public bool CanInteract(GameObject character)
 	{
-        return false;
+		return !SaveHelpers.instance.IsCollectableInArray(CollectableID);
 	}
 
+	/// <summary>
+	/// Saves the collectable and plays the pickup; a present opens, anything else is hidden.
+	/// </summary>
 	public void Interact(GameObject character)
 	{
+		SaveHelpers.instance.AddCollectable(CollectableID);
+		if (pickupAudioSource != null)
+		{
+			pickupAudioSource.Play();
+		}
+		else if (randomAudioClip != null)
+		{
+			randomAudioClip.PlayRandomSound();
+		}
+
+		if (presentMesh != null)
+		{
+			presentMesh.StartOpen();
+		}
+		else
+		{
+			Hide(false);
+		}
+	}
+
+	private void Hide(bool parent)
+	{
+		if (parent && transform.parent != null)
+		{
+			transform.parent.gameObject.SetActive(false);
+		}
+		else
+		{
+			gameObject.SetActive(false);
+		}
+		foreach (GameObject other in otherObjectsToDisable)
+		{
+			other.SetActive(false);
+		}
 	}
 
     /// <summary>

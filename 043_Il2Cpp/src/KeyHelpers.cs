@@ -42,6 +42,7 @@ public class KeyHelpers : MonoBehaviour
     {
         if(instance == null)
         {
+            instance = this;
             DontDestroyOnLoad(gameObject);
         } else {
             Destroy(gameObject);
