@@ -4,8 +4,7 @@ using UnityEngine;
 using Il2Cpp;
 
 /// <summary>
-/// Ability that is never started: CanStartAbility always returns false, so the Opsive controller
-/// never reaches AbilityStarted.
+/// Drops the object the character carries.
 /// </summary>
 public class DropObject : Ability
 {
@@ -107,19 +106,35 @@ public class DropObject : Ability
 
 	public override void Awake()
 	{
+		base.Awake();
+
+		entity = m_GameObject.GetComponent<BoltEntity>();
+		behaviour = m_GameObject.GetComponent<NorlelioBehaviour>();
+		survival = m_GameObject.GetComponent<Survival>();
+		survivalVR = m_GameObject.GetComponent<SurvivalVR>();
 	}
 
 	public override void Start()
 	{
+		base.Start();
 	}
 
+	/// <summary>
+	/// Only a character carrying something can drop it.
+	/// </summary>
 	public override bool CanStartAbility()
 	{
-		// Returning false keeps this ability inactive however input or triggers request it.
-		return false;
+		return !string.IsNullOrEmpty(behaviour.GetLocalCarryObjectName());
 	}
 
+	/// <summary>
+	/// The carried object leaves the hands: the character carries nothing from here on.
+	/// </summary>
 	public override void AbilityStarted()
 	{
+		base.AbilityStarted();
+
+		behaviour.StartCarry("");
+		StopAbility();
 	}
 }

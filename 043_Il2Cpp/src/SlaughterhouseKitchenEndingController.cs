@@ -37,6 +37,11 @@ public class SlaughterhouseKitchenEndingController : MonoBehaviour
 
 					return animTrack.trackOffset == TrackOffset.Auto && animTrack.applyOffsets == false;
 				});
+			// A timeline without such a track has nothing to bind.
+			if (index < 0)
+			{
+				return;
+			}
 			var beahRobotOutput = (AnimationTrack)outputs[index];
 			director.SetGenericBinding(beahRobotOutput, GameObject.Find("BeahRobotLRP").GetComponent<Animator>());
 		}
@@ -88,8 +93,11 @@ public class SlaughterhouseKitchenEndingController : MonoBehaviour
 
 					return animTrack.trackOffset == TrackOffset.Auto && animTrack.applyOffsets == false;
 				});
-			var beahRobotOutput = (AnimationTrack)outputs[index];
-			director.ClearGenericBinding(beahRobotOutput);
+			if (index >= 0)
+			{
+				var beahRobotOutput = (AnimationTrack)outputs[index];
+				director.ClearGenericBinding(beahRobotOutput);
+			}
 		}
 
 		{
@@ -108,8 +116,11 @@ public class SlaughterhouseKitchenEndingController : MonoBehaviour
 
 					return animTrack.applyOffsets;
 				});
-			var beahRobotOutput = (AnimationTrack)outputs[index];
-			director.ClearGenericBinding(beahRobotOutput);
+			if (index >= 0)
+			{
+				var beahRobotOutput = (AnimationTrack)outputs[index];
+				director.ClearGenericBinding(beahRobotOutput);
+			}
 		}
 	}
 }

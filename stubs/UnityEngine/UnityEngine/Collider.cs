@@ -10,7 +10,7 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
 
-        // No physics: the world bounds stay empty.
-        public Bounds bounds => default;
+        // No physics: the world bounds are an empty box where the collider's object stands.
+        public Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }
 }

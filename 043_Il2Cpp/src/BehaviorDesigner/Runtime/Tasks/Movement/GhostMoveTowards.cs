@@ -87,9 +87,8 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             }
 
             var targetPosition = Target();
-            // A zero vector is read as "no target", so a real target at the world origin is
-            // treated as missing.
-            if (targetPosition == Vector3.zero) {
+            // Without a target object a zero position means there is nothing to move to.
+            if (target.Value == null && targetPosition == Vector3.zero) {
                 if (returnFailureIfTargetBecomesNull.Value) {
                     return TaskStatus.Failure;
                 } else {
@@ -123,7 +122,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             } else {
                 var targetCollider = target.Value.GetComponent<Collider>();
                 if (targetCollider != null) {
-                    return target.Value.transform.position + targetCollider.bounds.center;
+                    return targetCollider.bounds.center;
                 }
                 return target.Value.transform.position;
             }

@@ -71,7 +71,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         private float dodgeInterval;
         private float swayHT, swayVT;
         private Vector3 pursuePosition;
-        private int pursueTimer;
+        private float pursueTimer;
 
         /// <summary>
         /// Adds a burn controller if the owner lacks one, so burnController is non-null from here
@@ -159,6 +159,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             if (!burnController)
             {
                 OnBurnGoat();
+                return TaskStatus.Failure;
             }
 
             // Ghost is burnt
@@ -228,7 +229,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 pursuePosition = Target() + perpendicularDirection * swayHT * swayDistance.Value;
             }
             pursuePosition = Vector3.Lerp(pursuePosition, Target(), 8 * Time.deltaTime);
-            pursueTimer++;
+            pursueTimer += Time.deltaTime;
 
             var direction = pursuePosition - transform.position;
 
@@ -322,7 +323,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 var targetCollider = target.Value.GetComponent<Collider>();
                 if (targetCollider != null)
                 {
-                    return target.Value.transform.position + targetCollider.bounds.center + targetOffset.Value;
+                    return targetCollider.bounds.center + targetOffset.Value;
                 }
                 return target.Value.transform.position;
             }

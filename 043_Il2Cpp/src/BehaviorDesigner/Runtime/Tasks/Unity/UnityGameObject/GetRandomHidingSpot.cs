@@ -184,8 +184,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         /// </summary>
         bool IsPathReachable(List<Vector3> path)
         {
-            // Inserting the agent position mutates the path's vectorPath list itself, so the first
-            // leg runs from the agent to the first path point.
+            // The first leg runs from the agent to the first path point; the path's own list is
+            // left as it is.
+            path = new List<Vector3>(path);
             path.Insert(0, transform.position);
 
             NavMeshPath p = new NavMeshPath();
