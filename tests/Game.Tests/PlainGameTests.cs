@@ -3,6 +3,7 @@ using System.Linq;
 using Dissonance.Integrations.PhotonBolt;
 using Il2CppInterop.Runtime;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
+using UnityEngine;
 using Xunit;
 using ZaltaRia.Bolt;
 using ZaltaRia.Bolt.Internal;
@@ -79,6 +80,74 @@ namespace Game.Tests
             // A default peer holds no connection, the same as Local.
             Assert.True(default(BoltPeer).RepresentsLocalConnection);
             Assert.True(new BoltPeer(null).RepresentsLocalConnection);
+        }
+
+        // J6: an interactable lets a standing player interact and asks the host for the object;
+        // a downed player can't, nor anyone once the host has handed the object out (it is then removed).
+        [Fact]
+        public void AnInteractableRefusesADownedPlayerAndAllowsAStandingOneUntilTheHostHandsItOut()
+        {
+            EngineLoop.Reset();
+            NativeRuntime.ClearCalls();
+            var chest = new GameObject("Chest");
+            var entity = chest.AddComponent<BoltEntity>();
+            var interactable = chest.AddComponent<ObjectInteractable>();
+            EngineLoop.Frame();
+
+            var player = new GameObject("Player");
+            var playerEntity = player.AddComponent<BoltEntity>();
+            Assert.True(interactable.CanInteract(player));
+            player.layer = UnityEngine.LayerMask.NameToLayer("Crawl");
+            Assert.False(interactable.CanInteract(player));
+            player.layer = 0;
+
+            interactable.Interact(player);
+            NativeCall request = NativeRuntime.Calls.Last(c => c.WrapperName == "InteractObjectRequestEvent.Post");
+            Assert.Equal(new object[] { entity.Pointer, playerEntity.Pointer, "", "Chest", "Player" }, request.Arguments);
+
+            typeof(ObjectInteractable).GetMethod("OnInteractRequestAllowed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(interactable, new object[] { NewNative(p => new InteractObjectRequestEvent(p)) });
+            Assert.False(interactable.CanInteract(player));
+            EngineLoop.Frame();
+            Assert.True(chest == null);
+        }
+
+        // A collectable asks the save data whether its ID was collected (the stand-in's answer: not
+        // yet), so it stays shown and can be picked up; picked up, it is saved and hidden, its parent
+        // left as it is.
+        [Fact]
+        public void ACollectableNotYetCollectedIsShownAndPickedUpIsSavedAndHidden()
+        {
+            EngineLoop.Reset();
+            NativeRuntime.ClearCalls();
+            Il2Cpp.SaveHelpers.instance = NewNative(p => new Il2Cpp.SaveHelpers(p));
+            try
+            {
+                var parent = new GameObject("RoseVase");
+                var rose = new GameObject("Rose");
+                rose.transform.SetParent(parent.transform, false);
+                var other = new GameObject("RoseGlow");
+                var collectable = rose.AddComponent<CollectableInteractable>();
+                collectable.CollectableID = "Rose3";
+                collectable.disableParentOnStartIfCollected = true;
+                collectable.otherObjectsToDisable = new[] { other };
+                EngineLoop.Frame();
+
+                NativeCall asked = NativeRuntime.Calls.Last(c => c.WrapperName.Contains("IsCollectableInArray"));
+                Assert.Equal("Rose3", asked.Arguments[0]);
+                Assert.True(parent.activeSelf && rose.activeSelf && other.activeSelf);
+                Assert.True(collectable.CanInteract(new GameObject("Player")));
+
+                collectable.Interact(new GameObject("Player"));
+                Assert.Equal(new object[] { "Rose3" }, NativeRuntime.Calls.Last(c => c.WrapperName.Contains("AddCollectable")).Arguments);
+                Assert.False(rose.activeSelf);
+                Assert.False(other.activeSelf);
+                Assert.True(parent.activeSelf);
+            }
+            finally
+            {
+                Il2Cpp.SaveHelpers.instance = null;
+            }
         }
     }
 }

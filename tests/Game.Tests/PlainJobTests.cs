@@ -102,7 +102,7 @@ namespace Game.Tests
         // ---- J6 interactables ----
 
         [Fact]
-        public void AnInteractableOnASceneObjectIsANativeBoltListenerThatRefusesByDefault()
+        public void AnInteractableOnASceneObjectIsANativeBoltListenerThatOnlyTheHostAnswers()
         {
             EngineLoop.Reset();
             NativeRuntime.ClearCalls();
@@ -112,11 +112,12 @@ namespace Game.Tests
 
             // The Bolt listener under it is made natively, as the engine does for a scene component.
             Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "Photon.Bolt.GlobalEventListener" && c.WrapperName == "GlobalEventListener..ctor" && c.Instance == interactable.Pointer);
-            // The base class offers no interaction, and a request sent to it stays in the plain class.
-            Assert.False(interactable.CanInteract(new GameObject("Player")));
-            int calls = NativeRuntime.Calls.Count;
+            // Off the host (the stand-in's answer) a request sent to it is not answered: the object isn't handed out.
+            var player = new GameObject("Player");
+            Assert.True(interactable.CanInteract(player));
             interactable.OnEvent(NewNative(p => new InteractObjectRequestEvent(p)));
-            Assert.Equal(calls, NativeRuntime.Calls.Count);
+            Assert.True(interactable.CanInteract(player));
+            Assert.Contains(NativeRuntime.Calls, c => c.WrapperName == "BoltNetwork.get_IsServer");
         }
 
         // ---- J8 achievements (the player's statistics screen) ----
