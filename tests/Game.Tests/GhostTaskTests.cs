@@ -96,5 +96,60 @@ namespace Game.Tests
             task.OnEnd();
             Assert.Equal(calls, NativeRuntime.Calls.Count(c => c.WrapperName == "SurvivalObjectBurnController.OnFire"));
         }
+
+        // A ghost whose burn controller is gone gives the pursuit up, as a burnt one does.
+        [Fact]
+        public void GhostWhoseBurnControllerIsGoneFailsThePursuit()
+        {
+            var (task, ghost) = Pursue(Player(new Vector3(10f, 0f, 0f)));
+            UnityEngine.Object.Destroy(ghost.GetComponent<SurvivalObjectBurnController>());
+            EngineLoop.Frame();
+            Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+        }
+
+        // A player with a collider is pursued to the collider's world-space centre, not to the
+        // player's position added to it.
+        [Fact]
+        public void GhostPursuesTheCentreOfAPlayersCollider()
+        {
+            var player = Player(new Vector3(10f, 0f, 10f));
+            player.AddComponent<BoxCollider>();
+            var (task, ghost) = Pursue(player);
+            ghost.transform.position = new Vector3(10f, 0f, 0f);
+            for (int i = 0; i < 30; i++)
+            {
+                EngineLoop.Frame();
+                Assert.Equal(TaskStatus.Running, task.OnUpdate());
+            }
+            Assert.True(Vector3.Dot(ghost.transform.forward, Vector3.forward) > 0.99f);
+        }
+
+        // A target object standing at the origin is still a target; with no target object a zero
+        // position is none, and the task fails when so asked.
+        [Fact]
+        public void MoveTowardsTakesATargetAtTheOriginAndFailsWithoutAny()
+        {
+            EngineLoop.Reset();
+            var ghost = new GameObject("Ghost");
+            ghost.AddComponent<Rigidbody>();
+            ghost.transform.position = new Vector3(0f, 0f, 10f);
+            var task = new GhostMoveTowards
+            {
+                speed = 1,
+                arriveDistance = 1,
+                lookAtTarget = true,
+                rotationSpeed = 0,
+                target = Shared(new GameObject("Altar")),
+                targetPosition = Vector3.zero,
+                returnFailureIfTargetBecomesNull = true,
+            };
+            foreach (var (name, value) in new (string, object)[] { ("gameObject", ghost), ("transform", ghost.transform) })
+                typeof(Task).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, value);
+            task.OnAwake();
+
+            Assert.Equal(TaskStatus.Running, task.OnUpdate());
+            task.target.Value = null;
+            Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+        }
     }
 }
