@@ -61,16 +61,28 @@ public class CharacterLoader : EntityEventListener<IPlayerState>
 
 	protected void Awake()
 	{
+		GameObject steamworksClient = GameObject.Find("UnitySteamworksClient(Clone)");
+		if (steamworksClient != null)
+		{
+			this.steamInventoryValidator = steamworksClient.GetComponent<SteamInventoryValidator>();
+		}
+		base.StartCoroutine(this.WaitForValidation());
 	}
 
 	public override void Attached()
 	{
 		this.behaviour = base.GetComponent<NorlelioBehaviour>();
 		base.transform.localPosition = Vector3.zero;
+		base.state.AddCallback("Outfit", this.OnOutfit);
 	}
 
+	/// <summary>
+	/// A new outfit brings its robe and flashlight.
+	/// </summary>
 	private void OnOutfit()
 	{
+		base.StartCoroutine(this.LoadRobeTexture(base.state.Robe));
+		base.StartCoroutine(this.LoadFlashlight(base.state.Flashlight));
 	}
 
 	private IEnumerator WaitForValidation()

@@ -5,10 +5,20 @@ public class PlayersCanInteract : MonoBehaviour
 {
 	private void Start()
 	{
+		// One player body each, for up to four players.
+		overlapResults = new Collider[4];
 	}
 
 	private void Update()
 	{
+		if (shape == Shape.Box)
+		{
+			numPlayersFound = box.NumPlayersFound();
+			return;
+		}
+
+		Vector3 position = localPosition != Vector3.zero ? transform.TransformPoint(localPosition) : transform.position;
+		numPlayersFound = Physics.OverlapSphereNonAlloc(position, interactionRadius, overlapResults, LayerMask.GetMask("PlayerBody"));
 	}
 
 	private void OnDrawGizmos()

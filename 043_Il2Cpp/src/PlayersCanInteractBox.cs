@@ -5,14 +5,26 @@ public class PlayersCanInteractBox : MonoBehaviour
 {
 	private void Start()
 	{
+		boxCollider = GetComponent<BoxCollider>();
 	}
 
+	/// <summary>
+	/// Counts the player bodies inside the box.
+	/// </summary>
 	private void OnTriggerEnter(Collider other)
 	{
+		if (other.gameObject.layer == LayerMask.NameToLayer("PlayerBody"))
+		{
+			playersFound++;
+		}
 	}
 
 	private void OnTriggerExit(Collider other)
 	{
+		if (other.gameObject.layer == LayerMask.NameToLayer("PlayerBody"))
+		{
+			playersFound = Mathf.Max(playersFound - 1, 0);
+		}
 	}
 
 	/// <summary>
