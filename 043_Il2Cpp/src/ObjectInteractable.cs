@@ -28,11 +28,15 @@ public class ObjectInteractable : GlobalEventListener
 	}
 
 	/// <summary>
-	/// The object can be interacted with until the host has handed it out, and only by a player who
-	/// isn't down.
+	/// The object can be interacted with until the host has handed it out, only by a player who
+	/// isn't down, and where it needs hands, only by one carrying nothing.
 	/// </summary>
 	public virtual bool CanInteract(GameObject character)
 	{
+		if (m_RequiresHands && !string.IsNullOrEmpty(character.GetComponent<NorlelioBehaviour>().GetLocalCarryObjectName()))
+		{
+			return false;
+		}
 		return m_CanInteract && IsPlayerAlive(character);
 	}
 

@@ -100,6 +100,11 @@ namespace Game.Tests
             player.layer = UnityEngine.LayerMask.NameToLayer("Crawl");
             Assert.False(interactable.CanInteract(player));
             player.layer = 0;
+            // Where hands are needed the player's carried object is asked for; the stand-in's player carries none.
+            interactable.m_RequiresHands = true;
+            var behaviour = player.AddComponent<Il2Cpp.NorlelioBehaviour>();
+            Assert.True(interactable.CanInteract(player));
+            Assert.Contains(NativeRuntime.Calls, c => c.Instance == behaviour.Pointer && c.WrapperName.Contains("GetLocalCarryObjectName"));
 
             interactable.Interact(player);
             NativeCall request = NativeRuntime.Calls.Last(c => c.WrapperName == "InteractObjectRequestEvent.Post");
