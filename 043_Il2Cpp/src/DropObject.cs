@@ -108,10 +108,7 @@ public class DropObject : Ability
 	{
 		base.Awake();
 
-		entity = m_GameObject.GetComponent<BoltEntity>();
 		behaviour = m_GameObject.GetComponent<NorlelioBehaviour>();
-		survival = m_GameObject.GetComponent<Survival>();
-		survivalVR = m_GameObject.GetComponent<SurvivalVR>();
 	}
 
 	public override void Start()

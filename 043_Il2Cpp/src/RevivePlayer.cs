@@ -17,10 +17,7 @@ public class RevivePlayer : Interact
 	{
 		base.Awake();
 
-		m_PlayerInput = m_GameObject.GetComponent<DevourInput>();
-		m_NorlelioBehaviour = m_GameObject.GetComponent<NorlelioBehaviour>();
 		m_RevivingAbility = m_CharacterLocomotion.GetAbility<Generic>();
-		m_LongInteractAbility = m_CharacterLocomotion.GetAbility<LongInteract>();
 	}
 
 	/// <summary>
@@ -70,7 +67,6 @@ public class RevivePlayer : Interact
 			return false;
 		}
 
-		m_InteractableEntity = m_lastInteractableGameObject.GetComponentInParent<BoltEntity>();
 		m_InteractableCrawlAbility = m_lastInteractableGameObject.GetComponentInParent<UltimateCharacterLocomotion>().GetAbility<Crawl>();
 		return m_InteractableCrawlAbility != null && m_InteractableCrawlAbility.IsActive;
 	}
