@@ -151,5 +151,31 @@ namespace Game.Tests
             task.target.Value = null;
             Assert.Equal(TaskStatus.Failure, task.OnUpdate());
         }
+
+        // A hiding spot is chosen from a reachable path without adding the agent's position to the
+        // path's own points.
+        [Fact]
+        public void AHidingSpotIsChosenFromAReachablePathLeftAsItWas()
+        {
+            EngineLoop.Reset();
+            var ghost = new GameObject("Ghost");
+            var spot = new GameObject("Wardrobe");
+            var spots = new Il2CppSystem.Collections.Generic.List<GameObject>();
+            spots.Add(spot);
+            var task = new BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetRandomHidingSpot
+            {
+                hidingSpots = new SharedGameObjectList(NativeRuntime.NewObject(Il2CppClassPointerStore<SharedGameObjectList>.NativeClassPtr)) { Value = spots },
+                storePosition = Vector3.zero,
+                storeResult = Shared(null),
+            };
+            foreach (var (name, value) in new (string, object)[] { ("gameObject", ghost), ("transform", ghost.transform) })
+                typeof(Task).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, value);
+            var path = new Il2CppPathfinding.Path(IntPtr.Zero) { vectorPath = new System.Collections.Generic.List<Vector3> { Vector3.one, Vector3.right } };
+            task.GetType().GetField("path", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, path);
+
+            Assert.Equal(TaskStatus.Success, task.OnUpdate());
+            Assert.Same(spot, task.storeResult.Value);
+            Assert.Equal(new[] { Vector3.one, Vector3.right }, path.vectorPath);
+        }
     }
 }
