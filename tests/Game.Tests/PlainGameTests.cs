@@ -154,5 +154,21 @@ namespace Game.Tests
                 Il2Cpp.SaveHelpers.instance = null;
             }
         }
+
+        // The kitchen ending's timeline without the animation track it rebinds leaves the bindings
+        // alone on start and on disable, rather than throwing.
+        [Fact]
+        public void TheKitchenEndingSkipsATimelineWithoutItsTrack()
+        {
+            EngineLoop.Reset();
+            new GameObject("NathanPlayer").AddComponent<Il2Cpp.Survival>();
+            var ending = new GameObject("KitchenEnding");
+            ending.AddComponent<UnityEngine.Playables.PlayableDirector>().playableAsset = new UnityEngine.Timeline.TimelineAsset(IntPtr.Zero);
+            int logged = Debug.Logged.Count;
+            ending.AddComponent<SlaughterhouseKitchenEndingController>();
+            EngineLoop.Frame();
+            ending.SetActive(false);
+            Assert.DoesNotContain(Debug.Logged.Skip(logged), l => l.Contains("Exception"));
+        }
     }
 }
