@@ -26,6 +26,8 @@ public class AlignToGroundRotation : MonoBehaviour
 		lerpPosYT = 1f;
 		lerpPosYToOriginalT = 1f;
 		lastTargetPosY = 0f;
+		animator = GetComponent<Animator>();
+		m_stairsSlopeOnlyLayerMask = LayerMask.GetMask("StairsSlopeOnly");
 	}
 
 	private void Update()
@@ -116,8 +118,7 @@ public class AlignToGroundRotation : MonoBehaviour
 
 	private void LateUpdate()
 	{
-		// Only this class assigns animator, never, so with no animator the lerp timer never
-		// advances here.
+		// Without an animator the lerp timer never advances here.
 		if(!(animator != null))
 		{
 			return;

@@ -9,6 +9,8 @@ namespace UnityEngine
 
         public static implicit operator int(LayerMask mask) => mask.m_Mask;
 
+        public static implicit operator LayerMask(int mask) => new LayerMask { m_Mask = mask };
+
         // No layers are defined in the stand-in: every name reads as unknown.
         public static int NameToLayer(string layerName) => -1;
 
