@@ -96,5 +96,86 @@ namespace Game.Tests
             task.OnEnd();
             Assert.Equal(calls, NativeRuntime.Calls.Count(c => c.WrapperName == "SurvivalObjectBurnController.OnFire"));
         }
+
+        // A ghost whose burn controller is gone gives the pursuit up, as a burnt one does.
+        [Fact]
+        public void GhostWhoseBurnControllerIsGoneFailsThePursuit()
+        {
+            var (task, ghost) = Pursue(Player(new Vector3(10f, 0f, 0f)));
+            UnityEngine.Object.Destroy(ghost.GetComponent<SurvivalObjectBurnController>());
+            EngineLoop.Frame();
+            Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+        }
+
+        // A player with a collider is pursued to the collider's world-space centre, not to the
+        // player's position added to it.
+        [Fact]
+        public void GhostPursuesTheCentreOfAPlayersCollider()
+        {
+            var player = Player(new Vector3(10f, 0f, 10f));
+            player.AddComponent<BoxCollider>();
+            var (task, ghost) = Pursue(player);
+            ghost.transform.position = new Vector3(10f, 0f, 0f);
+            for (int i = 0; i < 30; i++)
+            {
+                EngineLoop.Frame();
+                Assert.Equal(TaskStatus.Running, task.OnUpdate());
+            }
+            Assert.True(Vector3.Dot(ghost.transform.forward, Vector3.forward) > 0.99f);
+        }
+
+        // A target object standing at the origin is still a target; with no target object a zero
+        // position is none, and the task fails when so asked.
+        [Fact]
+        public void MoveTowardsTakesATargetAtTheOriginAndFailsWithoutAny()
+        {
+            EngineLoop.Reset();
+            var ghost = new GameObject("Ghost");
+            ghost.AddComponent<Rigidbody>();
+            ghost.transform.position = new Vector3(0f, 0f, 10f);
+            var task = new GhostMoveTowards
+            {
+                speed = 1,
+                arriveDistance = 1,
+                lookAtTarget = true,
+                rotationSpeed = 0,
+                target = Shared(new GameObject("Altar")),
+                targetPosition = Vector3.zero,
+                returnFailureIfTargetBecomesNull = true,
+            };
+            foreach (var (name, value) in new (string, object)[] { ("gameObject", ghost), ("transform", ghost.transform) })
+                typeof(Task).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, value);
+            task.OnAwake();
+
+            Assert.Equal(TaskStatus.Running, task.OnUpdate());
+            task.target.Value = null;
+            Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+        }
+
+        // A hiding spot is chosen from a reachable path without adding the agent's position to the
+        // path's own points.
+        [Fact]
+        public void AHidingSpotIsChosenFromAReachablePathLeftAsItWas()
+        {
+            EngineLoop.Reset();
+            var ghost = new GameObject("Ghost");
+            var spot = new GameObject("Wardrobe");
+            var spots = new Il2CppSystem.Collections.Generic.List<GameObject>();
+            spots.Add(spot);
+            var task = new BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetRandomHidingSpot
+            {
+                hidingSpots = new SharedGameObjectList(NativeRuntime.NewObject(Il2CppClassPointerStore<SharedGameObjectList>.NativeClassPtr)) { Value = spots },
+                storePosition = Vector3.zero,
+                storeResult = Shared(null),
+            };
+            foreach (var (name, value) in new (string, object)[] { ("gameObject", ghost), ("transform", ghost.transform) })
+                typeof(Task).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, value);
+            var path = new Il2CppPathfinding.Path(IntPtr.Zero) { vectorPath = new System.Collections.Generic.List<Vector3> { Vector3.one, Vector3.right } };
+            task.GetType().GetField("path", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, path);
+
+            Assert.Equal(TaskStatus.Success, task.OnUpdate());
+            Assert.Same(spot, task.storeResult.Value);
+            Assert.Equal(new[] { Vector3.one, Vector3.right }, path.vectorPath);
+        }
     }
 }
