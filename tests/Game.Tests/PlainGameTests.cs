@@ -110,8 +110,7 @@ namespace Game.Tests
             NativeCall request = NativeRuntime.Calls.Last(c => c.WrapperName == "InteractObjectRequestEvent.Post");
             Assert.Equal(new object[] { entity.Pointer, playerEntity.Pointer, "", "Chest", "Player" }, request.Arguments);
 
-            typeof(ObjectInteractable).GetMethod("OnInteractRequestAllowed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(interactable, new object[] { NewNative(p => new InteractObjectRequestEvent(p)) });
+            interactable.OnInteractRequestAllowed(NewNative(p => new InteractObjectRequestEvent(p)));
             Assert.False(interactable.CanInteract(player));
             EngineLoop.Frame();
             Assert.True(chest == null);
