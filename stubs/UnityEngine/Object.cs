@@ -267,7 +267,20 @@ namespace UnityEngine
 
         public void SendMessage(string methodName, object value) => EngineLoop.Send(this, methodName, value);
 
-        public static GameObject Find(string name) => EngineLoop.Live<GameObject>().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+        // A name with '/' is a path down the hierarchy ("UI/Canvas"), read here from its end up; a leading '/' starts at a root.
+        public static GameObject Find(string name) => EngineLoop.Live<GameObject>().FirstOrDefault(g => g.activeInHierarchy && EndsPath(g.transform, name.Split('/')));
+
+        private static bool EndsPath(Transform t, string[] names)
+        {
+            for (int i = names.Length - 1; i >= 0; i--, t = t.parent)
+            {
+                if (i == 0 && names[0] == "" && names.Length > 1)
+                    return t is null;
+                if (t is null || t.name != names[i])
+                    return false;
+            }
+            return true;
+        }
 
         public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
 

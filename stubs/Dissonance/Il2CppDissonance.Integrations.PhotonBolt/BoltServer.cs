@@ -8,6 +8,15 @@ namespace Il2CppDissonance.Integrations.PhotonBolt
     {
         public BoltServer(IntPtr pointer) : base(pointer) { }
 
-        public BoltServer(UnityEngine.MonoBehaviour network, BoltDissonanceRelay relay) { }
+        public BoltServer(UnityEngine.MonoBehaviour network, BoltDissonanceRelay relay)
+        {
+            Network = network;
+            Relay = relay;
+        }
+
+        // The comms network and the relay it was handed.
+        public UnityEngine.MonoBehaviour Network { get; }
+
+        public BoltDissonanceRelay Relay { get; }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for UnityEngine.Timeline.TimelineAsset (Unity.Timeline): interop shape, with what the parts use.
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Timeline
 {
@@ -8,7 +9,17 @@ namespace UnityEngine.Timeline
     {
         public TimelineAsset(IntPtr pointer) : base(pointer) { }
 
-        // No timeline is loaded: it has no tracks.
-        public IEnumerable<TrackAsset> GetOutputTracks() => Array.Empty<TrackAsset>();
+        private readonly List<TrackAsset> tracks = new();
+
+        // A new track of the timeline, its native object made first, as the engine's CreateTrack adds it.
+        public T CreateTrack<T>(string trackName) where T : TrackAsset
+        {
+            var track = (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+            track.name = trackName;
+            tracks.Add(track);
+            return track;
+        }
+
+        public IEnumerable<TrackAsset> GetOutputTracks() => tracks;
     }
 }

@@ -14,6 +14,8 @@ namespace UnityEngine.Playables
 
         public void SetGenericBinding(Object key, Object value) => genericBindings[key] = value;
 
+        public Object GetGenericBinding(Object key) => genericBindings.TryGetValue(key, out Object value) ? value : null;
+
         public void ClearGenericBinding(Object key) => genericBindings.Remove(key);
     }
 }
