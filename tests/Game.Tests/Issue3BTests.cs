@@ -64,6 +64,22 @@ namespace Game.Tests
             Assert.Equal(key.Pointer, closure.key.Pointer);
         }
 
+        // J20, 029: LoadAssetAsync for two asset types reaches the native method closed over each, with the key.
+        [Fact]
+        public void AddressablesLoadAssetAsyncReachesTheMethodClosedOverEachAssetType()
+        {
+            Addressables.LoadAssetAsync<GameObject>("Assets/Ragdoll.prefab");
+            NativeCall prefab = LastCall("Addressables.LoadAssetAsync");
+            Addressables.LoadAssetAsync<AudioClip>("Assets/Preview.ogg");
+            NativeCall clip = LastCall("Addressables.LoadAssetAsync");
+
+            Assert.Equal("UnityEngine.AddressableAssets.Addressables", prefab.ClassName);
+            Assert.EndsWith("<UnityEngine.GameObject>", prefab.MethodName);
+            Assert.EndsWith("<UnityEngine.AudioClip>", clip.MethodName);
+            Assert.NotEqual(prefab.Method, clip.Method);
+            Assert.Equal(new object[] { "Assets/Preview.ogg" }, clip.Arguments);
+        }
+
         // 023: the XR configuration attribute passes both strings to the native constructor in order.
         [Fact]
         public void XRConfigurationAttributePassesStrings()
