@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.InputSystem
@@ -53,19 +54,25 @@ namespace UnityEngine.InputSystem
         }
 
         /// <summary>
+        /// The native delegate each managed handler was made into when added, by action and event,
+        /// so that removing the handler passes the delegate the native action holds.
+        /// </summary>
+        private static readonly Dictionary<(nint, string, Delegate), Il2CppSystem.Action<CallbackContext>> nativeHandlers = new();
+
+        /// <summary>
         /// A managed handler is made into a native delegate, which the native action calls when
         /// the action starts.
         /// </summary>
         public event Action<CallbackContext> started
         {
-            add => add_started(value);
-            remove => remove_started(value);
+            add => add_started(nativeHandlers[(Pointer, "started", value)] = value);
+            remove => remove_started(nativeHandlers.Remove((Pointer, "started", value), out var handler) ? handler : value);
         }
 
         public event Action<CallbackContext> canceled
         {
-            add => add_canceled(value);
-            remove => remove_canceled(value);
+            add => add_canceled(nativeHandlers[(Pointer, "canceled", value)] = value);
+            remove => remove_canceled(nativeHandlers.Remove((Pointer, "canceled", value), out var handler) ? handler : value);
         }
 
         public unsafe void add_started(Il2CppSystem.Action<CallbackContext> value)

@@ -13,9 +13,11 @@ public class NightmareLight : MonoBehaviour {
 	public Survival m_Survival;
 	public GameObject m_FlarePrefab;
 	public List<NightmareLightData> m_NightmareLightData;
+	private Il2CppSystem.Action<DevourGameMode> m_OnGameMode;
 
 	private void Awake() {
-		EventHandler.RegisterEvent<DevourGameMode>(this, "OnGameMode", (Action<DevourGameMode>)OnGameMode);
+		m_OnGameMode = (Action<DevourGameMode>)OnGameMode;
+		EventHandler.RegisterEvent<DevourGameMode>(this, "OnGameMode", m_OnGameMode);
 
 		SetActive();
 	}
@@ -50,7 +52,7 @@ public class NightmareLight : MonoBehaviour {
 
 
 	private void OnDestroy() {
-		EventHandler.UnregisterEvent<DevourGameMode>(this, "OnGameMode", (Action<DevourGameMode>)OnGameMode);
+		EventHandler.UnregisterEvent<DevourGameMode>(this, "OnGameMode", m_OnGameMode);
 
 		List<GameObject> level = GameManager.currentLevel;
 		for (int i = 0; i < level.Count; ++i) {
