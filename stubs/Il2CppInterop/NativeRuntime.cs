@@ -54,6 +54,7 @@ public static unsafe class NativeRuntime
     private static readonly Dictionary<IntPtr, Handle> Handles = new();
     private static readonly Dictionary<IntPtr, object> Delegates = new();
     private static readonly List<NativeCall> Record = new();
+    private static readonly Dictionary<IntPtr, IntPtr> LastMade = new();
     private static readonly IntPtr Zeroes = (IntPtr)NativeMemory.AllocZeroed(4096);
     private static int nextField;
 
@@ -209,6 +210,7 @@ public static unsafe class NativeRuntime
         long size = h != null && h.ValueType ? HeaderSize + Slot * Math.Max(h.FieldCount, 8) : HeaderSize + (long)Slot * MaxFields;
         IntPtr obj = Allocate(size);
         *(IntPtr*)obj = klass;
+        lock (Gate) LastMade[klass] = obj;
         return obj;
     }
 
@@ -319,6 +321,61 @@ public static unsafe class NativeRuntime
             Arguments = values,
         };
         lock (Gate) Record.Add(call);
+        return Result(h, obj, wrapper as MethodInfo);
+    }
+
+    /// <summary>
+    /// What a call answers, there being no game code to run: what the program holds. A property getter
+    /// answers the native field it reads (X, x, m_X, _x or its backing field) where that holds an object;
+    /// a static property of its own class with no such field set, the object of that class the program
+    /// made last (the scene's, which its native Awake makes the instance); a collection or an enumerator,
+    /// an empty one. Anything else answers no object, and a value-type result reads as zero.
+    /// </summary>
+    private static IntPtr Result(Handle method, IntPtr obj, MethodInfo wrapper)
+    {
+        Type type = ReturnTypeOf(wrapper, obj);
+        if (method == null || type == null || type.IsValueType || type.ContainsGenericParameters || IsValueTypeWrapper(type))
+            return IntPtr.Zero;
+        bool getter = wrapper.Name.StartsWith("get_");
+        IntPtr held = getter ? HeldByField(method.Owner, obj, wrapper.Name.Substring(4)) : IntPtr.Zero;
+        if (held != IntPtr.Zero || !typeof(InteropTypes.Il2CppObjectBase).IsAssignableFrom(type))
+            return held;
+        IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+        if (getter && obj == IntPtr.Zero && type == wrapper.DeclaringType)
+            lock (Gate) return LastMade.TryGetValue(klass, out IntPtr made) ? made : IntPtr.Zero;
+        if (type.GetMethods().Any(m => m.Name is "GetEnumerator" or "MoveNext"))
+            return NewObject(klass);
+        return IntPtr.Zero;
+    }
+
+    /// <summary>
+    /// The wrapper's return type; a generic class's code is seen on its definition, so there it is read
+    /// on the instance's own closed class.
+    /// </summary>
+    private static Type ReturnTypeOf(MethodInfo wrapper, IntPtr obj)
+    {
+        if (wrapper == null || !wrapper.DeclaringType.ContainsGenericParameters || obj == IntPtr.Zero)
+            return wrapper?.ReturnType;
+        for (Type t = ManagedTypeOf(ClassOfObject(obj)); t != null; t = t.BaseType)
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == wrapper.DeclaringType)
+                return ((MethodInfo)MethodBase.GetMethodFromHandle(wrapper.MethodHandle, t.TypeHandle)).ReturnType;
+        return wrapper.ReturnType;
+    }
+
+    /// <summary>The object a native field of the class holds under a property's name: static for a static call, else the instance's.</summary>
+    private static IntPtr HeldByField(IntPtr klass, IntPtr obj, string property)
+    {
+        string camel = char.ToLowerInvariant(property[0]) + property.Substring(1);
+        lock (Gate)
+            foreach (string name in new[] { property, camel, "m_" + property, "_" + camel, "<" + property + ">k__BackingField" })
+            {
+                if (!ByName.TryGetValue($"field:{klass}:{name}", out IntPtr field))
+                    continue;
+                Handle f = Handles[field];
+                IntPtr value = obj == IntPtr.Zero ? (f.Static == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)f.Static) : (f.Offset < 0 ? IntPtr.Zero : *(IntPtr*)(obj + f.Offset));
+                if (value != IntPtr.Zero)
+                    return value;
+            }
         return IntPtr.Zero;
     }
 

@@ -46,6 +46,32 @@ namespace Game.Tests
             Assert.Equal("76561190000000001", sent.GlobalID);
         }
 
+        // J3: another player's reconnect, with no session entities and no connections, is accepted
+        // while the session has room and refused as full once the connection count meets playerSays.
+        [Fact]
+        public void HostAcceptsAnotherPlayerWhileTheSessionHasRoomAndRefusesWhenFull()
+        {
+            var manager = NewManager();
+            NativeCall Answer(int playerSays)
+            {
+                Global.playerSays = playerSays;
+                int before = NativeRuntime.Calls.Count;
+                manager.ConnectRequest(default(UdpEndPoint), new GlobalToken { GlobalID = "76561190000000002" });
+                return Assert.Single(NativeRuntime.Calls.Skip(before), IsAnswer);
+            }
+            try
+            {
+                Assert.StartsWith("Accept(", Answer(4).MethodName);
+                NativeCall full = Answer(0);
+                Assert.StartsWith("Refuse(", full.MethodName);
+                Assert.Equal("Session is full!", Il2CppObjectPool.Get<RefuseToken>((IntPtr)full.Arguments[1]).Reason);
+            }
+            finally
+            {
+                Global.playerSays = 0;
+            }
+        }
+
         // A token the reader can't read fails before the role check, and the host can't compare a
         // token without an ID: both throw, and the endpoint is neither accepted nor refused.
         [Fact]
