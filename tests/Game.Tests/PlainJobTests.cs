@@ -99,6 +99,49 @@ namespace Game.Tests
             Assert.Equal(TaskStatus.Success, egg.OnUpdate());
         }
 
+        // A ghost picks a hiding spot within its distance limits, paths to it, and stores the spot
+        // nearest its path's end with that point.
+        [Fact]
+        public unsafe void AGhostsHidingSpotIsAPointOnItsPathWithinTheDistanceLimits()
+        {
+            EngineLoop.Reset();
+            var ghost = new GameObject("Ghost");
+            ghost.AddComponent<Il2CppPathfinding.RichAI>();
+            var seeker = ghost.AddComponent<Il2CppPathfinding.Seeker>();
+            // The scene's AstarPath, made the active one as its native Awake does.
+            IntPtr astar = NewNative(p => new Il2Cpp.AstarPath(p)).Pointer;
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2Cpp.AstarPath>.NativeClassPtr, "active"), &astar);
+            var spots = NewNative(p => new SharedGameObjectList(p));
+            spots.Value = new Il2CppSystem.Collections.Generic.List<GameObject>();
+            foreach (float x in new[] { 2f, 10f, 40f })
+            {
+                var spot = new GameObject("Spot" + x);
+                spot.transform.position = new Vector3(x, 0f, 0f);
+                spots.Value.Add(spot);
+            }
+            var task = OnTree(new GetRandomHidingSpot
+            {
+                hidingSpots = spots,
+                storePosition = NewNative(p => new SharedVector3(p)),
+                storeResult = NewNative(p => new SharedGameObject(p)),
+                useMinDistance = NewNative(p => new SharedBool(p) { Value = true }),
+                minDistance = NewNative(p => new SharedFloat(p) { Value = 5f }),
+                useMaxDistance = NewNative(p => new SharedBool(p) { Value = true }),
+                maxDistance = NewNative(p => new SharedFloat(p) { Value = 20f }),
+            }, ghost);
+            task.Owner = ghost.AddComponent<BehaviorTree>();
+
+            task.OnStart();
+            Assert.Equal(new Vector3(10f, 0f, 0f), ghost.GetComponent<Il2CppPathfinding.RichAI>().destination);
+            var path = NewNative(p => new Il2CppPathfinding.Path(p));
+            path.vectorPath = new System.Collections.Generic.List<Vector3> { new(4f, 0f, 1f), new(9.5f, 0f, 0.5f) };
+            seeker.pathCallback(path);
+
+            Assert.Equal(TaskStatus.Success, task.OnUpdate());
+            Assert.Equal("Spot10", task.storeResult.Value.name);
+            Assert.Equal(new Vector3(9.5f, 0f, 0.5f), task.storePosition.Value);
+        }
+
         // ---- J6 interactables ----
 
         [Fact]
@@ -117,6 +160,33 @@ namespace Game.Tests
             int calls = NativeRuntime.Calls.Count;
             interactable.OnEvent(NewNative(p => new InteractObjectRequestEvent(p)));
             Assert.Equal(calls, NativeRuntime.Calls.Count);
+        }
+
+        // ---- J7 endings ----
+
+        // The kitchen ending, woken in its scene, finds its timeline's robot track (auto offsets, none
+        // applied) among the tracks and binds it on the director.
+        [Fact]
+        public void TheKitchenEndingBindsItsTimelinesRobotTrack()
+        {
+            EngineLoop.Reset();
+            var nathan = new GameObject("NathanPlayer");
+            nathan.AddComponent<Il2Cpp.Survival>();
+            nathan.AddComponent<Animator>();
+            new GameObject("BeahRobotLRP").AddComponent<Animator>();
+            var timeline = NewNative(p => new UnityEngine.Timeline.TimelineAsset(p));
+            timeline.CreateTrack<UnityEngine.Timeline.AnimationTrack>("Nathan").applyOffsets = true;
+            var robot = timeline.CreateTrack<UnityEngine.Timeline.AnimationTrack>("BeahRobot");
+            robot.trackOffset = UnityEngine.Timeline.TrackOffset.Auto;
+            var ending = new GameObject("KitchenEnding");
+            ending.SetActive(false);
+            var director = ending.AddComponent<UnityEngine.Playables.PlayableDirector>();
+            director.playableAsset = timeline;
+            ending.AddComponent<SlaughterhouseKitchenEndingController>();
+
+            ending.SetActive(true);
+
+            Assert.IsType<Animator>(director.GetGenericBinding(robot));
         }
 
         // ---- J8 achievements (the player's statistics screen) ----
@@ -263,6 +333,31 @@ namespace Game.Tests
             EngineLoop.Call(bgm, "OnTriggerExit", player);
             bgm.PlayBGM(2, false);
             Assert.True(garden.audioSource.isPlaying);
+        }
+
+        // A press of next in the menu's music picker plays the next track and labels it, the track
+        // name marked as the one playing, the caption asked of the scene's localization manager.
+        [Fact]
+        public void NextInTheMenusMusicPickerPlaysTheNextTrackAndSetsItsLabel()
+        {
+            Boot.MenuScene scene = Boot.Scene();
+            Boot.Run(1);
+            MenuBGMSwitcher music = scene.Music;
+            try
+            {
+                music.OnPressBGMSwitcherButton(true);
+
+                Assert.Same(music.menuBGMDefinitions[1].audioClip, music.bgmAudioSource.clip);
+                Assert.True(music.bgmAudioSource.isPlaying);
+                Assert.EndsWith(" <style=Gold>Carnival</style>", music.trackNameText.text);
+                NativeCall caption = NativeRuntime.Calls.Last(c => c.WrapperName == "LocalizationManager.GetText");
+                Assert.Equal(scene.Root.GetComponentInChildren<Il2Cpp.LocalizationManager>().Pointer, caption.Instance);
+            }
+            finally
+            {
+                // The chosen track outlives the scene: back to the first for the scenes after.
+                music.OnPressBGMSwitcherButton(false);
+            }
         }
 
         // ---- J11 voice ----
