@@ -14,8 +14,6 @@ namespace UnityEngine
 
         public MonoBehaviour() { }
 
-        public bool useGUILayout { get; set; } = true;
-
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             if (routine == null)
@@ -46,32 +44,14 @@ namespace UnityEngine
                 c.Stop();
         }
 
-        public void Invoke(string methodName, float time) => InvokeRepeating(methodName, time, -1f);
+        public void Invoke(string methodName, float time) => invokes[methodName] = StartCoroutine(Invoking(methodName, time));
 
-        public void InvokeRepeating(string methodName, float time, float repeatRate)
-        {
-            invokes[methodName] = StartCoroutine(Invoking(methodName, time, repeatRate));
-        }
-
-        private IEnumerator Invoking(string methodName, float time, float repeatRate)
+        private IEnumerator Invoking(string methodName, float time)
         {
             if (time > 0f)
                 yield return new WaitForSeconds(time);
-            while (true)
-            {
-                EngineLoop.Call(this, methodName);
-                if (repeatRate < 0f)
-                    break;
-                yield return new WaitForSeconds(repeatRate);
-            }
+            EngineLoop.Call(this, methodName);
             invokes.Remove(methodName);
-        }
-
-        public void CancelInvoke()
-        {
-            foreach (Coroutine c in invokes.Values)
-                c.Stop();
-            invokes.Clear();
         }
 
         public void CancelInvoke(string methodName)
@@ -79,10 +59,6 @@ namespace UnityEngine
             if (invokes.Remove(methodName, out Coroutine c))
                 c.Stop();
         }
-
-        public bool IsInvoking(string methodName) => invokes.TryGetValue(methodName, out Coroutine c) && !c.Done;
-
-        public bool IsInvoking() => invokes.Values.Any(c => !c.Done);
 
         public static void print(object message) => Debug.Log(message);
     }
@@ -95,14 +71,11 @@ namespace UnityEngine
         public static float unscaledDeltaTime { get; private set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
         public static float fixedTime => time;
-        public static float fixedUnscaledTime => unscaledTime;
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
         public static float realtimeSinceStartup => unscaledTime;
         public static float timeSinceLevelLoad => time;
-        public static float smoothDeltaTime => deltaTime;
         public static float maximumDeltaTime { get; set; } = 1f / 3f;
-        public static double timeAsDouble => time;
 
         internal static void Advance(float dt)
         {
