@@ -17,7 +17,8 @@ public class WinLeadupMusic : MonoBehaviour
 	{
 		this.m_Survival = base.gameObject.scene.GetRootGameObjects()[0].transform.Find("Scripts/Survival").GetComponent<Survival>();
 		this.audioSource = base.GetComponent<AudioSource>();
-		EventHandler.RegisterEvent<int, BoltEntity>("OnGlobalGoatBurn", (Action<int, BoltEntity>)this.OnGlobalGoatBurnEvent);
+		this.m_OnGlobalGoatBurn = (Action<int, BoltEntity>)this.OnGlobalGoatBurnEvent;
+		EventHandler.RegisterEvent<int, BoltEntity>("OnGlobalGoatBurn", this.m_OnGlobalGoatBurn);
 	}
 
 	private void OnTriggerEnter(Collider other)
@@ -146,7 +147,7 @@ public class WinLeadupMusic : MonoBehaviour
 
 	private void OnDestroy()
 	{
-		EventHandler.UnregisterEvent<int, BoltEntity>("OnGlobalGoatBurn", (Action<int, BoltEntity>)this.OnGlobalGoatBurnEvent);
+		EventHandler.UnregisterEvent<int, BoltEntity>("OnGlobalGoatBurn", this.m_OnGlobalGoatBurn);
 		AudioSource component = base.GetComponent<AudioSource>();
 		if (component && component.clip)
 		{
@@ -163,6 +164,8 @@ public class WinLeadupMusic : MonoBehaviour
 	private bool gameWon;
 
 	private AudioSource audioSource;
+
+	private Il2CppSystem.Action<int, BoltEntity> m_OnGlobalGoatBurn;
 
 	public Survival m_Survival;
 

@@ -63,7 +63,8 @@ namespace Game.Tests
             Assert.Single(Object.FindObjectsOfType<OnApproach>());
 
             Object.DestroyImmediate(music.gameObject);
-            Assert.Single(NativeRuntime.Calls, c => c.WrapperName.Contains("UnregisterEvent") && c.Arguments.Contains("OnGlobalGoatBurn"));
+            NativeCall unregistered = Assert.Single(NativeRuntime.Calls, c => c.WrapperName.Contains("UnregisterEvent") && c.Arguments.Contains("OnGlobalGoatBurn"));
+            Assert.Equal(registered.Arguments[1], unregistered.Arguments[1]);
         }
 
         // The level's music: a first track and the garden's, both looping, with one enrage track of the garden.
