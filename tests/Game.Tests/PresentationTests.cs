@@ -2,11 +2,13 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Il2Cpp;
+using Il2CppInterop.Runtime;
 using Opsive.UltimateCharacterController.AddOns.VR.Camera;
 using Start;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.XR;
+using ZaltaRia.Bolt;
 using Xunit;
 
 namespace Game.Tests
@@ -190,6 +192,33 @@ namespace Game.Tests
             {
                 MultikillDirector.Instance = null;
             }
+        }
+
+        // ---- J8 the rank ----
+
+        // The rank lives in the player's networked state: on attach GetRank asks that state for it and the
+        // lobby is given it. The entity and state are what the listener's native fields hold, as Bolt attaches them.
+        [Fact]
+        public unsafe void ARankSetOnThePlayerStateIsAskedByGetRankAndReachesTheLobby()
+        {
+            EngineLoop.Reset();
+            NativeRuntime.ClearCalls();
+            SurvivalLobbyController lobby = new GameObject("Lobby").AddComponent<SurvivalLobbyController>();
+            var player = new GameObject("Player");
+            BoltEntity entity = player.AddComponent<BoltEntity>();
+            NorlelioRankController rank = player.AddComponent<NorlelioRankController>();
+            IPlayerState state = NativeObjects.NewNative(p => new IPlayerState(p));
+            IntPtr listener = Il2CppClassPointerStore<ZaltaRia.Bolt.Internal.EntityEventListenerBase<IPlayerState>>.NativeClassPtr;
+            foreach ((string name, IntPtr value) in new[] { ("entity", entity.Pointer), ("state", state.Pointer) })
+                *(IntPtr*)(rank.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(listener, name))) = value;
+            state.Rank = 3;
+
+            NativeRuntime.ClearCalls();
+            rank.Attached();
+            Assert.Contains(NativeRuntime.Calls, c => c.Instance == state.Pointer && c.WrapperName == "IPlayerState.GetValue" && c.MethodName == "#100663470"); // get_Rank, by its token
+            EngineLoop.Frame();
+            NativeCall shown = Assert.Single(NativeRuntime.Calls, c => c.WrapperName == "SurvivalLobbyController.SetPlayerRank");
+            Assert.Equal(lobby.Pointer, shown.Instance);
         }
 
         // ---- J12 the VR camera pivot ----
