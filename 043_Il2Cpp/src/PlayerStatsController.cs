@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -27,18 +28,32 @@ public class PlayerStatsController : MonoBehaviour
 	public GameObject ItemPrefab;
 
 	/// <summary>
-	/// Readonly and never assigned here, so it stays null.
+	/// The collectable kinds the save keeps, each counted by its ID prefix when the stats load. No
+	/// file names a localized key for them, so the heading and labels are the names SaveHelpers gives them.
 	/// </summary>
-	private readonly PlayerStatsController.Category[] categories;
+	private readonly PlayerStatsController.Category[] categories = new PlayerStatsController.Category[]
+	{
+		new PlayerStatsController.Category("Collectables", new PlayerStatsController.Stat[]
+		{
+			PlayerStatsController.Stat.GlobalCollectableStat("Rose", "Roses"),
+			PlayerStatsController.Stat.GlobalCollectableStat("Patch", "Patches"),
+			PlayerStatsController.Stat.GlobalCollectableStat("CherryBlossom", "CherryBlossom"),
+			PlayerStatsController.Stat.GlobalCollectableStat("Horseshoe", "Horseshoes"),
+			PlayerStatsController.Stat.GlobalCollectableStat("BarbedWire", "BarbedWires"),
+			PlayerStatsController.Stat.GlobalCollectableStat("Feather", "Feathers"),
+			PlayerStatsController.Stat.GlobalCollectableStat("Ticket", "Tickets")
+		})
+	};
 
 	public ScrollRect ScrollRect;
 
 	/// <summary>
 	/// Rebuilds the rows: each category's heading, then a row per stat under it with its label
-	/// and value.
+	/// and value. A global collectable's value is first counted from the save's collectables.
 	/// </summary>
 	public void LoadStats()
 	{
+		string[] collectables = SaveHelpers.singleton.GetCollectableArray();
 		foreach (Transform row in this.Content)
 		{
 			Object.Destroy(row.gameObject);
@@ -48,6 +63,11 @@ public class PlayerStatsController : MonoBehaviour
 			float total = 0f;
 			foreach (PlayerStatsController.Stat stat in category.Stats)
 			{
+				if (stat.GlobalCollectable)
+				{
+					// Counted by ID prefix, as SaveHelpers counts a kind: "Rose3" is a Rose.
+					stat.Value = (float)collectables.Count((string id) => id.StartsWith(stat.Name));
+				}
 				total += stat.Value;
 			}
 			Text[] heading = Object.Instantiate<GameObject>(this.CategoryPrefab, this.Content).GetComponentsInChildren<Text>();
