@@ -95,63 +95,29 @@ namespace Game.Tests
             return row;
         }
 
-        // The screen's list of stats, as the class would hold it; the files hold no such list.
-        private static object Stat(string name, string key, float value, string format = null, bool ofTotal = false)
-        {
-            Type type = typeof(PlayerStatsController).GetNestedType("Stat", Private);
-            object stat = Activator.CreateInstance(type, Private | BindingFlags.Public, null, new object[] { name, key, "int", format, ofTotal, false }, null);
-            type.GetProperty("Value").SetValue(stat, value);
-            return stat;
-        }
-
-        private static object Category(string key, bool total, params object[] stats)
-        {
-            Type statType = typeof(PlayerStatsController).GetNestedType("Stat", Private);
-            Array array = Array.CreateInstance(statType, stats.Length);
-            Array.Copy(stats, array, stats.Length);
-            return Activator.CreateInstance(typeof(PlayerStatsController).GetNestedType("Category", Private), key, array, total);
-        }
-
         private static string[] Texts(Transform content) =>
             Enumerable.Range(0, content.childCount).Select(i => string.Join("|", content.GetChild(i).GetComponentsInChildren<Text>().Select(t => t.text))).ToArray();
 
-        private static PlayerStatsController Stats(params object[] categories)
+        // The stats screen counts each collectable kind from the save's collectables by its ID prefix.
+        // The stand-in runs no game code, so the save's answer is an empty array and every count is 0.
+        [Fact]
+        public void TheStatsScreenGetsARowPerCollectableKindUnderItsHeadingAndAReloadReplacesThem()
         {
             EngineLoop.Reset();
-            var screen = new GameObject("PlayerStats");
-            var stats = screen.AddComponent<PlayerStatsController>();
+            NativeRuntime.ClearCalls();
+            SaveHelpers save = NativeObjects.NewNative(p => new SaveHelpers(p));
+            var stats = new GameObject("PlayerStats").AddComponent<PlayerStatsController>();
             stats.Content = new GameObject("Content").transform;
             stats.CategoryPrefab = Row("Category");
             stats.ItemPrefab = Row("Item");
-            Array list = Array.CreateInstance(typeof(PlayerStatsController).GetNestedType("Category", Private), categories.Length);
-            Array.Copy(categories, list, categories.Length);
-            typeof(PlayerStatsController).GetField("categories", Private).SetValue(stats, list);
-            return stats;
-        }
-
-        [Fact]
-        public void TheStatsScreenGetsARowPerStatUnderItsCategory()
-        {
-            PlayerStatsController stats = Stats(
-                Category("STATS_GAMES", false, Stat("gamesPlayed", "STAT_PLAYED", 12f), Stat("gamesWon", "STAT_WON", 3f)),
-                Category("STATS_GOATS", false, Stat("goatsBurnt", "STAT_GOATS", 40f)));
 
             stats.LoadStats();
-            Assert.Equal(new[] { "STATS_GAMES|", "STAT_PLAYED|12", "STAT_WON|3", "STATS_GOATS|", "STAT_GOATS|40" }, Texts(stats.Content));
-        }
-
-        [Fact]
-        public void ASummedCategoryShowsItsTotalSharesAndFormatsAndAReloadReplacesTheRows()
-        {
-            PlayerStatsController stats = Stats(
-                Category("STATS_DEATHS", true, Stat("killedByAzazel", "STAT_AZAZEL", 15f, "0.0", true), Stat("killedByDemons", "STAT_DEMONS", 5f, null, true)));
-
-            stats.LoadStats();
-            Assert.Equal(new[] { "STATS_DEATHS|20", "STAT_AZAZEL|75.0", "STAT_DEMONS|25" }, Texts(stats.Content));
+            Assert.Equal(new[] { "Collectables|", "Roses|0", "Patches|0", "CherryBlossom|0", "Horseshoes|0", "BarbedWires|0", "Feathers|0", "Tickets|0" }, Texts(stats.Content));
+            Assert.Equal(save.Pointer, NativeRuntime.Calls.Single(c => c.WrapperName == "SaveHelpers.GetCollectableArray").Instance);
 
             stats.LoadStats();
             EngineLoop.Frame();
-            Assert.Equal(3, stats.Content.childCount);
+            Assert.Equal(8, stats.Content.childCount);
         }
 
         // ---- J7 an ending ----
