@@ -29,7 +29,8 @@ public class PlayerStatsController : MonoBehaviour
 
 	/// <summary>
 	/// The collectable kinds the save keeps, each counted by its ID prefix when the stats load. No
-	/// file names a localized key for them, so the heading and labels are the names SaveHelpers gives them.
+	/// file names a localized key for them, so the heading and labels are the names SaveHelpers
+	/// gives them.
 	/// </summary>
 	private readonly PlayerStatsController.Category[] categories = new PlayerStatsController.Category[]
 	{
