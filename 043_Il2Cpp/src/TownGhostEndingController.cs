@@ -1,4 +1,8 @@
+using System;
+using System.Linq;
 using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.Timeline;
 using Il2Cpp;
 
 public class TownGhostEndingController : MonoBehaviour
@@ -45,10 +49,29 @@ public class TownGhostEndingController : MonoBehaviour
 
 	private void Awake()
 	{
+		Survival survival = ((MultikillDirector)MultikillDirector.Instance).Players[0].GameObject.GetComponent<Survival>();
+
+		// The player lies at the crawl position of its own number.
+		Transform crawlPosition = m_playerCrawlPositions[survival.playerNumber];
+		survival.transform.SetPositionAndRotation(crawlPosition.position, crawlPosition.rotation);
+
+		// As in the boar ending, the timeline's robot track (Auto offsets, none applied) plays on the
+		// player's Animator.
+		PlayableDirector director = GetComponent<PlayableDirector>();
+		AnimationTrack robotOutput = ((TimelineAsset)director.playableAsset).GetOutputTracks().OfType<AnimationTrack>().First(track => track.trackOffset == TrackOffset.Auto && !track.applyOffsets);
+		director.SetGenericBinding(robotOutput, survival.GetComponent<Animator>());
+
+		// Each ghost's mover, beside its Animator, tells the ending when the ghost has reached the player.
+		foreach (Animator ghostAnimator in ghostAnimators)
+		{
+			ghostAnimator.GetComponent<SimpleMoveTowards>().hasArrivedMethod = new Action<GameObject>(GhostArrived);
+		}
 	}
 
 	private void GhostArrived(GameObject ghost)
 	{
+		// The mover reports every frame the ghost stays within reach: an arrived ghost stops following.
+		ghost.GetComponent<SimpleMoveTowards>().destination = null;
 	}
 
 	public void PlayPlayerBloodSplashes()
@@ -61,6 +84,11 @@ public class TownGhostEndingController : MonoBehaviour
 
 	public void LookAtSam()
 	{
+		// The player's look target on the robot track becomes Sam's head, under the exposed name the
+		// boar ending uses.
+		PlayableDirector director = GetComponent<PlayableDirector>();
+		AnimationTrack robotOutput = ((TimelineAsset)director.playableAsset).GetOutputTracks().OfType<AnimationTrack>().First(track => track.trackOffset == TrackOffset.Auto && !track.applyOffsets);
+		director.SetSceneReferenceValue("targetWeightOnBoneSetup/LookIKtransform", robotOutput, samHead);
 	}
 
 	/// <summary>
@@ -85,5 +113,12 @@ public class TownGhostEndingController : MonoBehaviour
 
 	private void OnDestroy()
 	{
+		// Lets go of what Awake took: the robot track's binding to the player and the ghosts' reports.
+		PlayableDirector director = GetComponent<PlayableDirector>();
+		director.ClearGenericBinding(((TimelineAsset)director.playableAsset).GetOutputTracks().OfType<AnimationTrack>().First(track => track.trackOffset == TrackOffset.Auto && !track.applyOffsets));
+		foreach (Animator ghostAnimator in ghostAnimators)
+		{
+			ghostAnimator.GetComponent<SimpleMoveTowards>().hasArrivedMethod = null;
+		}
 	}
 }

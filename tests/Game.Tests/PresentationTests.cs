@@ -156,42 +156,69 @@ namespace Game.Tests
 
         // ---- J7 an ending ----
 
+        // The endings find the player as the scene holds it: the object tagged "Player".
         [Fact]
         public void AnEndingPlacesThePlayerAtThePositionOfItsNumberAndLetsItsBodiesFall()
         {
             EngineLoop.Reset();
-            var player = new GameObject("Player");
+            var player = new GameObject("Player") { tag = "Player" };
             Survival survival = player.AddComponent<Survival>();
             survival.playerNumber = 2;
             survival.enabled = false;
             var body = new GameObject("Spine").AddComponent<Rigidbody>();
             body.transform.SetParent(player.transform, false);
             body.isKinematic = true;
-            MultikillDirector.Instance = new MultikillDirector { Players = { new MultikillDirectorPlayer { GameObject = player } } };
-            try
-            {
-                TownSaloonEndingController ending = Inactive<TownSaloonEndingController>("TownSaloonEnding", out GameObject owner);
-                ending.m_playerPositions = Enumerable.Range(0, 4).Select(i => new GameObject("Position" + i).transform).ToArray();
-                ending.m_playerPositions[2].SetPositionAndRotation(new Vector3(3f, 0f, -2f), Quaternion.Euler(0f, 90f, 0f));
-                ending.samHorns = new GameObject("SamHorns");
-                ending.samHorns.SetActive(false);
+            TownSaloonEndingController ending = Inactive<TownSaloonEndingController>("TownSaloonEnding", out GameObject owner);
+            ending.m_playerPositions = Enumerable.Range(0, 4).Select(i => new GameObject("Position" + i).transform).ToArray();
+            ending.m_playerPositions[2].SetPositionAndRotation(new Vector3(3f, 0f, -2f), Quaternion.Euler(0f, 90f, 0f));
+            ending.samHorns = new GameObject("SamHorns");
+            ending.samHorns.SetActive(false);
 
-                owner.SetActive(true);
-                Assert.Equal(new Vector3(3f, 0f, -2f), player.transform.position);
-                Assert.Equal(90f, player.transform.eulerAngles.y, 3);
-                Assert.True(ending.samHorns.activeSelf);
-                Boot.Run(1);
-                Assert.False(body.isKinematic);
+            owner.SetActive(true);
+            Assert.Equal(new Vector3(3f, 0f, -2f), player.transform.position);
+            Assert.Equal(90f, player.transform.eulerAngles.y, 3);
+            Assert.True(ending.samHorns.activeSelf);
+            Boot.Run(1);
+            Assert.False(body.isKinematic);
 
-                // When the ending is done the player's game runs again.
-                owner.SetActive(false);
-                Assert.True(survival.enabled);
-                Assert.False(ending.samHorns.activeSelf);
-            }
-            finally
-            {
-                MultikillDirector.Instance = null;
-            }
+            // When the ending is done the player's game runs again.
+            owner.SetActive(false);
+            Assert.True(survival.enabled);
+            Assert.False(ending.samHorns.activeSelf);
+        }
+
+        // The ghost ending lays the player at its crawl position, plays its timeline's robot track on the
+        // player's Animator and hears from each ghost's mover; an arrived ghost stops; gone, it lets go of both.
+        [Fact]
+        public void TheGhostEndingLaysThePlayerDownBindsItsTimelineAndHearsTheGhostsArrive()
+        {
+            EngineLoop.Reset();
+            var player = new GameObject("Player") { tag = "Player" };
+            player.AddComponent<Survival>().playerNumber = 1;
+            Animator animator = player.AddComponent<Animator>();
+            var timeline = NativeObjects.NewNative(p => new UnityEngine.Timeline.TimelineAsset(p));
+            timeline.CreateTrack<UnityEngine.Timeline.AnimationTrack>("Sam").applyOffsets = true;
+            var robot = timeline.CreateTrack<UnityEngine.Timeline.AnimationTrack>("Robot");
+            robot.trackOffset = UnityEngine.Timeline.TrackOffset.Auto;
+            TownGhostEndingController ending = Inactive<TownGhostEndingController>("TownGhostEnding", out GameObject owner);
+            var director = owner.AddComponent<UnityEngine.Playables.PlayableDirector>();
+            director.playableAsset = timeline;
+            ending.m_playerCrawlPositions = Enumerable.Range(0, 2).Select(i => new GameObject("Crawl" + i).transform).ToArray();
+            ending.m_playerCrawlPositions[1].position = new Vector3(1f, 0f, 4f);
+            var ghost = new GameObject("Ghost");
+            ending.ghostAnimators = new[] { ghost.AddComponent<Animator>() };
+            SimpleMoveTowards mover = ghost.AddComponent<SimpleMoveTowards>();
+            mover.destination = player.transform;
+
+            owner.SetActive(true);
+            Assert.Equal(new Vector3(1f, 0f, 4f), player.transform.position);
+            Assert.Same(animator, director.GetGenericBinding(robot));
+            NativeRuntime.DelegateOf(mover.hasArrivedMethod.Pointer).DynamicInvoke(ghost);
+            Assert.Null(mover.destination);
+
+            UnityEngine.Object.DestroyImmediate(owner);
+            Assert.Null(director.GetGenericBinding(robot));
+            Assert.Null(mover.hasArrivedMethod);
         }
 
         // ---- J8 the rank ----
