@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Dissonance.Integrations.PhotonBolt;
 using Il2CppInterop.Runtime;
@@ -168,6 +169,59 @@ namespace Game.Tests
             EngineLoop.Frame();
             ending.SetActive(false);
             Assert.DoesNotContain(Debug.Logged.Skip(logged), l => l.Contains("Exception"));
+        }
+
+        // ---- J7 the Manor map ----
+
+        // A spirit's head sprite is found by the spirit's name, an unknown name has none; the nearest
+        // shrine is the one closest to the point, and with no shrines there is none.
+        [Fact]
+        public void TheManorMapGivesASpiritsHeadSpriteByNameAndFindsTheNearestShrine()
+        {
+            EngineLoop.Reset();
+            var map = new GameObject("Manor").AddComponent<ManorMapController>();
+            Sprite april = NewNative(p => new Sprite(p));
+            map.manorSpirits = new List<ManorSpirit>
+            {
+                new ManorSpirit { name = "Molly", headSprite = NewNative(p => new Sprite(p)) },
+                new ManorSpirit { name = "April", headSprite = april },
+            };
+            Assert.Same(april, map.GetHeadSprite("April"));
+            Assert.Null(map.GetHeadSprite("Zara"));
+
+            Assert.Null(map.GetNearestManorShrine(Vector3.zero));
+            foreach (float x in new[] { -5f, 2f, 9f })
+            {
+                var shrine = new GameObject("Shrine").AddComponent<Il2Cpp.ManorShrineController>();
+                shrine.transform.position = new Vector3(x, 0f, 0f);
+                map.shrines.Add(shrine);
+            }
+            Assert.Same(map.shrines[1], map.GetNearestManorShrine(new Vector3(4f, 0f, 1f)));
+        }
+
+        // Only the host spawns: on a client (the stand-in's network is no host) the spades reach no
+        // Instantiate. The intro lump and crows are set up only once a player is there.
+        [Fact]
+        public void TheManorMapSpawnsNothingOnAClientAndSetsUpTheIntroOnceAPlayerIsThere()
+        {
+            EngineLoop.Reset();
+            NativeRuntime.ClearCalls();
+            var map = new GameObject("Manor").AddComponent<ManorMapController>();
+            map.spadeSpawnPoints = new[] { new GameObject("SpadeSpawn").transform };
+            map.SpawnSpades();
+            Assert.Contains(NativeRuntime.Calls, c => c.WrapperName == "BoltNetwork.get_IsServer");
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.WrapperName == "BoltNetwork.Instantiate");
+
+            map.IntroLump = new GameObject("IntroLump").AddComponent<Il2Cpp.ManorLumpController>();
+            var crow = new GameObject("Crow").AddComponent<Il2Cpp.CrowBehaviour>();
+            map.IntroCrows.Add(crow);
+            map.StartCoroutine(map.WaitForPlayersToSetupCrowAndLump());
+            EngineLoop.Frame();
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.WrapperName == "ManorLumpController.SetupPlayersInternal");
+            new GameObject("Player").AddComponent<Il2Cpp.NorlelioBehaviour>();
+            EngineLoop.Frame();
+            Assert.Equal(map.IntroLump.Pointer, Assert.Single(NativeRuntime.Calls, c => c.WrapperName == "ManorLumpController.SetupPlayersInternal").Instance);
+            Assert.Equal(crow.Pointer, Assert.Single(NativeRuntime.Calls, c => c.WrapperName == "CrowBehaviour.IdleLookAround").Instance);
         }
     }
 }
