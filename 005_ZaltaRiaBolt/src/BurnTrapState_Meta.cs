@@ -36,6 +36,7 @@ namespace ZaltaRia.Bolt
         static BurnTrapState_Meta()
         {
             Il2CppClassPointerStore<BurnTrapState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "BurnTrapState_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurnTrapState_Meta>.NativeClassPtr);
             // Fields are found by name and methods by metadata token.
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BurnTrapState_Meta>.NativeClassPtr, "Instance");
             NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BurnTrapState_Meta>.NativeClassPtr, "_pool");
