@@ -28,6 +28,7 @@ namespace ZaltaRia.Bolt
         {
             Il2CppClassPointerStore<DissonanceToClient_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "DissonanceToClient_Meta");
             IntPtr classPtr = Il2CppClassPointerStore<DissonanceToClient_Meta>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "Instance");
             NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(classPtr, "_pool");
             // The token order follows the fields' order: constructor, the three IFactory getters,
