@@ -26,6 +26,7 @@ namespace ZaltaRia.Bolt
 			// The class pointer must be resolved first, because every field and method lookup
 			// below is made against it.
 			Il2CppClassPointerStore<IntroState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "IntroState_Meta");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IntroState_Meta>.NativeClassPtr);
 			NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntroState_Meta>.NativeClassPtr, "Instance");
 			NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntroState_Meta>.NativeClassPtr, "_pool");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IntroState_Meta>.NativeClassPtr, 100663795);
