@@ -27,6 +27,7 @@ namespace ZaltaRia.Bolt
             // The class pointer must be resolved first, because every field and method lookup
             // below reads it.
             Il2CppClassPointerStore<JumpScareState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "JumpScareState_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JumpScareState_Meta>.NativeClassPtr);
             JumpScareState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JumpScareState_Meta>.NativeClassPtr, "Instance");
             JumpScareState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JumpScareState_Meta>.NativeClassPtr, "_pool");
             // Methods are looked up by metadata token rather than by name, so these tokens must
