@@ -34,6 +34,17 @@ public class ManorMirrorState : NetworkState
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = default(nint);
+			nint* ptr = stackalloc nint[1];
+			*ptr = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(ManorMirrorState.NativeMethodInfoPtr_set_Broken_Public_Virtual_Final_New_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+		}
 	}
 
 	public virtual unsafe BoltEntity Target
