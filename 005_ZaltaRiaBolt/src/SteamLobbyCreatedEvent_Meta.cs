@@ -215,6 +215,7 @@ public class SteamLobbyCreatedEvent_Meta : Event_Meta
 		// The class pointer must be resolved first, because every field and method lookup below
 		// takes it as input.
 		Il2CppClassPointerStore<SteamLobbyCreatedEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "SteamLobbyCreatedEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamLobbyCreatedEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamLobbyCreatedEvent_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamLobbyCreatedEvent_Meta>.NativeClassPtr, "_pool");
 		// Methods are looked up by metadata token rather than by name.
