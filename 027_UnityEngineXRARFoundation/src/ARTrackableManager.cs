@@ -131,6 +131,8 @@ namespace UnityEngine.XR.ARFoundation
             // Unhook the event
             if (sessionOrigin != null)
                 sessionOrigin.trackablesParentTransformChanged -= OnTrackablesParentTransformChanged;
+
+            base.OnDisable();
         }
 
         void DestroyTrackable(TTrackable trackable)
