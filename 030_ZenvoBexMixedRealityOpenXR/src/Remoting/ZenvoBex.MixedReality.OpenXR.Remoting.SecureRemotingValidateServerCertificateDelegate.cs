@@ -47,7 +47,7 @@ public sealed class SecureRemotingValidateServerCertificateDelegate : Il2CppSyst
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(serverCertificateChain);
 		// The runtime invoke API takes value-type arguments as pointers to their data. That is why
 		// the boxed Nullable is unboxed here instead of being passed as an object.
-		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(systemValidationResult));
+		ptr[2] = IL2CPP.il2cpp_object_unbox((systemValidationResult != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(systemValidationResult) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<SecureRemotingCertificateValidationResult>>.NativeClassPtr));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_SecureRemotingCertificateValidationResult_String_X509Certificate2Collection_Nullable_1_SecureRemotingCertificateValidationResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// This check must come before the unbox, because the returned pointer is not a valid boxed
 		// result when the call threw.
