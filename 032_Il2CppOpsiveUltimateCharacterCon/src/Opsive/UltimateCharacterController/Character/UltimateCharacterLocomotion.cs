@@ -654,8 +654,8 @@ namespace Opsive.UltimateCharacterController.Character
 					(activeMovementType = m_MovementTypes[i]).Init(this);
 					if (m_MovementType is MovementType) {
 						((MovementType)m_MovementType).Active = false;
-						((MovementType)m_MovementType).Active = true;
 					}
+					activeMovementType.Active = true;
 				}
 			}
             m_MovementType = activeMovementType;
@@ -862,6 +862,10 @@ namespace Opsive.UltimateCharacterController.Character
 			}
 
 			for (int i = 0; i < abilityList.Length; ++i) {
+				// Active abilities have already been updated this tick.
+				if (m_ActiveAbilityCount > 0 && Array.IndexOf(m_ActiveAbilities, abilityList[i], 0, m_ActiveAbilityCount) >= 0) {
+					continue;
+				}
 				abilityList[i].Update();
 			}
 		}
@@ -896,9 +900,9 @@ namespace Opsive.UltimateCharacterController.Character
 					m_ActiveAbilities[i].UpdateAnimatorParameters();
 				}
 			}
-			if (m_Animator != null) {
-				// This lookup requires an active movement type whose short type name is a key of
-				// m_MovementTypeNameMap. A null movement type or a missing key throws here.
+			if (m_Animator != null && m_MovementType != null) {
+				// This lookup runs only with an active movement type, whose short type name must be a
+				// key of m_MovementTypeNameMap. A missing key throws here.
 				m_Animator.SetBoolAddDirty(m_MovementTypeNameMap[m_MovementType.GetType().Name].Name, true);
 			}
 
