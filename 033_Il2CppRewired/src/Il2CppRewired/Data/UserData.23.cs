@@ -147,13 +147,13 @@ namespace Il2CppRewired.Data
 			{
 				get
 				{
-					// Same one-byte layout as IsActive: non-zero reads as true, and the setter
-					// writes 1 or 0.
-					return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(ActionBinding.IsVisibleFieldInfoPtr)) != 0;
+					// Same one-byte layout as IsActive, but the field holds visibility: zero reads
+					// as hidden, and the setter writes 0 or 1.
+					return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(ActionBinding.IsVisibleFieldInfoPtr)) == 0;
 				}
 				set
 				{
-					*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(ActionBinding.IsVisibleFieldInfoPtr)) = (value ? ((sbyte)1) : ((sbyte)0));
+					*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(ActionBinding.IsVisibleFieldInfoPtr)) = (value ? ((sbyte)0) : ((sbyte)1));
 				}
 			}
 
