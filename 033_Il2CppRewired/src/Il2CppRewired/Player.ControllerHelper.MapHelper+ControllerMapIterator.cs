@@ -296,7 +296,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        IntPtr* a = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+                        IntPtr* a = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
                         return *a == IntPtr.Zero ? null : Il2CppObjectPool.Get<MapHelper>(*a);
                     }
                     set
@@ -304,7 +304,7 @@ public sealed partial class Player
                         // This reference store also needs the write barrier, for the same reason
                         // as CurrentMap.
                         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
