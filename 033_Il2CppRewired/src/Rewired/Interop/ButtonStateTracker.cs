@@ -45,6 +45,7 @@ public class ButtonStateTracker : Il2CppSystem.Object
 		// The class pointer must be stored before the field and method lookups below, because each
 		// of them reads it back from the store.
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonStateTracker>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "IOidQPQHzktCEcGgopnxdsRDcvvq");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonStateTracker>.NativeClassPtr);
 		NativeFieldInfoPtr_InitialPoolSize = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonStateTracker>.NativeClassPtr, "dwvMmIwZDTbdPeRyDnIhhvijJVvc");
 		NativeFieldInfoPtr_MaxPoolSize = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonStateTracker>.NativeClassPtr, "CiBcdwXTQruaBVuzVrPMegmCiECj");
 		NativeFieldInfoPtr_Pool = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonStateTracker>.NativeClassPtr, "vofyIrHClCBLupKpnYzChUcSCrHn");
