@@ -233,7 +233,7 @@ public sealed class ControllerMapSet<T> : Il2CppSystem.Object
         // The generic pointer comes from a static holder class, so it is resolved on first call
         // rather than at class load. That closed-method lookup can be costly, and this way its
         // cost is paid once per type argument.
-        System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(ControllerMapSet<TMap>.MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+        System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(ControllerMapSet<T>.MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         IntPtr __returnValue = __result;
         return (__result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TMap>>(__returnValue);
@@ -867,21 +867,21 @@ public sealed class ControllerMapSet<T> : Il2CppSystem.Object
         }
     }
 
-    private sealed class MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0
+    private sealed class MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0<TMap>
     {
         /// <summary>
-        /// Builds the method pointer for the generic method closed over T, through reflection: get
-        /// the method object, call MakeGenericMethod with T's native type, then turn it back into a
-        /// native pointer. Being a static field initialiser, this runs once per closed T, on first
+        /// Builds the method pointer for the generic method closed over TMap, through reflection: get
+        /// the method object, call MakeGenericMethod with TMap's native type, then turn it back into a
+        /// native pointer. Being a static field initialiser, this runs once per type argument, on first
         /// use, not in the outer static constructor.
         /// </summary>
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapSet<T>.NativeMethodInfoPtr_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0, Il2CppClassPointerStore<ControllerMapSet<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))}))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapSet<T>.NativeMethodInfoPtr_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0, Il2CppClassPointerStore<ControllerMapSet<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMap>.NativeClassPtr))}))));
     }
 
     private sealed class MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMapsByCategory_Private_Virtual_Final_New_Int32_Int32_List_1_T_Boolean_0
     {
         /// <summary>
-        /// Same closing over T as above, for the category-filtered overload that takes two ints, a
+        /// Closes over T through the same reflection steps as above, for the category-filtered overload that takes two ints, a
         /// list and a bool. It is built lazily, so a failure in MakeGenericMethod surfaces only
         /// when this pointer is first touched.
         /// </summary>
