@@ -62,7 +62,7 @@ public partial class InputDeviceManager : Il2CppSystem.Object
 				// The getter takes no arguments, so a null argument array is passed to the runtime
 				// invoke.
 				IntPtr* num = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getPropertiesMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), getPropertiesMethodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
 				// A managed exception thrown inside the native method comes back through exc and
 				// is rethrown here as an Il2CppException.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
