@@ -904,6 +904,7 @@ public unsafe class RewiredNativeBridge : Il2CppSystem.Object
 		// written. Any change to that string makes every field and method lookup below resolve
 		// against the wrong class.
 		Il2CppClassPointerStore<RewiredNativeBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "hVaQpyMLtSMUpozCEslGMGuQGKOz");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RewiredNativeBridge>.NativeClassPtr);
 		NativeFieldInfoPtr_SessionGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewiredNativeBridge>.NativeClassPtr, "JBcdKsOZAmJBWppxXdrewXFWHIgh");
 		NativeFieldInfoPtr_ActiveMappings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewiredNativeBridge>.NativeClassPtr, "ZWlwEEoJsfgrPvoaUgqZRNOHaXip");
 		NativeFieldInfoPtr_DeviceEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewiredNativeBridge>.NativeClassPtr, "DyYwbmplgrdsErlIhabhhDAdiajl");
