@@ -39,20 +39,20 @@ namespace OBRIREX.OpenXR.Hand
         public static string kOpenxrExtensionString = "XR_BRARIBEX_hand_interaction";
         public static string featureId = "obrirex.openxr.feature.hand";
         public static string profile = "/interaction_profiles/braribex/hand_interaction_ext";
-        public static string aim = "/user/hand/right/input/aim/pose";
+        public static string aim = "/user/hand/{0}/input/aim/pose";
         /// <summary>
         /// {0} is filled with "left" or "right" by string.Format when the bindings are built. For
         /// example, "left" gives /user/hand/left/input/select_braribex/value.
         /// </summary>
         public static string pointerActivateValue = "/user/hand/{0}/input/select_braribex/value";
         public static string pointerActivateReady = "/user/hand/{0}/input/select_braribex/ready_braribex";
-        public static string grip = "/user/hand/right/input/grip/pose";
+        public static string grip = "/user/hand/{0}/input/grip/pose";
         public static string graspValue = "/user/hand/{0}/input/squeeze_braribex/value";
         public static string graspReady = "/user/hand/{0}/input/squeeze_braribex/ready_braribex";
-        public static string pinchPose = "/user/hand/right/input/trigger/pose";
+        public static string pinchPose = "/user/hand/{0}/input/trigger/pose";
         public static string pinchValue = "/user/hand/{0}/input/trigger_braribex/value";
         public static string pinchReady = "/user/hand/{0}/input/trigger_braribex/ready_braribex";
-        public static string poke = "/user/hand/right/input/nav_touch/pose";
+        public static string poke = "/user/hand/{0}/input/nav_touch/pose";
 
         public bool m_XrInstanceCreated = false;
         public XrInstance m_XrInstance;
@@ -105,8 +105,7 @@ namespace OBRIREX.OpenXR.Hand
         }
 
         /// <summary>
-        /// Builds one action map covering both hands. Pose actions carry a single binding, while
-        /// value and ready actions carry one binding per hand.
+        /// Builds one action map covering both hands. Every action carries one binding per hand.
         /// </summary>
         protected override void RegisterActionMapsWithRuntime()
         {
@@ -151,7 +150,8 @@ namespace OBRIREX.OpenXR.Hand
                         usages = new List<string>() { "Device" },
                         bindings = new List<ActionBinding>()
                         {
-                            new ActionBinding() { interactionPath = grip, interactionProfileName = profile }
+                            new ActionBinding() { interactionPath = string.Format(grip, "left"), interactionProfileName = profile },
+                            new ActionBinding() { interactionPath = string.Format(grip, "right"), interactionProfileName = profile }
                         }
                     },
                     new ActionConfig()
@@ -162,7 +162,8 @@ namespace OBRIREX.OpenXR.Hand
                         usages = new List<string>() { "Pointer" },
                         bindings = new List<ActionBinding>()
                         {
-                            new ActionBinding() { interactionPath = aim, interactionProfileName = profile }
+                            new ActionBinding() { interactionPath = string.Format(aim, "left"), interactionProfileName = profile },
+                            new ActionBinding() { interactionPath = string.Format(aim, "right"), interactionProfileName = profile }
                         }
                     },
                     new ActionConfig()
@@ -173,7 +174,8 @@ namespace OBRIREX.OpenXR.Hand
                         usages = new List<string>() { "PinchPose" },
                         bindings = new List<ActionBinding>()
                         {
-                            new ActionBinding() { interactionPath = pinchPose, interactionProfileName = profile }
+                            new ActionBinding() { interactionPath = string.Format(pinchPose, "left"), interactionProfileName = profile },
+                            new ActionBinding() { interactionPath = string.Format(pinchPose, "right"), interactionProfileName = profile }
                         }
                     },
                     new ActionConfig()
@@ -184,7 +186,8 @@ namespace OBRIREX.OpenXR.Hand
                         usages = new List<string>() { "PokePose" },
                         bindings = new List<ActionBinding>()
                         {
-                            new ActionBinding() { interactionPath = poke, interactionProfileName = profile }
+                            new ActionBinding() { interactionPath = string.Format(poke, "left"), interactionProfileName = profile },
+                            new ActionBinding() { interactionPath = string.Format(poke, "right"), interactionProfileName = profile }
                         }
                     },
                     new ActionConfig()
