@@ -16,7 +16,7 @@ namespace OBRIREX.OpenXR.Toolkits.Common
         public static List<InputActionMapping> inputActions = null;
         public struct InputActionMapping
         {
-            public UnityEngine.InputSystem.InputAction inputAction { get; private set; }
+            public UnityEngine.InputSystem.InputAction inputAction { get; set; }
             public DeviceCategory device;
             public PoseState poseState;
             public ButtonEvent buttonEvent;
@@ -54,9 +54,9 @@ namespace OBRIREX.OpenXR.Toolkits.Common
         #region --- Source ---
         public struct JointData
         {
-            public bool isValid { get; private set; }
-            public Vector3 position { get; private set; }
-            public Quaternion rotation { get; private set; }
+            public bool isValid { get; set; }
+            public Vector3 position { get; set; }
+            public Quaternion rotation { get; set; }
             public static JointData Identify => new JointData();
         }
         public struct HandData
