@@ -195,9 +195,12 @@ namespace OBRIREX.OpenXR.Toolkits
                 {
                     if (pollTask != null)
                     {
-                        // Task.Dispose throws if the task is not yet finished, so polling must end
-                        // first, either by cancelling or by waiting for it.
-                        pollTask.Dispose();
+                        // Task.Dispose throws if the task is not yet finished, so polling is
+                        // cancelled first; a poll still winding down is not waited for (its
+                        // continuation may need this thread) and is left undisposed.
+                        Cancel();
+                        if (pollTask.IsCompleted)
+                            pollTask.Dispose();
                         pollTask = null;
                     }
                     if (cts != null)
