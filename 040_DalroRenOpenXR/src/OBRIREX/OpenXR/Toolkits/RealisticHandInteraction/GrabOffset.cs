@@ -30,9 +30,14 @@ namespace DalroRen.OpenXR.Toolkits.RealisticHandInteraction
         [FieldOffset(40)] public Quaternion targetRotation;
 
         /// <summary>
-        /// Never assigned here, so Identity yields zero vectors and an all-zero quaternion, not
-        /// Quaternion.identity.
+        /// Identity yields zero vectors and Quaternion.identity rotations.
         /// </summary>
-        public static GrabOffset Identity { get; }
+        public static GrabOffset Identity { get; } = new GrabOffset
+        {
+            sourcePosition = Vector3.zero,
+            sourceRotation = Quaternion.identity,
+            targetPosition = Vector3.zero,
+            targetRotation = Quaternion.identity
+        };
     }
 }
