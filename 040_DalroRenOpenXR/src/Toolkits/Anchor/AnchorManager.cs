@@ -97,9 +97,12 @@ namespace DalroRen.OpenXR.Toolkits.Anchor
         /// </summary>
         private static void EnsureCollection()
         {
-            if (isPersistedAnchorSupported && !IsPersistedAnchorCollectionAcquired())
+            lock (asyncLock)
             {
-                AcquirePersistedAnchorCollection();
+                if (isPersistedAnchorSupported && !IsPersistedAnchorCollectionAcquired() && taskAcquirePAC == null)
+                {
+                    taskAcquirePAC = AcquirePersistedAnchorCollection();
+                }
             }
         }
         public static bool IsSupported() { EnsureFeature(); return isSupported; }
@@ -125,6 +128,7 @@ namespace DalroRen.OpenXR.Toolkits.Anchor
                     // IsPersistedAnchorCollectionAcquired reports false and EnsureCollection will
                     // try again next time.
                     AnchorManager.persistedAnchorCollection = IntPtr.Zero;
+                    lock (asyncLock) { if (taskAcquirePAC == future) taskAcquirePAC = null; }
                     // Every launch failure is reported as XR_ERROR_FUTURE_PENDING_EXT, whatever
                     // the runtime returned. The real code only shows up in the log line below.
                     future.Supply((XrResult.XR_ERROR_FUTURE_PENDING_EXT, IntPtr.Zero));
@@ -145,6 +149,7 @@ namespace DalroRen.OpenXR.Toolkits.Anchor
                         // IsPersistedAnchorCollectionAcquired as true, provided the handle is
                         // non-zero.
                         AnchorManager.persistedAnchorCollection = result.persistedAnchorCollection;
+                        lock (asyncLock) { if (taskAcquirePAC == future) taskAcquirePAC = null; }
                         if (Utils.Failure(result.futureResult))
                             Debug.LogWarningFormat("[AnchorManager] AcquirePersistedAnchorCollection fails with error : {0}", result.futureResult);
                         asyncResult = result.futureResult;
