@@ -74,7 +74,9 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
             }
             // Continuous movement types must be force-moved, because a plain AddForce would be
             // overridden by their own motor.
-            if (movementType is IContinuousMovementType) {
+            if (m_UseRootMotionPosition.Value(m_AllowRootMotionPosition) && !m_CombineMovement) {
+                // ApplyPosition moves the character when root motion position applies.
+            } else if (movementType is IContinuousMovementType) {
                 (movementType as IContinuousMovementType).ForceMove(true, m_CollisionResults.CollidedLocation - m_CharacterLocomotion.Position);
             }else {
                 m_CharacterLocomotion.AddForce(m_CollisionResults.CollidedLocation - m_CharacterLocomotion.Position, 1);
