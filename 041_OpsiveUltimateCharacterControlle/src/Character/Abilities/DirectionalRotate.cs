@@ -55,9 +55,9 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
         /// </summary>
         protected override void AbilityStarted()
         {
-            // The turn is stored as a negative yaw of m_Degrees. UpdateRotation applies it either
+            // The turn is stored as a yaw of m_Degrees in the direction of the horizontal input. UpdateRotation applies it either
             // relative to the current rotation or as an absolute rotation.
-            m_VRCharacterController.DeltaRotation = Quaternion.AngleAxis(-m_Degrees, Vector3.up);
+            m_VRCharacterController.DeltaRotation = Quaternion.AngleAxis(m_InputValue.x > 0 ? m_Degrees : -m_Degrees, Vector3.up);
             
             m_Rotating = true;
             if (m_WaitForFade) {
