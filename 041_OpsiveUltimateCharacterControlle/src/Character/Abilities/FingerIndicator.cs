@@ -174,6 +174,9 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
                 m_InputEvents[j] = new ActiveInputEvent(m_Inputs[j], m_VRCharacterController.IsLocalPlayer);
                 m_InputEvents[j].OnStart = GetEventAction(j, true);
                 m_InputEvents[j].OnStop = GetEventAction(j, false);
+                if (m_Handler != null) {
+                    m_Handler.RegisterInputEvent(m_InputEvents[j]);
+                }
             }
 
             // Cache the animator monitor.
@@ -281,6 +284,14 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
         public override void OnDestroy()
         {
             base.OnDestroy();
+
+            if (m_Handler != null && m_InputEvents != null) {
+                for (int j = 0; j < m_InputEvents.Length; ++j) {
+                    if (m_InputEvents[j] != null) {
+                        m_Handler.UnregisterInputEvent(m_InputEvents[j]);
+                    }
+                }
+            }
         }
     }
 }
