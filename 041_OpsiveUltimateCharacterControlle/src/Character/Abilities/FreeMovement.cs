@@ -15,8 +15,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
     public class FreeMovement : Ability
     {
         /// <summary>
-        /// Only assigned in Awake; a null value means the look source is never swapped for a body
-        /// linker.
+        /// Only assigned in Awake.
         /// </summary>
         private CameraController m_CameraController;
 
@@ -41,11 +40,12 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
         /// <param name="lookSource">The new look source.</param>
         private void OnAttachLookSource(ILookSource lookSource)
         {
-            if (m_CameraController != null) {
+            var lookSourceComponent = lookSource as UnityEngine.Component;
+            if (lookSourceComponent != null) {
                 // Rotation follows the CameraBodyLinker found under the look source rather than
                 // the look source itself; the cast yields null if the look source is not a
                 // Component.
-                m_CharacterLocomotion.RotationSource = (m_CharacterLocomotion.LookSource as UnityEngine.Component).GetComponentInChildren<CameraBodyLinker>();
+                m_CharacterLocomotion.RotationSource = lookSourceComponent.GetComponentInChildren<CameraBodyLinker>();
             }
         }
 
