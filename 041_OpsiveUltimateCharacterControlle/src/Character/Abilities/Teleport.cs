@@ -21,7 +21,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
             // End point of the aimed trajectory: start position plus the direction scaled by the
             // distance from TrajectoryMove.
             var targetTeleportPosition = m_TransformPosition + m_Direction * m_Distance;
-            ApplyForce(targetTeleportPosition);
+            m_CharacterLocomotion.SetPosition(targetTeleportPosition);
         }
     }
 }
