@@ -189,6 +189,19 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character
         }
 
         /// <summary>
+        /// Registers the hand with the abilities again after it has been re-enabled.
+        /// </summary>
+        private void OnEnable()
+        {
+            if (m_HoldAbility != null) {
+                m_HoldAbility.Hands[m_RightHand ? 1 : 0] = this;
+            }
+            if (m_GrabAndMoveAbility != null) {
+                m_GrabAndMoveAbility.Hands[m_RightHand ? 1 : 0] = this;
+            }
+        }
+
+        /// <summary>
         /// Unregister for any events.
         /// </summary>
         private void OnDisable()
