@@ -73,7 +73,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character
             // The hands should be moved even if the user doesn't have VR controllers connected.
             VRInputTracker.TryRecenter();
             // If the right hand was previously set then it should be skipped over. Change it to the left hand.
-            if (m_Transform.childCount > 3 && m_Transform.GetChild(1).name.Contains("Right")) {
+            if (m_Transform.childCount >= 3 && m_Transform.GetChild(1).name.Contains("Right")) {
                 var leftHand = m_Transform.GetChild(2).gameObject;
                 m_Transform.GetChild(2).gameObject.SetActive(false);
                 m_Transform.GetChild(1).gameObject.SetActive(false);
@@ -117,7 +117,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character
                 inventory.EventOnWillEquipItem += OnWillEquipItem;
                 inventory.EventOnUnequip += OnUnequipItem;
             }
-            UnityEngine.XR.InputTracking.trackingAcquired += source => OnNodeStatusChange(source.nodeType, 0, true);
+            UnityEngine.XR.InputTracking.trackingAcquired += OnTrackingAcquired;
         }
 
         /// <summary>
@@ -286,6 +286,14 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character
         {
             OnControllerConnected(tracked);
         }
+
+        /// <summary>
+        /// Tracking has been acquired for a node.
+        /// </summary>
+        private void OnTrackingAcquired(XRNodeState source)
+        {
+            OnNodeStatusChange(source.nodeType, 0, true);
+        }
         
         /// <summary>
         /// Is the controller active?
@@ -308,7 +316,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character
                 // With no main camera the inventory events are not unsubscribed; only the tracking
                 // handler is removed, and only when the object is still active.
                 if (gameObject.activeInHierarchy) {
-                    UnityEngine.XR.InputTracking.trackingAcquired -= source => OnNodeStatusChange(source.nodeType, 0, true);
+                    UnityEngine.XR.InputTracking.trackingAcquired -= OnTrackingAcquired;
                 }
                 return;
             }
@@ -322,7 +330,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character
                 inventory.EventOnWillEquipItem -= OnWillEquipItem;
                 inventory.EventOnUnequip -= OnUnequipItem;
             }
-            UnityEngine.XR.InputTracking.trackingAcquired -= source => OnNodeStatusChange(source.nodeType, 0, true);
+            UnityEngine.XR.InputTracking.trackingAcquired -= OnTrackingAcquired;
         }
     }
 }
