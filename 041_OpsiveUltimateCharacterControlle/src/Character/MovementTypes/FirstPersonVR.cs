@@ -19,7 +19,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.MovementTypes
         /// <summary>
         /// Gets a value indicating whether the camera is considered to be in a first person perspective.
         /// </summary>
-        public override bool FirstPersonPerspective { get { return false; } }
+        public override bool FirstPersonPerspective { get { return true; } }
         
         /// <summary>
         /// Determines what the yaw delta rotation should be.
