@@ -64,6 +64,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Input
 
         private Transform m_Transform;
         private UltimateCharacterLocomotion m_CharacterLocomotion;
+        private System.Action<XRNodeState> m_OnTrackingAcquired;
 
         /// <summary>
         /// The last desired rotation of each hand, kept per hand so the left and right trackers
@@ -90,7 +91,8 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Input
                 VRInputTracker.GetLocalRotation(XRNode.LeftHand, ref m_PrevLeftHandRotation);
             }
 
-            UnityEngine.XR.InputTracking.trackingAcquired += source => OnNodeStatusChange(source.nodeType, 0, true);
+            m_OnTrackingAcquired = source => OnNodeStatusChange(source.nodeType, 0, true);
+            UnityEngine.XR.InputTracking.trackingAcquired += m_OnTrackingAcquired;
         }
 
         /// <summary>
@@ -177,7 +179,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Input
         /// </summary>
         private void OnDestroy()
         {
-            UnityEngine.XR.InputTracking.trackingAcquired -= source => OnNodeStatusChange(source.nodeType, 0, true);
+            UnityEngine.XR.InputTracking.trackingAcquired -= m_OnTrackingAcquired;
         }
     }
 }
