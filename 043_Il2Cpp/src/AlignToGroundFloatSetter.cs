@@ -22,13 +22,13 @@ public class AlignToGroundFloatSetter : MonoBehaviour
         
         //get the position of feet
         float leftFootP = animator.GetFloat("leftFootPosition");
-        // The ray origins are (0, animator value, 0) in world space.
+        // The ray origins are the character's horizontal position with the animator value as height.
         Vector3 leftFootPos = new Vector3();
-        leftFootPos.Set(0,leftFootP,0); 
+        leftFootPos.Set(transform.position.x,leftFootP,transform.position.z); 
         
         float rightFootP = animator.GetFloat("rightFootPosition");
         Vector3 rightFootPos = new Vector3();
-        rightFootPos.Set(0,rightFootP,0); 
+        rightFootPos.Set(transform.position.x,rightFootP,transform.position.z); 
 
         //same for rotation 
         var leftRot = animator.GetFloat("leftFootRotation");
