@@ -17,10 +17,11 @@ public class AnnaIntro : MonoBehaviour
 
 	private void Start()
 	{
-		// In Aquarium mode the intro always plays and the door-behind lookup is skipped, so
-		// m_DoorBehindAnna stays unset in that mode.
+		// In Aquarium mode the intro always plays, and the door-behind lookup is still done
+		// first.
 		if(Survival.Instance.gameMode == Survival.GameMode.Aquarium)
 		{
+			m_DoorBehindAnna = m_DoorBehindAnnaInteractable.GetComponent<DoorBehaviour>();
 			LockIntroDoors();
 			EnableIntro();
 			return;
