@@ -21,13 +21,13 @@ public class AsylumWinMollyController : MonoBehaviour
 
     void OnAnimatorIK()
     {
-        // Once stopLookAt is set, updates end and the last weight that was applied stays in place;
-        // the weight reaches full in about one second.
-        if(lookAt && !stopLookAt && lerpT <= 1)
+        // Once stopLookAt is set, updates end and the weight is no longer applied;
+        // the weight reaches full in about one second and is held there.
+        if(lookAt && !stopLookAt)
         {
             animator.SetLookAtWeight(lerpT, 0.0f, 1f, 0.0f, 1f);
             animator.SetLookAtPosition(finalPositionVCam.position);
-            lerpT += Time.deltaTime;
+            lerpT = Mathf.Min(lerpT + Time.deltaTime, 1f);
         }
     }
 
