@@ -264,9 +264,8 @@ public class AudioOcclusion : MonoBehaviour
                 if (Physics.Linecast(p, listener.position, out hitInfo, layerMask))
                 {
                     // With occludeThroughDoors false, every hit counts as occlusion. With it true,
-                    // a hit counts only when this is not a door and the collider is not one of its
-                    // own.
-                    if (!occludeThroughDoors || (!isDoor && System.Array.IndexOf(children, hitInfo.collider.transform) < 0))
+                    // a hit counts only when the collider is not one of its own.
+                    if (!occludeThroughDoors || System.Array.IndexOf(children, hitInfo.collider.transform) < 0)
                     {
                         occludedPoints = occludedPoints + 1;
                     }
@@ -380,7 +379,7 @@ public class AudioOcclusion : MonoBehaviour
         // The ray length is limited to the segment, so anything past point b is ignored.
         if (Physics.Raycast(a, dir, out hit, dir.magnitude, layerMask))
         {
-            if (!occludeThroughDoors || (!isDoor && System.Array.IndexOf(children, hit.collider.transform) < 0))
+            if (!occludeThroughDoors || System.Array.IndexOf(children, hit.collider.transform) < 0)
             {
                 // Only hits that count as occlusion clear the result; hits on its own colliders
                 // while occluding through doors leave the line clear.
