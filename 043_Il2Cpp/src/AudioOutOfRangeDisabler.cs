@@ -32,12 +32,12 @@ public class AudioOutOfRangeDisabler : MonoBehaviour {
 	}
 
 	void FixedUpdate () {
-		// Camera.current is null outside of rendering callbacks, so this may skip many steps.
-		if (Camera.current == null) {
+		// Camera.main is null when no camera is tagged MainCamera, so the step is skipped then.
+		if (Camera.main == null) {
 			return;
 		}
         if (camTransform == null) {
-            this.camTransform = Camera.current.transform;
+            this.camTransform = Camera.main.transform;
         }
 		// Starts past maxDistance, so the source stays disabled unless an open door makes it
 		// nearer.
