@@ -116,8 +116,8 @@ public class AudioTrigger : MonoBehaviour
                 if (audioSource != null)
                 {
                     // Replaces the clip with the listed clip whose name matches the current clip,
-                    // ignoring case. This throws if the source has no clip.
-                    if (randomAudioClips != null && randomAudioClips.Length > 0)
+                    // ignoring case. Skipped if the source has no clip.
+                    if (randomAudioClips != null && randomAudioClips.Length > 0 && audioSource.clip != null)
                     {
                         foreach (var o in randomAudioClips)
                         {
@@ -221,7 +221,7 @@ public class AudioTrigger : MonoBehaviour
                 if (audioSource != null)
                 {
                     // Unlike the single-player branch, this throws if randomAudioClips is null.
-                    if (randomAudioClips.Length > 0)
+                    if (randomAudioClips.Length > 0 && audioSource.clip != null)
                     {
                         foreach (var o in randomAudioClips)
                         {
