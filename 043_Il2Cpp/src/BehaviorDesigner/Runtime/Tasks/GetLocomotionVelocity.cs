@@ -31,8 +31,8 @@ namespace BehaviorDesigner.Runtime.Tasks
                 bool inMP = GameModeManager.instance.gameMode == GameMode.Survival;
                 if (inMP)
                 {
-                    // The value is distance moved since lastPosition, not a rate per second.
-                    result.Value = playerInputController.playerControl.player.id == 1 ? (target.Value.transform.position - playerInputController.lastPosition).magnitude : locomotion.Velocity.magnitude;
+                    // The value is distance moved since lastPosition divided by the frame time, giving a rate per second.
+                    result.Value = playerInputController.playerControl.player.id == 1 ? (Time.deltaTime > 0f ? (target.Value.transform.position - playerInputController.lastPosition).magnitude / Time.deltaTime : 0f) : locomotion.Velocity.magnitude;
                 }
                 else
                 {
