@@ -64,6 +64,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 
                 GameObject _go = GameObject.CreatePrimitive(PrimitiveType.Cube);
                 _go.layer = LayerMask.NameToLayer("Useable"); // Set layer
+                _go.GetComponent<MeshRenderer>().enabled = false;
                 _go.transform.position = worldBounds.center;
                 _go.transform.localScale = new Vector3(worldBounds.size.x, worldBounds.size.y, worldBounds.size.z);
                 m_DeadRealmTrigger = _go.GetComponent<BoxCollider>();
