@@ -31,7 +31,7 @@ namespace BehaviorDesigner.Runtime.Tasks
                 NNInfoInternal nearestNodeToTarget = new NNInfoInternal();
 
                 // Try retrieve the graph index for Baron first
-                if (graphIndexes.Value.Count > 0)
+                if (graphIndexes.Value.Count > 1)
                 {
                     // Baron case
                     GraphNode[] graphNodes = AstarPath.active.graphs[graphIndexes.Value[1]].nodes;
@@ -143,7 +143,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             // Try retrieve the graph index for Baron first
             var graphIndex = -1;
             Vector3 p = target.Value.transform.position;
-            if (graphIndexes.Value.Count > 0)
+            if (graphIndexes.Value.Count > 1)
             {
                 NNInfoInternal nearestNodeToTarget = new NNInfoInternal();
 
