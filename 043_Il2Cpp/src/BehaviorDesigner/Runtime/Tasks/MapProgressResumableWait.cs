@@ -100,9 +100,8 @@ namespace BehaviorDesigner.Runtime.Tasks
                 return;
             }
 
-            // Indexes by the burned-goat count, so waitTimes needs an entry for every count that
-            // can occur or this throws.
-            waitTime = waitTimes.Value[know_baddie.NumberOfBurnedGoats];
+            // Indexes by the burned-goat count; counts past the end of waitTimes use the last entry.
+            waitTime = waitTimes.Value[Mathf.Min(know_baddie.NumberOfBurnedGoats, waitTimes.Value.Count - 1)];
 
             // Determine the percentage amount of time left for burn. As the goat burn time progresses, the normalized burn percentage decreases.
             // For example, let's say the object has 50% time left before being destroyed. The goats will target the object when they still have 50% time left.
