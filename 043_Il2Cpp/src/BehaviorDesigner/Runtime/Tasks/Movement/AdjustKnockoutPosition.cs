@@ -99,6 +99,11 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 return TaskStatus.Success;
             }
 
+            if (richAI == null)
+            {
+                return TaskStatus.Failure;
+            }
+
             // Success needs inKnockoutPosition to be false; inside that, arriving near the caught
             // position or 4 seconds since start is enough.
             if ((Vector3.Distance(richAI.position, playerCaughtPosition.Value) < arriveDistance.Value || Time.timeSinceLevelLoad - startTime > 4.0f || skipTask.Value) && azazelBehaviour.inKnockoutPosition == false)
