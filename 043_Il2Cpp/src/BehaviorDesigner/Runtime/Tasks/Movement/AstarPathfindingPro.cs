@@ -418,7 +418,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 }
 
                 // Check if the end of path has been reached to finish searching along the path
-                if (magnitude <= arriveDistance.Value)
+                if (magnitude <= arriveDistance.Value * arriveDistance.Value && Mathf.Abs(angle) <= rotationEpsilon.Value)
                 {
                     return TaskStatus.Success;
                 }
