@@ -247,9 +247,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 					}
 				}
 				
-				// recalculateFrequency is compared with absolute game time but counted down by
-				// deltaTime in the else branch. It is reset to 0.1 after each pass.
-				if(Time.time > recalculateFrequency.Value)
+				// recalculateFrequency is counted down by deltaTime in the else branch. It is
+				// reset to 0.1 after each pass.
+				if(recalculateFrequency.Value <= 0f)
 				{
 					// The mode is 2 only in game mode 2 while enraged, and 0 otherwise. So the
 					// mode 1 and mode 3 branches below cannot be reached from this expression.
@@ -312,11 +312,11 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 							
 							if (values.HasPath)
 							{
-								// Treats the agent as stuck when the horizontal offset is under
+								// Treats the agent as stuck when the horizontal speed is under
 								// 0.1. With no path, this frame never counts as stuck.
-								var direction = (transform.position - values.Speed).normalized;
+								var direction = values.Speed;
 								direction.y = 0;
-								var delta = transform.position - direction;
+								var delta = direction;
 
 								if (delta.magnitude < 0.1f)
 								{
@@ -388,9 +388,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 							var values = astarAbility.PathInfo();
 							if (values.HasPath)
 							{
-								var direction = (transform.position - values.Speed).normalized;
+								var direction = values.Speed;
 								direction.y = 0;
-								var delta = transform.position - direction;
+								var delta = direction;
 								if (delta.magnitude < 0.1f)
 								{
 									stuck = true;
@@ -689,7 +689,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 						{
 							graphNode.GetConnections(delegate(GraphNode connection)
 							{
-								if (connection.Tag == nnConstrainsCurrent.tags && Vector3.Angle(teleporterPosition - transform.position, (Vector3)connection.position - transform.position) < 80f)
+								if (((nnConstrainsCurrent.tags >> (int)connection.Tag) & 1) != 0 && Vector3.Angle(teleporterPosition - transform.position, (Vector3)connection.position - transform.position) < 80f)
 								{
 									var distanceToTeleportedTransform = Vector3.Distance(transform.position, (Vector3)connection.position);
 									if (minDistance > distanceToTeleportedTransform)
@@ -702,9 +702,12 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 						}
 					}
 				}
-				richAI.destination = (Vector3)minDistanceNode.position;
-				targetSet = true;
-				return true;
+				if (minDistanceNode != null)
+				{
+					richAI.destination = (Vector3)minDistanceNode.position;
+					targetSet = true;
+					return true;
+				}
 			}
 
 			// A calm sprint with fewer than two consecutive sticks gets 10 attempts, and a stuck
@@ -973,7 +976,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 				allowedGraves.Remove(closestGrave);
 
 				// Outside, one grave other than the nearest is picked at random from those within
-				// 15 units. If none qualify, RNG.GetRange gets a count of zero.
+				// 15 units. If none qualify, the nearest grave is used.
 				foreach (var allowedGrave in allowedGraves.ToArray())
                 {
 					float distance = Vector3.Distance(to.position, allowedGrave.transform.position);
@@ -983,8 +986,8 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 					}
 				}
 
-				int index = RNG.GetRange(allowedGraves.Count);
-				lastGrave = allowedGraves[index];
+				int index = allowedGraves.Count > 0 ? RNG.GetRange(allowedGraves.Count) : -1;
+				lastGrave = index >= 0 ? allowedGraves[index] : closestGrave;
 				return lastGrave.GetNearestMirror();
             }
 
