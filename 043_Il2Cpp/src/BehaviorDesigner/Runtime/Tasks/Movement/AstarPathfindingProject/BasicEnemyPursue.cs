@@ -147,8 +147,11 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
                     astarAbility.SearchPath(true);
                     var gridNode = AstarPath.active.data.gridGraph.GetNearest(targetPos, nnConstrainsDefault);
                     var closestPathNode = gridNode.node;
-                    var closestPathNodePosition = (Vector3)closestPathNode.position;
-                    targetPosition = closestPathNodePosition;
+                    if (closestPathNode != null)
+                    {
+                        var closestPathNodePosition = (Vector3)closestPathNode.position;
+                        targetPosition = closestPathNodePosition;
+                    }
                 }
                 else
                 {
