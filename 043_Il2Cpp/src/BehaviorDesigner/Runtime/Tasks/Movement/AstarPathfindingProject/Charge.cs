@@ -141,10 +141,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
                 // can turn toward the target before moving.
                 if (!chargeStarted)
                 {
-                    SetDestination();
-
                     chargeStartPos = transform.position;
                     chargeDir = (target.Value.transform.position - transform.position).normalized;
+
+                    SetDestination();
 
                     chargeDestination = GetChargeDestination();
 
@@ -168,8 +168,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
                 if (doorsOnPath.Count > 0)
                     m_AIPath.maxSpeed = m_AIPath.maxSpeed * 0.5f;
 
-                // These handlers are added on every tick until hasMoved is set, so one path can
-                // fire OnPathComplete several times; OnEnd removes them.
+                // These handlers are re-added on every tick until hasMoved is set, each time after
+                // removing the previous one so they stay subscribed once; OnEnd removes them.
+                aiPath.onPathComplete -= OnPathComplete;
+                seeker.postProcessPath -= OnPathComplete;
                 aiPath.onPathComplete += OnPathComplete;
                 seeker.postProcessPath += OnPathComplete;
 
