@@ -131,11 +131,19 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
                 // Determine if the idle state should initiate.
                 if ((disableIdling == null) || (!disableIdling.Value))
                 {
-                    timeToIdle = Random.Range(timeToIdleMin.Value, timeToIdleMax.Value);
-                    timeToIdleStart = Time.time;
+                    if (Time.time - timeToIdleStart >= timeToIdle && ReachDestinationOrNull())
+                    {
+                        isIdle = true;
+                        pauseTime = Time.time;
+                        timeToIdle = Random.Range(timeToIdleMin.Value, timeToIdleMax.Value);
+                        timeToIdleStart = Time.time;
+                    }
                 }
 
-                TrySetTarget();
+                if (!isIdle && ReachDestinationOrNull())
+                {
+                    TrySetTarget();
+                }
             }
             else// Otherwise wait until the agent can wander.
             {
