@@ -102,13 +102,17 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
                 goatBehaviour.onFlee += OnSoulPanic;
             }    
             
-            ((RichAI)m_AIPath).constrainedLayerMask = LayerMask.NameToLayer("Character");
+            goatBehaviour.onFlee -= OnSoulPanic;
+            goatBehaviour.onFlee += OnSoulPanic;
+
+            ((RichAI)m_AIPath).constrainedLayerMask = 1 << LayerMask.NameToLayer("Character");
 
             normalConsecutiveFleeCount = 0;
             // Every start resets the consecutive-failure counter and the shared flag.
             disableRandomTargetAfterConsecutiveNormalFlees.Value = false;
 
             failedToSetDestinationInStart = false;
+            hasMoved = false;
         }
 
         /// <summary>
