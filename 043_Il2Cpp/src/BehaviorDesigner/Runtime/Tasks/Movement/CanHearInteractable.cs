@@ -64,7 +64,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             {
                 //calculating the half extents for the boxcast is a bit complicated
                 Vector3 targetVector = interactable.transform.position - transform.position;
-                Quaternion rotation = Quaternion.AngleAxis(Vector3.Angle(Vector3.forward, targetVector), Vector3.up);
+                Quaternion rotation = Quaternion.AngleAxis(Vector3.SignedAngle(Vector3.forward, Vector3.ProjectOnPlane(targetVector, Vector3.up), Vector3.up), Vector3.up);
 
                 var colliders = Physics.OverlapBox(transform.position + offset.Value, new Vector3(hearingRadius.Value / 2, hearingRadius.Value / 2, hearingRadius.Value), rotation);
 
