@@ -384,6 +384,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 
         private void ResetCaches(int i)
         {
+            if (players.Value[i] == null)
+            {
+                return;
+            }
             m_Locomotions[i] = players.Value[i].GetComponent<Opsive.UltimateCharacterController.Character.UltimateCharacterLocomotion>();
             m_SpeedChangeAbilities[i] = m_Locomotions[i].GetAbility<Opsive.UltimateCharacterController.Character.Abilities.SpeedChange>();
             m_Animators[i] = players.Value[i].GetComponent<Animator>();
