@@ -117,6 +117,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                     return TaskStatus.Success;
                 }
                 // If we are trying to hear a sprinting player then we can't return here
+                targetPlayer.Value = null;
             }
 
             // Check to see if the players are nearby
