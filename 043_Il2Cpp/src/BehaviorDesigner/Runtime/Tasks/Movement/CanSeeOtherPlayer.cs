@@ -167,6 +167,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                     }
                     break;
                 }
+                else if (difference > this.fieldOfViewAngle.Value * 0.5f)
+                {
+                    continue;
+                }
                 else
                 {
                     difference = 0;
@@ -248,7 +252,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                                 Vector3 rightshoulderPos = shoulderPos + (transform.right * 5.0f);
                                 Vector3 leftshoulderPos = shoulderPos - (transform.right * 5.0f);
 
-                                hits = Physics.RaycastAll(shoulderPos, otherPlayer.transform.TransformPoint(Ultility.NormalizeAngleZY(crouchOffset.Value)) - leftshoulderPos, viewDistance.Value, maskWithoutIgnore);
+                                hits = Physics.RaycastAll(leftshoulderPos, otherPlayer.transform.TransformPoint(Ultility.NormalizeAngleZY(crouchOffset.Value)) - leftshoulderPos, viewDistance.Value, maskWithoutIgnore);
 
                                 didHit = false;
                                 foreach (var newhit in hits)
@@ -275,9 +279,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                                     }
                                     else
                                     {
-                                        object bolt = hit.collider.GetComponent<NorlelioBehaviour>();
+                                        object bolt = newhit.collider.GetComponent<NorlelioBehaviour>();
 
-                                        if (bolt == null) return TaskStatus.Failure;
+                                        if (bolt == null) continue;
 
                                         didHit = false;
                                     }
@@ -286,7 +290,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                                 //if the first left calc didnt work
                                 if (didHit == false)
                                 {
-                                    hits = Physics.RaycastAll(shoulderPos, otherPlayer.transform.TransformPoint(Ultility.NormalizeAngleZY(crouchOffset.Value)) - rightshoulderPos, viewDistance.Value, maskWithoutIgnore);
+                                    hits = Physics.RaycastAll(rightshoulderPos, otherPlayer.transform.TransformPoint(Ultility.NormalizeAngleZY(crouchOffset.Value)) - rightshoulderPos, viewDistance.Value, maskWithoutIgnore);
 
                                     didHit = false;
                                     foreach (var newhit in hits)
@@ -314,9 +318,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                                     }
                                 }
 
-                                return TaskStatus.Success;
+                                return didHit ? TaskStatus.Success : TaskStatus.Failure;
                             }
-                            else if (m_seenTime == 0 || Vector3.Distance(otherPlayer.transform.position, transform.position) != this.viewDistance.Value)
+                            else if (m_seenTime == 0 && Vector3.Distance(otherPlayer.transform.position, transform.position) > this.viewDistance.Value)
                             {
                                 norlelioBehaviour.resetFlashlight();
 
@@ -355,7 +359,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 
                     // Don't clear the last other player if the players invisible is true and other player gets set to null.
                     this.lastOtherPlayer = otherPlayer;
-                    return TaskStatus.Success;
+                    if (didHit) return TaskStatus.Success;
                 }
             }
 
