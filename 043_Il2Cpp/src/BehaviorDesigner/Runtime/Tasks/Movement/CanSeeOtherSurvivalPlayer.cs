@@ -100,8 +100,8 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 if (lastOtherPlayer != null)
                     lastOtherPlayer.GetComponent<SurvivalPlayerHasBeenSeen>().beingSeen = false;
 
-                // Stays null only when every listed entry was null, which the check below turns
-                // into Failure.
+                // Stays null when every listed entry was null or the chased player, which the
+                // check below turns into Failure.
                 Transform closestTransform = null;
                 // Distances are compared squared, so this starts at infinity and is squared
                 // against the tolerance later.
@@ -120,15 +120,14 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                         // the remaining count.
                         targetObjects.Value.Capacity--;
                     }
-                    // if not disconnected, check for closest to chased player
-                    else
+                    // if not disconnected and not the chased player, check for closest to chased player
+                    else if (targetObjects.Value[i] != chasedPlayer.Value)
                     {
                         // Distance is measured from the chased player, not the agent, so the
                         // result is the player standing nearest the current target.
                         var diff = (targetObjects.Value[i].transform.position - chasedPlayer.Value.transform.position);
                         var distSqr = diff.sqrMagnitude;
-                        // The chased player is itself usually in the list at distance zero, so it
-                        // wins this comparison unless it is missing from the list.
+                        // The chased player is skipped above, so only other players compete here.
                         if (distSqr < closestDistance)
                         {
                             closestTransform = targetObjects.Value[i].transform;
