@@ -387,6 +387,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 // the task succeed.
                 for (int i = 0; i < targetPlayers.Value.Count; i++)
                 {
+                    if (targetPlayers.Value[i] == null) continue;
                     if (targetPlayers.Value[i].GetComponent<IPlayerStateHandler>().GetCheckedBool())
                     {
                         returnedBool.Value = true;
@@ -580,8 +581,8 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 // For each player in the list of AvailablePlayers
                 foreach (var player in SharedVariables.AvailablePlayers)
                 {
-                    // GetComponent is called before the null check below, so a destroyed player
-                    // entry throws here.
+                    // Destroyed or null player entries are skipped before GetComponent is called.
+                    if (player == null) continue;
                     var playerStateHandler = player.GetComponent<IPlayerStateHandler>();
 
                     // If the target player is available and not null
