@@ -45,13 +45,16 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         {
             // Every listed object must carry a BoxCollider; one without gives a null entry that
             // SamplePosition dereferences.
-            colliders = new BoxCollider[colliderGameObjects.Value.Count];
-            for (int i = 0; i < colliderGameObjects.Value.Count; i++)
+            if (colliderGameObjects != null && colliderGameObjects.Value != null)
             {
-                colliders[i] = colliderGameObjects.Value[i].GetComponent<BoxCollider>();
+                colliders = new BoxCollider[colliderGameObjects.Value.Count];
+                for (int i = 0; i < colliderGameObjects.Value.Count; i++)
+                {
+                    colliders[i] = colliderGameObjects.Value[i].GetComponent<BoxCollider>();
+                }
             }
-            // The single collider object must also be set, since it is read here unconditionally.
-            collider = colliderGameObject.Value.GetComponent<BoxCollider>();
+            // The single collider object is optional and is read only when it is set.
+            collider = colliderGameObject != null && colliderGameObject.Value != null ? colliderGameObject.Value.GetComponent<BoxCollider>() : null;
 
             // A3
             nnContrainsDefault = NNConstraint.Default;
@@ -153,7 +156,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         private bool SamplePosition(Vector3 destination)
         {
             // The position must be within one of the constraints.
-            if (colliders != null)
+            if (colliders != null && colliders.Length > 0)
             {
                 for (int i = 0; i < colliders.Length; ++i)
                 {
@@ -163,7 +166,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                     }
                 }
             }
-            else if (collider.bounds.Contains(destination)) {
+            else if (collider != null && collider.bounds.Contains(destination)) {
                 return true;
             }
 
