@@ -19,8 +19,8 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 
         public override TaskStatus OnUpdate()
         {
-            // Fails when the entity is missing or has no source.
-            if (entity == null || entity.Source == null)
+            // Fails when the entity is missing, or has no source and is not controlled or owned here.
+            if (entity == null || (entity.Source == null && !entity.IsControllerOrOwner))
             {
                 return TaskStatus.Failure;
             }
