@@ -29,6 +29,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         Path path;
         RichAI richAI;
         NNConstraint nnConstraint;
+        bool? backupResult;
 
         public override void OnAwake()
         {
@@ -91,7 +92,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             }
             else
             {
-                UseBackupMethod();
+                backupResult = UseBackupMethod();
             }
         }
 
@@ -146,6 +147,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         {
             if (path == null)
             {
+               if (backupResult.HasValue)
+               {
+                   return backupResult.Value ? TaskStatus.Success : TaskStatus.Failure;
+               }
                return TaskStatus.Running;
             }
 
@@ -184,6 +189,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         public override void OnEnd()
         {
             path = null;
+            backupResult = null;
         }
 
         public override void OnReset()
