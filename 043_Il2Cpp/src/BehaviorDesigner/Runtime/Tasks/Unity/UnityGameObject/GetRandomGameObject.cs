@@ -58,9 +58,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
                 return;
             }
 
-            // Positions are cached on the first run; later starts reuse them even if the source
-            // list has changed since.
-            if (sourcePositions != null && sourcePositions.Length > 0)
+            // Positions are cached on the first run; later starts reuse them while the source
+            // list keeps the same count.
+            if (sourcePositions != null && sourcePositions.Length > 0 && sourcePositions.Length == source.Value.Count)
             {
                 FilterByVectorDistance();
                 return;
