@@ -41,27 +41,25 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         Seeker seeker;
 
         /// <summary>
-        /// Positions are cached once in OnAwake, so spots added or destroyed later are not
-        /// reflected in candidate selection.
+        /// Positions are refreshed each time the task starts, so spots added or destroyed since
+        /// are reflected in candidate selection.
         /// </summary>
         Vector3[] hidingSpotPositions;
         Path path;
         RichAI richAI;
+        bool hasCandidate;
 
-        public override void OnAwake()
+        public override void OnStart()
         {
+            richAI = gameObject.GetComponent<RichAI>();
+            seeker = gameObject.GetComponent<Seeker>();
+
             // Using GetValidHidingSpots already removes destroyed hiding spots and those in locked rooms
 
             hidingSpotPositions = hidingSpots.Value
                 // Convert to a list of vector3s
                 .Select(h => h.transform.position)
                 .ToArray();
-        }
-
-        public override void OnStart()
-        {
-            richAI = gameObject.GetComponent<RichAI>();
-            seeker = gameObject.GetComponent<Seeker>();
 
             // Get all hiding spots within the allowed distances
             var candidates = new List<Vector3>();
@@ -86,6 +84,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
                 candidates.Add(position);
             }
 
+            hasCandidate = candidates.Count > 0;
             if (candidates.Count > 0)
             {
                 var random = candidates[Random.Range(0, candidates.Count)];
@@ -126,21 +125,21 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 
         public override TaskStatus OnUpdate()
         {
+            // With no candidate no path was asked for, so none will come.
             if (path == null)
             {
-               return TaskStatus.Running;
+               return hasCandidate ? TaskStatus.Running : TaskStatus.Failure;
             }
 
             bool isValid = IsPathReachable(path.vectorPath);
 
-            // An unreachable path clears the result and keeps the task running with no new path
-            // request, so it stays Running until restarted.
+            // An unreachable path clears the result and fails the task.
             if (!isValid)
             {
                 storeResult.Value = null;
 
                 path = null;
-                return TaskStatus.Running;
+                return TaskStatus.Failure;
             }
 
             // Closest hiding spot is searched from this point, so the stored spot can differ from
