@@ -7,8 +7,8 @@ using Opsive.UltimateCharacterController.Character;
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 {
     /// <summary>
-    /// Caches whether every spot was null; once set, later updates fail immediately without
-    /// rechecking.
+    /// Caches whether every spot was null; once set, later updates fail immediately while every
+    /// listed spot is still null.
     /// </summary>
     [TaskCategory("Horror/Survival")]
     [TaskDescription("Get all hiding spots not in a locked room or destroyed. If there are none this task fails")]
@@ -31,7 +31,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
 
         public override TaskStatus OnUpdate()
         {
-            if (allDestroyed)
+            if (allDestroyed && hidingSpots.Value.All(h => h == null))
             {
                 return TaskStatus.Failure;
             }
