@@ -99,11 +99,13 @@ public class CarnivalBalloonEndingController : MonoBehaviour
 
 		// unfreeze rigidbody
 		Rigidbody[] rigidbodies = new Rigidbody[6];
-		// rigidbodies is reassigned for every player, so after this loop it holds only the last
-		// player's bodies.
+		// rigidbodies is reassigned for every player, so allBodies gathers every player's
+		// bodies for the push below.
+		var allBodies = new System.Collections.Generic.List<Rigidbody>();
 		for (int i = 0; i < m_Survival.playerCharacters.Length; i++)
 		{
 			rigidbodies = m_Survival.playerCharacters[i].GetComponentsInChildren<Rigidbody>();
+			allBodies.AddRange(rigidbodies);
 
 			for (int j = 0; j < rigidbodies.Length; j++)
 			{
@@ -116,6 +118,7 @@ public class CarnivalBalloonEndingController : MonoBehaviour
 
 			m_Survival.playersRigidbodies[i].isKinematic = false;
 		}
+		rigidbodies = allBodies.ToArray();
 
 		// cut scissors rope
 		ScissorsTop.SetActive(false);
