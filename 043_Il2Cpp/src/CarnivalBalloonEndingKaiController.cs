@@ -24,10 +24,10 @@ public class CarnivalBalloonEndingKaiController : MonoBehaviour
   private void OnAnimatorIK()
   {
     // The weight rises by Time.deltaTime each IK pass, so it takes about one second to reach full,
-    // after which updates stop.
-    if(startLooking && lerpT <= 1)
+    // after which it stays at full.
+    if(startLooking)
     {
-      m_Animator.SetLookAtWeight(lerpT, 0.0f, 1f, 0.0f, 1f);
+      m_Animator.SetLookAtWeight(Mathf.Min(lerpT, 1f), 0.0f, 1f, 0.0f, 1f);
       m_Animator.SetLookAtPosition(LookAtTarget.position);
       lerpT += Time.deltaTime;
     }
