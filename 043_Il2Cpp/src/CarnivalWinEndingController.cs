@@ -129,11 +129,11 @@ public class CarnivalWinEndingController : MonoBehaviour
         if (m_UseNightmareMats)
         {
             // Nightmare mode gives the body the face material and the hair the clothes material.
-            if (KaiBodyRenderer.material != NightmareFaceDissolve)
-                KaiBodyRenderer.material = NightmareFaceDissolve;
+            if (KaiBodyRenderer.material != FaceDissolve)
+                KaiBodyRenderer.material = FaceDissolve;
 
-            if (KaiHairRenderer.material != NightmareClothesDissolve)
-                KaiHairRenderer.material = NightmareClothesDissolve;
+            if (KaiHairRenderer.material != ClothesDissolve)
+                KaiHairRenderer.material = ClothesDissolve;
         }
         else
         {
