@@ -63,7 +63,11 @@ public class CarryObjectOcclusion : MonoBehaviour
 
         // Squared distances are compared so no square root is needed. For example, a maxDistance
         // of 3 compares against 9.
-        float sqrDistance = Vector3.SqrMagnitude(Camera.current.transform.position - transform.position);
+        var mainCamera = Camera.main;
+        if (mainCamera == null) {
+            return;
+        }
+        float sqrDistance = Vector3.SqrMagnitude(mainCamera.transform.position - transform.position);
 
         // Only check to see if any of the child Renderers are enabled.
         for (int i = 0; i < this.childRenderers.Count; i++)
