@@ -30,10 +30,10 @@ public class ChangePlayerCollisions : MonoBehaviour
             if (on && (LinkedTrigger == null || LinkedTrigger.Collisions <= 0))
             {
 
-                // Only layers below IgnoreRaycastLayer are touched, and the layers listed are
+                // All 32 layers are considered, and the layers listed are
                 // skipped. The layer picked is 30, or 22 or 23 depending on the local player's
                 // slot.
-                for (int i = 0; i < Physics.IgnoreRaycastLayer; i++)
+                for (int i = 0; i < 32; i++)
                 {
                 	if(i != 13 && i != 19 && i != 17 && i != 1 && i != 4 && i != 5 && i != 15 && i != 16 && i != 11 && i != 14 && i != 10 && i != 21 && i != 31 && i != 26 && i != 28 && i != 29) {
                         Physics.IgnoreLayerCollision(Collisions <= 0 ? 30 : (!on ? 30 : (LocalPlayerController.GetInstance.m_Slot == 1 ? 22 : 23)), i, true);
@@ -43,11 +43,11 @@ public class ChangePlayerCollisions : MonoBehaviour
             }
             else
             {
-                for (int i = 0; i < Physics.IgnoreRaycastLayer; i++)
+                for (int i = 0; i < 32; i++)
                 {
 
                     // Both ternary branches resolve to 30, so this path always changes layer 30
-                    // against every layer below IgnoreRaycastLayer.
+                    // against every layer.
                     Physics.IgnoreLayerCollision(on ? 30 : (!on ? 30 : (LocalPlayerController.GetInstance.m_Slot == 1 ? 22 : 23)), i, true);
 
                 }
@@ -70,7 +70,7 @@ public class ChangePlayerCollisions : MonoBehaviour
             if (on && (LinkedTrigger == null || LinkedTrigger.Collisions <= 0))
             {
 
-                for (int i = 0; i < Physics.IgnoreRaycastLayer; i++)
+                for (int i = 0; i < 32; i++)
                 {
 
 	                if(i != 13 && i != 19 && i != 17 && i != 1 && i != 4 && i != 5 && i != 15 && i != 16 && i != 11 && i != 14 && i != 10 && i != 21 && i != 31 && i != 26 && i != 28 && i != 29) {
@@ -82,7 +82,7 @@ public class ChangePlayerCollisions : MonoBehaviour
             else
             {
 
-                 for (int i = 0; i < Physics.IgnoreRaycastLayer; i++)
+                 for (int i = 0; i < 32; i++)
                  {
 
                      Physics.IgnoreLayerCollision(on ? 30 : (!on ? 30 : (LocalPlayerController.GetInstance.m_Slot == 1 ? 22 : 23)), i, false);
