@@ -19,6 +19,7 @@ public class CharacterBehaviour : MonoBehaviour
 		this.locomotion = base.GetComponent<UltimateCharacterLocomotion>();
 		this.characterIK = base.GetComponent<CharacterIK>();
 		this.characterFootEffects = base.GetComponent<CharacterFootEffects>();
+		this.initialChildCount = this.characterFootEffects.transform.childCount;
 		this.characterLayerManager = base.GetComponent<CharacterLayerManager>();
 		GameObject gameObject = GameObject.FindGameObjectWithTag("DebugVelocity");
 		if (gameObject)
@@ -40,15 +41,18 @@ public class CharacterBehaviour : MonoBehaviour
 
 	public void OnAbilityIndex(int abilityIndex)
 	{
-		// Abilities 1 and 13 turn off footstep effects and destroy every child already spawned
-		// under the effects transform, so existing ones do not keep playing; any other index turns
+		// Abilities 1 and 13 turn off footstep effects and destroy every child spawned under the
+		// effects transform since Awake, so existing ones do not keep playing; any other index turns
 		// them back on.
 		if (abilityIndex == 1 || abilityIndex == 13)
 		{
 			this.characterFootEffects.enabled = false;
 			foreach (Transform transform in this.characterFootEffects.transform)
 			{
-				UnityEngine.Object.Destroy(transform.gameObject);
+				if (transform.GetSiblingIndex() >= this.initialChildCount)
+				{
+					UnityEngine.Object.Destroy(transform.gameObject);
+				}
 			}
 			return;
 		}
@@ -144,6 +148,8 @@ public class CharacterBehaviour : MonoBehaviour
 	private bool lastAbilityWasFall;
 
 	private CapsuleCollider capsuleCollider;
+
+	private int initialChildCount;
 
 	private Vector3 prevPos;
 }
