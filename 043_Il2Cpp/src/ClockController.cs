@@ -87,7 +87,10 @@ public class ClockController : MonoBehaviour
 			this.chimeAudioClip = (AudioClip)Core.Assets.Load("chime3", typeof(AudioClip));
 			// The offset accumulates across calls because it is subtracted from the current local
 			// position, not from a stored origin.
-			this.audioSource.transform.localPosition = new Vector3(this.audioSource.transform.localPosition.x, this.audioSource.transform.localPosition.y - 5f * num, this.audioSource.transform.localPosition.z);
+			if (!float.IsInfinity(num))
+			{
+				this.audioSource.transform.localPosition = new Vector3(this.audioSource.transform.localPosition.x, this.audioSource.transform.localPosition.y - 5f * num, this.audioSource.transform.localPosition.z);
+			}
 		}
 		else
 		{
@@ -210,11 +213,11 @@ public class ClockController : MonoBehaviour
 		yield return new WaitForSeconds(2.5f);
 		if (!UnityEngine.Object.FindObjectOfType<DeathController>() && (!SharedPState.Instance.IsMultiplayer() || (SharedPState.Instance.IsMultiplayer() && !SharedPState.Instance.SpectatorMode)))
 		{
-			if (notHost)
+			if (notHost && annaClockController != null)
 			{
 				bool anyPlayerAlive = false;
 				// Clients read player states from the entity. If the retry still found nothing,
-				// annaClockController is null here and this throws.
+				// this check is skipped.
 				foreach (SPlayerState splayerState in ((SharedPState)annaClockController.GetState<IJBMidCanvasState>()).players)
 				{
 					if (splayerState != null && !splayerState.dead)
