@@ -20,9 +20,14 @@ public class ClothExternalAcceleration : MonoBehaviour
 		// Skips tiny frame times so dividing by deltaTime cannot blow the velocity up.
 		if (this.RootTransform != null && Time.deltaTime > 0.001f)
 		{
-			// Both operands are the same transform, so this difference is always zero and the
-			// computed velocity is zero.
-			Vector3 vector = (this.RootTransform.position - this.RootTransform.transform.position) / Time.deltaTime;
+			// Velocity of the root transform since the previous computed frame.
+			if (!this.m_HasLastPosition)
+			{
+				this.m_LastPosition = this.RootTransform.position;
+				this.m_HasLastPosition = true;
+			}
+			Vector3 vector = (this.RootTransform.position - this.m_LastPosition) / Time.deltaTime;
+			this.m_LastPosition = this.RootTransform.position;
 			Vector3 vector2 = vector.normalized;
 			vector *= this.ForceMultiplier;
 			float num = 0f;
@@ -61,4 +66,8 @@ public class ClothExternalAcceleration : MonoBehaviour
 	public float ForceUp = 1f;
 
 	private Cloth m_Cloth;
+
+	private Vector3 m_LastPosition;
+
+	private bool m_HasLastPosition;
 }
