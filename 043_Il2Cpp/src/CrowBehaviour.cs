@@ -423,7 +423,10 @@ public partial class CrowBehaviour : EntityEventListener<ICrowState>
 		foreach (SkinnedMeshRenderer skinnedMeshRenderer in componentsInChildren)
 		{
 			// Shared colours are put back before each renderer gets its own dissolve material.
-			skinnedMeshRenderer.sharedMaterial.color = m_OriginalMaterialColors[skinnedMeshRenderer.sharedMaterial];
+			if (m_OriginalMaterialColors.TryGetValue(skinnedMeshRenderer.sharedMaterial, out Color originalColor))
+			{
+				skinnedMeshRenderer.sharedMaterial.color = originalColor;
+			}
 			skinnedMeshRenderer.material = new Material(bodyDissolveMaterial);
 		}
 		m_BodyDissolveCloneMaterial = componentsInChildren[0].material;
@@ -510,7 +513,10 @@ public partial class CrowBehaviour : EntityEventListener<ICrowState>
 		m_BodyCloneMaterial.color = Color.white;
 		for (int j = 0; j < m_BodyRenderers.Length; j++)
 		{
-			m_BodyRenderers[j].sharedMaterial.color = m_OriginalMaterialColors[m_BodyRenderers[j].sharedMaterial];
+			if (m_OriginalMaterialColors.TryGetValue(m_BodyRenderers[j].sharedMaterial, out Color originalColor))
+			{
+				m_BodyRenderers[j].sharedMaterial.color = originalColor;
+			}
 		}
 		// A crow that is already kinematic gets its materials reset but no fade or AI restart.
 		if (m_Rigidbody.isKinematic)
