@@ -139,6 +139,7 @@ public class CrowFlightController : MonoBehaviour
             // Angle between the last stored rotation and the current yaw only; pitch and roll are
             // dropped.
             float currentAngleDelta = Quaternion.Angle(lastRotation, Quaternion.Euler(0.0f, transform.rotation.eulerAngles.y, 0.0f));
+            lastRotation = Quaternion.Euler(0.0f, transform.rotation.eulerAngles.y, 0.0f);
 
             //Lerping for sharper turns
             if ((currentAngleDelta - lastAngleDelta) > 0.01f)
@@ -198,7 +199,8 @@ public class CrowFlightController : MonoBehaviour
             }
 
             // With zero velocity, normalized is zero and LookRotation has no direction to face.
-            transform.rotation = Quaternion.LookRotation(richAI.velocity.normalized, up);
+            if (richAI.velocity.normalized != Vector3.zero)
+                transform.rotation = Quaternion.LookRotation(richAI.velocity.normalized, up);
         }
     }
 
@@ -219,6 +221,8 @@ public class CrowFlightController : MonoBehaviour
         // the rig at once.
         if (takeOffCo != null)
             StopCoroutine(takeOffCo);
+        if (flyingCo != null)
+            StopCoroutine(flyingCo);
 
         takeOffCo = StartCoroutine(TakeOff());
     }
