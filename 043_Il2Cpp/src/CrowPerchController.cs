@@ -20,7 +20,7 @@ public class CrowPerchController : MonoBehaviour
     public Transform FloorPoint;
 
     //------------ Booleans ------------//
-    bool perchIsReachable;
+    bool perchIsReachable = true;
 
     void Awake()
     {
@@ -34,8 +34,8 @@ public class CrowPerchController : MonoBehaviour
 
     public bool IsInLockedRoom()
     {
-        // perchIsReachable is never set in this class, so it keeps its default of false and this
-        // returns true.
+        // perchIsReachable starts true; if it is ever cleared, the perch counts as blocked and
+        // this returns true.
         if (perchIsReachable == false) return true;
 
         // With no doors listed, the perch is never treated as locked by a door.
