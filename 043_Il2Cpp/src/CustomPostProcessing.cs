@@ -272,10 +272,9 @@ public class CustomPostProcessing : MonoBehaviour {
 
         while (Time.time < endTime)
         {
-            // With the default exposure of -2 the step is -1.8 divided by the fade time,
-            // subtracted, so post exposure rises by about 1.8 over the fade, 0.36 per second at 5
-            // seconds.
-            colorGrading.postExposure.value -= ((crawlColorGradingPostExposure - -0.2f) / colorGradingFadeTime) * Time.deltaTime;
+            // Mirrors the crawl fade: with the default exposure of -2 the step is -3 divided by the
+            // fade time, added, so post exposure falls back by about 3 over the fade.
+            colorGrading.postExposure.value += ((crawlColorGradingPostExposure-1) / colorGradingFadeTime) * Time.deltaTime;
             yield return 0;
         }
     }
