@@ -128,9 +128,16 @@ public class DoorOpen : MonoBehaviour
             Array.Resize(ref m_DetectedTriggerObjects, m_DetectedTriggerObjects.Length * 2);
         }
 
-        m_DetectedTriggerObjects[m_DetectedTriggerCount] = other.gameObject;
+        int slot = Array.IndexOf(m_DetectedTriggerObjects, null);
+        if (slot < 0)
+        {
+            slot = m_DetectedTriggerObjects.Length;
+            Array.Resize(ref m_DetectedTriggerObjects, slot * 2);
+        }
+
+        m_DetectedTriggerObjects[slot] = other.gameObject;
         m_DetectedTriggerCount++;
-        TriggerDetected(m_DetectedTriggerObjects[m_DetectedTriggerCount - 1]);
+        TriggerDetected(m_DetectedTriggerObjects[slot]);
     }
 
     /// <summary>
@@ -364,13 +371,13 @@ public class DoorOpen : MonoBehaviour
         }
 
         // Reads the slot before nulling it, so callers must pass a filled slot.
-        int num = m_DetectedTriggerObjects[index].gameObject.GetInstanceID();
+        GameObject trigger = m_DetectedTriggerObjects[index];
         m_DetectedTriggerObjects[index] = null;
         int num2 = -1;
         for (int i = 0; i < AI.states.MapControllerThatSpawned.AllDoors.Count; i++)
         {
             int instanceID = AI.states.MapControllerThatSpawned.AllDoors[i].GameObject.GetInstanceID();
-            if (instanceID != num)
+            if (!AI.states.MapControllerThatSpawned.AllDoors[i].EnemyDoorTriggerObjects.Contains(trigger))
             {
                 continue;
             }
@@ -450,6 +457,12 @@ public class DoorOpen : MonoBehaviour
             if (TemporaryRuntimeDataUtility.TemporaryRuntimeDatas[AI.states.TemporaryRuntimeDataIndex]
                     .PreviousDoorGuidOpened == guidFromStates)
             {
+                if (TemporaryRuntimeDataUtility.TemporaryRuntimeDatas[AI.states.TemporaryRuntimeDataIndex]
+                        .LastDoorGuidOpened == guidFromStates)
+                {
+                    break;
+                }
+
                 TemporaryRuntimeDataUtility.TemporaryRuntimeDatas[AI.states.TemporaryRuntimeDataIndex]
                     .PreviousDoorGuidOpened = null;
                 door.OnDoor(0);
