@@ -36,6 +36,7 @@ public class DoorWeatherParticles : MonoBehaviour
     {
         // Each step closes 1% of the distance to the target; from 0 toward 100 the first step
         // reaches 1.
+        targetEmissionRate = emissionRate;
         currentEmissionRate = Mathf.Lerp (currentEmissionRate, targetEmissionRate, 0.01f);
         // The rate never falls below 0.5.
         if (currentEmissionRate < 0.5f)
