@@ -8,7 +8,10 @@ public class DynamicBoneColliderSync : MonoBehaviour
 		this.m_Collider = base.GetComponent<CapsuleCollider>();
 		// The parent gets a kinematic Rigidbody whose pose FixedUpdate reads each physics step; a
 		// second AddComponent on the same parent would fail.
-		base.transform.parent.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+		if (base.transform.parent.GetComponent<Rigidbody>() == null)
+		{
+			base.transform.parent.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+		}
 		this.m_DynamicBoneCollider = base.gameObject.AddComponent<DynamicBoneCollider>();
 		// Only objects tagged at Awake are hooked up; later-spawned ones never get this collider.
 		GameObject[] array = GameObject.FindGameObjectsWithTag(this.addToTag);
@@ -65,13 +68,13 @@ public class DynamicBoneColliderSync : MonoBehaviour
 		switch (this.m_Collider.direction)
 		{
 		case 0:
-			this.m_DynamicBoneCollider.transform.position = position + rotation * Vector3.up * this.m_Collider.center.y;
+			this.m_DynamicBoneCollider.transform.position = position + rotation * this.m_Collider.center;
 			break;
 		case 1:
-			this.m_DynamicBoneCollider.transform.position = position + rotation * Vector3.up * this.m_Collider.center.y;
+			this.m_DynamicBoneCollider.transform.position = position + rotation * this.m_Collider.center;
 			break;
 		case 2:
-			this.m_DynamicBoneCollider.transform.position = position + rotation * Vector3.up * this.m_Collider.center.y;
+			this.m_DynamicBoneCollider.transform.position = position + rotation * this.m_Collider.center;
 			break;
 		}
 	}
