@@ -19,6 +19,7 @@ public class DynamicBoneCollisionAudio : MonoBehaviour
 	private void FixedUpdate()
 	{
 		bool flag = false;
+		bool collided = false;
 		// Needs a DynamicBone on the same object; FixedUpdate does not check for a missing one.
 		for (int i = 0; i < this.dynamicBone.m_Particles.Count; i++)
 		{
@@ -30,12 +31,12 @@ public class DynamicBoneCollisionAudio : MonoBehaviour
 					{
 						flag = true;
 					}
-					this.lastCollisionOccurred = true;
+					collided = true;
 					break;
 				}
-				this.lastCollisionOccurred = false;
 			}
 		}
+		this.lastCollisionOccurred = collided;
 		// minInterval throttles clips, e.g. 0.2 allows at most five per second.
 		if (this.audioPlayer != null && flag && Time.time - this.lastPlayedTime >= this.minInterval)
 		{
