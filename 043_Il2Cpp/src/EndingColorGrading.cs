@@ -71,9 +71,8 @@ public class EndingColorGrading : MonoBehaviour
 
     public void GoBackToNormal()
     {
-        // Uses profile rather than sharedProfile, so Unity works on an instance copy, not the
-        // asset FadeToBlack changed.
-        GetComponent<PostProcessVolume>().profile.TryGetSettings<ColorGrading>(out ColorGrading grading);
+        // Uses sharedProfile, so Unity works on the same asset FadeToBlack changed.
+        GetComponent<PostProcessVolume>().sharedProfile.TryGetSettings<ColorGrading>(out ColorGrading grading);
         grading.postExposure.value = 0f;
         grading.saturation.value = 1f;
         grading.tint.value = 0f;
