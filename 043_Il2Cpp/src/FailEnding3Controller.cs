@@ -151,6 +151,9 @@ public class FailEnding3Controller : MonoBehaviour
         // off.
         for (int i = demons.Length - 4; i < demons.Length; i++)
         {
+            if (!demons[i].activeSelf)
+                continue;
+
             Animator demonAnimator = demons[i].GetComponentInChildren<Animator>();
             demonAnimator.SetBool("CrouchForceDir", true);
             demonAnimator.SetFloat("Forward Movement", 0.15f);
@@ -228,9 +231,12 @@ public class FailEnding3Controller : MonoBehaviour
                 demons[i].GetComponent<WalkToTarget>().move.enabled = false;
 
                 Animator demonAnimator = demons[i].GetComponentInChildren<Animator>();
-                demonAnimator.SetBool("CrouchForceDir", false);
-                demonAnimator.SetFloat("Forward Movement", 0);
-                demonAnimator.SetBool("Kill", false);
+                if (demonAnimator != null)
+                {
+                    demonAnimator.SetBool("CrouchForceDir", false);
+                    demonAnimator.SetFloat("Forward Movement", 0);
+                    demonAnimator.SetBool("Kill", false);
+                }
 
                 //Return to original position when reset controller is reset
                 demons[i].transform.position = originalDemonPositions[i];
@@ -263,7 +269,7 @@ public class FailEnding3Controller : MonoBehaviour
             {
                 //Anna Lod0 is causing the jumpscare issue
                 demons[i].GetComponent<WalkToTarget>().move.enabled = false;
-                demons[i].GetComponentInChildren<LODGroup>().castShadows = false;
+                demons[i].GetComponentInChildren<LODGroup>(true).castShadows = false;
             }
 
             //Get offscreen
