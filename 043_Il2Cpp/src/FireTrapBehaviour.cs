@@ -128,7 +128,7 @@ public class FireTrapBehaviour : EntityEventListener<ISwitchState>
 			yield return new WaitForEndOfFrame();
 			// Drops 0.1 per second, so the sound takes about 10 seconds to fade from 0.8 to 0.
 			intensity -= 0.1f * Time.deltaTime;
-			float t = intensity;
+			float t = 1f - intensity;
 			foreach (DoorStateTrigger stateTrigger in m_stateTriggers)
 			{
 				stateTrigger.audioSource.volume = (Mathf.Lerp(0.8f, 0f, t));
