@@ -96,15 +96,18 @@ public class FlickerLightController : MonoBehaviour
 						if (material != null &&
 						    (material.HasProperty("_EmissionColor") || material.HasProperty("_EmissiveColor")))
 						{
-							// Only the first emissive material is kept; each later match gets a
-							// copy of that one, not of its own material.
+							// Only the first emissive material is kept; each later match shares the
+							// one copy of that, not of its own material.
 							if (emissionMaterial == null)
 							{
 								emissionMaterial = material;
 							}
 
-							emissionMaterialInstance = new Material(emissionMaterial);
-							emissionMaterialEmissionColor = emissionMaterialInstance.GetColor("_EmissiveColor");
+							if (emissionMaterialInstance == null)
+							{
+								emissionMaterialInstance = new Material(emissionMaterial);
+								emissionMaterialEmissionColor = emissionMaterialInstance.GetColor("_EmissiveColor");
+							}
 							componentsInChildren[index].material = emissionMaterialInstance;
 						}
 					}
