@@ -183,6 +183,12 @@ public class FreezerRoomController : EntityEventListener<ISwitchState>
     {
         GameObject triggeredBy = null;
 
+        while (localCharacter == null)
+        {
+            GetLocalCharacter();
+            yield return null;
+        }
+
         // Waits while the local character is in a spawn zone, or while the player who triggered
         // the first door is more than 10 units away. This needs localCharacter to be set and
         // doorsToLock to hold at least one door.
