@@ -24,6 +24,8 @@ public class GenericIntData : Ability {
     [Tooltip("Specifies if the ability should force stop using stop duration incase the animation event is never received.")]
     [SerializeField] protected bool m_UseStopDurationFallback;
 
+    private ScheduledEventBase m_StopScheduledEvent;
+
     /// <summary>
     /// The animator reads this through AbilityIntData, so changing it while the ability is active
     /// changes the value it sees.
@@ -61,9 +63,11 @@ public class GenericIntData : Ability {
 
         // stop when complete, or after StopEvent.Duration
         if (!m_StopEvent.WaitForAnimationEvent || m_UseStopDurationFallback) {
-            // The scheduled stop is not cancelled, so a stop left over from an earlier run can end
-            // a later run early if it starts again within Duration.
-            Scheduler.Schedule(m_StopEvent.Duration, OnComplete);
+            // The scheduled stop is cancelled when the ability stops, so it only ends the current run.
+            if (m_StopScheduledEvent != null) {
+                Scheduler.Cancel(m_StopScheduledEvent);
+            }
+            m_StopScheduledEvent = Scheduler.Schedule(m_StopEvent.Duration, OnComplete);
         }
     }
 
@@ -82,6 +86,11 @@ public class GenericIntData : Ability {
     protected override void AbilityStopped(bool force)
     {
         base.AbilityStopped(force);
+
+        if (m_StopScheduledEvent != null) {
+            Scheduler.Cancel(m_StopScheduledEvent);
+            m_StopScheduledEvent = null;
+        }
     }
 
     /// <summary>
