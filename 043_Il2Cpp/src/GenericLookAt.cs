@@ -27,7 +27,7 @@ public class GenericLookAt : MonoBehaviour
     public float            clampAngle          = 30.0f;
     public Transform        clampOrigin;        //target that angle is clamped to
     public bool             lerp                = false;
-    private Quaternion      originalRot         = new Quaternion();
+    private Quaternion      originalRot         = Quaternion.identity;
     private float           lerpT               = 0.0f;
     private Transform       lastTarget;
     private Quaternion      lerpFrom            = new Quaternion();
@@ -84,7 +84,8 @@ public class GenericLookAt : MonoBehaviour
                 //ease out version
                 lerpT += (1 - lerpT) * Time.deltaTime * lerpSpeed;
 
-                if (lerpT >= 1.0f)
+                // lerpT stalls short of 1 in float precision, so the blend ends within 0.001 of it.
+                if (lerpT >= 0.999f)
                 {
                     lerp = false;
                 }
@@ -159,7 +160,7 @@ public class GenericLookAt : MonoBehaviour
             if (angleAdjustFromRot.y > 180)
                 angleAdjustFromRot.y -= 360;
 
-            rot += Mathf.Clamp(angleAdjustFromRot.y, -clampAngle, clampAngle);
+            rot = lookAdjustRot.y + Mathf.Clamp(angleAdjustFromRot.y, -clampAngle, clampAngle);
         }
 
         // Pitch and roll are discarded, so the result is a yaw-only rotation plus
