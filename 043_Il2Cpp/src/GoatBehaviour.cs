@@ -233,7 +233,7 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
         // An already eating or tamed goat keeps its current hay. The first hay set wins.
         if (state.IsEating)
         {
-            Log.DebugLog(PhotonNetwork.impl.ServerTimeInMilliseconds, $"{gameObject.name} is already eating hay {state.HayBeingEaten.name}!");
+            Log.DebugLog(PhotonNetwork.impl.ServerTimeInMilliseconds, $"{gameObject.name} is already eating hay {(state.HayBeingEaten != null ? state.HayBeingEaten.name : "none")}!");
             return;
         }
         
@@ -417,9 +417,9 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
             animator.keepAnimatorStateOnDisable = true;
 
             // In Omada matches the player position comes from the mission's player table, keyed by
-            // the local player's animator object. Otherwise the local transform is used. This runs
-            // before the CurrentMission null check below.
-            Vector3 playerPos = OmadaManager.GetMatchMode() == MatchMode.Omada ? MissionManager.instance.CurrentMission.Players[LocalPlayer.animator.gameObject].position : LocalPlayer.animator.gameObject.transform.position;
+            // the local player's animator object. Otherwise the local transform is used, which is
+            // also the case when no current mission is set.
+            Vector3 playerPos = OmadaManager.GetMatchMode() == MatchMode.Omada && MissionManager.instance.CurrentMission != null ? MissionManager.instance.CurrentMission.Players[LocalPlayer.animator.gameObject].position : LocalPlayer.animator.gameObject.transform.position;
 
             //if did not burn, send to base time so that entity can respawn again
             if (MissionManager.instance.CurrentMission != null)
@@ -514,14 +514,13 @@ public class GoatBehaviour : EntityEventListener<IGoatState>
             {
                 if (closestLockedDoor.youngestSibling.GetComponent<BoxCollider>() != null)
                 {
-                    // BoxCollider.size is the full extent, but OverlapBox takes half extents, so
-                    // the box checked is twice the collider in each axis. Any object tagged Goat
-                    // counts, not only this one.
-                    Collider[] colliders = Physics.OverlapBox(closestLockedDoor.youngestSibling.transform.position, closestLockedDoor.youngestSibling.GetComponent<BoxCollider>().size);
+                    // BoxCollider.size is the full extent and OverlapBox takes half extents, so
+                    // the size is halved. Only this goat's own colliders count.
+                    Collider[] colliders = Physics.OverlapBox(closestLockedDoor.youngestSibling.transform.position, closestLockedDoor.youngestSibling.GetComponent<BoxCollider>().size * 0.5f);
 
                     foreach (Collider c in colliders)
                     {
-                        if (c.CompareTag("Goat"))
+                        if (c.CompareTag("Goat") && c.GetComponentInParent<GoatBehaviour>() == this)
                         {
                             return true;
                         }
