@@ -88,9 +88,9 @@ public class GoatBurnAudioAdjuster : MonoBehaviour
 		}
 		if (PlayerController.LocalPlayer)
 		{
-			// Only event 2 starts playback, and it copies the 3D settings of the player's current
+			// Only event 1 starts playback, and it copies the 3D settings of the player's current
 			// burn spot. Every other event silences the source.
-			if (progress == 2)
+			if (progress == 1)
 			{
 				this.audioSource.Play();
 				AudioSource component = PlayerController.LocalPlayer.currentGoatBurnSpot.GetComponent<AudioSource>();
