@@ -77,9 +77,10 @@ public class GraphUpdateListener : GraphModifier
                     }
                 }
 
-                // realtimeBakedGroup is used here without the null check above, so a missing
-                // LevelGrids throws at this line.
-                List<MeshCollider> noMeshFilters = realtimeBakedGroup.transform.parent.GetComponentsInChildren<MeshCollider>(true).ToList<MeshCollider>();
+                // Colliders are gathered under the LevelGrids parent, or under this object's parent
+                // when no LevelGrids exists.
+                Transform colliderRoot = (realtimeBakedGroup != null) ? realtimeBakedGroup.transform.parent : this.transform.parent;
+                List<MeshCollider> noMeshFilters = colliderRoot.GetComponentsInChildren<MeshCollider>(true).ToList<MeshCollider>();
 
                 noGridMeshFilters.AddRange(m_Survival.meshFilters);
 
