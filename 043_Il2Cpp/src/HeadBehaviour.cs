@@ -47,7 +47,10 @@ public partial class HeadBehaviour : GoatBehaviour
 			state.Movement = new HeadLocomotion(entity, speed, acceleration);
 		}
 		// The name is set before the callbacks are added.
-		state.Name = ActivePlayer.Username;
+		if (base.entity.IsOwner)
+		{
+			state.Name = ActivePlayer.Username;
+		}
 		state.AddCallback("Name", OnMetadata);
 		state.AddCallback("IsMoving", OnMoving);
 		state.AddCallback("AbilityIndex", OnAbilityIndex);
@@ -56,8 +59,8 @@ public partial class HeadBehaviour : GoatBehaviour
 			cmd.MasterMix = MovementAudioSource;
 		});
 		IsInitialized = true;
-		// Control is taken only while the entity is attached.
-		if (base.entity.IsAttached)
+		// Control is taken only by the owner.
+		if (base.entity.IsOwner)
 		{
 			base.entity.TakeControl();
 		}
