@@ -127,7 +127,7 @@ public class HidingSpotController : EntityEventListener<IHidingSpotState>
 
                 foreach (var anim in animations)
                 {
-                    anim.SetBool("Closed", false);
+                    anim.SetBool("Closed", true);
                 }
 
                 // Nav links and solid colliders are restored only for doors still marked
@@ -384,7 +384,7 @@ public class HidingSpotController : EntityEventListener<IHidingSpotState>
     //takes care of an edge scenario where the game ends while hide spot is occupied
     void OnDestroy()
     {
-        CoroutineHelper.StaticStopAllCoroutines();
+        StopAllCoroutines();
 
         // Dropping the collider while occupied keeps the vanishing spot from leaving a collider
         // behind.
