@@ -23,6 +23,7 @@ public class HoldPlayerTrigger : MonoBehaviour
 	private void Awake ()
     {
         behaviour               = this.GetComponentInParent<SurvivalDemonBehaviour>();
+        mainBehavior            = this.GetComponentInParent<Behavior>();
         characterLayer          = LayerMask.NameToLayer("Player");
         raycastCheckLayerMask   = LayerMask.GetMask(new string[] { "HalfCharacter", "LevelCollider", "HidingSpot" });
     }
@@ -117,8 +118,8 @@ public class HoldPlayerTrigger : MonoBehaviour
 
     private void HoldPlayer(GameObject player)
     {
-        // Only parented players are held. mainBehavior is never assigned in this class, so a null
-        // value here throws.
+        // Only parented players are held. mainBehavior is resolved from the parent hierarchy in
+        // Awake.
         if (player.transform.parent != null)
         {
             var setAiPlayerPos = (BehaviorUtilityActions.BoltVariableSetters.BoltVariableSetter<Vector3>)mainBehavior.GetVariable("PlayerPosition");
