@@ -92,7 +92,7 @@ public class DoorRVOTriggerController : MonoBehaviour
 		}
 		// If the door is already open on entry, the agent switches straight away to the layer that
 		// avoids nothing, because DoorOpened will not fire again.
-		if (this.m_DoorBehaviour.m_IsDoorOpen && rvocontroller.agent != null)
+		if (this.m_DoorBehaviour != null && this.m_DoorBehaviour.m_IsDoorOpen && rvocontroller.agent != null)
 		{
 			rvocontroller.agent.layer = 30;
 			rvocontroller.agent.avoidingLayers = 0;
@@ -153,7 +153,7 @@ public class DoorRVOTriggerController : MonoBehaviour
 			// cache miss.
 			foreach (BehaviorTree behaviorTree in UnityEngine.Object.FindObjectsByType<BehaviorTree>(FindObjectsInactive.Include,FindObjectsSortMode.None))
 			{
-				if (behaviorTree.GetVariable("Controller").GetValue() == target && behaviorTree)
+				if (behaviorTree && behaviorTree.GetVariable("Controller") != null && behaviorTree.GetVariable("Controller").GetValue() == target)
 				{
 					component = behaviorTree.GetComponent<RVOController>();
 					break;
@@ -768,14 +768,18 @@ public class DoorStateTrigger : MonoBehaviour
 
 	/// <summary>
 	/// Turns off the state for everything still recorded as inside and resets the cached door state
-	/// to closed. The list itself is not cleared.
+	/// to closed. The list is then cleared.
 	/// </summary>
 	private void OnRespawn()
 	{
 		foreach (GameObject gameObject in this.m_DeathDeactivations)
 		{
-			this.ChangeState(gameObject, false);
+			if (gameObject != null)
+			{
+				this.ChangeState(gameObject, false);
+			}
 		}
+		this.m_DeathDeactivations.Clear();
 		if (this.m_Door)
 		{
 			this.m_IsDoorOpen = false;
