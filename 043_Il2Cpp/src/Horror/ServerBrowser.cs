@@ -195,13 +195,19 @@ namespace Horror
             while (serverSession == null)
                 yield return null;
 
-            noServersText.enabled = serverSession == null;
+            noServersText.enabled = GetComponentsInChildren<ServerSession>().Length == 0;
             hidePrivateToggle.gameObject.SetActive(!noServersText.enabled && hidePrivateToggle.gameObject.activeSelf);
         }
 
         void Populate(Map<System.Guid, UdpSession> sessions)
         {
             var activeGos = new List<GameObject>();
+
+            for (int i = 0; i < softMaskArea.transform.childCount; i++)
+            {
+                if (softMaskArea.transform.GetChild(i).gameObject != serverSession)
+                    Destroy(softMaskArea.transform.GetChild(i).gameObject);
+            }
 
             foreach (var session in sessions)
             {
