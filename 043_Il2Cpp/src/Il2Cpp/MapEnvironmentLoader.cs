@@ -52,13 +52,14 @@ public class MapEnvironmentLoader : MonoBehaviour
 
     private void OnEnable()
     {
+        if (MainCamera) MainCamera.enabled = true;
         // Ruin lighting
         AssetBundleDownloadManager.LoadAssetBundle("ruinlighting_0", nameof(RuinsLightingBundle.ruinslightingprefab), OnLoadComplete);
     }
 
     private void OnDisable()
     {
-        // The camera is switched off but never re-enabled in OnEnable.
+        // The camera is switched off here and re-enabled in OnEnable.
         if (MainCamera) MainCamera.enabled = false;
     }
 }
