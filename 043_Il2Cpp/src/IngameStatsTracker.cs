@@ -152,17 +152,22 @@ public class IngameStatsTracker : MonoBehaviour
         {
             if (player.playerInfo.playerId == _player.GetState<IPlayerState>().SteamPlayerID)
             {
-                player.playerInfo.connectionId = (int)_player.Source.ConnectionId;
+                player.playerInfo.connectionId = _player.Source != null ? (int)_player.Source.ConnectionId : 0;
                 return (0);
             }
         }
 
-        // Needs a Source whose UserData is SteamUserData. The host's entity has no Source, so it
-        // throws here.
+        // Remote players need a Source whose UserData is SteamUserData. The host's entity has no
+        // Source, so its name comes from the session token and its connection id is 0.
+        string steamPlayerId = _player.GetState<IPlayerState>().SteamPlayerID;
+        int connectionId = _player.Source != null ? (int)_player.Source.ConnectionId : 0;
+        string steamName = _player.Source != null
+            ? (_player.Source.UserData as SteamUserData).steamUser.m_SteamName
+            : BoltNetwork.SessionToken<CustomSessionToken>().players.Where(p => p.steamid == steamPlayerId).Select(p => p.steamName).FirstOrDefault() ?? "";
         var statsPlayer = new StatsPlayer(
-            (int)_player.Source.ConnectionId,
-            _player.Source.ConnectionId.ToString(),
-            (_player.Source.UserData as SteamUserData).steamUser.m_SteamName, //AUTH DATA
+            connectionId,
+            connectionId.ToString(),
+            steamName, //AUTH DATA
             _player.GetState<IPlayerState>().SteamPlayerID, //AUTH DATA
             false
             );
@@ -287,12 +292,12 @@ public class IngameStatsTracker : MonoBehaviour
 
         foreach (var player in playerStats)
         {
-            loadedPlayers.Add(player.playerInfo.playerId);
-
-            // Players with all-zero stats are skipped here, but they still count as loaded, so the
-            // zero fill below also skips them.
+            // Players with all-zero stats are skipped here and are not counted as loaded, so the
+            // zero fill below adds them.
             if (player.stats.banishes <= 0 && player.stats.revives <= 0 && player.stats.staggers <= 0 && player.stats.deaths <= 0)
                 continue;
+
+            loadedPlayers.Add(player.playerInfo.playerId);
 
             var stats = new Horror.StatsPlayer_Data
             {
