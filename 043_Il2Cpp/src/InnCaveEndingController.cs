@@ -183,7 +183,7 @@ public class InnCaveEndingController : MonoBehaviour
                 //Return back to original
                 spiders[i].GetComponent<WalkToTarget>().move.enabled = false;
 
-                Animator spiderAnimator = spiders[i].GetComponentInChildren<Animator>();
+                Animator spiderAnimator = spiders[i].GetComponentInChildren<Animator>(true);
                 spiderAnimator.SetBool("CrouchForceDir", false);
                 spiderAnimator.SetFloat("Forward Movement", 0);
                 spiderAnimator.SetBool("Kill", false);
@@ -209,7 +209,7 @@ public class InnCaveEndingController : MonoBehaviour
             {
                 //Zara Lod0 is causing the jumpscare issue
                 spiders[i].GetComponent<WalkToTarget>().move.enabled = false;
-                spiders[i].GetComponentInChildren<LODGroup>().castShadows = false;
+                spiders[i].GetComponentInChildren<LODGroup>(true).castShadows = false;
             }
 
             //Get offscreen
