@@ -281,13 +281,14 @@ public class InnMapController : MapController
                 // Shrines are only spawned once per controller.
                 if (!_shrinesSpawned)
                 {
-                    foreach (var sp in shrineSpawnPoints)
+                    for (var i = 0; i < shrineSpawnPoints.Length; i++)
                     {
+                        var sp = shrineSpawnPoints[i];
                         var goGo = BoltNetwork.Instantiate(shrinePrefab, sp.transform.position, sp.transform.rotation);
                         shrines.Add(goGo.GetComponent<InnShrineController>());
-                        // After each shrine is placed, spawn points within 10 units of it are
+                        // After each shrine is placed, other spawn points within 10 units of it are
                         // dropped from the stored array.
-                        shrineSpawnPoints = shrineSpawnPoints.Where(source =>
+                        shrineSpawnPoints = shrineSpawnPoints.Where(source => source == sp ||
                             (source.transform.position - goGo.transform.position).magnitude > 10.0).ToArray();
                     }
 
@@ -418,6 +419,7 @@ public class InnMapController : MapController
 
                 foreach (var key in keysToSpawn)
                 {
+                    if (keysSpawn.spawnedKeys.ContainsKey(key)) continue;
                     // Keeps only the points that share a group with the first shrine whose key
                     // type equals this key. This throws if no such shrine exists, or if the
                     // filtered list is empty, and the catch below logs it.
@@ -462,7 +464,7 @@ public class InnMapController : MapController
                     var keyController = go.GetComponent<InnKeyController>();
                     keyController.keyType = (ShrineKeyType)Enum.Parse(typeof(ShrineKeyType), key);
 
-                    // Dictionary.Add throws if the same key name was queued twice.
+                    // A key name queued more than once is skipped above, so it is added only once.
                     keysSpawn.spawnedKeys.Add(key, keySpawnSave);
                 }
 
