@@ -67,9 +67,9 @@ public class InnMazeController : Photon.Bolt.EntityEventListener<Photon.Bolt.IIn
             b.leadsToGroup = rand2 < 0.4 ? -2 :
                      (rand2 > 0.6 ? -1 : 0);
 
-            // This uses the unseeded Unity random, so whether a grouped web loops back to its own
-            // group can differ between peers.
-            if (b.group != 0 && UnityEngine.Random.Range(0, 4) == 0)
+            // This uses the seeded random, so whether a grouped web loops back to its own
+            // group is the same on every peer.
+            if (b.group != 0 && rand.Next(0, 4) == 0)
             {
                 b.leadsToGroup = b.group;
             }
