@@ -501,11 +501,11 @@ public class InnShrineController : EntityEventListener<IInnShrineState>
 	}
 	
 	/// <summary>
-	/// Drives the skeleton instance, the same one SetSkeletonDissolve writes.
+	/// Drives the TempleShrineFlameAnim material that the candle flames use.
 	/// </summary>
 	private void SetFlameDissolve(float val)
 	{
-		var mat = skeletonBurnMaterialInstance;
+		var mat = AppGameMode.Instance.innGameModeData.TempleShrineFlameAnim;
 		var num = Mathf.Lerp(0.001f, 1f, val / 10f);
 		mat.SetFloat("_DissolveOne", num);
 	}
