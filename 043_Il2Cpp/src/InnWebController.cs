@@ -100,13 +100,12 @@ public class InnWebController : EntityEventListener<IInnWebState>
 	}
 
 	/// <summary>
-	/// Setting true then false in the same call. The OnOn callback fires for the true value, and
-	/// the property is left false for the next activation.
+	/// Sets the property true so the OnOn callback fires. The owner sets it back to false once the
+	/// web has run, ready for the next activation.
 	/// </summary>
 	public void Activate()
 	{
 		state.InnWeb_On = true;
-		state.InnWeb_On = false;
 	}
 
 	/// <summary>
@@ -193,10 +192,12 @@ public class InnWebController : EntityEventListener<IInnWebState>
                 crackCameraAnim = innData.NoisyCrackCameraAnimation;
             }	
 
-	        // This loop has no null check. Slots the setup did not fill will throw here.
+	        // Slots the setup did not fill are skipped.
+	        if (playerAnimators != null)
 	        foreach (var animator in playerAnimators)
 			{
-				animator.CrossFadeInFixedTime(crackAllAnim.animationName, 0.1f);
+				if (animator != null)
+					animator.CrossFadeInFixedTime(crackAllAnim.animationName, 0.1f);
 			}
 			
 			// The blocking collider is on for 1.5 seconds, then the web meshes hide 0.1 seconds
@@ -371,7 +372,7 @@ public class InnWebController : EntityEventListener<IInnWebState>
             }
 
 			// localCharacterEntity can still be null here, if no local entity has been seen yet.
-			if (survival.PawnRegistered && localCharacterEntity.TryFindState<IPlayerCharacterState>(out var playerCharacterState))
+			if (survival.PawnRegistered && localCharacterEntity != null && localCharacterEntity.TryFindState<IPlayerCharacterState>(out var playerCharacterState))
             {
                 var character = survival.PawnWithNetworkID(localCharacterEntity.NetworkId);
 
@@ -506,6 +507,11 @@ public class InnWebController : EntityEventListener<IInnWebState>
 			{
 				mesh.enabled = false;
 			}
+		}
+
+		if (entity.IsOwner)
+		{
+			state.InnWeb_On = false;
 		}
 	}
 
