@@ -172,7 +172,7 @@ public class InnWinEndingController : MonoBehaviour
 			}
 			this.zaraFootDust.gameObject.SetActive(true);
 			this.zaraFootDust.Play(true);
-			if (MenuController.selectedCharacter == 2 && this.zaraArachnophobiaBodyMat != null && this.zaraBodyRenderer != null)
+			if (MenuController.selectedCharacter == 3 && this.zaraArachnophobiaBodyMat != null && this.zaraBodyRenderer != null)
 			{
 				this.zaraBodyRenderer.material = this.zaraArachnophobiaBodyMat;
 			}
@@ -292,8 +292,11 @@ public class InnWinEndingController : MonoBehaviour
 		{
 			gameObject2.SetActive(true);
 		}
-		// Throws if no SkySync exists when the object is disabled.
-		UnityEngine.Object.FindObjectOfType<SkySync>().enabled = true;
+		// SkySync may already be gone when the object is disabled, so it is null-checked here.
+		if (UnityEngine.Object.FindObjectOfType<SkySync>() != null)
+		{
+			UnityEngine.Object.FindObjectOfType<SkySync>().enabled = true;
+		}
 		if (UnityEngine.Object.FindObjectOfType<HitStopper>() != null)
 		{
 			UnityEngine.Object.FindObjectOfType<HitStopper>().enabled = true;
