@@ -34,10 +34,11 @@ public class JumpScareSimulation : MonoBehaviour
 		switch (soundToPlay)
 		{
 			case 0:
-			// Case 0 mutes the mix and never restores it, because only case 1 starts RestoreAudio.
+			// Case 0 mutes the mix and then starts RestoreAudio to bring the levels back.
 			default:
 				audioMixer.SetFloat("Volume_SFXVFX", 0.01f);
 				audioMixer.SetFloat("Volume_Music", 0.01f);
+				StartCoroutine(RestoreAudio());
 				break;
 			case 1:
 				switch (soundToPlayExtra)
