@@ -29,6 +29,7 @@ public class Knockout : Opsive.UltimateCharacterController.Character.Abilities.A
     private bool inHidingSpot;
     private SurvivalObjectBurnController burnController;
     private MapController mapController;
+    private ServerCallbackSignal m_ServerCallbackSignal;
 
     /// <summary>
     /// Specifies if the ability should stop when the OnAnimatorGenericAbilityComplete event is received or wait the
@@ -52,25 +53,30 @@ public class Knockout : Opsive.UltimateCharacterController.Character.Abilities.A
     public override void Awake()
     {
         // Subscribes once per ability instance; the handler routes server callback codes 2, 4 and
-        // 6 to stop, throw and ragdoll-grab handling, and nothing here ever unsubscribes it.
-        UnityEngine.Object.FindObjectOfType<ServerCallbackSignal>(true).ServerCallback += delegate(int code)
-        {
-            if (code == 2)
-                AbilityStopped(true);
-            
-            if (code == 4)
-                OnThrowingPlayer();
-            if (code == 6)
-                OnKnockoutGrabRagdoll();
-        };
+        // 6 to stop, throw and ragdoll-grab handling, and OnDestroy unsubscribes it.
+        m_ServerCallbackSignal = UnityEngine.Object.FindObjectOfType<ServerCallbackSignal>(true);
+        m_ServerCallbackSignal.ServerCallback += OnServerCallback;
         // The bool callback supplies the knocked-out player and whether they are in a hiding spot;
         // both are kept until AbilityStopped clears the player.
-        UnityEngine.Object.FindObjectOfType<ServerCallbackSignal>(true).ServerBoolCallback += SetPlayerKnockedOut;
-        UnityEngine.Object.FindObjectOfType<ServerCallbackSignal>(true).ServerRPCCallback += delegate(int code)
-        {
-            if (code == 1)
-                OnComplete();
-        };
+        m_ServerCallbackSignal.ServerBoolCallback += SetPlayerKnockedOut;
+        m_ServerCallbackSignal.ServerRPCCallback += OnServerRPCCallback;
+    }
+
+    private void OnServerCallback(int code)
+    {
+        if (code == 2)
+            m_CharacterLocomotion.TryStopAbility(this, true);
+        
+        if (code == 4)
+            OnThrowingPlayer();
+        if (code == 6)
+            OnKnockoutGrabRagdoll();
+    }
+
+    private void OnServerRPCCallback(int code)
+    {
+        if (code == 1)
+            OnComplete();
     }
 
     /// <summary>
@@ -261,5 +267,11 @@ public class Knockout : Opsive.UltimateCharacterController.Character.Abilities.A
     /// </summary>
     public override void OnDestroy()
     {
+        if (m_ServerCallbackSignal != null)
+        {
+            m_ServerCallbackSignal.ServerCallback -= OnServerCallback;
+            m_ServerCallbackSignal.ServerBoolCallback -= SetPlayerKnockedOut;
+            m_ServerCallbackSignal.ServerRPCCallback -= OnServerRPCCallback;
+        }
     }
 }
