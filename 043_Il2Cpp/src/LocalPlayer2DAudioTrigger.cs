@@ -29,7 +29,7 @@ public class LocalPlayer2DAudioTrigger : MonoBehaviour
 				AudioSource[] array = this.audioSources;
 				for (int i = 0; i < array.Length; i++)
 				{
-					array[i].spatialBlend = 1f;
+					array[i].spatialBlend = 0f;
 				}
 				return;
 			}
