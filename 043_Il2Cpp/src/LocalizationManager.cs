@@ -69,7 +69,7 @@ public class LocalizationManager : MonoBehaviour {
 					var languagesAsset = Resources.Load<TextAsset>("I2Languages");
 					if (languagesAsset != null) {
 						var str2 = StringExtensions.Decompress(languagesAsset.text);
-						if (!string.IsNullOrEmpty(str2)) { this.languages = (List<Language>)JsonUtility.FromJson(str2, typeof(List<Language>)); }
+						if (!string.IsNullOrEmpty(str2)) { this.languages = LocalizationManager.ParseLanguageList(str2); }
 						this.currentLanguageID = savedLanguageID;
 						this.TrySwitchingToLanguageUniqueFont(null);
 					}
@@ -90,7 +90,7 @@ public class LocalizationManager : MonoBehaviour {
 				var languagesAsset = Resources.Load<TextAsset>("I2Languages");
 				if (languagesAsset != null) {
 					var str4 = StringExtensions.Decompress(languagesAsset.text);
-					if (!string.IsNullOrEmpty(str4)) { this.languages = (List<Language>)JsonUtility.FromJson(str4, typeof(List<Language>)); }
+					if (!string.IsNullOrEmpty(str4)) { this.languages = LocalizationManager.ParseLanguageList(str4); }
 					// An empty or missing table here throws at languages[0] and is caught, which
 					// leaves no saved preference.
 					PlayerPrefs.SetInt("LocalizationLanguageID", this.languages[0].languageID);
@@ -120,6 +120,7 @@ public class LocalizationManager : MonoBehaviour {
 	private void TrySwitchingToLanguageUniqueFont(Text[] textComponents = null) {
 		if (textComponents == null) { textComponents = UnityEngine.Object.FindObjectsOfType<Text>(); }
 		if (!this.languageUniqueFonts.Exists((LanguageUniqueFont it) => it != null && it.languageID == this.currentLanguageID && it.uniqueFont != null)) {
+			this.languageSpecificFont = null;
 			this.SetAllTextsFontToDefault(textComponents);
 			return;
 		}
@@ -127,6 +128,7 @@ public class LocalizationManager : MonoBehaviour {
 		// A unique font whose name contains the default or bold font name is treated as the
 		// default font, so it is never set as language-specific.
 		if (this.defaultFont == null || this.boldFont == null || this.languageUniqueFonts[index].uniqueFont.name.Contains(this.defaultFont.name) || this.languageUniqueFonts[index].uniqueFont.name.Contains(this.boldFont.name)) {
+			this.languageSpecificFont = null;
 			this.SetAllTextsFontToDefault(textComponents);
 			return;
 		}
@@ -173,9 +175,9 @@ public class LocalizationManager : MonoBehaviour {
 								if (component5 != null) {
 									component5.RefreshText();
 								} else if (component != null) {
-									// Find returns null for an unknown current ID, and reading
-									// languageString on it then throws.
-									component.SetText(this.GetTextForLanguage(component.key, this.languages.Find((Language item) => item.languageID == this.currentLanguageID).languageString), null);
+									// Find returns null for an unknown current ID, and the null
+									// languageString then yields the fail text.
+									component.SetText(this.GetTextForLanguage(component.key, this.languages.Find((Language item) => item.languageID == this.currentLanguageID)?.languageString), null);
 								}
 							}
 						}
@@ -216,7 +218,7 @@ public class LocalizationManager : MonoBehaviour {
 								if (component5 != null) {
 									component5.RefreshText();
 								} else if (component != null) {
-									component.SetText(this.GetTextForLanguage(component.key, this.languages.Find((Language item) => item.languageID == this.currentLanguageID).languageString), null);
+									component.SetText(this.GetTextForLanguage(component.key, this.languages.Find((Language item) => item.languageID == this.currentLanguageID)?.languageString), null);
 								}
 							}
 						}
@@ -383,6 +385,16 @@ public class LocalizationManager : MonoBehaviour {
 		this.ltrBadWordProvider.Load();
 		this.englishBadWordProvider.Load();
 		this.germanBadWordProvider.Load();
+	}
+
+	[Serializable]
+	private class LanguageListWrapper {
+		public List<Language> items;
+	}
+
+	private static List<Language> ParseLanguageList(string json) {
+		LanguageListWrapper wrapper = JsonUtility.FromJson<LanguageListWrapper>("{\"items\":" + json + "}");
+		return (wrapper != null && wrapper.items != null) ? wrapper.items : new List<Language>();
 	}
 
 	/// <summary>
