@@ -23,6 +23,7 @@ public class LockedCharacter : EntityEventListener<IPlayerState>
     {
         state.SetTransforms(state.Transform, transform);
         state.SetAnimator(GetComponentInChildren<Animator>());
+        state.AddCallback("Locked", OnLocked);
 
         // Applies the current Locked value at attach, since no change callback fires for the
         // initial state.
