@@ -13,6 +13,8 @@ public class LookAround : Opsive.UltimateCharacterController.Character.Abilities
     [Tooltip("Specifies if the ability should stop when the OnAnimatorGenericAbilityComplete event is received or wait the specified amount of time before ending the ability.")]
     [SerializeField] protected AnimationEventTrigger m_StopEvent = new AnimationEventTrigger(false, 1.0f);
 
+    private ServerCallbackSignal m_ServerCallbackSignal;
+
     /// <summary>
     /// Specifies if the ability should stop when the OnAnimatorGenericAbilityComplete event is received or wait the
     /// specified amount of time before ending the ability.
@@ -44,7 +46,14 @@ public class LookAround : Opsive.UltimateCharacterController.Character.Abilities
     /// </summary>
     public override void Awake()
     {
-        UnityEngine.Object.FindObjectOfType<ServerCallbackSignal>(true).ServerInstantCallback += delegate(int code)
+        m_ServerCallbackSignal = UnityEngine.Object.FindObjectOfType<ServerCallbackSignal>(true);
+        m_ServerCallbackSignal.ServerInstantCallback += OnServerInstantCallback;
+    }
+
+    /// <summary>
+    /// Handles the instant callback codes sent by the server.
+    /// </summary>
+    private void OnServerInstantCallback(int code)
         {
             // Code 6283 asks for a look-around pose; it is skipped for the local player while a
             // locked or "Needs Key" hint is showing.
@@ -128,8 +137,7 @@ public class LookAround : Opsive.UltimateCharacterController.Character.Abilities
                 // branch.
                 UnityEngine.Object.FindObjectOfType<ServerCallbackSignal>(true).ServerInstantCallback(69);
             }
-        };
-    }
+        }
 
     /// <summary>
     /// The ability has started.
@@ -154,6 +162,10 @@ public class LookAround : Opsive.UltimateCharacterController.Character.Abilities
     /// </summary>
     public override void OnDestroy()
     {
+        if (m_ServerCallbackSignal != null)
+        {
+            m_ServerCallbackSignal.ServerInstantCallback -= OnServerInstantCallback;
+        }
     }
 
     /// <summary>
