@@ -7,9 +7,8 @@ public class ManorGraveEndingController : MonoBehaviour
 	private void Awake()
 	{
 		GetPlayerFromCharacters.PlayIfExists("Endings-sfx");
-		// num is the render layer per slot: 13, 21, 29, 36 for slots 0 to 3. Because the loop
-		// keeps overwriting it, it ends as the value of the last non-null slot, not the selected
-		// one.
+		// num is the render layer per slot: 13, 21, 29, 36 for slots 0 to 3. It is set only
+		// for the selected slot.
 		int num = -1;
 		for (int i = 0; i < this.PlayerPositions.Length; i++)
 		{
@@ -33,6 +32,10 @@ public class ManorGraveEndingController : MonoBehaviour
 					{
 						this.PlayerPositions[i].rotation = Quaternion.Euler(-30f, 0f, 0f);
 					}
+				}
+				if (MenuController.selectedCharacter != i && i <= 3)
+				{
+					continue;
 				}
 				if (i == 0)
 				{
