@@ -167,9 +167,12 @@ public class ManorLumpController : EntityEventListener<IManorLumpState>
         
         state.AddCallback("SlowRecoverying", () =>
         {
-            // Every entry in fryAbilities is used here, so this needs all four slots to be filled.
+            // Every filled entry in fryAbilities is used here; empty slots are skipped.
             foreach (var fry in fryAbilities)
             {
+                if (fry == null)
+                    continue;
+
                 fry.movementModifier = 1f;
                 timeToFry = 1f;
                 
