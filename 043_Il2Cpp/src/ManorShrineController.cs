@@ -164,6 +164,8 @@ public class ManorShrineController : EntityEventListener<IManorShrineState>
                 {
                     m_RecentlyAttached = true;
 
+                    StartCoroutine(WaitToResetRecentlyAttached());
+
                     UdpLogger.Log("(ManorShrineController.OnState) put head on");
 
                     AttachHeadClipPlayer.Play(0.2f);
@@ -634,6 +636,8 @@ public class ManorShrineController : EntityEventListener<IManorShrineState>
         if (!m_RecentlyAttached)
         {
             m_RecentlyAttached = true;
+
+            StartCoroutine(WaitToResetRecentlyAttached());
 
             // Only the player who dropped the soil tears down the interactable and uses up the
             // item.
