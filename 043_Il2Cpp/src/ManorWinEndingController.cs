@@ -40,9 +40,9 @@ public class ManorWinEndingController : MonoBehaviour
 				component.PreZaraEnding();
 			}
 		}
-		// Only the first non-null position fakes a death, whatever the selected character is. Each
+		// The first non-null position from the selected character onwards fakes a death. Each
 		// null slot before it logs an error.
-		for (int i = 0; i < this.PlayerPositions.Length; i++)
+		for (int i = MenuController.selectedCharacter; i < this.PlayerPositions.Length; i++)
 		{
 			if (this.PlayerPositions[i])
 			{
