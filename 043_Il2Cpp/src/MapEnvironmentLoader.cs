@@ -19,6 +19,10 @@ public class MapEnvironmentLoader : MonoBehaviour
 
     Light[] lights;
     Dictionary<Light, float> originalIntensities;
+
+    // Intensities seen before any loader began fading, shared while fades overlap
+    static readonly Dictionary<Light, float> sharedOriginalIntensities = new Dictionary<Light, float>();
+    static int activeFades;
     private void Awake()
     {
         UdpLogger.LogWarning("MapEnvironmentLoader Awake() called on GameObject '{0}', AssetPath='{1}'", gameObject.name, gameObject.GenerateAssetPath());
@@ -137,10 +141,16 @@ public class MapEnvironmentLoader : MonoBehaviour
 
         // Store each light's original intensity
         originalIntensities = new Dictionary<Light, float>();
+        activeFades++;
 
         foreach (var light in lights)
         {
-            originalIntensities[light] = light.intensity;
+            if (!sharedOriginalIntensities.TryGetValue(light, out var original))
+            {
+                original = light.intensity;
+                sharedOriginalIntensities[light] = original;
+            }
+            originalIntensities[light] = original;
 
             light.intensity = 0f; // Start from zero brightness
         }
@@ -169,6 +179,12 @@ public class MapEnvironmentLoader : MonoBehaviour
         foreach (var light in lights)
         {
             light.intensity = originalIntensities[light];
+        }
+
+        activeFades--;
+        if (activeFades == 0)
+        {
+            sharedOriginalIntensities.Clear();
         }
 
         UdpLogger.Log("MapEnvironmentLoader.FadeInLights complete");
