@@ -343,9 +343,6 @@ public class MollyIntro : MonoBehaviour
 		m_TreatmentRoomDoor.Open = false;
 		m_TreatmentRoomDoor.m_DoorLocked = true;
 
-		// Adds a listener on every slam, so a repeated slam would register this handler again.
-		m_TreatmentAreaTrigger.OnPlayersEnterEvent.AddListener(AllPlayersExitedTreatmentArea);
-
 		StartCoroutine(ResetTreatmentDoorVolume());
 	}
 
