@@ -95,11 +95,10 @@ public class MonkeyBehaviour : EntityEventListener<IEnemyBasicState>
 
 	private void Update()
 	{
-		// Update calls Die directly, which only builds the iterator; without StartCoroutine none
-		// of its body runs.
+		// Update starts Die as a coroutine so its body runs over the following frames.
 		if (state.isDead)
 		{
-			Die(false);
+			StartCoroutine(Die(false));
 			return;
 		}
 		if (state.isStunned)
