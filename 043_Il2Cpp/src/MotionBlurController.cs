@@ -18,13 +18,17 @@ public class MotionBlurController : MonoBehaviour
 
     private void Start()
     {
-        // Each volume overwrites the field, so the motion blur of the last volume in the array is
-        // the one kept.
+        // Each volume that has motion blur overwrites the field, so the motion blur of the last such
+        // volume in the array is the one kept.
         PostProcessVolume[] array = FindObjectsOfType<PostProcessVolume>();
         int i;
         for (i = 0; i < array.Length; i++)
         {
-            array[i].profile.TryGetSettings<MotionBlur>(out motionBlurEffect);
+            MotionBlur found;
+            if (array[i].profile.TryGetSettings<MotionBlur>(out found))
+            {
+                motionBlurEffect = found;
+            }
         }
     }
 
