@@ -86,6 +86,7 @@ public class MouseObjectRotator : MonoBehaviour
 			{
 				this.isRotating = false;
 				base.transform.rotation = this.initialRotation;
+				this.EnableColliderInChildren();
 				return;
 			}
 			// Second release check, through the Input System, for frames where the legacy
@@ -94,6 +95,7 @@ public class MouseObjectRotator : MonoBehaviour
 			{
 				this.isRotating = false;
 				base.transform.rotation = this.initialRotation;
+				this.EnableColliderInChildren();
 				return;
 			}
 			return;
@@ -113,10 +115,11 @@ public class MouseObjectRotator : MonoBehaviour
 			{
 				componentInChildren.enabled = true;
 			}
-			// This is the difference between the hand rotation captured at press and the hand's
-			// current rotation.
+			// This is the difference between the hand rotation captured last frame (or at press)
+			// and the hand's current rotation.
 			Quaternion quaternion = this.vrHandRot * Quaternion.Inverse(this.vrHand.rotation);
 			base.transform.rotation = quaternion * base.transform.rotation;
+			this.vrHandRot = this.vrHand.rotation;
 			UltimateCharacterLocomotion ultimateCharacterLocomotion;
 			// If an owning locomotion is found, the camera rotation replaces the hand-driven
 			// rotation set just above.
@@ -203,6 +206,16 @@ public class MouseObjectRotator : MonoBehaviour
 	private void OnMouseUp()
 	{
 		this.isRotating = false;
+		this.EnableColliderInChildren();
+	}
+
+	private void EnableColliderInChildren()
+	{
+		CapsuleCollider componentInChildren = base.transform.GetComponentInChildren<CapsuleCollider>();
+		if (componentInChildren != null)
+		{
+			componentInChildren.enabled = true;
+		}
 	}
 
 	/// <summary>
