@@ -72,8 +72,7 @@ public class MultiImageButton : Button
 		this.Graphics[1].enabled = (state == Selectable.SelectionState.Highlighted);
 		if (this.Graphics.Length < 4)
 		{
-			this.Graphics[2].enabled = (state == Selectable.SelectionState.Selected);
-			this.Graphics[3].enabled = (state == Selectable.SelectionState.Pressed);
+			this.Graphics[2].enabled = (state == Selectable.SelectionState.Selected || state == Selectable.SelectionState.Pressed);
 			return;
 		}
 		// With four or more graphics, the fourth stays hidden and the third serves both selected
