@@ -15,10 +15,19 @@ public class NathanJumpScareMask : MonoBehaviour
 
 	private Quaternion leftHandMaskRot;
 
+	private Vector3 leftHandOrigPos;
+
+	private Quaternion leftHandOrigRot = Quaternion.identity;
+
 	private void Awake()
 	{
 		// When the timeline stops, the mask is parented back to the head.
 		this.director.stopped += this.OnEnd;
+		if (this.leftHand != null)
+		{
+			this.leftHandOrigPos = this.leftHand.localPosition;
+			this.leftHandOrigRot = this.leftHand.localRotation;
+		}
 	}
 
 	public void MaskOn()
@@ -59,8 +68,8 @@ public class NathanJumpScareMask : MonoBehaviour
 		}
 		if (this.leftHand != null)
 		{
-			this.leftHand.localPosition = this.leftHandMaskPos;
-			this.leftHand.localRotation = this.leftHandMaskRot;
+			this.leftHand.localPosition = this.leftHandOrigPos;
+			this.leftHand.localRotation = this.leftHandOrigRot;
 		}
 	}
 }
