@@ -13,6 +13,7 @@ public class NightmareLight : MonoBehaviour {
 	public Survival m_Survival;
 	public GameObject m_FlarePrefab;
 	public List<NightmareLightData> m_NightmareLightData;
+	private GameObject m_Flare;
 	private Il2CppSystem.Action<DevourGameMode> m_OnGameMode;
 
 	private void Awake() {
@@ -40,9 +41,19 @@ public class NightmareLight : MonoBehaviour {
 			}
 		}
 
-		// A new flare is parented here on every call, including each game mode change, not only in
-		// Nightmare.
+		// A single flare is parented here while in Nightmare and removed in other modes.
+		if (Singleton.Get<GameManager>().mode != DevourGameMode.Nightmare) {
+			if (m_Flare != null) {
+				Destroy(m_Flare);
+				m_Flare = null;
+			}
+			return;
+		}
+		if (m_Flare != null) {
+			return;
+		}
 		GameObject flare = Instantiate(m_FlarePrefab, transform.position, Quaternion.identity, transform);
+		m_Flare = flare;
 		ParticleSystem particleSystem = flare.GetComponentInChildren<ParticleSystem>();
 		// Lifts the flare particles one unit above the flare and clears their Z rotation.
 		particleSystem.transform.localPosition = flare.transform.localPosition + new Vector3(0f, 1f, 0f);
