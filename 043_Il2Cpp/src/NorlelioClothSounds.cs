@@ -14,10 +14,10 @@ public class NorlelioClothSounds : MonoBehaviour
 	public AudioClip[] crouchDownClips;
 	public AudioClip[] crouchUpClips;
 	/// <summary>
-	/// Volume is never assigned here, so it stays 0 unless set elsewhere. Only the jump clip
+	/// Volume scale for the rustles, full volume by default. The jump clip
 	/// ignores it and plays at full volume.
 	/// </summary>
-	private float volume;
+	private float volume = 1f;
 	private bool isSprinting;
 
 	private void OnEnable()
