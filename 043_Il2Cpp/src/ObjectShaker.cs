@@ -62,9 +62,6 @@ public class ObjectShaker : MonoBehaviour
         waitForSecondsRigidbodies = new WaitForSeconds(1.5f);
         waitForSecondsShake = new WaitForSeconds(2.5f);
         initialSphereRadius = sphereRadius;
-        // This only raycasts and spawns effects, so it does not depend on the buffers created
-        // below.
-        ImpulseLevitateProps();
 
         // Hits beyond 2000 colliders per offset are dropped by OverlapSphereNonAlloc.
         overlapSphereHits = new Collider[2000];
@@ -165,7 +162,7 @@ public class ObjectShaker : MonoBehaviour
             // Vector3.Lerp clamps t to 0..1, so once drift magnitude + 0.125 × shake speed reaches
             // 1, the direction is entirely up plus drift. The stored start position only
             // contributes below that.
-            Vector3 finalDir = Vector3.Lerp(item.Value, Vector3.up + (levitateDrift * physicsPropFloatStrength), levitateDrift.magnitude + 0.125f * physicsPropShakeSpeed) / (levitateDrift.magnitude);
+            Vector3 finalDir = Vector3.Lerp(item.Value, Vector3.up + (levitateDrift * physicsPropFloatStrength), levitateDrift.magnitude + 0.125f * physicsPropShakeSpeed).normalized;
 
             // Unity's null check is also true for destroyed rigidbodies. Those are counted and
             // skipped instead of being given a force.
@@ -365,6 +362,7 @@ public class ObjectShaker : MonoBehaviour
         // Change Layer to Default
         foreach (var rb in chosenPhysicsProps)
         {
+            if (rb.Key == null) continue;
             rb.Key.gameObject.layer = 0;
         }
 
