@@ -55,7 +55,7 @@ public class ObjectSwinger : MonoBehaviour
 
 	private float currentSpeedM;
 
-	private float swingDir;
+	private float swingDir = 1f;
 
 	private float swingT;
 
@@ -369,7 +369,7 @@ public class ObjectSwinger : MonoBehaviour
 							float num16 = this.currentSpeed - num15;
 							this.currentSpeed = Mathf.Lerp(this.currentSpeed, num16, 1f);
 							float num17 = Mathf.Lerp(2f + Random.Range(0f, 3f), 0f, num14);
-							float num18 = this.currentSpeedM - num17;
+							float num18 = Mathf.Max(Mathf.Min(1f, this.currentSpeedM), this.currentSpeedM - num17);
 							this.currentSpeedM = Mathf.Lerp(this.currentSpeedM, num18, 1f);
 						}
 					}
