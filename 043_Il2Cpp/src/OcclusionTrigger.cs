@@ -141,18 +141,18 @@ public class OcclusionTrigger : MonoBehaviour
 
 		bool inside = false;
 		if (hideInCollider == true) {
-			inside = false;
+			inside = true;
 		}
 
 		if (collider.transform.FindParent ("CharacterRemote" + collider.transform.GetInstanceID ()) != null) {
-			inside = false;
+			inside = true;
 		}
 
 		if (inside == true) {
 			if (hideOnAwake == hideInCollider) {
-				SetRenderer (!hideOnAwake);
-			} else {
 				SetRenderer (hideOnAwake);
+			} else {
+				SetRenderer (!hideOnAwake);
 			}
 		}
 	}
@@ -168,6 +168,9 @@ public class OcclusionTrigger : MonoBehaviour
 				continue;
 			}
 			foreach (GameObject go in occludedAreas) {
+				if (go == null) {
+					continue;
+				}
 				if (toggleLightObject == false) {
 					go.SetActive (enabled);
 				} else if (go.GetComponent<Light> () != null) {
@@ -176,13 +179,16 @@ public class OcclusionTrigger : MonoBehaviour
 			}
 		}
 
-		if (ignoreLights == false) {
+		if (ignoreLights == false && childLights != null) {
 			foreach (Light light in childLights) {
 				if (light != null) {
 					light.enabled = enabled;
 					continue;
 				}
 				foreach (GameObject go in occludedAreas) {
+					if (go == null) {
+						continue;
+					}
 					if (toggleLightObject == false) {
 						go.SetActive (enabled);
 					} else if (go.GetComponent<Light> () != null) {
