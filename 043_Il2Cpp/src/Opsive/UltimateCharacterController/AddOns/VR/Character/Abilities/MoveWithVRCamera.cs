@@ -42,12 +42,12 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
         }
 
         /// <summary>
-        /// Only handled while the ability is active. A null look source leaves the previously found
+        /// Handled whether or not the ability is active. A null look source leaves the previously found
         /// camera references unchanged.
         /// </summary>
         private void OnAttachLookSource(ILookSource lookSource)
         {
-            if (lookSource == null || !m_IsActive) {
+            if (lookSource == null) {
                 return;
             }
 
@@ -86,7 +86,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
             // runs.
             if (offScreen != null)
             {
-                if (this.numFramesRemainingToEnable == 0 && this.numFramesRemainingToDisable == 0)
+                if (this.numFramesRemainingToEnable == 0)
                 {
                     this.m_VRFollowMainCamera.enabled = (true);
                 }
@@ -106,7 +106,7 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
             }
             else if (onScreen != null)
             {
-                if (this.numFramesRemainingToEnable == 0 && this.numFramesRemainingToDisable == 0)
+                if (this.numFramesRemainingToDisable == 0)
                 {
                     this.m_CameraController.enabled   = (true);
                 }
