@@ -417,8 +417,8 @@ public class OutdoorsAudio : MonoBehaviour
 			return;
 		}
 		// d is twice the window count, so the lerp factor is collisions/windowCount. Its result is
-		// clamped to 0..1. With no window points the factor divides by zero.
-		float d = 2f * (float)this.windowPoints.Count;
+		// clamped to 0..1. With no window points the count is taken as 1.
+		float d = 2f * (float)Mathf.Max(1, this.windowPoints.Count);
 		int num2 = 0;
 		foreach (OutdoorsAudio.AudioType audioType2 in this.audioTypes)
 		{
