@@ -72,11 +72,10 @@ public class OutfitPreviewLoader : MonoBehaviour
             return;
         }
         
-        audioSource.PlayOneShot(changeOutfitAudioClip);
         // Clear stops all coroutines, so a preview still waiting on its assets is cancelled before
-        // the new one starts. Clear also stops the audio source, which may cut the sound just
-        // started by PlayOneShot.
+        // the new one starts. Clear also stops the audio source, so the sound is played after it.
         Clear();
+        audioSource.PlayOneShot(changeOutfitAudioClip);
         // StartCoroutine fails on an inactive object, so the sound and clear still happen but
         // nothing is shown.
         if (gameObject.activeInHierarchy)
@@ -98,8 +97,8 @@ public class OutfitPreviewLoader : MonoBehaviour
             return;
         }
 
-        audioSource.PlayOneShot(changeFlashlightAudioClip);
         Clear();
+        audioSource.PlayOneShot(changeFlashlightAudioClip);
         if (gameObject.activeInHierarchy)
         {
             StartCoroutine(PreviewFlashlightInternal(flashlightName));
@@ -121,8 +120,8 @@ public class OutfitPreviewLoader : MonoBehaviour
             return;
         }
 
-        changePetAudioClips.PlayRandomClip(audioSource);
         Clear();
+        changePetAudioClips.PlayRandomClip(audioSource);
         if (gameObject.activeInHierarchy)
         {
             StartCoroutine(PreviewPetInternal(petName));
@@ -142,8 +141,9 @@ public class OutfitPreviewLoader : MonoBehaviour
             return;
         }
 
-        // Unlike the other previews, this neither clears nor plays a sound. Any model already
-        // under the spawn point stays, and another character is added beside it.
+        // Unlike the other previews, this plays no sound. Any model already under the spawn point
+        // is cleared first.
+        Clear();
         if (gameObject.activeInHierarchy)
         {
             StartCoroutine(PreviewInternal(characterName, outfitName, robeName, emoteID));
@@ -236,7 +236,7 @@ public class OutfitPreviewLoader : MonoBehaviour
         lodGroup.SetLODs(lods);
         lodGroup.RecalculateBounds();
 
-        yield return StartCoroutine(LoadRobeTexture(robeName, skinnedMeshRenderers));
+        yield return StartCoroutine(LoadRobeTexture(robeName, modelInstance.GetComponentsInChildren<SkinnedMeshRenderer>()));
         
         // Set only after the robe step finishes, so IsVisible stays false while the robe material
         // loads.
