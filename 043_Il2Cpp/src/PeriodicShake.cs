@@ -119,6 +119,7 @@ public class PeriodicShake : MonoBehaviour
 				{
 					return;
 				}
+				this.burnsBeforeZone = this.burns;
 				this.OnGlobalGoatBurnEvent(6, null);
 			}
 		}
@@ -146,7 +147,11 @@ public class PeriodicShake : MonoBehaviour
 				}
 				else
 				{
-					this.OnGlobalGoatBurnEvent(this.burns, null);
+					this.burns = this.burnsBeforeZone;
+					if (this.shakeEffectIndex > -1)
+					{
+						CameraController.instance.ShakeEffect(this.burns, this.shakeEffectIndex);
+					}
 				}
 			}
 		}
@@ -187,6 +192,8 @@ public class PeriodicShake : MonoBehaviour
 	public ParticleSystem[] particleSystems;
 
 	private int burns;
+
+	private int burnsBeforeZone;
 
 	private int collisions;
 
