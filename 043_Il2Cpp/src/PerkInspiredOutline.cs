@@ -74,15 +74,14 @@ public class PerkInspiredOutline : MonoBehaviour
 		{
 			this.m_GoatBehaviour.RegisterOnGlobalGoatBurnEvent(new GoatBehaviour.GlobalGoatBurnAction(this.OnGlobalGoatBurnEvent));
 		}
-		// This runs before the coroutine below replaces m_Coroutine, so the reference to the
-		// delayed-enable coroutine that TryEnableOutline may start is lost, and OnDisable can stop
-		// only the later one.
+		// TryEnableOutline may start the delayed-enable coroutine in m_Coroutine; the coroutine
+		// below is kept in its own field, so OnDisable can stop both.
 		this.TryEnableOutline();
-		if (this.m_Coroutine != null)
+		if (this.m_OriginalDistanceCoroutine != null)
 		{
-			this.m_Coroutine = null;
+			this.m_OriginalDistanceCoroutine = null;
 		}
-		this.m_Coroutine = base.StartCoroutine(this.SetOriginalOutlineMaxVisDistance());
+		this.m_OriginalDistanceCoroutine = base.StartCoroutine(this.SetOriginalOutlineMaxVisDistance());
 	}
 
 	private IEnumerator SetOriginalOutlineMaxVisDistance()
@@ -90,7 +89,10 @@ public class PerkInspiredOutline : MonoBehaviour
 		// After the delay the outline stays hidden unless the perk check passes, keeping its
 		// distance at zero until EnableOutline restores it.
 		yield return new WaitForSeconds(0.9f);
-		this.m_OriginalOutlineMaxVisDistance = this.m_Outline.m_MaxVisDistance;
+		if (this.m_Outline.m_MaxVisDistance > 0f)
+		{
+			this.m_OriginalOutlineMaxVisDistance = this.m_Outline.m_MaxVisDistance;
+		}
 		if (!this.IsInspiredPerkActive())
 		{
 			this.m_Outline.m_MaxVisDistance = 0f;
@@ -100,12 +102,12 @@ public class PerkInspiredOutline : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Returns true as soon as any listed condition holds, including when there is no Survival
+	/// Returns true only when every listed condition holds, and false when there is no Survival
 	/// reference at all.
 	/// </summary>
 	private bool IsInspiredPerkActive()
 	{
-		return !this.m_Survival || !(this.m_Survival.goatManager == null) || !this.m_Survival.IsKindred() || this.m_Survival.GetCurrent().skill == null || !this.m_Survival.GetCurrent().skill.Is(SkillType.InspiredByTheGoat) || !this.m_Survival.IsSkillActive();
+		return !(!this.m_Survival || !(this.m_Survival.goatManager == null) || !this.m_Survival.IsKindred() || this.m_Survival.GetCurrent().skill == null || !this.m_Survival.GetCurrent().skill.Is(SkillType.InspiredByTheGoat) || !this.m_Survival.IsSkillActive());
 	}
 
 	private void OnGlobalGoatBurnEvent(int numObjectsBurned, BoltEntity player)
@@ -205,6 +207,10 @@ public class PerkInspiredOutline : MonoBehaviour
 		{
 			base.StopCoroutine(this.m_Coroutine);
 		}
+		if (this.m_OriginalDistanceCoroutine != null)
+		{
+			base.StopCoroutine(this.m_OriginalDistanceCoroutine);
+		}
 		if (this.m_Outline)
 		{
 			this.m_Outline.enabled = false;
@@ -236,6 +242,8 @@ public class PerkInspiredOutline : MonoBehaviour
 	private Survival m_Survival;
 
 	private Coroutine m_Coroutine;
+
+	private Coroutine m_OriginalDistanceCoroutine;
 
 	private LODGroup m_LODGroup;
 
