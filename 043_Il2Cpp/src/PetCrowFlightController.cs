@@ -52,20 +52,19 @@ public class PetCrowFlightController : EntityEventListener<IPetState>
                     takeOffCo = null;
                 }
 
-                // Land and Flying here are called without StartCoroutine, so they only build
-                // iterators and do not move the pet.
+                // Land and Flying here are restarted as coroutines so they keep moving the pet.
                 if(landCo != null)
                 {
                     StopCoroutine(landCo);
                     landCo = null;
-                    Land();
+                    landCo = StartCoroutine(Land());
                 }
 
                 if(flyingCo != null)
                 {
                     StopCoroutine(flyingCo);
                     flyingCo = null;
-                    Flying();
+                    flyingCo = StartCoroutine(Flying());
                 }
 
                 // Clearing Flying on this stopped-while-flying branch lets a later speed change
@@ -97,6 +96,12 @@ public class PetCrowFlightController : EntityEventListener<IPetState>
         }
         else if(state.Flying)
         {
+            if (landCo != null)
+            {
+                StopCoroutine(landCo);
+                landCo = null;
+            }
+
             if (flyingCo == null)
             {
                 flyingCo = StartCoroutine(Flying());
@@ -104,6 +109,12 @@ public class PetCrowFlightController : EntityEventListener<IPetState>
         }
         else
         {
+            if (flyingCo != null)
+            {
+                StopCoroutine(flyingCo);
+                flyingCo = null;
+            }
+
             if (landCo == null)
             {
                 landCo = StartCoroutine(Land());
@@ -232,9 +243,9 @@ public class PetCrowFlightController : EntityEventListener<IPetState>
             {
                 currentFlightUndulanceHeightVariance = (flightUndulanceHeightVariance / 2f) +
                     Random.Range(-flightUndulanceHeightVariance, flightUndulanceHeightVariance);
-                // With no ground in reach, the target is flightHeight above the current height, so
-                // the target keeps moving up with the pet.
-                currentFlightHeight = transform.position.y + flightHeight;
+                // With no ground in reach, the target is the current height, so
+                // the pet holds its height.
+                currentFlightHeight = transform.position.y;
             }
 
             if (counter >= GameMaster.RoughlyOneFixedUpdate)
@@ -274,7 +285,7 @@ public class PetCrowFlightController : EntityEventListener<IPetState>
             {
                 currentFlightUndulanceHeightVariance = (flightUndulanceHeightVariance / 2f) +
                     Random.Range(-flightUndulanceHeightVariance, flightUndulanceHeightVariance);
-                currentFlightHeight = transform.position.y + flightHeight;
+                currentFlightHeight = transform.position.y;
             }
 
             if (counter >= GameMaster.RoughlyOneFixedUpdate)
