@@ -141,7 +141,7 @@ public partial class PetLoader : EntityEventListener<IPlayerState>
 					Debug.LogError("Pet Loading: not dedicated or character is null, switching pet");
 					// Steps through the catalogue one set per pass. A null Current hands off to
 					// ResetPet. A matching set becomes active, is saved and published to room
-					// properties, and then LoadPet is retried. Passes are 1.5 seconds apart, and
+					// properties, and then LoadPet is retried and the loop ends. Passes are 1.5 seconds apart, and
 					// the loop ends once MoveNext returns false.
 					var tr = PetSystem.Instance.petSets.GetEnumerator();
 					do
@@ -153,7 +153,7 @@ public partial class PetLoader : EntityEventListener<IPlayerState>
 							{
 								ResetPet();
 							}
-							else if (!(tr.Current.petName == (PetSystem.Instance.LocalPet.petName) || tr.Current.petName != forcePet))
+							else if (!((PetSystem.Instance.LocalPet != null && tr.Current.petName == (PetSystem.Instance.LocalPet.petName)) || tr.Current.petName != forcePet))
 							{
 								PetSystem.Instance.activePet = tr.Current;
 								FrameworkManager.Instance.SaveCustomTempData();
@@ -161,6 +161,7 @@ public partial class PetLoader : EntityEventListener<IPlayerState>
 								PetSystem.Instance.preferredPet = tr.Current.petName;
 								refreshPlayerProperties();
 								yield return LoadPet(forcePet);
+								yield break;
 							}
 							if (loadPet)
 							{
