@@ -58,8 +58,9 @@ public class PlaceObjectPivot : MonoBehaviour
 	private void Update()
 	{
 		this.CanPlace = true;
-		// Buffer holds one collider, so only one overlapping collider is tested per frame.
-		if (Physics.OverlapBoxNonAlloc(base.transform.position + this.OverlapBoxOffset, this.m_OverlapBoxExtent, this.m_OverlapBoxColliders, base.transform.rotation, this.CastLayerMask, QueryTriggerInteraction.Collide) > 0)
+		// Every overlapping collider is tested each frame.
+		this.m_OverlapBoxColliders = Physics.OverlapBox(base.transform.position + this.OverlapBoxOffset, this.m_OverlapBoxExtent, base.transform.rotation, this.CastLayerMask, QueryTriggerInteraction.Collide);
+		if (this.m_OverlapBoxColliders.Length > 0)
 		{
 			for (int i = 0; i < this.m_OverlapBoxColliders.Length; i++)
 			{
