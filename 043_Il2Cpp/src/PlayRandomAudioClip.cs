@@ -127,6 +127,7 @@ public class PlayRandomAudioClip : MonoBehaviour
 				}
 				else
 				{
+					this.PlayClip(this.audioSource, audioClip);
 					this.continuousCoroutine = base.StartCoroutine(this.PlayAgain(audioClip.length));
 				}
 			}
@@ -242,7 +243,8 @@ public class PlayRandomAudioClip : MonoBehaviour
 			// clip 1 plays.
 			float num3 = num2 * (this.audioClips.Length - 1f);
 			int num4 = Mathf.FloorToInt(num3);
-			this.Play(num4);
+			this.lastIndex = num4;
+			this.PlayClip(this.audioSource, this.audioClips[num4]);
 			bool flag3 = num4 != this.audioClips.Length - 1;
 			if (flag3)
 			{
@@ -292,7 +294,11 @@ public class PlayRandomAudioClip : MonoBehaviour
 		bool flag7 = this.updateOnGoatBurnCount;
 		if (flag7)
 		{
-			base.StartCoroutine(this.PlayAgain(delay));
+			if (this.continuousCoroutine != null)
+			{
+				base.StopCoroutine(this.continuousCoroutine);
+			}
+			this.continuousCoroutine = base.StartCoroutine(this.PlayAgain(delay));
 		}
 	}
 
