@@ -34,14 +34,14 @@ public class PlayerMenuItemGamepad : MonoBehaviour, ISelectHandler, IEventSystem
 	{
 		Player player = ReInput.players.GetPlayer(0);
 		GameObject gameObject = GameObject.Find("Content");
-		// This checks whether any gamepad row is selected, not this row, so Confirm on one row is
-		// read by every row's Update.
+		// This checks whether this row is selected, so Confirm on one row is
+		// read only by that row's Update.
 		GameObject currentSelectedGameObject = EventSystem.current.currentSelectedGameObject;
 		if (gameObject != null)
 		{
 			if (currentSelectedGameObject != null)
 			{
-				if (currentSelectedGameObject.GetComponent<PlayerMenuItemGamepad>() != null)
+				if (currentSelectedGameObject == base.gameObject)
 				{
 					this.selected = true;
 				}
