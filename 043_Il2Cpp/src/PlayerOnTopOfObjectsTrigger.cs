@@ -10,12 +10,12 @@ public class PlayerOnTopOfObjectsTrigger : MonoBehaviour
     #region Unity Methods
     void OnTriggerEnter(Collider other)
     {
-        // The player controller and PosChangePhysicsObject are both looked up on the entering
-        // collider itself, so both must sit on the same GameObject.
+        // The player controller is looked up on the entering collider, and the
+        // PosChangePhysicsObject on the prop this trigger belongs to.
         if (other.TryGetComponent(out MPCharController player))
         {
             PosChangePhysicsObject obj;
-            if (other.gameObject.TryGetComponent(out obj))
+            if (gameObject.TryGetComponent(out obj))
             {
                 obj.player = player;
             }
@@ -27,7 +27,7 @@ public class PlayerOnTopOfObjectsTrigger : MonoBehaviour
         if (other.TryGetComponent(out MPCharController player))
         {
             PosChangePhysicsObject obj;
-            if (other.gameObject.TryGetComponent(out obj))
+            if (gameObject.TryGetComponent(out obj))
             {
                 // Leaving the trigger unlinks the player.
                 obj.player = null;
