@@ -259,7 +259,9 @@ public class PurgatoryCorpseBehaviour : MonoBehaviour {
                 // 关闭AI控制
                 m_RichAI.enabled = false;
                 // 关闭控制器
-                m_RVOController.enabled = false;
+                if (m_RVOController != null) {
+                    m_RVOController.enabled = false;
+                }
                 StartCoroutine(Die());
             }
 
@@ -321,9 +323,8 @@ public class PurgatoryCorpseBehaviour : MonoBehaviour {
             m_Animator.SetBool("InAttackRange", (_inAttackRange && !_isJumping));
             if (Mathf.Abs(m_RichAI.velocity.magnitude) >= 0.1f) {
                 if (m_Animator.velocity.y > 0) {
-                    // This needs a HoliAnimatorPlayer on the object, because holiAnimatorPlayer is
-                    // read without a null check.
-                    if (!movementAudioSource.isPlaying && holiAnimatorPlayer.m_tag != "Jump")
+                    // The HoliAnimatorPlayer is optional, so its tag is read only when present.
+                    if (!movementAudioSource.isPlaying && (holiAnimatorPlayer == null || holiAnimatorPlayer.m_tag != "Jump"))
                         movementAudioSource.Play();
                 }
             }
