@@ -67,7 +67,7 @@ public partial class PurgatoryGhostBehaviour : MonoBehaviour
 			if (this.playerToPursue == null)
 			{
 				// With no pursued player, the last object tagged "Player" in the scan becomes the
-				// look target.
+				// look target and the pursued player.
 				UnityEngine.Object[] array = FindObjectsOfType(typeof(GameObject));
 				for (int i = 0; i < array.Length; i++)
 				{
@@ -75,6 +75,7 @@ public partial class PurgatoryGhostBehaviour : MonoBehaviour
 					if (gameObject.tag == "Player")
 					{
 						this.m_LookAtTarget = gameObject.GetComponent<Transform>();
+						this.playerToPursue = gameObject;
 					}
 				}
 			}
@@ -141,7 +142,7 @@ public partial class PurgatoryGhostBehaviour : MonoBehaviour
 			// This vector points from the target back to the ghost, so the 15° test measures how
 			// far the ghost faces away from it.
 			Vector3 rhs = -(this.m_LookAtTarget.position - component.transform.position);
-			rhs.y = component.transform.position.y;
+			rhs.y = 0f;
 			rhs = rhs.normalized;
 			bool flag4 = this.m_Neck != null;
 			if (flag4)
@@ -310,7 +311,7 @@ public partial class PurgatoryGhostBehaviour : MonoBehaviour
 					}
 					else
 					{
-						this.m_Neck.transform.localRotation = Quaternion.Euler(0f, Vector3.SignedAngle(this.m_Neck.parent.forward, a, Vector3.up), 0f);
+						this.m_Neck.transform.localRotation = this.targetNeckRotation;
 					}
 				}
 				else
