@@ -15,10 +15,12 @@ public class RVOTriggerController : MonoBehaviour
 	private RVOController[] m_AIInsideThisTrigger = new RVOController[AI_CACHE_SIZE];
 
 	/// <summary>
-	/// Shared by every trigger and indexed by slot, while the counts below are indexed by doll ID,
-	/// so all triggers and IDs write into the same 256 slots.
+	/// Shared by every trigger and indexed by slot; agents are listed per doll ID in
+	/// m_AIInsideTriggersByID, matching the counts below.
 	/// </summary>
 	private static RVOController[] m_AIInsideTriggers = new RVOController[AI_CACHE_SIZE];
+
+	private static Dictionary<int, RVOController[]> m_AIInsideTriggersByID = new Dictionary<int, RVOController[]>();
 
 	private static int[] m_AIInsideTriggersCounts = new int[AI_CACHE_SIZE];
 
@@ -67,12 +69,13 @@ public class RVOTriggerController : MonoBehaviour
 		// Stores the agent at the current count for this doll ID before the duplicate check, so a
 		// repeat entry still overwrites that slot.
 		m_AIInsideThisTrigger[m_AIInsideTriggersCounts[dollBehaviour.ID]] = rVOController;
+		RVOController[] aIInsideTriggers = GetAIInsideTriggers(dollBehaviour.ID);
 		int num = 0;
 		while (true)
 		{
 			if (num < m_AIInsideTriggersCounts[dollBehaviour.ID])
 			{
-				if (m_AIInsideTriggers[num] == rVOController)
+				if (aIInsideTriggers[num] == rVOController)
 				{
 					break;
 				}
@@ -81,7 +84,7 @@ public class RVOTriggerController : MonoBehaviour
 			}
 			// Appends only when the agent is not already listed; the first agent counted for an ID
 			// is unlocked.
-			m_AIInsideTriggers[m_AIInsideTriggersCounts[dollBehaviour.ID]] = rVOController;
+			aIInsideTriggers[m_AIInsideTriggersCounts[dollBehaviour.ID]] = rVOController;
 			m_AIInsideTriggersCounts[dollBehaviour.ID]++;
 			if (m_AIInsideTriggersCounts[dollBehaviour.ID] == 1)
 			{
@@ -107,12 +110,13 @@ public class RVOTriggerController : MonoBehaviour
 		{
 			return;
 		}
+		RVOController[] aIInsideTriggers = GetAIInsideTriggers(dollBehaviour.ID);
 		for (int i = 0; i < m_AIInsideTriggersCounts[dollBehaviour.ID]; i++)
 		{
-			if (m_AIInsideTriggers[i] == rVOController)
+			if (aIInsideTriggers[i] == rVOController)
 			{
 				// Swap-remove: the last entry fills the freed slot, so list order is not kept.
-				m_AIInsideTriggers[i] = m_AIInsideTriggers[m_AIInsideTriggersCounts[dollBehaviour.ID] - 1];
+				aIInsideTriggers[i] = aIInsideTriggers[m_AIInsideTriggersCounts[dollBehaviour.ID] - 1];
 				m_AIInsideTriggersCounts[dollBehaviour.ID]--;
 				break;
 			}
@@ -120,7 +124,7 @@ public class RVOTriggerController : MonoBehaviour
 		bool flag = false;
 		for (int j = 0; j < m_AIInsideTriggersCounts[dollBehaviour.ID]; j++)
 		{
-			if (m_AIInsideTriggers[j] == rVOController)
+			if (aIInsideTriggers[j] == rVOController)
 			{
 				flag = true;
 				break;
@@ -133,12 +137,23 @@ public class RVOTriggerController : MonoBehaviour
 		// Unlocks only the first locked agent still listed for this ID.
 		for (int k = 0; k < m_AIInsideTriggersCounts[dollBehaviour.ID]; k++)
 		{
-			if (m_AIInsideTriggers[k].locked)
+			if (aIInsideTriggers[k].locked)
 			{
-				m_AIInsideTriggers[k].locked = false;
+				aIInsideTriggers[k].locked = false;
 				break;
 			}
 		}
+	}
+
+	private static RVOController[] GetAIInsideTriggers(int id)
+	{
+		RVOController[] value;
+		if (!m_AIInsideTriggersByID.TryGetValue(id, out value))
+		{
+			value = new RVOController[AI_CACHE_SIZE];
+			m_AIInsideTriggersByID[id] = value;
+		}
+		return value;
 	}
 
 	private RVOController GetRVOController(GameObject target)
@@ -178,9 +193,9 @@ public class RVOTriggerController : MonoBehaviour
 		{
 			for (int j = 0; j < m_AIInsideTriggersCounts[i]; j++)
 			{
-				if (m_AIInsideTriggers[j].locked)
+				if (GetAIInsideTriggers(i)[j].locked)
 				{
-					m_AIInsideTriggers[j].locked = false;
+					GetAIInsideTriggers(i)[j].locked = false;
 				}
 			}
 		}
