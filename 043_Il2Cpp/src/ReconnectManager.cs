@@ -30,6 +30,7 @@ public class ReconnectManager : GlobalEventListener
         private int connectionTimeout;
 
         private SteamInventoryValidator steamInventoryValidator;
+        private Coroutine reconnectTimeoutRoutine;
         /// <summary>
         /// Runs on both host and clients after each local scene load. It records the scene before
         /// anything else, because every handler below branches on it.
@@ -60,8 +61,7 @@ public class ReconnectManager : GlobalEventListener
 
         /// <summary>
         /// Waits 10 seconds before changing the load screen from "Connecting" to the host-wait
-        /// message. A reconnect that finishes sooner replaces the screen first (see
-        /// ConnectRequest).
+        /// message. A reconnect that finishes sooner stops it (see Connected).
         /// </summary>
         private IEnumerator ClientReconnectedTimeout()
         {
@@ -183,7 +183,9 @@ public class ReconnectManager : GlobalEventListener
                                 this.m_GameUI.ShowLoadScreen(true, "Connecting");
                                 // The timeout message only shows if the client is still
                                 // disconnected after 10 seconds.
-                                StartCoroutine(ClientReconnectedTimeout()); 
+                                if(this.reconnectTimeoutRoutine != null)
+                                        StopCoroutine(this.reconnectTimeoutRoutine);
+                                this.reconnectTimeoutRoutine = StartCoroutine(ClientReconnectedTimeout()); 
                                 
                         }
 
@@ -273,6 +275,11 @@ public class ReconnectManager : GlobalEventListener
         {
                 if(BoltNetwork.IsClient)
                 {
+                        if(this.reconnectTimeoutRoutine != null)
+                        {
+                                StopCoroutine(this.reconnectTimeoutRoutine);
+                                this.reconnectTimeoutRoutine = null;
+                        }
                         if(this.currentScene == "Devour")
                         {
                                 // The chained assignment gives modify* and enable* the same value.
@@ -356,10 +363,10 @@ public class ReconnectManager : GlobalEventListener
                         // KnockOutBox때문에
                         if(BoltNetwork.IsConnected == true)
                         {
-                                // In every scene but Molly, the player is knocked out as soon as
-                                // the outfit loads (see WaitForOutfitLoaded). Molly relies only on
-                                // the position checks in WaitToKnockoutPlayer.
-                                if(this.currentScene != "Molly")
+                                // In Molly, which has no area check, the player is knocked out as
+                                // soon as the outfit loads (see WaitForOutfitLoaded). Other scenes
+                                // rely only on the position checks in WaitToKnockoutPlayer.
+                                if(this.currentScene == "Molly")
                                         StartCoroutine(WaitForOutfitLoaded(entity));
                                 // knockOutBox에
                                 if(BoltNetwork.IsConnected == true)
@@ -374,8 +381,8 @@ public class ReconnectManager : GlobalEventListener
                                                 StartCoroutine(knockOutBoxListener.HasKnockBoxCore(OnKnockoutBoxEvent));
                                         }
 
-                                        // Runs alongside the direct call above, so outside Molly a
-                                        // player inside a listed area can be knocked out twice.
+                                        // Runs alongside the direct call above. In Molly it exits
+                                        // at once, since Molly has no area check.
                                         StartCoroutine(WaitToKnockoutPlayer(entity));
 
                                 }
