@@ -366,8 +366,8 @@ public class RewiredHelpers : MonoBehaviour {
     }
 
     public string GetInteractBinding() {
-        // Throws when no binding is found, since GetCurrentBinding returns null then.
-        return GetCurrentBinding("Interact").ToUpper();
+        // Returns null when no binding is found, since GetCurrentBinding returns null then.
+        return GetCurrentBinding("Interact")?.ToUpper();
     }
 
     public void StartListening(InputAction action, bool joystick, Pole pole = Pole.Positive, AxisRange range = AxisRange.Full) {
