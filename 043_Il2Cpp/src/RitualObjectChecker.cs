@@ -288,7 +288,7 @@ public class RitualObjectChecker : MonoBehaviour
                 var return_result = new List<int>();
 
                 // Devour
-                if(SceneManager.GetActiveScene().name == "Devour" && GameObject.Find("GameController(Clone)").GetComponent<SurvirvalObjectChecker>().NumberOfRoom == 1)
+                if(SceneManager.GetActiveScene().name == "Devour" && GameObject.Find("GameController(Clone)") && GameObject.Find("GameController(Clone)").GetComponent<SurvirvalObjectChecker>().NumberOfRoom == 1)
                 {
                         return return_result;
                 }
