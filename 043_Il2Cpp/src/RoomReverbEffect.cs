@@ -46,8 +46,8 @@ public class RoomReverbEffect : MonoBehaviour
 		{
 			elapsed += Time.deltaTime;
 			// Elapsed starts at 0.01, matching the InverseLerp floor so progress begins at zero.
-			// With fadeDuration of 0.01 or less, InverseLerp returns 0 and the loop never ends.
-			float num = Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed);
+			// With fadeDuration of 0.01 or less, progress is taken as 1 so the fade completes at once.
+			float num = this.fadeDuration > 0.01f ? Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed) : 1f;
 			num = Mathf.SmoothStep(0f, Mathf.CeilToInt(target), num);
 			bool flag = this.audioMixer != null;
 			if (flag)
@@ -72,7 +72,7 @@ public class RoomReverbEffect : MonoBehaviour
 		for (;;)
 		{
 			elapsed += Time.deltaTime;
-			float num = Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed);
+			float num = this.fadeDuration > 0.01f ? Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed) : 1f;
 			num = Mathf.SmoothStep(1f, Mathf.CeilToInt(target), num);
 			bool flag = this.audioMixer != null;
 			if (flag)
