@@ -37,6 +37,7 @@ public class Candle_Meta : NetworkObj_Meta
 		// The class pointer is resolved first because every field and method lookup below takes it
 		// as input.
 		Il2CppClassPointerStore<Candle_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "Candle_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Candle_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Candle_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Candle_Meta>.NativeClassPtr, "_pool");
 		// Methods are found by metadata token, so these numbers tie the bindings to the exact
