@@ -41,6 +41,7 @@ public class CreatePortalEvent_Meta : Event_Meta
 		// The class pointer must be stored first, because every field and method lookup below is
 		// made against it.
 		Il2CppClassPointerStore<CreatePortalEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "CreatePortalEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreatePortalEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatePortalEvent_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatePortalEvent_Meta>.NativeClassPtr, "_pool");
 		// Methods are looked up by metadata token, so each token must belong to this exact class
