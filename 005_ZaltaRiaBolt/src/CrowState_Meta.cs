@@ -166,6 +166,7 @@ namespace ZaltaRia.Bolt
         static CrowState_Meta()
         {
             Il2CppClassPointerStore<CrowState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "CrowState_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CrowState_Meta>.NativeClassPtr);
             CrowState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrowState_Meta>.NativeClassPtr, "Instance");
             CrowState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrowState_Meta>.NativeClassPtr, "_pool");
             CrowState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CrowState_Meta>.NativeClassPtr, 100663777);
