@@ -75,6 +75,7 @@ public class DissonancePlayerState_Meta : NetworkState_Meta
 	static DissonancePlayerState_Meta()
 	{
 		Il2CppClassPointerStore<DissonancePlayerState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "DissonancePlayerState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DissonancePlayerState_Meta>.NativeClassPtr);
 		// Fields are looked up by name and methods by token, so every handle here depends on the
 		// loaded bolt.user.dll matching those names and tokens.
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DissonancePlayerState_Meta>.NativeClassPtr, "Instance");
