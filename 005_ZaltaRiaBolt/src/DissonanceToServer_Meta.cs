@@ -125,6 +125,7 @@ public class DissonanceToServer_Meta : Event_Meta
     static DissonanceToServer_Meta()
     {
         Il2CppClassPointerStore<DissonanceToServer_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "DissonanceToServer_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DissonanceToServer_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DissonanceToServer_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DissonanceToServer_Meta>.NativeClassPtr, "_pool");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DissonanceToServer_Meta>.NativeClassPtr, 100664406);
