@@ -178,6 +178,7 @@ public class DoorNumberState_Meta : NetworkState_Meta
         // takes it as the owner. Fields are found by name and methods by metadata token, so each
         // token has to belong to this class in the loaded bolt.user.dll.
         Il2CppClassPointerStore<DoorNumberState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "DoorNumberState_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DoorNumberState_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorNumberState_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorNumberState_Meta>.NativeClassPtr, "_pool");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorNumberState_Meta>.NativeClassPtr, 100664053);
