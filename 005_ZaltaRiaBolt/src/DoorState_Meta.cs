@@ -53,6 +53,7 @@ public class DoorState_Meta : NetworkState_Meta
 	static DoorState_Meta()
 	{
 		Il2CppClassPointerStore<DoorState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "DoorState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DoorState_Meta>.NativeClassPtr);
 		DoorState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorState_Meta>.NativeClassPtr, "Instance");
 		DoorState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorState_Meta>.NativeClassPtr, "_pool");
 		DoorState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorState_Meta>.NativeClassPtr, 100663975);
