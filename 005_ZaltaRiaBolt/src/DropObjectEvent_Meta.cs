@@ -193,6 +193,7 @@ public class DropObjectEvent_Meta : Event_Meta
 		// Every pointer below depends on this class lookup by assembly, namespace and name. C#
 		// runs this before any member of the type is first used.
 		Il2CppClassPointerStore<DropObjectEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "DropObjectEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DropObjectEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DropObjectEvent_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DropObjectEvent_Meta>.NativeClassPtr, "_pool");
 		// Methods are resolved by metadata token rather than by name, so the tokens must match the
