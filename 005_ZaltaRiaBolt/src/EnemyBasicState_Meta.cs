@@ -157,6 +157,7 @@ public class EnemyBasicState_Meta : NetworkState_Meta
         // The class pointer must be stored first, because every field and method lookup below
         // takes it.
         Il2CppClassPointerStore<EnemyBasicState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "EnemyBasicState_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnemyBasicState_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnemyBasicState_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnemyBasicState_Meta>.NativeClassPtr, "_pool");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnemyBasicState_Meta>.NativeClassPtr, 100664127);
