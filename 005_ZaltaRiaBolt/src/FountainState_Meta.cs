@@ -153,6 +153,7 @@ public class FountainState_Meta : NetworkState_Meta
         // The class handle must be resolved before the field and method lookups below, since each
         // of them is looked up on it.
         Il2CppClassPointerStore<FountainState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "FountainState_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FountainState_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FountainState_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FountainState_Meta>.NativeClassPtr, "_pool");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FountainState_Meta>.NativeClassPtr, 100663383);
