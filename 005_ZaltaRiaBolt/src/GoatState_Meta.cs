@@ -75,6 +75,7 @@ public class GoatState_Meta : NetworkState_Meta
         // pointer. The assembly, namespace and type names must match the native metadata, which is
         // Photon.Bolt and not the managed namespace.
         Il2CppClassPointerStore<GoatState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "GoatState_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GoatState_Meta>.NativeClassPtr);
 
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoatState_Meta>.NativeClassPtr, "Instance");
 
