@@ -124,6 +124,7 @@ public class HidingSpotState_Meta : NetworkState_Meta
     static HidingSpotState_Meta()
     {
         Il2CppClassPointerStore<HidingSpotState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "HidingSpotState_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidingSpotState_Meta>.NativeClassPtr);
         // Fields are found by name and methods by metadata token. Both must match the loaded
         // bolt.user.dll, or the handles point at the wrong members.
         HidingSpotState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidingSpotState_Meta>.NativeClassPtr, "Instance");
