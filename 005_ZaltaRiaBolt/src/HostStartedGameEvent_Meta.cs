@@ -204,6 +204,7 @@ namespace ZaltaRia.Bolt
         static HostStartedGameEvent_Meta()
         {
             Il2CppClassPointerStore<HostStartedGameEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "HostStartedGameEvent_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HostStartedGameEvent_Meta>.NativeClassPtr);
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HostStartedGameEvent_Meta>.NativeClassPtr, "Instance");
             NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HostStartedGameEvent_Meta>.NativeClassPtr, "_pool");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HostStartedGameEvent_Meta>.NativeClassPtr, 100664344);
