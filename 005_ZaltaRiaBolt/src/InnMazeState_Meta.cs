@@ -35,6 +35,7 @@ namespace ZaltaRia.Bolt
         static InnMazeState_Meta()
         {
             Il2CppClassPointerStore<InnMazeState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InnMazeState_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InnMazeState_Meta>.NativeClassPtr);
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnMazeState_Meta>.NativeClassPtr, "Instance");
             NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnMazeState_Meta>.NativeClassPtr, "_pool");
             // Methods are resolved by metadata token rather than by name, so each token must name
