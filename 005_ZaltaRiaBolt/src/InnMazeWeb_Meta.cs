@@ -19,6 +19,7 @@ namespace ZaltaRia.Bolt
             // The class pointer must be resolved first, because every field and method lookup
             // below is made against it.
             Il2CppClassPointerStore<InnMazeWeb_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InnMazeWeb_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InnMazeWeb_Meta>.NativeClassPtr);
             InnMazeWeb_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnMazeWeb_Meta>.NativeClassPtr, "Instance");
             InnMazeWeb_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnMazeWeb_Meta>.NativeClassPtr, "_pool");
             // Methods are looked up by token rather than by name, so these lookups rely on the
