@@ -191,6 +191,7 @@ namespace ZaltaRia.Bolt
             // resolved against it. Methods are found by metadata token, so these tokens have to
             // match the loaded bolt.user.dll.
             Il2CppClassPointerStore<InnShrineState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InnShrineState_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InnShrineState_Meta>.NativeClassPtr);
             InnShrineState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnShrineState_Meta>.NativeClassPtr, "Instance");
             InnShrineState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnShrineState_Meta>.NativeClassPtr, "_pool");
             InnShrineState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnShrineState_Meta>.NativeClassPtr, 100664071);
