@@ -178,6 +178,7 @@ public class InnWebState_Meta : NetworkState_Meta
 		// The class is found by assembly, namespace and name, and the methods by metadata token.
 		// The tokens must therefore match the loaded bolt.user.dll.
 		Il2CppClassPointerStore<InnWebState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InnWebState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InnWebState_Meta>.NativeClassPtr);
 		InnWebState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnWebState_Meta>.NativeClassPtr, "Instance");
 		InnWebState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnWebState_Meta>.NativeClassPtr, "_pool");
 		InnWebState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnWebState_Meta>.NativeClassPtr, 100663721);
