@@ -15,6 +15,7 @@ namespace ZaltaRia.Bolt
             // Resolves the native class by assembly, namespace and name. Every field and method
             // lookup below depends on this pointer.
             Il2CppClassPointerStore<InteractEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InteractEvent_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteractEvent_Meta>.NativeClassPtr);
             // Fields are looked up by name, so these strings must match the native class's field
             // names exactly.
             InteractEvent_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractEvent_Meta>.NativeClassPtr, "Instance");
