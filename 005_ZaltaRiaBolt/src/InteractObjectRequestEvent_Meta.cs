@@ -189,6 +189,7 @@ public class InteractObjectRequestEvent_Meta : Event_Meta
 		// The class pointer must be stored first, because every field and method lookup below is
 		// made against it.
 		Il2CppClassPointerStore<InteractObjectRequestEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InteractObjectRequestEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteractObjectRequestEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractObjectRequestEvent_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractObjectRequestEvent_Meta>.NativeClassPtr, "_pool");
 		// Methods are found by metadata token, so these numbers must match the loaded
