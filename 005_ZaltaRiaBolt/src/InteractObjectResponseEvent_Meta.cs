@@ -212,6 +212,7 @@ public class InteractObjectResponseEvent_Meta : Event_Meta
 		// The class pointer is resolved first because every field and method lookup below is made
 		// against it.
 		Il2CppClassPointerStore<InteractObjectResponseEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InteractObjectResponseEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteractObjectResponseEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractObjectResponseEvent_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractObjectResponseEvent_Meta>.NativeClassPtr, "_pool");
 		// Methods are resolved by metadata token within this class, so each pointer is tied to
