@@ -37,6 +37,7 @@ namespace ZaltaRia.Bolt
             // The class pointer must be set before the field and method lookups below, because
             // they all read it.
             Il2CppClassPointerStore<InteractObjectState_Meta>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InteractObjectState_Meta");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteractObjectState_Meta>.NativeClassPtr);
             // Fields are resolved by name, while the methods below are resolved by metadata token.
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractObjectState_Meta>.NativeClassPtr, "Instance");
             NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractObjectState_Meta>.NativeClassPtr, "_pool");
