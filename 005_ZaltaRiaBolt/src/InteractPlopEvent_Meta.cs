@@ -25,6 +25,7 @@ public unsafe class InteractPlopEvent_Meta : Event_Meta
         // pointer.
         nint classPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InteractPlopEvent_Meta");
         Il2CppClassPointerStore<InteractPlopEvent_Meta>.NativeClassPtr = classPtr;
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteractPlopEvent_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(classPtr, "_pool");
         // Methods are found by metadata token, so these values must match the loaded assembly.
