@@ -193,6 +193,7 @@ namespace ZaltaRia.Bolt
         static InteractTriggerEvent_Meta()
         {
             Il2CppClassPointerStore<InteractTriggerEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "InteractTriggerEvent_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteractTriggerEvent_Meta>.NativeClassPtr);
             InteractTriggerEvent_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractTriggerEvent_Meta>.NativeClassPtr, "Instance");
             InteractTriggerEvent_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteractTriggerEvent_Meta>.NativeClassPtr, "_pool");
             InteractTriggerEvent_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteractTriggerEvent_Meta>.NativeClassPtr, 100664189);
