@@ -40,6 +40,7 @@ public class KnockoutBoxEvent_Meta : Event_Meta
 		// The class pointer must be resolved first, because every field and method lookup below is
 		// made against it.
 		Il2CppClassPointerStore<KnockoutBoxEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "KnockoutBoxEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KnockoutBoxEvent_Meta>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<KnockoutBoxEvent_Meta>.NativeClassPtr;
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(classPtr, "_pool");
