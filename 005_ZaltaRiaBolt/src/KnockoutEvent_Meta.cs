@@ -41,6 +41,7 @@ public class KnockoutEvent_Meta : Event_Meta
         // The class pointer has to be stored first, because every field and method lookup below is
         // made against it.
         Il2CppClassPointerStore<KnockoutEvent_Meta>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "KnockoutEvent_Meta");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KnockoutEvent_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KnockoutEvent_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KnockoutEvent_Meta>.NativeClassPtr, "_pool");
         // Methods are looked up by metadata token, not by name, so each token has to match the
