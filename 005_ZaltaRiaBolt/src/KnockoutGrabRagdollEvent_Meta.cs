@@ -42,6 +42,7 @@ namespace ZaltaRia.Bolt
             // The class pointer must be resolved first, because every field and method lookup
             // below is made against it.
             Il2CppClassPointerStore<KnockoutGrabRagdollEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "KnockoutGrabRagdollEvent_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KnockoutGrabRagdollEvent_Meta>.NativeClassPtr);
             KnockoutGrabRagdollEvent_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KnockoutGrabRagdollEvent_Meta>.NativeClassPtr, "Instance");
             KnockoutGrabRagdollEvent_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KnockoutGrabRagdollEvent_Meta>.NativeClassPtr, "_pool");
             // Methods are found by metadata token, so these numbers only match the bolt.user.dll
