@@ -21,6 +21,7 @@ public class LobbyReadyEvent_Meta : Event_Meta
 		// made against it. Methods are found by metadata token, so these numbers only hold for the
 		// matching bolt.user.dll.
 		Il2CppClassPointerStore<LobbyReadyEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "LobbyReadyEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LobbyReadyEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyReadyEvent_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyReadyEvent_Meta>.NativeClassPtr, "_pool");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyReadyEvent_Meta>.NativeClassPtr, 100664625);
