@@ -40,6 +40,7 @@ public class ManorLumpState_Meta : NetworkState_Meta
     {
         // The class pointer is set before the field and method lookups that depend on it.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ManorLumpState_Meta>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "ManorLumpState_Meta");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ManorLumpState_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ManorLumpState_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ManorLumpState_Meta>.NativeClassPtr, "_pool");
         // These tokens, like the ones for ManorLumpState, only hold for the assembly they were
