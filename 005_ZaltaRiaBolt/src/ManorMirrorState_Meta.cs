@@ -38,6 +38,7 @@ public class ManorMirrorState_Meta : NetworkState_Meta
 		// The class pointer must be resolved first, because every field and method lookup below
 		// takes it.
 		Il2CppClassPointerStore<ManorMirrorState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "ManorMirrorState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ManorMirrorState_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManorMirrorState_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManorMirrorState_Meta>.NativeClassPtr, "_pool");
 		// Methods are resolved by metadata token, so each token must match the loaded assembly's
