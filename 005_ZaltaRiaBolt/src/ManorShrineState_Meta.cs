@@ -41,11 +41,12 @@ public class ManorShrineState_Meta : NetworkState_Meta
     }
 
     /// <summary>
-    /// Unlike ManorShrineState, this static constructor does not call il2cpp_runtime_class_init.
+    /// Like ManorShrineState, this static constructor calls il2cpp_runtime_class_init.
     /// </summary>
     static ManorShrineState_Meta()
     {
         Il2CppClassPointerStore<ManorShrineState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "ManorShrineState_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ManorShrineState_Meta>.NativeClassPtr);
         // Fields are looked up by name and methods by token. A renamed field or a different
         // assembly build breaks the lookup.
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManorShrineState_Meta>.NativeClassPtr, "Instance");
