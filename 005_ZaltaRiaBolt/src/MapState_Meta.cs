@@ -180,6 +180,7 @@ public class MapState_Meta : NetworkState_Meta
 		// Assembly, namespace and type name must match the native metadata exactly. The class
 		// pointer must be set first because every lookup below uses it.
 		Il2CppClassPointerStore<MapState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "MapState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapState_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapState_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapState_Meta>.NativeClassPtr, "_pool");
 		// Methods are found by metadata token, so these numbers are only valid for the native
