@@ -19,6 +19,7 @@ namespace ZaltaRia.Bolt
 		static PetState_Meta()
 		{
 			Il2CppClassPointerStore<PetState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "PetState_Meta");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PetState_Meta>.NativeClassPtr);
 			PetState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PetState_Meta>.NativeClassPtr, "Instance");
 			PetState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PetState_Meta>.NativeClassPtr, "_pool");
 			PetState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PetState_Meta>.NativeClassPtr, 100663665);
