@@ -45,6 +45,7 @@ namespace ZaltaRia.Bolt
         static PlaceObjectEvent_Meta()
         {
             Il2CppClassPointerStore<PlaceObjectEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "PlaceObjectEvent_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlaceObjectEvent_Meta>.NativeClassPtr);
             PlaceObjectEvent_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaceObjectEvent_Meta>.NativeClassPtr, "Instance");
             PlaceObjectEvent_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaceObjectEvent_Meta>.NativeClassPtr, "_pool");
             // Methods are found by metadata token rather than by name; the tokens run in sequence,
