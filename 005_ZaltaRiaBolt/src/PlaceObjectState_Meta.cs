@@ -185,6 +185,7 @@ public class PlaceObjectState_Meta : NetworkState_Meta
 		// The class is found by assembly, namespace and name. Fields are then found by name and
 		// methods by metadata token, so these tokens must match the loaded assembly.
 		Il2CppClassPointerStore<PlaceObjectState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "PlaceObjectState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlaceObjectState_Meta>.NativeClassPtr);
 		PlaceObjectState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaceObjectState_Meta>.NativeClassPtr, "Instance");
 		PlaceObjectState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaceObjectState_Meta>.NativeClassPtr, "_pool");
 		PlaceObjectState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaceObjectState_Meta>.NativeClassPtr, 100664027);
