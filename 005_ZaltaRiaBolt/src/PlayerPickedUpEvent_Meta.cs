@@ -89,6 +89,7 @@ namespace ZaltaRia.Bolt
             // The assembly, namespace and class name must match the native metadata exactly, or
             // the lookups that follow have no class to search.
             Il2CppClassPointerStore<PlayerPickedUpEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "PlayerPickedUpEvent_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerPickedUpEvent_Meta>.NativeClassPtr);
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerPickedUpEvent_Meta>.NativeClassPtr, "Instance");
             NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerPickedUpEvent_Meta>.NativeClassPtr, "_pool");
             // Methods are found by metadata token, so each number must match the loaded native
