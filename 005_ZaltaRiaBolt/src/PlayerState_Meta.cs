@@ -123,6 +123,7 @@ public class PlayerState_Meta : NetworkState_Meta
 		// Every pointer below is looked up once here, by class name and by metadata token, and
 		// must match the loaded native assembly or the calls above fail.
 		Il2CppClassPointerStore<PlayerState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "PlayerState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerState_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerState_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerState_Meta>.NativeClassPtr, "_pool");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerState_Meta>.NativeClassPtr, 100663557);
