@@ -47,6 +47,7 @@ public class RangedAttackEvent_Meta : ZaltaRia.Bolt.Event_Meta
 		// Stored first so the parameterless constructor can allocate a native instance of this
 		// class.
 		Il2CppClassPointerStore<RangedAttackEvent_Meta>.NativeClassPtr = classPtr;
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RangedAttackEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(classPtr, "_pool");
 		// Methods are looked up by metadata token, not by name, so these tokens must match the
