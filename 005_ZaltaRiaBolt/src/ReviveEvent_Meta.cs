@@ -29,6 +29,7 @@ public unsafe class ReviveEvent_Meta : Event_Meta
         // This must run before the lookups below, because they all search within this class
         // pointer.
         Il2CppClassPointerStore<ReviveEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "ReviveEvent_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReviveEvent_Meta>.NativeClassPtr);
         var nativeClassPtr = Il2CppClassPointerStore<ReviveEvent_Meta>.NativeClassPtr;
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(nativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(nativeClassPtr, "_pool");
