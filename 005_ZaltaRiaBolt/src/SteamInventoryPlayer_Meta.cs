@@ -39,6 +39,7 @@ public class SteamInventoryPlayer_Meta : NetworkObj_Meta
 		// The class pointer is stored first because every field and method lookup below resolves
 		// against it.
 		Il2CppClassPointerStore<SteamInventoryPlayer_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "SteamInventoryPlayer_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamInventoryPlayer_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamInventoryPlayer_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamInventoryPlayer_Meta>.NativeClassPtr, "_pool");
 		// Methods are resolved by metadata token, so these numbers must match the loaded
