@@ -45,6 +45,7 @@ public class SteamInventoryState_Meta : NetworkState_Meta
 		// resolves against it. The method tokens are tied to the loaded bolt.user.dll metadata and
 		// have to match it.
 		Il2CppClassPointerStore<SteamInventoryState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "SteamInventoryState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamInventoryState_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamInventoryState_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamInventoryState_Meta>.NativeClassPtr, "_pool");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamInventoryState_Meta>.NativeClassPtr, 100663807);
