@@ -30,6 +30,7 @@ namespace ZaltaRia.Bolt {
             // The class pointer must be resolved first, because every field and method lookup
             // below is made against it.
             Il2CppInterop.Runtime.Il2CppClassPointerStore<SurvivalChangePlayerEvent_Meta>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "SurvivalChangePlayerEvent_Meta");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SurvivalChangePlayerEvent_Meta>.NativeClassPtr);
             SurvivalChangePlayerEvent_Meta.NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SurvivalChangePlayerEvent_Meta>.NativeClassPtr, "Instance");
             SurvivalChangePlayerEvent_Meta.NativeFieldInfoPtr__pool = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SurvivalChangePlayerEvent_Meta>.NativeClassPtr, "_pool");
             // Methods are found by metadata token rather than by name, so these numbers only hold
