@@ -42,6 +42,7 @@ public class SwitchState_Meta : NetworkState_Meta
         // Instance and _pool are fields, so they are found by name rather than by method token.
         // Both lookups need the class pointer set just above.
         Il2CppClassPointerStore<SwitchState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "SwitchState_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SwitchState_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SwitchState_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SwitchState_Meta>.NativeClassPtr, "_pool");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SwitchState_Meta>.NativeClassPtr, 100663903);
