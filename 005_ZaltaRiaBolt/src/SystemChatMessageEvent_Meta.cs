@@ -205,6 +205,7 @@ public class SystemChatMessageEvent_Meta : Event_Meta
 		// The class pointer must be set first, because every field and method lookup below is
 		// resolved against it.
 		Il2CppClassPointerStore<SystemChatMessageEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "SystemChatMessageEvent_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SystemChatMessageEvent_Meta>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemChatMessageEvent_Meta>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemChatMessageEvent_Meta>.NativeClassPtr, "_pool");
 		// Methods are resolved by metadata token, so these numbers only fit the bolt.user.dll they
