@@ -70,6 +70,7 @@ public class TownPentagramState_Meta : NetworkState_Meta
 	static TownPentagramState_Meta()
 	{
 		Il2CppClassPointerStore<TownPentagramState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "TownPentagramState_Meta");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TownPentagramState_Meta>.NativeClassPtr);
 		// Fields are resolved by name and methods by metadata token; both must exist in the loaded
 		// bolt.user.dll.
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TownPentagramState_Meta>.NativeClassPtr, "Instance");
