@@ -207,6 +207,7 @@ public class UseBatteryEvent_Meta : Event_Meta
         // tokens are tied to this exact bolt.user.dll build, so a rebuilt assembly can leave these
         // pointers unresolved.
         Il2CppClassPointerStore<UseBatteryEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "UseBatteryEvent_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UseBatteryEvent_Meta>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UseBatteryEvent_Meta>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UseBatteryEvent_Meta>.NativeClassPtr, "_pool");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UseBatteryEvent_Meta>.NativeClassPtr, 100664712);
