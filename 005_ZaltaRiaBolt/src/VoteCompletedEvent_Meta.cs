@@ -23,6 +23,7 @@ namespace ZaltaRia.Bolt
         static VoteCompletedEvent_Meta()
         {
             Il2CppClassPointerStore<global::ZaltaRia.Bolt.VoteCompletedEvent_Meta>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "VoteCompletedEvent_Meta");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::ZaltaRia.Bolt.VoteCompletedEvent_Meta>.NativeClassPtr);
             global::ZaltaRia.Bolt.VoteCompletedEvent_Meta.NativeFieldInfoPtr_Instance = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::ZaltaRia.Bolt.VoteCompletedEvent_Meta>.NativeClassPtr, "Instance");
             global::ZaltaRia.Bolt.VoteCompletedEvent_Meta.NativeFieldInfoPtr__pool = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::ZaltaRia.Bolt.VoteCompletedEvent_Meta>.NativeClassPtr, "_pool");
             global::ZaltaRia.Bolt.VoteCompletedEvent_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::ZaltaRia.Bolt.VoteCompletedEvent_Meta>.NativeClassPtr, 100664865);
