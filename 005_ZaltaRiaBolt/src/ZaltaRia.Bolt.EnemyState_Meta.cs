@@ -28,6 +28,7 @@ namespace ZaltaRia.Bolt
         static EnemyState_Meta()
         {
             Il2CppClassPointerStore<EnemyState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "EnemyState_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnemyState_Meta>.NativeClassPtr);
             nint classPtr = Il2CppClassPointerStore<EnemyState_Meta>.NativeClassPtr;
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "Instance");
             NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(classPtr, "_pool");
