@@ -33,6 +33,7 @@ namespace ZaltaRia.Bolt
             // Every field and method lookup below reads NativeClassPtr, so the class must be
             // resolved first.
             Il2CppClassPointerStore<SurvivalLobbyState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "SurvivalLobbyState_Meta");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SurvivalLobbyState_Meta>.NativeClassPtr);
             SurvivalLobbyState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalLobbyState_Meta>.NativeClassPtr, "Instance");
             SurvivalLobbyState_Meta.NativeFieldInfoPtr__pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalLobbyState_Meta>.NativeClassPtr, "_pool");
             SurvivalLobbyState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurvivalLobbyState_Meta>.NativeClassPtr, 100663419);
