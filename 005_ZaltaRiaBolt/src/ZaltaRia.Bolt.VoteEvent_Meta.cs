@@ -30,6 +30,7 @@ public unsafe class VoteEvent_Meta : Event_Meta
         // The class pointer is looked up first because every field and method lookup below reads
         // it from this store.
         Il2CppClassPointerStore<VoteEvent_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "Photon.Bolt", "VoteEvent_Meta");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VoteEvent_Meta>.NativeClassPtr);
         // Fields are found by name, but methods are found by metadata token, so the methods depend
         // on matching the loaded bolt.user.dll exactly.
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VoteEvent_Meta>.NativeClassPtr, "Instance");
