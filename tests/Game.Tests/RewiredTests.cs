@@ -52,6 +52,18 @@ namespace Game.Tests
             Assert.Equal("Rewired.Internal.Localization.INameLocalizerSource.get_keyCategory()", call.MethodName);
         }
 
+        // A keyboard map set asked for its joystick maps calls the generic GetMaps of its own closed class.
+        [Fact]
+        public void MapSetGetsMapsOfAnotherTypeThroughItsOwnClass()
+        {
+            var set = NativeObjects.NewNative(p => new Rewired.Interop.ControllerMapSet<KeyboardMap>(p));
+            set.Rewired_IControllerMapSet_GetMaps<JoystickMap>();
+            NativeCall call = NativeRuntime.Calls.Last(c => c.WrapperName == "ControllerMapSet`1.Rewired_IControllerMapSet_GetMaps");
+            Assert.Equal(set.Pointer, call.Instance);
+            Assert.Equal("#100666750<Rewired.JoystickMap>", call.MethodName);
+            Assert.Equal(NativeRuntime.NameOf(Il2CppClassPointerStore<Rewired.Interop.ControllerMapSet<KeyboardMap>>.NativeClassPtr), call.ClassName);
+        }
+
         // Controller.Axis.Range reads the field its static constructor looks up, at that field's offset.
         [Fact]
         public void AxisRangeReachesItsNativeField()

@@ -10,6 +10,7 @@ using UnityEngine.XR.ARFoundation;
 using UnityEngine.XR.ARSubsystems;
 using UnityEngine.XR.OpenXR.Features.Interactions;
 using ZenvoBex.MixedReality.OpenXR.ARSubsystems;
+using ZenvoBex.MixedReality.OpenXR.Remoting;
 using Xunit;
 using static Game.Tests.NativeObjects;
 
@@ -83,6 +84,18 @@ namespace Game.Tests
             Assert.Equal("Microsoft.MixedReality.OpenXR.ARSubsystems.AnchorSubsystemExtensions", load.ClassName);
             Assert.Equal(IntPtr.Zero, load.Instance);
             Assert.Equal(new object[] { anchors.Pointer }, load.Arguments);
+        }
+
+        [Fact]
+        public void CertificateCallbackIsInvokedWithoutASystemResult()
+        {
+            // The system result is optional; left out, the native callback gets an empty Nullable, not a throw.
+            var callback = NewNative(p => new SecureRemotingValidateServerCertificateDelegate(p));
+            callback.Invoke("remote.host", null);
+            NativeCall invoke = NativeRuntime.Calls.Last(c => c.WrapperName == "SecureRemotingValidateServerCertificateDelegate.Invoke");
+            Assert.Equal("#100664006", invoke.MethodName);
+            Assert.Equal(callback.Pointer, invoke.Instance);
+            Assert.Equal("remote.host", invoke.Arguments[0]);
         }
 
         [Fact]
