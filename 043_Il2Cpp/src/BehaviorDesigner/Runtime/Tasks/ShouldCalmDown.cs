@@ -35,9 +35,8 @@ namespace BehaviorDesigner.Runtime.Tasks
                 return TaskStatus.Failure;
             }
 
-            // staggersToCalmDown needs an entry for every possible burned-goat count or this
-            // lookup throws.
-            if (staggerCount.Value >= staggersToCalmDown.Value[know_baddie.NumberOfBurnedGoats])
+            // Indexes by the burned-goat count; counts past the end of staggersToCalmDown use the last entry.
+            if (staggerCount.Value >= staggersToCalmDown.Value[Mathf.Min(know_baddie.NumberOfBurnedGoats, staggersToCalmDown.Value.Count - 1)])
             {
                 // Resetting here means the next calm down needs a full set of new staggers.
                 staggerCount.Value = 0; // reset stagger count
