@@ -177,5 +177,33 @@ namespace Game.Tests
             Assert.Same(spot, task.storeResult.Value);
             Assert.Equal(new[] { Vector3.one, Vector3.right }, path.vectorPath);
         }
+
+        // With no hiding spot within reach no path is asked for, so the task fails at once instead
+        // of running on for a path that never comes.
+        [Fact]
+        public void NoHidingSpotWithinReachFailsTheTaskInsteadOfRunningOn()
+        {
+            EngineLoop.Reset();
+            var ghost = new GameObject("Ghost");
+            var spot = new GameObject("Wardrobe");
+            spot.transform.position = new Vector3(50f, 0f, 0f);
+            var spots = new Il2CppSystem.Collections.Generic.List<GameObject>();
+            spots.Add(spot);
+            var task = new BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetRandomHidingSpot
+            {
+                hidingSpots = new SharedGameObjectList(NativeRuntime.NewObject(Il2CppClassPointerStore<SharedGameObjectList>.NativeClassPtr)) { Value = spots },
+                storePosition = Vector3.zero,
+                storeResult = Shared(null),
+                useMinDistance = false,
+                useMaxDistance = true,
+                maxDistance = 10f,
+            };
+            foreach (var (name, value) in new (string, object)[] { ("gameObject", ghost), ("transform", ghost.transform) })
+                typeof(Task).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(task, value);
+            task.OnAwake();
+            task.OnStart();
+
+            Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+        }
     }
 }
