@@ -19,6 +19,8 @@ public class CalmDown : Ability
     protected AnimationEventTrigger m_StopEvent;
 
     public AnimationEventTrigger StopEvent { get => m_StopEvent; set => m_StopEvent = value; }
+
+    private ScheduledEventBase m_StopScheduledEvent;
     /// <summary>
     /// Gets or sets the value of the AbilityIntData animator parameter.
     /// </summary>
@@ -51,10 +53,11 @@ public class CalmDown : Ability
     {
         base.AbilityStarted();
 
-        // Without the animation event the ability stops after StopEvent.Duration.
+        // Without the animation event the ability stops after StopEvent.Duration. The scheduled stop
+        // is cancelled when the ability stops, so it only ends the current run.
         if (!m_StopEvent.WaitForAnimationEvent)
         {
-            Scheduler.Schedule(m_StopEvent.Duration, (System.Action)OnComplete);
+            m_StopScheduledEvent = Scheduler.Schedule(m_StopEvent.Duration, (System.Action)OnComplete);
         }
     }
 
@@ -73,6 +76,12 @@ public class CalmDown : Ability
     public override void AbilityStopped(bool force)
     {
         base.AbilityStopped(force);
+
+        if (m_StopScheduledEvent != null)
+        {
+            Scheduler.Cancel(m_StopScheduledEvent);
+            m_StopScheduledEvent = null;
+        }
     }
 
     /// <summary>
