@@ -121,6 +121,6 @@ public class HairWindController : EntityEventListener<IEnemyState>
 
     void OnDestroy()
     {
-        CoroutineHelper.StaticStopAllCoroutines();
+        StopAllCoroutines();
     }
 }
