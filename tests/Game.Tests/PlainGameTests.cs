@@ -171,6 +171,22 @@ namespace Game.Tests
             Assert.DoesNotContain(Debug.Logged.Skip(logged), l => l.Contains("Exception"));
         }
 
+        // A map environment switches its camera off when it is hidden and on again when it is shown.
+        [Fact]
+        public void AMapEnvironmentsCameraIsOnAgainWhenTheEnvironmentIsShownAgain()
+        {
+            EngineLoop.Reset();
+            var environment = new GameObject("RuinsEnvironment");
+            Camera camera = environment.AddComponent<Camera>();
+            environment.AddComponent<Il2Cpp.MapEnvironmentLoader>();
+            EngineLoop.Frame();
+
+            environment.SetActive(false);
+            Assert.False(camera.enabled);
+            environment.SetActive(true);
+            Assert.True(camera.enabled);
+        }
+
         // ---- J7 the Manor map ----
 
         // A spirit's head sprite is found by the spirit's name, an unknown name has none; the nearest

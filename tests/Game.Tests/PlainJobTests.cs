@@ -142,6 +142,27 @@ namespace Game.Tests
             Assert.Equal(new Vector3(9.5f, 0f, 0.5f), task.storePosition.Value);
         }
 
+        // A head turning to a new target eases toward it, and the blend ends (here at a slow speed,
+        // where the eased step stalls below 1 in float precision), after which it looks straight at
+        // the target: one on its right is at yaw -90, read back as 270.
+        [Fact]
+        public void ALookAtsBlendToANewTargetEndsAndThenLooksStraightAtIt()
+        {
+            EngineLoop.Reset();
+            var monkey = new GameObject("Monkey");
+            var lookAt = monkey.AddComponent<GenericLookAt>();
+            lookAt.lookTransform = Child(monkey, "Head");
+            lookAt.lookTransforms = new GameObject[0];
+            lookAt.lerpSpeed = 1f;
+            lookAt.target = new GameObject("Player").transform;
+            lookAt.target.position = new Vector3(5f, 0f, 0f);
+
+            for (int i = 0; i < 600; i++)
+                EngineLoop.Frame();
+            Assert.False(lookAt.lerp);
+            Assert.InRange(lookAt.lookTransform.transform.rotation.eulerAngles.y, 269.9f, 270.1f);
+        }
+
         // ---- J6 interactables ----
 
         [Fact]
