@@ -119,6 +119,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnAudioTriggerSetToStartIn2DStartsItsSourcesIn2D()
+        {
+            EngineLoop.Reset();
+            var owner = new GameObject("Cellar2DAudio");
+            owner.SetActive(false);
+            var trigger = owner.AddComponent<LocalPlayer2DAudioTrigger>();
+            var source = new GameObject("Radio").AddComponent<AudioSource>();
+            source.spatialBlend = 1f;
+            trigger.audioSources = new[] { source };
+            trigger.start2D = true;
+
+            owner.SetActive(true);
+            EngineLoop.Frame();
+            Assert.Equal(0f, source.spatialBlend);
+        }
+
+        [Fact]
         public void AzazelsEnrageMutesTheTracksPlayingAndSwitchesToTheEnrageTrackOfTheProgress()
         {
             BGMController bgm = Music(out _, out BGMController.BGM garden, out BGMController.BGM enraged);

@@ -53,6 +53,21 @@ namespace Game.Tests
             Assert.Equal(pet.Pointer, LastCall("Detached()").Instance);
         }
 
+        // A locked character hears its state's Locked property from the time Bolt attaches it.
+        [Fact]
+        public unsafe void ALockedCharacterHearsTheLockedPropertyOnceAttached()
+        {
+            EngineLoop.Reset();
+            LockedCharacter locked = new GameObject("Player").AddComponent<LockedCharacter>();
+            IPlayerState state = NewNative(p => new IPlayerState(p));
+            IntPtr listener = Il2CppClassPointerStore<EntityEventListenerBase<IPlayerState>>.NativeClassPtr;
+            *(IntPtr*)(locked.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(listener, "state"))) = state.Pointer;
+
+            NativeRuntime.ClearCalls();
+            locked.Attached();
+            Assert.Single(NativeRuntime.Calls, c => c.Instance == state.Pointer && c.MethodName.StartsWith("AddCallback("));
+        }
+
         [Fact]
         public void TheReviveAbilityBaseIsMadeNativelyAndStopsWithItsForceFlag()
         {

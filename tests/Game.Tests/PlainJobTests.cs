@@ -289,6 +289,19 @@ namespace Game.Tests
             Assert.True(LoggedSince(logged, "MOTION BLUR EFFECT IS NULL"));
         }
 
+        [Fact]
+        public void AVolumeWithoutMotionBlurAfterTheBlursOneDoesNotLoseTheBlur()
+        {
+            EngineLoop.Reset();
+            MotionBlur blur = Volume("PostProcessing");
+            new GameObject("Fog").AddComponent<PostProcessVolume>().profile = NewNative(p => new PostProcessProfile(p));
+            var options = new GameObject("Options").AddComponent<MotionBlurController>();
+            EngineLoop.Frame();
+
+            options.SetMotionBlur(false);
+            Assert.False(blur.active);
+        }
+
         // ---- J10 audio (the in-game music) ----
 
         private static BGMController.BGM Track(GameObject music, string name, int progress, float volume)

@@ -187,6 +187,39 @@ namespace Game.Tests
             Assert.Null(mover.hasArrivedMethod);
         }
 
+        // In Nightmare a nightmare light holds one flare however often the mode is applied; another mode takes it away.
+        [Fact]
+        public void ANightmareLightHoldsOneFlareInNightmareAndNoneInOtherModes()
+        {
+            EngineLoop.Reset();
+            GameManager game = Singleton.Get<GameManager>();
+            Il2CppHorror.DevourGameMode mode = game.mode;
+            try
+            {
+                game.mode = Il2CppHorror.DevourGameMode.Nightmare;
+                var flare = new GameObject("Flare");
+                new GameObject("Sparks").AddComponent<ParticleSystem>().transform.SetParent(flare.transform);
+                NightmareLight light = Inactive<NightmareLight>("NightmareLight", out GameObject owner);
+                owner.transform.SetParent(new GameObject("Room").transform);
+                owner.transform.parent.SetParent(new GameObject("Level").transform);
+                light.m_FlarePrefab = flare;
+                light.m_NightmareLightData = new System.Collections.Generic.List<NightmareLightData>();
+
+                owner.SetActive(true);
+                light.SetActive();
+                Assert.Single(owner.GetComponentsInChildren<ParticleSystem>());
+
+                game.mode = Il2CppHorror.DevourGameMode.Normal;
+                light.SetActive();
+                EngineLoop.Frame();
+                Assert.Empty(owner.GetComponentsInChildren<ParticleSystem>());
+            }
+            finally
+            {
+                game.mode = mode;
+            }
+        }
+
         // ---- J8 the rank ----
 
         // The rank lives in the player's networked state: on attach GetRank asks that state for it and the
