@@ -118,6 +118,24 @@ namespace Game.Tests
             Assert.True(garden.audioSource.isPlaying);
         }
 
+        // A room reverb with no fade duration fades in and out at once instead of looping forever.
+        [Fact]
+        public void ARoomReverbWithNoFadeDurationEndsItsFadesAtOnce()
+        {
+            EngineLoop.Reset();
+            var reverb = new GameObject("RoomReverb").AddComponent<RoomReverbEffect>();
+            var player = new GameObject("Player") { tag = "Player" }.AddComponent<BoxCollider>();
+            var fade = typeof(RoomReverbEffect).GetField("fadeCo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            foreach (string message in new[] { "OnTriggerEnter", "OnTriggerExit" })
+            {
+                EngineLoop.Call(reverb, message, player);
+                EngineLoop.Frame();
+                EngineLoop.Frame();
+                Assert.True(((Coroutine)fade.GetValue(reverb)).Done);
+            }
+        }
+
         [Fact]
         public void AnAudioTriggerSetToStartIn2DStartsItsSourcesIn2D()
         {
