@@ -461,14 +461,14 @@ public class SaveHelpers : MonoBehaviour
                 CloudStorageManager.singleton.IncrementConflict();
                 ++additionalEntriesAddedToPlayerPrefsFromCloud;
 
-                // Each category branch copies the cloud list over the matching local key,
-                // replacing it rather than merging. A Rose id copies the whole cloud Collectables
-                // array into the plain scene key.
+                // The other category branches copy the cloud list over the matching local key,
+                // replacing it rather than merging. A Rose id is added to the plain scene key.
                 switch (cc)
                 {
                     // Increase the different collectable count
                     case string x when x.StartsWith("Rose"):
-                        WriteCollectablesToPlayerPrefs(collectablesJSON.Collectables,
+                        WriteCollectablesToPlayerPrefs(GetCollectableArray($"Collectables{SceneHelpers.ActiveSceneName}")
+                                .Union(new[] { cc }).ToArray(),
                             $"Collectables{SceneHelpers.ActiveSceneName}");
                         break;
                     case string x when x.StartsWith("Patch"):
@@ -495,7 +495,7 @@ public class SaveHelpers : MonoBehaviour
             }
 
             //Check if christmas collectables exist
-            if (christmasCollectables.Length > 0)
+            if (christmasCollectables.Any(x => !string.IsNullOrEmpty(x)))
             {
                 // Sync christmas collectables
                 foreach (string cc in cloudCollectables)
@@ -676,6 +676,8 @@ public class SaveHelpers : MonoBehaviour
             if (fileSize <= 0)
             {
                 Debug.LogError("Events get file size is smaller than 64!");
+                halloweenEventCompleted = PlayerPrefs.GetInt("HalloweenCompleted", 0) == 1;
+                christmasEventCompleted = PlayerPrefs.GetInt("ChristmasCompleted", 0) == 1;
                 WriteEventsToCloud();
                 return;
             }
