@@ -143,7 +143,12 @@ public class ScreenEffect : MonoBehaviour
         screenEffectType.canvasGroup.alpha = 0F;
         if (alpha > 0F)
         {
-            // The previous coroutine is not stopped here before its handle is overwritten.
+            // The previous coroutine is stopped here before its handle is overwritten.
+            if (screenEffectType.coroutine != null)
+            {
+                StopCoroutine(screenEffectType.coroutine);
+            }
+
             screenEffectType.coroutine = StartCoroutine(FadeInScreenEffectInternal(screenEffectType, 3F, alpha));
         }
         else if (screenEffectType.coroutine != null)
