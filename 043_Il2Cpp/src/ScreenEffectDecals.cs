@@ -56,7 +56,7 @@ public class ScreenEffectDecals : MonoBehaviour
         float sizeY = Random.Range(randomMinY, randomMaxY);
 
         //Set the rect transform
-        _image.rectTransform.localPosition = go.transform.localPosition;
+        _image.rectTransform.localPosition = go.transform.localPosition + new Vector3(sizeX, sizeY, 0);
 
         // The coroutine runs on this component, so disabling or destroying it stops the fade and
         // leaves the decal in place.
