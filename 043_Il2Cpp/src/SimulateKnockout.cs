@@ -185,7 +185,8 @@ public partial class SimulateKnockout : MonoBehaviour
 		this.initialIKLookAtHeadWeight = this.characterIK.GetIKInputValue(IKType.LookAt);
 		// IK stops whenever cutscene input is disabled.
 		this.characterIK.SetStopIKCondition(() => StaticManagers.GetManager<CutsceneManager>().CurrentCutscene.InputDisabled);
-		StaticManagers.GetManager<CutsceneManager>().CurrentCutscene.SetSceneAction(CutsceneManager.CutsceneAction.KnockOut, this.knockoutRagdoll.transform.localPosition, this.locomotion.transform.rotation, Vector3.zero, Quaternion.identity, this.forceLoadRagdoll.transform, this.forceLoadRagdoll.transform.localPosition, this.forceLoadRagdoll.transform.localRotation);
+		Transform loadedRagdollTransform = ragdoll.GetComponentInChildren<ForceLoadRagdoll>().transform;
+		StaticManagers.GetManager<CutsceneManager>().CurrentCutscene.SetSceneAction(CutsceneManager.CutsceneAction.KnockOut, this.knockoutRagdoll.transform.localPosition, this.locomotion.transform.rotation, Vector3.zero, Quaternion.identity, loadedRagdollTransform, loadedRagdollTransform.localPosition, loadedRagdollTransform.localRotation);
 		StaticManagers.GetManager<CutsceneManager>().CurrentCutscene.ShowCutsceneSubtitles = SingletonMonoBehaviour<HomeTimelineManager>.Instance.HasWatchedKnockoutCutscene;
 		CutsceneManager.OnCutsceneSpawnedObject onCutsceneSpawnedObject = delegate(IndoorDoor door, CutsceneManager.CutsceneAction action)
 		{
