@@ -55,7 +55,7 @@ public class SlaughterhouseDunkerEndingController : MonoBehaviour
 						return false;
 					}
 
-					return animTrack.trackOffset == TrackOffset.Auto && animTrack.applyOffsets == false;
+					return animTrack.applyOffsets;
 				});
 			var beahRobotOutput = (AnimationTrack)outputs[index];
 
@@ -91,7 +91,7 @@ public class SlaughterhouseDunkerEndingController : MonoBehaviour
 				GetComponent<PlayableDirector>().RebuildGraph();
 				GetComponent<PlayableDirector>().Rebind();
 			
-				GetComponent<PlayableDirector>().SetSceneReferenceValue("targetWeightOnBoneSetup/LookIKtransform", beahRobotOutput, playerMeatGO.transform);
+				GetComponent<PlayableDirector>().SetSceneReferenceValue("targetWeightOnBoneSetup/LookIKtransform", beahRobotOutput, rightEyeTrans);
 			}
 		}
 	}
