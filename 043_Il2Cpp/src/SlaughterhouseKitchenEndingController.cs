@@ -58,8 +58,12 @@ public class SlaughterhouseKitchenEndingController : MonoBehaviour
 						return false;
 					}
 
-					return animTrack.trackOffset == TrackOffset.Auto && animTrack.applyOffsets == false;
+					return animTrack.applyOffsets;
 				});
+			if (index < 0)
+			{
+				return;
+			}
 			var beahRobotOutput = (AnimationTrack)outputs[index];
 
 			var nathanGO = GameObject.Find("NathanPlayer");
