@@ -482,7 +482,8 @@ public class Survival : GlobalEventListener
 
 	public override void Disconnected(BoltConnection connection)
 	{
-		gameUI.escapeMenu.ReturnToTitleScreen();
+		GameUI ui = gameUI != null ? gameUI : GetComponentInChildren<GameUI>();
+		ui.escapeMenu.ReturnToTitleScreen();
 	}
 
 	void OnGlobalGoatBurnEvent(int numObjectsBurned, BoltEntity player)
@@ -573,17 +574,17 @@ public class Survival : GlobalEventListener
 		Debug.Log("OnKnockoutEvent norlelioBehaviour.playerId: " + norlelioBehaviour.playerId);
 
 		// On the inn map, a knockout of the Anna player ID is ignored entirely.
-		if (!(sceneName == "inn" && norlelioBehaviour.playerId == Horror.AIID.ANNA))
+		if (!(sceneName == "Inn" && norlelioBehaviour.playerId == Horror.AIID.ANNA))
 		{
 			Debug.Log("OnKnockoutEvent inside");
-			PlayerInventory pi = killedBy.GetComponent<PlayerInventory>();
+			PlayerInventory pi = playerKilled.GetComponent<PlayerInventory>();
 			pi.screenOverlay.color = new Color(0, 0, 0, 0);
 
-			GameObject hitBoxPrefab2 = killedBy.transform.Find("Hitbox_Human").gameObject;
+			GameObject hitBoxPrefab2 = playerKilled.transform.Find("Hitbox_Human").gameObject;
 			Hitbox hitbox = hitBoxPrefab2.GetComponent<Hitbox>();
 			hitbox.isDisable = false;
 
-			foreach (ColliderTrigger ct in killedBy.GetComponentsInChildren<ColliderTrigger>())
+			foreach (ColliderTrigger ct in playerKilled.GetComponentsInChildren<ColliderTrigger>())
 				ct.gameObject.SetActive(true);
 
 			m_knockoutOccurred = true;
@@ -604,20 +605,20 @@ public class Survival : GlobalEventListener
 					}
 				}
 
-				if (sceneName == "inn")
+				if (sceneName == "Inn")
 				{
 					InnMapController mapController = m_MapController.GetMap(Utils.MAP_INN) as InnMapController;
 					mapController.RemoveCroppedPlayerLocation(playerKilled);
 				}
 
-				killedBy.GetState<IPlayerState>().body.CroppedDevourPackageID = 1;
+				playerKilled.GetState<IPlayerState>().body.CroppedDevourPackageID = 1;
 				StartCoroutine(GameOverCheck());
 
 			}
 			else
 			{
 				m_knockoutOnAnotherPlayer = true;
-				if (sceneName == "inn")
+				if (sceneName == "Inn")
 				{
 					InnMapController mapController = m_MapController.GetMap(Utils.MAP_INN) as InnMapController;
 					mapController.SetCarriedPlayerLocation(playerKilled);
@@ -827,7 +828,7 @@ public class Survival : GlobalEventListener
 						}
 						else
 						{
-							CrowBehaviour crowBehaviour = perchLating.CrowLating_Master.GetComponent<CrowBehaviour>();
+							CrowBehaviour crowBehaviour = perchLating.CrowLating_Master != null ? perchLating.CrowLating_Master.GetComponent<CrowBehaviour>() : null;
 
 							if (crowBehaviour != null)
 							{
@@ -1601,7 +1602,7 @@ public class Survival : GlobalEventListener
 
 	void OnReviveEvent(BoltEntity revivedPlayer, BoltEntity reviver)
 	{
-		if (sceneName == "inn")
+		if (sceneName == "Inn")
 		{
 			InnMapController mapController = m_MapController.GetMap(Utils.MAP_INN) as InnMapController;
 			mapController.RemoveCroppedPlayerLocation(revivedPlayer);
@@ -2088,7 +2089,7 @@ public class Survival : GlobalEventListener
 					continue;
 
 				// When the timeline has more output tracks than there are players, each unmuted
-				// track is bound to the actor at the current player index. Otherwise tracks are
+				// track is bound to the actor added for the current player. Otherwise tracks are
 				// bound by name, and Actor_2 and WormHoleVFX are left unbound.
 				if (timelineAsset.GetOutputTracks().ToList().Count > LocalPlayer.Instance.boltEntities.Length)
 				{
@@ -2106,16 +2107,16 @@ public class Survival : GlobalEventListener
 					switch (i)
 					{
 						case 0:
-							director.SetGenericBinding(track, characters[i].gameObject);
+							director.SetGenericBinding(track, characters[characters.Count - 1].gameObject);
 							break;
 						case 1:
-							director.SetGenericBinding(track, characters[i].gameObject);
+							director.SetGenericBinding(track, characters[characters.Count - 1].gameObject);
 							break;
 						case 2:
-							director.SetGenericBinding(track, characters[i].gameObject);
+							director.SetGenericBinding(track, characters[characters.Count - 1].gameObject);
 							break;
 						case 3:
-							director.SetGenericBinding(track, characters[i].gameObject);
+							director.SetGenericBinding(track, characters[characters.Count - 1].gameObject);
 							break;
 					}
 				}
