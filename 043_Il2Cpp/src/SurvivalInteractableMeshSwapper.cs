@@ -31,7 +31,7 @@ public class SurvivalInteractableMeshSwapper : MonoBehaviour
             m.parent.localRotation = Quaternion.identity;
             m.parent.localScale = new Vector3(1, 1, 1);
 
-            m.parent.gameObject.SetActive(false);
+            m.parent.gameObject.SetActive(true);
         }
 
         bool active = false;
