@@ -49,6 +49,7 @@ public class SurvivalMollyAltarController : SurvivalObjectBurnController
 	private Vector3 smokeParticlesPosition;
 	private Vector3 redSmokeParticlesPosition;
 	private FlickerLightController fakeLightFlickerController;
+	private Coroutine enragedAudioCoroutine;
 
 	public override void Awake()
 	{
@@ -210,7 +211,7 @@ public class SurvivalMollyAltarController : SurvivalObjectBurnController
 
 				GetComponent<GenericEvents>().OnObjectActive(false);
 				m_FakeLight.enabled = false;
-				StartCoroutine(PlayEnragedAudio());
+				enragedAudioCoroutine = StartCoroutine(PlayEnragedAudio());
 				break;
 			}
 			case 1:
@@ -344,8 +345,11 @@ public class SurvivalMollyAltarController : SurvivalObjectBurnController
 		{
 			UnityEngine.Animation component = GameObject.Find("SurvivalMain/ModeDecisions/DecisionZapFuse/BathOne/DecisionholderGoatRoom/RoomnLevelPullLever").GetComponent<UnityEngine.Animation>();
 			component.Play("LightFlickersOut");
-			IEnumerator value = PlayEnragedAudio();
-			StopCoroutine(value);
+			if (enragedAudioCoroutine != null)
+			{
+				StopCoroutine(enragedAudioCoroutine);
+				enragedAudioCoroutine = null;
+			}
 		}
 
 		ObjectiveController componentInChildren = GameObject.Find(
