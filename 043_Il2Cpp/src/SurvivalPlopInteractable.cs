@@ -220,13 +220,16 @@ public class SurvivalPlopInteractable : ObjectInteractable
             // slots.
             Transform prefabsMinorVariantGemsSlotsTransform = GameObject.Find("Prefabs").transform.parent.gameObject.transform.GetChild(5).gameObject.transform;
 
-            // Each interaction flips the major variant between 0 and 1. Going to 1 destroys the
-            // slot tree; going to 0 reactivates the slots.
+            // Each interaction flips the major variant between 0 and 1. Going to 1 deactivates the
+            // slots; going to 0 reactivates the slots.
             if (FarmhouseFruitSpawner.currentMajorVariant == 0)
             {
                 if (prefabsMinorVariantGemsSlotsTransform.childCount > 0)
                 {
-                    Destroy(prefabsMinorVariantGemsSlotsTransform.parent.parent.gameObject);
+                    foreach (Transform t in prefabsMinorVariantGemsSlotsTransform)
+                    {
+                        t.gameObject.SetActive(false);
+                    }
                 }
 
                 FarmhouseFruitSpawner.currentMajorVariant = 1;
