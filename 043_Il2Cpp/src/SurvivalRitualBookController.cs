@@ -50,7 +50,7 @@ public class SurvivalRitualBookController : EntityEventListener<IInteractObjectS
 
                 bool shouldKeepAura = this.ritualBookRenderer.DoesBookHaveAura();
 
-                if (shouldKeepAura)
+                if (!shouldKeepAura)
                 {
                     this.ritualBookRenderer.isUnderAura = false;
                 }
