@@ -76,12 +76,12 @@ public class SurvivalTownAltarController : SurvivalObjectBurnController
                 break;
         }
 
-        // Any key point that was not picked, or whose lockbox id is not in keysToSpawn, is
-        // destroyed. Only the chosen points that have keys remain.
+        // Any key point that was not picked and is not held in keysToSpawn, or whose lockbox id is
+        // not in keysToSpawn, is destroyed. Only points that have keys remain.
         for (int i = 0; i < keySpawnPointsGo.Count; i++)
         {
             var go = keySpawnPointsGo[i];
-            if (!activatedLockboxKeyPoints.Contains(go))
+            if (!activatedLockboxKeyPoints.Contains(go) && !keysToSpawn.ContainsValue(go.GetComponent<KeySpawnPoint>()))
             {
                 Destroy(go);
             }
@@ -144,10 +144,10 @@ public class SurvivalTownAltarController : SurvivalObjectBurnController
                 locations.Find(x => x.id == key).pentagramController.activated = true;
             for (int i = 0; i < INIIAL_NUM_LOCATIONS_TO_ACTIVATE; i++)
             {
-                // Each call appends ids to townLocationsToActivate. The state then copies its
-                // first four entries, so the list must hold at least four by this point.
-                ActivateLocations();
-                state.locationsToActivate[i] = Release.Instance.PlayerStats.storyStats.townLocationsToActivate[i];
+                // Each call appends one id to townLocationsToActivate, and the state copies that
+                // newest entry.
+                ActivateLocations(1);
+                state.locationsToActivate[i] = Release.Instance.PlayerStats.storyStats.townLocationsToActivate[Release.Instance.PlayerStats.storyStats.townLocationsToActivate.Count - 1];
             }
 
             for (int i = 0; i < state.locationsMask.Length; i++)
@@ -234,11 +234,11 @@ public class SurvivalTownAltarController : SurvivalObjectBurnController
             {
                 var setRenderer = location.pentagramController.offeringRequirements[j];
 
-                // A location with a zero mask adds the full offering count on each pass of j. For
-                // example, with 3 offerings that is 3 passes of 3, so 9 is added.
+                // A location with a zero mask counts each of its offerings as missing, one per
+                // pass of j.
                 if (state.required_offerings[location.id] == 0)
                 {
-                    totalMissingObjects += numOfOfferings;
+                    ++totalMissingObjects;
                     ++missingObjects[location.id];
                 }
                 else if (Release.Instance.GetBit(state.required_offerings[location.id], j))
@@ -433,7 +433,10 @@ public class SurvivalTownAltarController : SurvivalObjectBurnController
         }
         
         if (bellSwingCo != null)
+        {
             StopCoroutine(bellSwingCo);
+            state.playingBookShakeOrBellRing = false;
+        }
         // playSwingSound is passed through as the bell-already-swinging flag, which picks the
         // order of stop and start inside SwingBell.
         bellSwingCo = StartCoroutine(SwingBell(bellObjectSwinger.playSwingSound));
@@ -478,7 +481,7 @@ public class SurvivalTownAltarController : SurvivalObjectBurnController
     void OnAzazelSpawned()
     {
         var state = SurvivalTownAltarState.Get(entity);
-        if (BoltNetwork.IsClient)
+        if (BoltNetwork.IsServer)
         {
             survivalPlopLongInteractable.enabled = true;
             survivalPlopLongInteractable.gameObject.SetActive(true);
@@ -919,11 +922,12 @@ public class SurvivalTownAltarController : SurvivalObjectBurnController
     {
         if (BoltNetwork.IsServer)
         {
-            // Keys still in keysToSpawn were never turned into lockboxes. They are appended to
-            // story stats for a later run, and only the host does this.
+            // Keys still in keysToSpawn were never turned into lockboxes. They are kept in story
+            // stats for a later run, added only if not stored yet, and only the host does this.
             foreach (var key in keysToSpawn)
             {
-                Release.Instance.PlayerStats.storyStats.lockboxesToSpawn.Add(key.Key);
+                if (!Release.Instance.PlayerStats.storyStats.lockboxesToSpawn.Contains(key.Key))
+                    Release.Instance.PlayerStats.storyStats.lockboxesToSpawn.Add(key.Key);
             }
         }
     }
