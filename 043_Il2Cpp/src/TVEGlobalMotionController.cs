@@ -10,6 +10,7 @@ public class TVEGlobalMotionController : MonoBehaviour
 	
 	// Private variables
 	private WindZone windZone;
+	private float mainWind;
 
 	void Awake()
 	{
@@ -28,8 +29,12 @@ public class TVEGlobalMotionController : MonoBehaviour
 		// Must be multiplied, as well, to properly drive leaf- and branch sway
 		float multiplier = Mathf.Max(0.01f ,StreamReader_TVE.Instance.TG_AmplitudeModifier);
 		
+		// Keep the last non-zero wind strength, since the zone is zeroed below
+		if (windZone.windMain != 0f)
+			mainWind = windZone.windMain;
+		
 		StreamReader_TVE.Instance.TG_MainDirection = windZone.transform.forward 
-			* (windZone.windMain * multiplier * Multiplier); 
+			* (mainWind * multiplier * Multiplier); 
 		
 		// Disable actual wind zone, from controlling anything, since it
 		// no longer drives actual wind
