@@ -58,6 +58,7 @@ public class TVJumpScare : EntityEventListener<IJumpScareState>
 		for (int i = 0; i < materials.Length; i++)
 		{
 			clonedMaterial.EnableKeyword("_EMISSION");
+			materials[i] = clonedMaterial;
 		}
 
 		rend.materials = materials;
