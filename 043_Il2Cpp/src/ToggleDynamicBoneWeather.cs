@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Linq;
 using Photon.Bolt;
 
 /// <summary>
@@ -84,7 +85,7 @@ public class ToggleDynamicBoneWeather : MonoBehaviour {
 		{
 			m_TriggerCounts[other]--;
 			
-			if (m_TriggerCounts[other] == 0)
+			if (m_TriggerCounts.Values.Sum() == 0)
 			{
 				SetDynamicBoneIndoors(other, false);
 			}
