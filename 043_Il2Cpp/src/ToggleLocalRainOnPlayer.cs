@@ -1,10 +1,11 @@
 using UnityEngine;
+using System.Collections.Generic;
 using ZaltaRia.Bolt;
 using Il2Cpp;
 
 /// <summary>
-/// Turns ParticleTriggerZone rain blocking on while a player is inside, keeping a shared count so
-/// overlapping zones only switch off at the last exit.
+/// Turns ParticleTriggerZone rain blocking on while a player is inside, counting enters per collider so
+/// overlapping zones only switch off at that collider's last exit.
 /// </summary>
 public class ToggleLocalRainOnPlayer : MonoBehaviour {
 
@@ -18,6 +19,7 @@ public class ToggleLocalRainOnPlayer : MonoBehaviour {
 	private SurvivalObjectBurnController m_BurnController;
 	private MapController m_MapController;
 	private Collider[] m_Triggers;
+	private Dictionary<Collider, int> m_TriggerCountsByCollider = new Dictionary<Collider, int>();
 
 	void Awake()
 	{
@@ -140,6 +142,9 @@ public class ToggleLocalRainOnPlayer : MonoBehaviour {
 			if (BoltNetwork.IsClient)
 			{
 				m_TriggerCount += 1;
+				int enterCount;
+				m_TriggerCountsByCollider.TryGetValue(other, out enterCount);
+				m_TriggerCountsByCollider[other] = enterCount + 1;
 
 				ParticleTriggerZone particleTriggerZone = other.gameObject.GetComponent<ParticleTriggerZone>();
 				if (particleTriggerZone != null)
@@ -166,7 +171,15 @@ public class ToggleLocalRainOnPlayer : MonoBehaviour {
 			if (m_TriggerCount < 0)
 				m_TriggerCount = 0;
 
-			if (m_TriggerCount == 0)
+			int exitCount;
+			m_TriggerCountsByCollider.TryGetValue(other, out exitCount);
+			exitCount = Mathf.Max(exitCount - 1, 0);
+			if (exitCount == 0)
+				m_TriggerCountsByCollider.Remove(other);
+			else
+				m_TriggerCountsByCollider[other] = exitCount;
+
+			if (exitCount == 0)
 			{
 				ParticleTriggerZone particleTriggerZone = other.gameObject.GetComponent<ParticleTriggerZone>();
 				if (particleTriggerZone != null)
