@@ -19,6 +19,7 @@ public class TogglePorchRain : MonoBehaviour {
 	private SurvivalObjectBurnController m_BurnController;
 	private MapController m_MapController;
 	private int m_TriggerCount;
+	private Dictionary<Collider, int> m_TriggerCountsByCollider = new Dictionary<Collider, int>();
 
 	private List<ParticleSystem> heavyRainSystems;
 	private bool hasPrewarmed = false;
@@ -102,6 +103,9 @@ public class TogglePorchRain : MonoBehaviour {
 			if ( BoltNetwork.IsClient )
 			{
 				m_TriggerCount += 1;
+				int enterCount;
+				m_TriggerCountsByCollider.TryGetValue(other, out enterCount);
+				m_TriggerCountsByCollider[other] = enterCount + 1;
 				
 				ParticleTriggerZone particleTriggerZone = other.gameObject.GetComponent<ParticleTriggerZone>();
 				if ( particleTriggerZone != null)
@@ -131,7 +135,15 @@ public class TogglePorchRain : MonoBehaviour {
 		  if ( m_TriggerCount < 0 )
 		  	m_TriggerCount = 0;
 
-			if ( m_TriggerCount == 0 )
+			int exitCount;
+			m_TriggerCountsByCollider.TryGetValue(other, out exitCount);
+			exitCount = Mathf.Max(exitCount - 1, 0);
+			if ( exitCount == 0 )
+				m_TriggerCountsByCollider.Remove(other);
+			else
+				m_TriggerCountsByCollider[other] = exitCount;
+
+			if ( exitCount == 0 )
 			{
 				ParticleTriggerZone particleTriggerZone = other.gameObject.GetComponent<ParticleTriggerZone>();
 				if ( particleTriggerZone != null )
