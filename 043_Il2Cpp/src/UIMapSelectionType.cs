@@ -21,10 +21,9 @@ public class UIMapSelectionType : MonoBehaviour, ISelectHandler, IEventSystemHan
 		case DevourMap.Garden:
 			// Obeys the music mute preference, with 0 (unmuted) as the default.
 			this.soundEvents.hoverAudioSource.mute = PlayerPrefs.GetInt("muteMusic", 0) == 1;
-			// The hover source is given the click source's clip, so the two sources share one
-			// AudioSource.
-			this.soundEvents.hoverAudioSource.clip = this.soundEvents.clickAudioSource.clip;
-			this.soundEvents.hoverAudioSource.Play();
+			// The click source's clip is played as a one-shot on the hover source, so the hover
+			// source keeps its own clip.
+			this.soundEvents.hoverAudioSource.PlayOneShot(this.soundEvents.clickAudioSource.clip);
 			break;
 		case DevourMap.Woods:
 			this.soundEvents.hoverAudioSource.mute = PlayerPrefs.GetInt("muteMusic", 0) == 1;
