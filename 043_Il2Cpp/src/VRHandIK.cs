@@ -184,7 +184,7 @@ public class VRHandIK : EntityEventListener<IPlayerState> {
 		if (m_SurvivalVR.VRTrigger) {
 		    // When the left hand sits under this named bone, IK is cleared and the hand placement
 		    // below is skipped for this frame.
-		    if ( leftHand.parent.name == "hand(XYZ)_00_L" ) {
+		    if ( leftHand.parent != null && leftHand.parent.name == "hand(XYZ)_00_L" ) {
 		        ClearVRHandIK();
 		        return;
 		    }
@@ -272,8 +272,8 @@ public class VRHandIK : EntityEventListener<IPlayerState> {
 		    if (m_IsMirroringHands == state.VRMirrorHands)
 		        return;
 		    m_IsMirroringHands = state.VRMirrorHands;
-		    // Only the owner rearranges scene objects; other peers just record the mode.
-		    if (entity.IsOwner) {
+		    // Switching on applies the mirrored layout; switching off runs the undo branch.
+		    if (m_IsMirroringHands) {
 		        GetComponent<TransparancySwitch>().enabled = !state.VRMirrorHands;
 		        SkinnedMeshRenderer[] componentsInChildren = GetComponentsInChildren<SkinnedMeshRenderer>();
 		        for (int index = 0; index < componentsInChildren.Length; ++index) {
@@ -592,16 +592,16 @@ public class VRHandIK : EntityEventListener<IPlayerState> {
 		                            component3.name == "base" || component3.name == "handle" ||
 		                            component3.name.ToLower().Contains("anchor") ||
 		                            component3.name.ToLower().Contains("anim_")) {
-		                            // Leaving mirrored mode multiplies again instead of dividing,
-		                            // the same as turning it on.
+		                            // Leaving mirrored mode divides by the multiplier, undoing
+		                            // turning it on.
 		                            component3.localPosition = new Vector3(
-		                                component3.localPosition.x *
+		                                component3.localPosition.x /
 		                                (float)GameManager.instance.m_VRManager.tankModelLocalPositionMultiplier,
-		                                component3.localPosition.y *
+		                                component3.localPosition.y /
 		                                (float)GameManager.instance.m_VRManager.tankModelLocalPositionMultiplier,
-		                                component3.localPosition.z *
+		                                component3.localPosition.z /
 		                                (float)GameManager.instance.m_VRManager.tankModelLocalPositionMultiplier);
-		                            component3.localRotation = GameManager.instance.m_VRManager.tankModelLocalRotation;
+		                            component3.localRotation = Quaternion.identity;
 		                        }
 		                    }
 		                }
