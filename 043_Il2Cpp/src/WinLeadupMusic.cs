@@ -77,12 +77,9 @@ public class WinLeadupMusic : MonoBehaviour
 	private IEnumerator FadeOutOnAnnaApproach()
 	{
 		yield return null;
-		// Waits for the current looping clip to finish or stop looping before deciding whether to
-		// fade.
-		while (this.audioSource.clip && this.audioSource.loop)
-		{
-			yield return null;
-		}
+		// Stops the current clip from looping, so a looping clip is handled as one that plays once
+		// when deciding whether to fade.
+		this.audioSource.loop = false;
 		bool fadeOut = true;
 		if (!this.musicTriggered && this.audioSource.isPlaying)
 		{
