@@ -126,10 +126,10 @@ public partial class WindowSmasher : EntityEventListener<IJumpScareState>
         if ((Object) this.shatterAudioSource != (Object) null && (Object) this.shatterAudioClip != (Object) null)
         {
             this.shatterAudioSource.PlayOneShot(this.shatterAudioClip, this.shatterAudioVolume);
-            // The clip is cleared and the source disabled after PlayOneShot, so nothing else can
-            // play the clip on this source again.
+            // The clip is cleared, and the source is disabled once the one-shot has finished, so
+            // nothing else can play the clip on this source again.
             this.shatterAudioSource.clip = (AudioClip) null;
-            this.shatterAudioSource.enabled = false;
+            this.StartCoroutine(this.DisableShatterSourceAfterSeconds(this.shatterAudioClip.length));
         }
         if ((Object) this.weatherAudioSource != (Object) null)
         {
@@ -190,8 +190,14 @@ public partial class WindowSmasher : EntityEventListener<IJumpScareState>
         yield return (object) new WaitForSeconds(seconds);
         // preventAutoSmash is checked when the wait ends rather than when it starts, so setting it
         // during the wait still stops the timed smash.
-        if (!this.preventAutoSmash)
+        if (!this.preventAutoSmash && !this.hasBeenSmashed)
             this.SmashWindow();
+    }
+
+    private IEnumerator DisableShatterSourceAfterSeconds(float seconds)
+    {
+        yield return (object) new WaitForSeconds(seconds);
+        this.shatterAudioSource.enabled = false;
     }
 
     private void OnDestroy()
