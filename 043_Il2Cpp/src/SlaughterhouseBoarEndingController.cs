@@ -49,8 +49,6 @@ public class SlaughterhouseBoarEndingController : MonoBehaviour
 					return animTrack.trackOffset == TrackOffset.Auto && animTrack.applyOffsets == false;
 				});
 			var beahRobotOutput = (AnimationTrack)outputs[index];
-			// This binding is replaced a few lines below, so the net effect is that the track ends
-			// up bound to the player's Animator.
 			director.SetGenericBinding(beahRobotOutput, GameObject.Find("BeahRobotLRP").GetComponent<Animator>());
 		}
 
@@ -66,7 +64,7 @@ public class SlaughterhouseBoarEndingController : MonoBehaviour
 						return false;
 					}
 
-					return animTrack.trackOffset == TrackOffset.Auto && animTrack.applyOffsets == false;
+					return animTrack.applyOffsets;
 				});
 			var beahRobotOutput = (AnimationTrack)outputs[index];
 
