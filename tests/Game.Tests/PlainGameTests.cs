@@ -186,6 +186,31 @@ namespace Game.Tests
             Assert.DoesNotContain(Debug.Logged.Skip(logged), l => l.Contains("Exception"));
         }
 
+        // The kitchen ending leaves its robot track (auto offsets, none applied) on the robot and plays
+        // the track that applies offsets on the player's Animator.
+        [Fact]
+        public void TheKitchenEndingPlaysTheOffsetTrackOnThePlayerAndTheRobotTrackOnTheRobot()
+        {
+            EngineLoop.Reset();
+            var nathan = new GameObject("NathanPlayer");
+            nathan.AddComponent<Il2Cpp.Survival>();
+            Animator nathanAnimator = nathan.AddComponent<Animator>();
+            Animator robotAnimator = new GameObject("BeahRobotLRP").AddComponent<Animator>();
+            var timeline = NewNative(p => new UnityEngine.Timeline.TimelineAsset(p));
+            var player = timeline.CreateTrack<UnityEngine.Timeline.AnimationTrack>("Nathan");
+            player.applyOffsets = true;
+            var robot = timeline.CreateTrack<UnityEngine.Timeline.AnimationTrack>("BeahRobot");
+            robot.trackOffset = UnityEngine.Timeline.TrackOffset.Auto;
+            var ending = new GameObject("KitchenEnding");
+            var director = ending.AddComponent<UnityEngine.Playables.PlayableDirector>();
+            director.playableAsset = timeline;
+            ending.AddComponent<SlaughterhouseKitchenEndingController>();
+            EngineLoop.Frame();
+
+            Assert.Same(robotAnimator, director.GetGenericBinding(robot));
+            Assert.Same(nathanAnimator, director.GetGenericBinding(player));
+        }
+
         // A map environment switches its camera off when it is hidden and on again when it is shown.
         [Fact]
         public void AMapEnvironmentsCameraIsOnAgainWhenTheEnvironmentIsShownAgain()
