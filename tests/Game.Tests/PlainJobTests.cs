@@ -523,5 +523,24 @@ namespace Game.Tests
             Boot.Run(120);
             Assert.Equal(0f, image.color.a);
         }
+
+        // ---- weather ----
+
+        // The controller hands the wind zone's strength to the vegetation's global motion and keeps
+        // the zone itself still: the vegetation still sways on the frames after the first.
+        [Fact]
+        public void TheVegetationKeepsTheWindZonesStrengthAfterTheZoneIsStilled()
+        {
+            EngineLoop.Reset();
+            var wind = new GameObject("GlobalWind");
+            WindZone zone = wind.AddComponent<WindZone>();
+            zone.windMain = 2f;
+            wind.AddComponent<TVEGlobalMotionController>().Multiplier = 1f;
+
+            EngineLoop.Frame();
+            EngineLoop.Frame();
+            Assert.Equal(new Vector3(0f, 0f, 2f), StreamReader_TVE.Instance.TG_MainDirection);
+            Assert.Equal(0f, zone.windMain);
+        }
     }
 }
