@@ -67,6 +67,32 @@ namespace Game.Tests
             Assert.Equal(registered.Arguments[1], unregistered.Arguments[1]);
         }
 
+        [Fact]
+        public void WinLeadupMusicStopsALoopingClipAndPutsOutTheTutorialFireWhenTheWinFires()
+        {
+            EngineLoop.Reset();
+            var scripts = new GameObject("Scripts");
+            scripts.transform.SetParent(new GameObject("Level").transform);
+            var survivalObject = new GameObject("Survival");
+            survivalObject.transform.SetParent(scripts.transform);
+            survivalObject.AddComponent<Survival>().allowAnnaState = true;
+            var music = new GameObject("WinLeadupMusic", typeof(AudioSource)).AddComponent<WinLeadupMusic>();
+            music.m_winEndingDestination = new GameObject("WinEndingDestination").transform;
+            AudioSource source = music.GetComponent<AudioSource>();
+            source.clip = new AudioClip(System.IntPtr.Zero);
+            source.loop = true;
+            source.Play();
+            var fire = new GameObject("TutorialFire");
+            EngineLoop.Call(music, "OnTriggerEnter", new GameObject("AnnaSituationalTrigger").AddComponent<BoxCollider>());
+
+            EngineLoop.Call(music, "OnGlobalGoatBurnEvent", 34, new GameObject("Player").AddComponent<BoltEntity>());
+            for (int i = 0; i < 5; i++)
+                EngineLoop.Frame(1f);
+            Assert.False(source.isPlaying);
+            Assert.Null(source.clip);
+            Assert.False(fire.activeSelf);
+        }
+
         // The level's music: a first track and the garden's, both looping, with one enrage track of the garden.
         private static BGMController Music(out BGMController.BGM intro, out BGMController.BGM garden, out BGMController.BGM enraged)
         {
