@@ -55,8 +55,7 @@ public class TownGhostEndingController : MonoBehaviour
 		Transform crawlPosition = m_playerCrawlPositions[survival.playerNumber];
 		survival.transform.SetPositionAndRotation(crawlPosition.position, crawlPosition.rotation);
 
-		// As in the boar ending, the timeline's robot track (Auto offsets, none applied) plays on the
-		// player's Animator.
+		// The timeline's robot track (Auto offsets, none applied) plays on the player's Animator.
 		PlayableDirector director = GetComponent<PlayableDirector>();
 		AnimationTrack robotOutput = ((TimelineAsset)director.playableAsset).GetOutputTracks().OfType<AnimationTrack>().First(track => track.trackOffset == TrackOffset.Auto && !track.applyOffsets);
 		director.SetGenericBinding(robotOutput, survival.GetComponent<Animator>());
