@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using ZaltaRia.Bolt;
-using ZaltaRia.Bolt.Utils;
+using Photon.Bolt;
+using Photon.Bolt.Utils;
 using System.Linq;
 using Il2Cpp;
 

@@ -1,5 +1,5 @@
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2Cpp;
 

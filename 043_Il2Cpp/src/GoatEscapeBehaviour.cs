@@ -1,4 +1,4 @@
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppPathfinding;
 using System.Collections;
 using UnityEngine;

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Il2CppOpsive.UltimateCharacterController.Character;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppOpsive.UltimateCharacterController.Camera;
 using Il2Cpp;
 

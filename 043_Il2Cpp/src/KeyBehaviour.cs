@@ -1,11 +1,11 @@
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2Cpp;
 
 /// <summary>
 /// Networked key whose shared interaction state comes from Bolt's IInteractObjectState.
 /// </summary>
-public class KeyBehaviour : global::ZaltaRia.Bolt.EntityEventListener<global::ZaltaRia.Bolt.IInteractObjectState>
+public class KeyBehaviour : global::Photon.Bolt.EntityEventListener<global::Photon.Bolt.IInteractObjectState>
 {
     static KeyBehaviour()
     {

@@ -1,4 +1,4 @@
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2Cpp;
 

@@ -1,5 +1,5 @@
 using UnityEngine;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2Cpp;
 

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Il2CppPathfinding;
 using Il2Cpp;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 /// <summary>
 /// Serializable so spirit entries can be edited as a list in the Unity inspector.

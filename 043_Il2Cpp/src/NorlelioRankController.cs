@@ -1,12 +1,12 @@
 using System.Collections;
 using UnityEngine;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2Cpp;
 /// <summary>
 /// Keeps the player's rank in its networked state; on attach it reads the rank and applies it, and
 /// every change of it is shown in the lobby.
 /// </summary>
-public class NorlelioRankController : ZaltaRia.Bolt.EntityEventListener<IPlayerState>
+public class NorlelioRankController : Photon.Bolt.EntityEventListener<IPlayerState>
 {
     static NorlelioRankController()
     {

@@ -4,14 +4,14 @@ using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2Cpp;
 
 /// <summary>
 /// Plays a player's voice lines and keeps the moaning and laugh flags in the networked state in
 /// step with the character's abilities.
 /// </summary>
-public class NorlelioVoiceOvers : ZaltaRia.Bolt.EntityEventListener<IPlayerState>
+public class NorlelioVoiceOvers : Photon.Bolt.EntityEventListener<IPlayerState>
 {
     static NorlelioVoiceOvers()
     {

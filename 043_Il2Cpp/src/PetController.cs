@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Il2CppPathfinding;
 using Il2CppBehaviorDesigner.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppUdpKit;
 using System.Collections.Generic;
 using Il2CppSteamworks;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using TheForest.Utils;
 using Il2CppTMPro;
 using UnityEngine;

@@ -8,7 +8,7 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
 using Il2CppRewired;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.Shared.Inventory;

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Il2CppBehaviorDesigner.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSteamworks;
 using Il2CppUdpKit;
 using UnityEngine;

@@ -3,7 +3,7 @@ using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Items;
 using Il2CppOpsive.UltimateCharacterController.Traits;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using UnityEngine.Events;
 using Il2Cpp;

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2Cpp;
 
 public class SurvivalTownAltarController : SurvivalObjectBurnController

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2Cpp;
 
 /// <summary>

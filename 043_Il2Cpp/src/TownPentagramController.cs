@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2Cpp;
 

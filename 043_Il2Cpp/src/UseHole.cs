@@ -3,7 +3,7 @@ using Il2CppOpsive.Shared.Events;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Utility;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2Cpp;
 
 public class UseHole : Ability

@@ -1,6 +1,6 @@
 using Il2CppHorror;
 using Il2CppOpsive.UltimateCharacterController.Character;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2Cpp;
 

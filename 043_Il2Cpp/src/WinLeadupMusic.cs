@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using Il2CppDG.Tweening;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using UnityEngine.Audio;
 using Il2Cpp;

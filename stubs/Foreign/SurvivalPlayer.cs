@@ -1,6 +1,6 @@
 // Stands in for SurvivalPlayer as a player component, a name whose dodge settings GhostPursue (part 043)
 // reads from the player that fries the ghost; this game's SurvivalPlayer is a Bolt object
-// (ZaltaRia.Bolt, part 005) with none of them. The settings, kept as given.
+// (Photon.Bolt, part 005) with none of them. The settings, kept as given.
 using System;
 using Il2CppBehaviorDesigner.Runtime;
 using UnityEngine;

@@ -5,8 +5,7 @@ using System.Reflection;
 using Il2CppInterop.Runtime;
 using Photon.Bolt;
 using Xunit;
-using ZaltaRia.Bolt;
-using ZaltaRia.Bolt.Internal;
+using Photon.Bolt.Internal;
 using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
@@ -57,12 +56,12 @@ namespace Game.Tests
         public void WaitHandleTaskAndBoltExceptionReachTheirNativeMethods()
         {
             var handle = new Il2CppSystem.Threading.WaitHandle(IL2CPP.il2cpp_object_new(IntPtr.Zero));
-            Assert.Null(ZaltaRia.Bolt.Utils.WaitHandleExtensions.AsTask(handle));
+            Assert.Null(Photon.Bolt.Utils.WaitHandleExtensions.AsTask(handle));
             NativeCall asTask = LastCall("AsTask(System.Threading.WaitHandle)");
             Assert.Equal("Photon.Bolt.Utils.WaitHandleExtensions", asTask.ClassName);
             Assert.Equal(new object[] { handle.Pointer }, asTask.Arguments);
 
-            var error = new ZaltaRia.Bolt.Exceptions.BoltException("bad {0}", new Il2CppSystem.Object[] { handle });
+            var error = new Photon.Bolt.Exceptions.BoltException("bad {0}", new Il2CppSystem.Object[] { handle });
             NativeCall ctor = LastCall("#100665020");
             Assert.Equal(error.Pointer, ctor.Instance);
             Assert.Equal("bad {0}", ctor.Arguments[0]);

@@ -14,9 +14,9 @@ namespace Game.Tests
         [Fact]
         public void GlobalEventListenerSessionCallbacksReachTheirNativeMethods()
         {
-            var listener = NewNative(p => new ZaltaRia.Bolt.GlobalEventListener(p));
+            var listener = NewNative(p => new Photon.Bolt.GlobalEventListener(p));
             var session = NewNative(p => new Il2CppUdpKit.UdpSession(p));
-            var token = NewNative(p => new ZaltaRia.Bolt.IProtocolToken(p));
+            var token = NewNative(p => new Photon.Bolt.IProtocolToken(p));
 
             listener.SessionConnected(session, token);
             NativeCall call = NativeRuntime.Calls.Last(c => c.WrapperName == "GlobalEventListenerBase.SessionConnected");

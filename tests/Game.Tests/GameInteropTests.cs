@@ -197,7 +197,7 @@ namespace Game.Tests
             Assert.Equal(0.5f, FieldOf<float>(reverb, "overrideAudioSourceVolume"));
             Assert.Equal(0.5f, reverb.overrideAudioSourceVolume);
 
-            ZaltaRia.Bolt.BoltEntity speaker = NewNative(p => new ZaltaRia.Bolt.BoltEntity(p));
+            Photon.Bolt.BoltEntity speaker = NewNative(p => new Photon.Bolt.BoltEntity(p));
             Assert.Null(reverb.GetVoiceReverbFilter(speaker));
             NativeCall call = LastCall("VoiceReverbTrigger.GetVoiceReverbFilter");
             Assert.Equal("VoiceReverbTrigger", call.ClassName);

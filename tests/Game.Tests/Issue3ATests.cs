@@ -8,7 +8,7 @@ using Il2CppPathfinding;
 using UnityEngine;
 using UnityEngine.XR.Interaction.Toolkit.Samples.SpatialKeyboard;
 using UnityEngine.XR.Interaction.Toolkit.Samples.SpatialKeyboard.KeyFunctions;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Xunit;
 using static Game.Tests.NativeObjects;
 

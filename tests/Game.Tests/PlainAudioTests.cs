@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2Cpp;
 using UnityEngine;
 using Xunit;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Game.Tests
 {

@@ -6,8 +6,8 @@ using Il2CppInterop.Runtime;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using UnityEngine;
 using Xunit;
-using ZaltaRia.Bolt;
-using ZaltaRia.Bolt.Internal;
+using Photon.Bolt;
+using Photon.Bolt.Internal;
 using static Game.Tests.NativeObjects;
 
 namespace Game.Tests

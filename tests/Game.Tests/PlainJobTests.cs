@@ -13,7 +13,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.UI;
 using Xunit;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using static Game.Tests.NativeObjects;
 
 namespace Game.Tests

@@ -8,7 +8,7 @@ using Start;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.XR;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Xunit;
 
 namespace Game.Tests
@@ -234,7 +234,7 @@ namespace Game.Tests
             BoltEntity entity = player.AddComponent<BoltEntity>();
             NorlelioRankController rank = player.AddComponent<NorlelioRankController>();
             IPlayerState state = NativeObjects.NewNative(p => new IPlayerState(p));
-            IntPtr listener = Il2CppClassPointerStore<ZaltaRia.Bolt.Internal.EntityEventListenerBase<IPlayerState>>.NativeClassPtr;
+            IntPtr listener = Il2CppClassPointerStore<Photon.Bolt.Internal.EntityEventListenerBase<IPlayerState>>.NativeClassPtr;
             foreach ((string name, IntPtr value) in new[] { ("entity", entity.Pointer), ("state", state.Pointer) })
                 *(IntPtr*)(rank.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(listener, name))) = value;
             state.Rank = 3;

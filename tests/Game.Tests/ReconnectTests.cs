@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppUdpKit;
 using UnityEngine;
 using Xunit;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Game.Tests
 {

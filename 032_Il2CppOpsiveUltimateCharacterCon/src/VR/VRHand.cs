@@ -59,7 +59,7 @@ namespace Il2CppOpsive.UltimateCharacterController.VR
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 495056, XrefRangeEnd = 495066, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void OnEntityDetached(global::ZaltaRia.Bolt.BoltEntity entity)
+		public unsafe void OnEntityDetached(global::Photon.Bolt.BoltEntity entity)
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];

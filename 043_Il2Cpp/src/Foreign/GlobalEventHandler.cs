@@ -1,7 +1,7 @@
 // Stand-in for GlobalEventHandler, a name foreign to this game whose events InnShojiDoorCrawlRendering
 // listens to; they carry Bolt's BoltEntity, so it lives here rather than in stubs/Foreign/.
 using UnityEngine.Events;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 public class GlobalEventHandler
 {

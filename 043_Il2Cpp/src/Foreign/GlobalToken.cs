@@ -2,7 +2,7 @@
 // from connect requests and sends with each accept; it is an IProtocolToken, so it lives here
 // rather than in stubs/Foreign/. Read gives back the token itself when it is a GlobalToken.
 using Il2CppInterop.Runtime.Injection;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 public class GlobalToken : IProtocolToken
 {

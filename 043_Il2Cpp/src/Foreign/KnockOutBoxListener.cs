@@ -4,7 +4,7 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 public class KnockOutBoxListener : MonoBehaviour
 {

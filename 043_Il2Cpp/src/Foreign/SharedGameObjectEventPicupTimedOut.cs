@@ -3,7 +3,7 @@
 // BoltEntity, so it lives here rather than in stubs/Foreign/.
 using System;
 using Il2CppBehaviorDesigner.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 public class SharedGameObjectEventPicupTimedOut : SharedVariable<Action<BoltEntity, BoltEntity, bool>>
 {

@@ -45,7 +45,7 @@ public class AnnaDoorOpen : Interact
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe Il2CppReferenceArray<ZaltaRia.Bolt.BoltEntity> DoorsOnPath
+	public unsafe Il2CppReferenceArray<Photon.Bolt.BoltEntity> DoorsOnPath
 	{
 		get
 		{
@@ -53,12 +53,12 @@ public class AnnaDoorOpen : Interact
 			// The field offset is looked up at run time from the native field info, so the read
 			// stays correct if the native layout moves the field.
 			nint num = *(IntPtr*)(void*)(value + (int)IL2CPP.il2cpp_field_get_offset(AnnaDoorOpen.NativeFieldInfoPtr_DoorsOnPath));
-			Il2CppReferenceArray<ZaltaRia.Bolt.BoltEntity> result;
+			Il2CppReferenceArray<Photon.Bolt.BoltEntity> result;
 			// A zero pointer means the native field is empty and maps to null. Otherwise the
 			// object pool returns a managed wrapper for that native array.
 			if (num != 0)
 			{
-				Il2CppReferenceArray<ZaltaRia.Bolt.BoltEntity> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<ZaltaRia.Bolt.BoltEntity>>(num);
+				Il2CppReferenceArray<Photon.Bolt.BoltEntity> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<Photon.Bolt.BoltEntity>>(num);
 				result = il2CppReferenceArray;
 			}
 			else
@@ -77,16 +77,16 @@ public class AnnaDoorOpen : Interact
 		}
 	}
 
-	public unsafe ZaltaRia.Bolt.BoltEntity entity
+	public unsafe Photon.Bolt.BoltEntity entity
 	{
 		get
 		{
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = *(IntPtr*)(void*)(value + (int)IL2CPP.il2cpp_field_get_offset(AnnaDoorOpen.NativeFieldInfoPtr_entity));
-			ZaltaRia.Bolt.BoltEntity result;
+			Photon.Bolt.BoltEntity result;
 			if (num != 0)
 			{
-				ZaltaRia.Bolt.BoltEntity boltEntity = Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(num);
+				Photon.Bolt.BoltEntity boltEntity = Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(num);
 				result = boltEntity;
 			}
 			else

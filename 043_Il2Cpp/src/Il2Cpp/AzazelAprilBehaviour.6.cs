@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppPathfinding;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
 

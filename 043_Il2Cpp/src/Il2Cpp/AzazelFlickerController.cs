@@ -11,7 +11,7 @@ namespace Il2Cpp;
 /// forwards to the native method through il2cpp_runtime_invoke. The wrapper holds no state of its
 /// own beyond the pointer passed to the base class.
 /// </summary>
-public unsafe class AzazelFlickerController : global::ZaltaRia.Bolt.EntityEventListener<global::ZaltaRia.Bolt.IEnemyState>
+public unsafe class AzazelFlickerController : global::Photon.Bolt.EntityEventListener<global::Photon.Bolt.IEnemyState>
 {
     /// <summary>
     /// Wraps an existing native object; no native constructor runs here, so the pointer must
@@ -348,14 +348,14 @@ public unsafe class AzazelFlickerController : global::ZaltaRia.Bolt.EntityEventL
         }
     }
     
-    public global::ZaltaRia.Bolt.BoltEntity localCharacterEntity
+    public global::Photon.Bolt.BoltEntity localCharacterEntity
     {
         get
         {
             global::System.IntPtr intPtr3 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             intPtr3 = (IntPtr)(void*)intPtr3 + (int)IL2CPP.il2cpp_field_get_offset(AzazelFlickerController.NativeFieldInfoPtr_localCharacterEntity);
             IntPtr intPtr5 = *(IntPtr*)(void*)intPtr3;
-            return (intPtr5 != (IntPtr)0) ? Il2CppObjectPool.Get<global::ZaltaRia.Bolt.BoltEntity>(intPtr5) : null;
+            return (intPtr5 != (IntPtr)0) ? Il2CppObjectPool.Get<global::Photon.Bolt.BoltEntity>(intPtr5) : null;
         }
         set
         {

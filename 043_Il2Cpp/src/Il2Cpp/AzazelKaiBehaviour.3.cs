@@ -537,20 +537,20 @@ namespace Il2Cpp
         /// <summary>
         /// Same reference-field pattern; null on read means no player entity is recorded.
         /// </summary>
-        public unsafe ZaltaRia.Bolt.BoltEntity throwPiePlayerEntity
+        public unsafe Photon.Bolt.BoltEntity throwPiePlayerEntity
         {
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = (nint)IL2CPP.il2cpp_field_get_offset(AzazelKaiBehaviour.NativeFieldInfoPtr_throwPiePlayerEntity);
                 nint intPtr3 = *(IntPtr*)((byte*)intPtr + (nint)(uint)intPtr2);
-                ZaltaRia.Bolt.BoltEntity result;
+                Photon.Bolt.BoltEntity result;
                 if (intPtr3 == 0)
                 {
                     result = null;
                 }
                 else
-                    result = Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(intPtr3);
+                    result = Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(intPtr3);
                 return result;
             }
             set

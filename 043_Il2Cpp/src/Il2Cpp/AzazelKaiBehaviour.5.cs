@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp;
 
@@ -128,7 +128,7 @@ public partial class AzazelKaiBehaviour : SurvivalAzazelBehaviour
 		NativeMethodInfoPtr_OnRagdollsLoaded_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnRagdollsLoaded", "System.Void");
 		NativeMethodInfoPtr_OnRagdollLoaded_Private_Void_KnockoutRagdoll_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnRagdollLoaded", "System.Void", "KnockoutRagdoll");
 		NativeMethodInfoPtr_CanFinalGoatBurnt_Protected_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "CanFinalGoatBurnt", "System.Boolean");
-		NativeMethodInfoPtr_WaitForCrawlingToSwitchRenderersBack_Private_IEnumerator_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "WaitForCrawlingToSwitchRenderersBack", "System.Collections.IEnumerator", "ZaltaRia.Bolt.BoltEntity");
+		NativeMethodInfoPtr_WaitForCrawlingToSwitchRenderersBack_Private_IEnumerator_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "WaitForCrawlingToSwitchRenderersBack", "System.Collections.IEnumerator", "Photon.Bolt.BoltEntity");
 		NativeMethodInfoPtr_ResetPlayerPickedUpAnimator_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "ResetPlayerPickedUpAnimator", "System.Void");
 		NativeMethodInfoPtr_OnPullOutMatch_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnPullOutMatch", "System.Void");
 		NativeMethodInfoPtr_OnFireBreathStart_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, false, "OnFireBreathStart", "System.Void");

@@ -206,7 +206,7 @@ namespace Il2Cpp
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 31285, XrefRangeEnd = 31288, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe Il2CppSystem.Collections.IEnumerator WaitForCrawlingToSwitchRenderersBack(ZaltaRia.Bolt.BoltEntity player)
+        public unsafe Il2CppSystem.Collections.IEnumerator WaitForCrawlingToSwitchRenderersBack(Photon.Bolt.BoltEntity player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr exception;

@@ -216,7 +216,7 @@ namespace Il2Cpp
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33796, XrefRangeEnd = 33799, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Il2CppSystem.Collections.IEnumerator WaitForPurgatoryToSwitchRenderersBack(ZaltaRia.Bolt.BoltEntity player)
+		public unsafe Il2CppSystem.Collections.IEnumerator WaitForPurgatoryToSwitchRenderersBack(Photon.Bolt.BoltEntity player)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -746,13 +746,13 @@ namespace Il2Cpp
 		/// Networked player entity currently being knocked out. The grab and neck-break stages read
 		/// it, so it must be set before they run.
 		/// </summary>
-		public unsafe ZaltaRia.Bolt.BoltEntity playerBeingKnockedOut
+		public unsafe Photon.Bolt.BoltEntity playerBeingKnockedOut
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerBeingKnockedOut));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(intPtr2);
+				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(intPtr2);
 			}
 			set
 			{
@@ -1104,13 +1104,13 @@ namespace Il2Cpp
 			/// Player entity captured when the knockout event fired. It keeps that value even if
 			/// the owner's playerBeingKnockedOut changes later.
 			/// </summary>
-			public unsafe ZaltaRia.Bolt.BoltEntity player
+			public unsafe Photon.Bolt.BoltEntity player
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(intPtr2);
+					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(intPtr2);
 				}
 				set
 				{
@@ -1889,13 +1889,13 @@ namespace Il2Cpp
 			/// Player entity passed when the iterator was created. It stays fixed for the whole
 			/// run.
 			/// </summary>
-			public unsafe ZaltaRia.Bolt.BoltEntity player
+			public unsafe Photon.Bolt.BoltEntity player
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(intPtr2);
+					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(intPtr2);
 				}
 				set
 				{
@@ -1923,13 +1923,13 @@ namespace Il2Cpp
 			/// Player state cached by the iterator after it starts. It stays null until the first
 			/// step has stored it.
 			/// </summary>
-			public unsafe ZaltaRia.Bolt.IPlayerState _playerState_5__2
+			public unsafe Photon.Bolt.IPlayerState _playerState_5__2
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerState_5__2));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<ZaltaRia.Bolt.IPlayerState>(intPtr2);
+					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Photon.Bolt.IPlayerState>(intPtr2);
 				}
 				set
 				{

@@ -137,7 +137,7 @@ public partial class AzazelZaraBehaviour : SurvivalAzazelBehaviour
 
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35398, XrefRangeEnd = 35401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe Il2CppSystem.Collections.IEnumerator WaitForCrawlingToSwitchRenderersBack(ZaltaRia.Bolt.BoltEntity player)
+	public unsafe Il2CppSystem.Collections.IEnumerator WaitForCrawlingToSwitchRenderersBack(Photon.Bolt.BoltEntity player)
 	{
 		// The argument block holds one pointer per parameter. A stack buffer is enough because the
 		// native call finishes before this frame returns.

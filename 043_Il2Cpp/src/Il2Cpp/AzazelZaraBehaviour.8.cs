@@ -137,19 +137,19 @@ namespace Il2Cpp
 				}
 			}
 
-			public unsafe global::ZaltaRia.Bolt.BoltEntity player
+			public unsafe global::Photon.Bolt.BoltEntity player
 			{
 				get
 				{
 					IntPtr value = *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player));
-					global::ZaltaRia.Bolt.BoltEntity result;
+					global::Photon.Bolt.BoltEntity result;
 					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<global::ZaltaRia.Bolt.BoltEntity>(value);
+						result = Il2CppObjectPool.Get<global::Photon.Bolt.BoltEntity>(value);
 					}
 					return result;
 				}
@@ -185,19 +185,19 @@ namespace Il2Cpp
 				}
 			}
 
-			public unsafe global::ZaltaRia.Bolt.IPlayerState _playerState_5__2
+			public unsafe global::Photon.Bolt.IPlayerState _playerState_5__2
 			{
 				get
 				{
 					IntPtr value = *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerState_5__2));
-					global::ZaltaRia.Bolt.IPlayerState result;
+					global::Photon.Bolt.IPlayerState result;
 					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<global::ZaltaRia.Bolt.IPlayerState>(value);
+						result = Il2CppObjectPool.Get<global::Photon.Bolt.IPlayerState>(value);
 					}
 					return result;
 				}

@@ -6,7 +6,7 @@ using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp
 {

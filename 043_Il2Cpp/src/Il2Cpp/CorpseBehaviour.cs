@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2CppSystem.Collections;
 

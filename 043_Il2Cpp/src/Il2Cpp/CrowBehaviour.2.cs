@@ -1,5 +1,5 @@
 using System;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,4 +1,4 @@
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;

@@ -1,6 +1,6 @@
 namespace Il2Cpp;
 
-public partial class CrowBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ICrowState>
+public partial class CrowBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.ICrowState>
 {
     /// <summary>
     /// Gets or sets the native survival reference of this crow directly in IL2CPP object memory.

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppPathfinding;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp;
 public class DevourGraphUpdateObject : GraphUpdateObject

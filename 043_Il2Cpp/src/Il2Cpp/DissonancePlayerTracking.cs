@@ -2,13 +2,13 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppDissonance.Integrations.PhotonBolt;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppDissonance;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2Cpp
 {
-    public class DissonancePlayerTracking : Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<ZaltaRia.Bolt.IPlayerState>
+    public class DissonancePlayerTracking : Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<Photon.Bolt.IPlayerState>
     {
         /// <summary>
         /// Wraps an existing native object; no native constructor runs here, so the pointer must
@@ -70,7 +70,7 @@ namespace Il2Cpp
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 65003, XrefRangeEnd = 65007, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            unsafe public string __ctor_b__0_0(ZaltaRia.Bolt.IPlayerState state)
+            unsafe public string __ctor_b__0_0(Photon.Bolt.IPlayerState state)
             {
                 // Called only for its throw: it rejects a wrapper whose native pointer is gone
                 // before any arguments are marshalled.
@@ -89,7 +89,7 @@ namespace Il2Cpp
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 65007, XrefRangeEnd = 65011, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            unsafe public void __ctor_b__0_1(ZaltaRia.Bolt.IPlayerState state, string id)
+            unsafe public void __ctor_b__0_1(Photon.Bolt.IPlayerState state, string id)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* __args = stackalloc IntPtr[2];
@@ -140,7 +140,7 @@ namespace Il2Cpp
             
             private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
 
-            public static unsafe Il2CppSystem.Func<ZaltaRia.Bolt.IPlayerState, string> __9__0_0
+            public static unsafe Il2CppSystem.Func<Photon.Bolt.IPlayerState, string> __9__0_0
             {
                 get
                 {
@@ -148,7 +148,7 @@ namespace Il2Cpp
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_0, &__result);
                     // Null until the native side has stored a delegate in this cache field;
                     // callers must handle that.
-                    var returnVal = __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<ZaltaRia.Bolt.IPlayerState, string>>(__result);
+                    var returnVal = __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Photon.Bolt.IPlayerState, string>>(__result);
                     return returnVal;
                 }
                 set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -156,7 +156,7 @@ namespace Il2Cpp
             
             private static readonly IntPtr NativeFieldInfoPtr___9__0_1;
 
-            public static unsafe Il2CppSystem.Action<ZaltaRia.Bolt.IPlayerState, string> __9__0_1
+            public static unsafe Il2CppSystem.Action<Photon.Bolt.IPlayerState, string> __9__0_1
             {
                 get
                 {
@@ -164,7 +164,7 @@ namespace Il2Cpp
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_1, &__result);
                     // Same caching rule as the getter above: null until the native side fills this
                     // field.
-                    var returnVal = __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<ZaltaRia.Bolt.IPlayerState, string>>(__result);
+                    var returnVal = __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Photon.Bolt.IPlayerState, string>>(__result);
                     return returnVal;
                 }
                 set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -1,7 +1,7 @@
 namespace Il2Cpp
 {
     // FireTrapBehaviour
-    public class FireTrapBehaviour : global::ZaltaRia.Bolt.EntityEventListener<global::ZaltaRia.Bolt.ISwitchState>
+    public class FireTrapBehaviour : global::Photon.Bolt.EntityEventListener<global::Photon.Bolt.ISwitchState>
     {
         /// <summary>
         /// Resolves the native class, its field handles and its method handles once per process.

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using System;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Common;

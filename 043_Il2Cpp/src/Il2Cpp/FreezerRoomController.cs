@@ -14,7 +14,7 @@ namespace Il2Cpp;
 /// sees. The base type is a Bolt entity listener for ISwitchState, which is why Attached and
 /// Detached are overrides.
 /// </summary>
-public class FreezerRoomController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ISwitchState>
+public class FreezerRoomController : Photon.Bolt.EntityEventListener<Photon.Bolt.ISwitchState>
 {
     /// <summary>
     /// Creates a new native controller rather than wrapping one that already exists. The chained

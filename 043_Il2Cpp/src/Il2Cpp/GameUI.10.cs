@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2Cpp;
 
-public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+public partial class GameUI : Photon.Bolt.GlobalEventListener
 {
 	/// <summary>
 	/// Each property reads or writes a reference field of the native IL2CPP object backing this

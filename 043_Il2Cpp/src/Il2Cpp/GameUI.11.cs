@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener {
+public partial class GameUI : Photon.Bolt.GlobalEventListener {
 	/// <summary>
 	/// Wraps the native tutorialsState field; reads and writes go directly to the native object's
 	/// memory at the field's offset.

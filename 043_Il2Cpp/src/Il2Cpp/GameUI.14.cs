@@ -11,7 +11,7 @@ using UnityEngine.UI.Extensions;
 
 namespace Il2Cpp
 {
-    public partial class GameUI : global::ZaltaRia.Bolt.GlobalEventListener
+    public partial class GameUI : global::Photon.Bolt.GlobalEventListener
     {
         /// <summary>
         /// Text label that holds the resolution currently shown on the settings screen. Like every

@@ -2,7 +2,7 @@ using System;
 
 namespace Il2Cpp;
 
-public partial class GameUI : global::ZaltaRia.Bolt.GlobalEventListener
+public partial class GameUI : global::Photon.Bolt.GlobalEventListener
 {
 	/// <summary>
 	/// Each property below reads or writes a field that lives inside the native object rather than

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 namespace Il2Cpp
 {
-    public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+    public partial class GameUI : Photon.Bolt.GlobalEventListener
     {
         /// <summary>
         /// Each handle identifies one native field of the game's UI class. Every accessor below
@@ -1107,7 +1107,7 @@ namespace Il2Cpp
             NativeMethodInfoPtr_ShowKeyPickupModalInternal_Private_IEnumerator_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "ShowKeyPickupModalInternal", "System.Collections.IEnumerator", "System.String");
             NativeMethodInfoPtr_ShowHeldItem_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "ShowHeldItem", "System.Void", "System.String");
             NativeMethodInfoPtr_HideHeldItem_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "HideHeldItem", "System.Void");
-            NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_Void_String_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "SceneLoadLocalDone", "System.Void", "System.String", "ZaltaRia.Bolt.IProtocolToken");
+            NativeMethodInfoPtr_SceneLoadLocalDone_Public_Virtual_Void_String_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "SceneLoadLocalDone", "System.Void", "System.String", "Photon.Bolt.IProtocolToken");
             NativeMethodInfoPtr_OnMenuResumeButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnMenuResumeButtonClick", "System.Void");
             NativeMethodInfoPtr_OnMenuQuitButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnMenuQuitButtonClick", "System.Void");
             NativeMethodInfoPtr_OnMenuQuitToLobbyButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnMenuQuitToLobbyButtonClick", "System.Void");
@@ -1117,7 +1117,7 @@ namespace Il2Cpp
             NativeMethodInfoPtr_OnShutdownDone_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnShutdownDone", "System.Void");
             NativeMethodInfoPtr_Disconnected_Public_Virtual_Void_BoltConnection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "Disconnected", "System.Void", "BoltConnection");
             NativeMethodInfoPtr_ShowDisconnectedModal_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "ShowDisconnectedModal", "System.Void");
-            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_SystemChatMessageEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "ZaltaRia.Bolt.SystemChatMessageEvent");
+            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_SystemChatMessageEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "Photon.Bolt.SystemChatMessageEvent");
             NativeMethodInfoPtr_ProcessSystemMessage_Private_Void_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "ProcessSystemMessage", "System.Void", "System.String", "System.String");
             NativeMethodInfoPtr_OnDisconnectModalButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnDisconnectModalButtonClick", "System.Void");
             NativeMethodInfoPtr_LoadMenuScene_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "LoadMenuScene", "System.Void");
@@ -1127,11 +1127,11 @@ namespace Il2Cpp
             NativeMethodInfoPtr_AddPlayerToMenu_Public_Void_NorlelioBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "AddPlayerToMenu", "System.Void", "NorlelioBehaviour");
             NativeMethodInfoPtr_GetPlayerFromMenu_Private_GameObject_NorlelioBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "GetPlayerFromMenu", "UnityEngine.GameObject", "NorlelioBehaviour");
             NativeMethodInfoPtr_RemovePlayerFromMenu_Public_Void_NorlelioBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "RemovePlayerFromMenu", "System.Void", "NorlelioBehaviour");
-            NativeMethodInfoPtr_WaitForPlayerVote_Private_IEnumerator_VoteRequestEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "WaitForPlayerVote", "System.Collections.IEnumerator", "ZaltaRia.Bolt.VoteRequestEvent");
-            NativeMethodInfoPtr_WaitForGlobalVote_Private_IEnumerator_VoteRequestEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "WaitForGlobalVote", "System.Collections.IEnumerator", "ZaltaRia.Bolt.VoteRequestEvent");
-            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_VoteRequestEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "ZaltaRia.Bolt.VoteRequestEvent");
-            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_VoteEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "ZaltaRia.Bolt.VoteEvent");
-            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_VoteCompletedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "ZaltaRia.Bolt.VoteCompletedEvent");
+            NativeMethodInfoPtr_WaitForPlayerVote_Private_IEnumerator_VoteRequestEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "WaitForPlayerVote", "System.Collections.IEnumerator", "Photon.Bolt.VoteRequestEvent");
+            NativeMethodInfoPtr_WaitForGlobalVote_Private_IEnumerator_VoteRequestEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "WaitForGlobalVote", "System.Collections.IEnumerator", "Photon.Bolt.VoteRequestEvent");
+            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_VoteRequestEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "Photon.Bolt.VoteRequestEvent");
+            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_VoteEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "Photon.Bolt.VoteEvent");
+            NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_VoteCompletedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnEvent", "System.Void", "Photon.Bolt.VoteCompletedEvent");
             NativeMethodInfoPtr_OnKeyBindingsButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "OnKeyBindingsButtonClick", "System.Void");
             NativeMethodInfoPtr__Start_b__393_51_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "<Start>b__393_51", "System.Void");
             NativeMethodInfoPtr__Start_b__393_52_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameUI>.NativeClassPtr, false, "<Start>b__393_52", "System.Void");

@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using UnityEngine.UI;
 

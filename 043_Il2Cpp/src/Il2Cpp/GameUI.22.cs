@@ -10,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Il2Cpp;
 
-public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+public partial class GameUI : Photon.Bolt.GlobalEventListener
 {
 	/// <summary>
 	/// Length of the key list show or hide transition; the unit is whatever the animating code

@@ -1,5 +1,5 @@
 using System;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;

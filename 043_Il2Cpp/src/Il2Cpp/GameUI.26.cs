@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 namespace Il2Cpp;

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public unsafe partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+public unsafe partial class GameUI : Photon.Bolt.GlobalEventListener
 {
 	public sealed partial class _ShowHidingPlayerFoundTutorialInternal_d__522 : Il2CppSystem.Object
 	{

@@ -1,5 +1,5 @@
 using System;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp;
 

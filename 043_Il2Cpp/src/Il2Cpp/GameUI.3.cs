@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+public partial class GameUI : Photon.Bolt.GlobalEventListener
 {
 	/// <summary>
 	/// Starts the stagger tutorial on the native GameUI instance; nothing is returned to the

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecificTypes;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem.Collections;
 using UnityEngine;
 

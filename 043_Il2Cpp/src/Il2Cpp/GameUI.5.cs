@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2CppDissonance;
 using Il2CppDissonance.Networking;
@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp
 {
-public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+public partial class GameUI : Photon.Bolt.GlobalEventListener
 {
     /// <summary>
     /// Every method here forwards to the native implementation through il2cpp_runtime_invoke on

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.XR.Interaction.Toolkit.Samples.SpatialKeyboard;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp {
   public partial class GameUI : GlobalEventListener {

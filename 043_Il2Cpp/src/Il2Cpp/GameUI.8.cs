@@ -2,7 +2,7 @@ using System;
 
 namespace Il2Cpp
 {
-    public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+    public partial class GameUI : Photon.Bolt.GlobalEventListener
     {
         /// <summary>
         /// Mirrors the native resume button field. Reads and writes act on the live native object,

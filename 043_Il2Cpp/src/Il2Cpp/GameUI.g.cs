@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Il2Cpp
 {
-    public partial class GameUI : ZaltaRia.Bolt.GlobalEventListener
+    public partial class GameUI : Photon.Bolt.GlobalEventListener
     {
         [ObfuscatedName("GameUI+<ShowPentagramCandleTutorialInternal>d__506")]
         public sealed class _ShowPentagramCandleTutorialInternal_d__506 : Il2CppSystem.Object

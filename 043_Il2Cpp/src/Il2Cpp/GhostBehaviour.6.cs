@@ -6,7 +6,7 @@ using System;
 
 namespace Il2Cpp;
 
-public partial class GhostBehaviour : global::ZaltaRia.Bolt.EntityEventListener<global::ZaltaRia.Bolt.IEnemyBasicState>
+public partial class GhostBehaviour : global::Photon.Bolt.EntityEventListener<global::Photon.Bolt.IEnemyBasicState>
 {
     /// <summary>
     /// Reads and writes go straight to native object memory at the field's runtime offset, so the

@@ -1,5 +1,5 @@
 using Il2CppInterop.Common.Attributes;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 
 namespace Il2Cpp;

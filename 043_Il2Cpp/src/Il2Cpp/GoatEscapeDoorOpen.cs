@@ -2,7 +2,7 @@ using Il2CppHorror;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 
 namespace Il2Cpp;

@@ -10,7 +10,7 @@ namespace Il2Cpp
 {
 	public class GoatMetadataInteractable : GoatInteractable
 	{
-		public unsafe global::ZaltaRia.Bolt.IGoatState goatState
+		public unsafe global::Photon.Bolt.IGoatState goatState
 		{
 			get
 			{
@@ -21,7 +21,7 @@ namespace Il2Cpp
 				var __offset = *(nint*)__pointer;
 				// A zero pointer means the native field is empty and maps to null. Otherwise the
 				// object pool supplies the managed wrapper for that pointer.
-				return __offset == 0 ? null : Il2CppObjectPool.Get<global::ZaltaRia.Bolt.IGoatState>(__offset);
+				return __offset == 0 ? null : Il2CppObjectPool.Get<global::Photon.Bolt.IGoatState>(__offset);
 			}
 			set
 			{
@@ -105,7 +105,7 @@ namespace Il2Cpp
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131090, XrefRangeEnd = 131094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe string GetPendingCarryObjectNameHost(global::ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+		public override unsafe string GetPendingCarryObjectNameHost(global::Photon.Bolt.InteractObjectRequestEvent requestEvent)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint __exception;
@@ -120,7 +120,7 @@ namespace Il2Cpp
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131094, XrefRangeEnd = 131106, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe bool ShouldAllowInteractRequest(global::ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+		public override unsafe bool ShouldAllowInteractRequest(global::Photon.Bolt.InteractObjectRequestEvent requestEvent)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint __exception;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 
 namespace Il2Cpp;

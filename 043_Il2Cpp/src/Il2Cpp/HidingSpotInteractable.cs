@@ -54,7 +54,7 @@ public unsafe class HidingSpotInteractable : ObjectInteractable
 
     [Il2CppInterop.Common.Attributes.CallerCount(2)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 131222, RefRangeEnd = 131224, XrefRangeStart = 131206, XrefRangeEnd = 131222, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public bool IsInteractable(ZaltaRia.Bolt.BoltEntity player)
+    public bool IsInteractable(Photon.Bolt.BoltEntity player)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One argument slot holding the native pointer of the player; a null player is passed on
@@ -100,7 +100,7 @@ public unsafe class HidingSpotInteractable : ObjectInteractable
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131235, XrefRangeEnd = 131238, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override bool ShouldAllowInteractRequest(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+    public override bool ShouldAllowInteractRequest(Photon.Bolt.InteractObjectRequestEvent requestEvent)
     {
         // Native counterpart of a protected virtual, shown as public so outside code can ask
         // whether a request would be accepted.
@@ -115,7 +115,7 @@ public unsafe class HidingSpotInteractable : ObjectInteractable
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131238, XrefRangeEnd = 131241, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override void OnInteractRequestAllowed(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+    public override void OnInteractRequestAllowed(Photon.Bolt.InteractObjectRequestEvent requestEvent)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __s_array = stackalloc IntPtr[1 * IntPtr.Size];

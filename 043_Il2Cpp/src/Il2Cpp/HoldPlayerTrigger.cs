@@ -88,20 +88,20 @@ public class HoldPlayerTrigger : MonoBehaviour
     /// <summary>
     /// Returns null when no native BoltEntity is assigned.
     /// </summary>
-    public unsafe ZaltaRia.Bolt.BoltEntity entity
+    public unsafe Photon.Bolt.BoltEntity entity
     {
         get
         {
             nint fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity);
             nint objectPtr = *(nint*)(void*)fieldAddress;
-            ZaltaRia.Bolt.BoltEntity result;
+            Photon.Bolt.BoltEntity result;
             if (objectPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(objectPtr);
+                result = Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(objectPtr);
             }
 
             return result;

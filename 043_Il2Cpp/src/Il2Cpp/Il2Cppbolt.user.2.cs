@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem.Collections.Generic;
 using System;
 
@@ -15,7 +15,7 @@ namespace Il2Cpp;
 /// invokes native methods through pointers resolved once in the static constructor, so no game
 /// logic runs in managed code here.
 /// </summary>
-public class SurvivalEggController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IInteractObjectState>
+public class SurvivalEggController : Photon.Bolt.EntityEventListener<Photon.Bolt.IInteractObjectState>
 {
 	/// <summary>
 	/// Wraps the compiler-generated state machine behind DelayEnableInteract; the native nested

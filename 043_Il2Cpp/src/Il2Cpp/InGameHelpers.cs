@@ -665,7 +665,7 @@ public class InGameHelpers : Il2CppSystem.Object
 
 	[CallerCount(5)]
 	[CachedScanResults(RefRangeStart = 138618, RefRangeEnd = 138623, XrefRangeStart = 138551, XrefRangeEnd = 138618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::ZaltaRia.Bolt.PrefabId GetPrefabId(string prefabName)
+	public unsafe global::Photon.Bolt.PrefabId GetPrefabId(string prefabName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* array = stackalloc nint[1];
@@ -675,7 +675,7 @@ public class InGameHelpers : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// PrefabId is a value struct, so it is copied out of the boxed result. Its managed layout
 		// must match the native one for the copy to read the right bytes.
-		return *(global::ZaltaRia.Bolt.PrefabId*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(global::Photon.Bolt.PrefabId*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(4)]
@@ -800,14 +800,14 @@ public class InGameHelpers : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 139233, RefRangeEnd = 139235, XrefRangeStart = 139208, XrefRangeEnd = 139233, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::ZaltaRia.Bolt.PrefabId GetFoodPrefabID()
+	public unsafe global::Photon.Bolt.PrefabId GetFoodPrefabID()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* array = null;
 		IntPtr exc;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFoodPrefabID_Public_PrefabId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(global::ZaltaRia.Bolt.PrefabId*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(global::Photon.Bolt.PrefabId*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(2)]

@@ -5,7 +5,7 @@ namespace Il2Cpp
     /// object, and every member reads, writes or calls through that pointer. The Bolt base type
     /// ties it to the networked IInnShrineState.
     /// </summary>
-    public class InnShrineController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IInnShrineState>
+    public class InnShrineController : Photon.Bolt.EntityEventListener<Photon.Bolt.IInnShrineState>
     {        
         /// <summary>
         /// Wraps an existing native object. The pointer must refer to a live InnShrineController
@@ -773,7 +773,7 @@ namespace Il2Cpp
 
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 80282, RefRangeEnd = 80283, XrefRangeStart = 80254, XrefRangeEnd = 80282, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void PlaceEgg(ZaltaRia.Bolt.BoltEntity player = null)
+        public unsafe void PlaceEgg(Photon.Bolt.BoltEntity player = null)
         {
             System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
             // One-slot argument array on the stack. It lives only for this call, which is enough

@@ -168,7 +168,7 @@ public class JumpScare : MonoBehaviour {
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 81696, XrefRangeEnd = 81921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void Activate(global::ZaltaRia.Bolt.BoltEntity killedBy = default) {
+    public unsafe void Activate(global::Photon.Bolt.BoltEntity killedBy = default) {
         IntPtr intPtr;
         // Holds one slot for each native argument. The array lives on the stack only for the
         // length of this call.

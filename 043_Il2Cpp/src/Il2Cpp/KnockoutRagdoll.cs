@@ -467,18 +467,18 @@ public class KnockoutRagdoll : MonoBehaviour
 		}
 	}
 
-	public unsafe ZaltaRia.Bolt.PrefabId prefabId
+	public unsafe Photon.Bolt.PrefabId prefabId
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabId);
 			// The value is copied out of native memory by value. Changing the returned struct does
 			// not touch the component; write it back through the setter.
-			return *(ZaltaRia.Bolt.PrefabId*)(void*)intPtr;
+			return *(Photon.Bolt.PrefabId*)(void*)intPtr;
 		}
 		set
 		{
-			*(ZaltaRia.Bolt.PrefabId*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabId)) = value;
+			*(Photon.Bolt.PrefabId*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabId)) = value;
 		}
 	}
 

@@ -70,13 +70,13 @@ public class LockedFeedbackInteractable : MonoBehaviour
         }
     }
     
-    public unsafe ZaltaRia.Bolt.BoltEntity m_BoltEntity
+    public unsafe Photon.Bolt.BoltEntity m_BoltEntity
     {
         get
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BoltEntity);
             var val = *(IntPtr*)ptr;
-            return val != IntPtr.Zero ? Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(val) : null;
+            return val != IntPtr.Zero ? Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(val) : null;
         }
         set
         {

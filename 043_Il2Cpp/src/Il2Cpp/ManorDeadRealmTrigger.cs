@@ -226,7 +226,7 @@ public unsafe class ManorDeadRealmTrigger : UnityEngine.MonoBehaviour
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83437, XrefRangeEnd = 83458, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public void OnKnockoutBoxEvent(string killedBy, ZaltaRia.Bolt.BoltEntity player)
+    public void OnKnockoutBoxEvent(string killedBy, Photon.Bolt.BoltEntity player)
     {
         IntPtr il2CppException;
         // Two slots, filled in the native parameter order: the killer string first, then the
@@ -240,7 +240,7 @@ public unsafe class ManorDeadRealmTrigger : UnityEngine.MonoBehaviour
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83458, XrefRangeEnd = 83492, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public void OnReviveEvent(ZaltaRia.Bolt.BoltEntity player, ZaltaRia.Bolt.BoltEntity reviver)
+    public void OnReviveEvent(Photon.Bolt.BoltEntity player, Photon.Bolt.BoltEntity reviver)
     {
         IntPtr il2CppException;
         // Slot order matters: the revived player goes first and the reviver second, and swapping
@@ -777,15 +777,15 @@ public unsafe class ManorDeadRealmTrigger : UnityEngine.MonoBehaviour
     /// This list holds the voice-chat player entries tracked separately from the GameObject list in
     /// PlayersInDeadRealm, so the two can diverge if only one of them is edited.
     /// </summary>
-    public Il2CppSystem.Collections.Generic.List<Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<ZaltaRia.Bolt.IPlayerState>> m_BoltPlayersInDeadRealm
+    public Il2CppSystem.Collections.Generic.List<Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<Photon.Bolt.IPlayerState>> m_BoltPlayersInDeadRealm
     {
         get
         {
             var intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BoltPlayersInDeadRealm);
             var intPtr2 = *(nint*)intPtr;
             return intPtr2 == 0
-                ? (Il2CppSystem.Collections.Generic.List<Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<ZaltaRia.Bolt.IPlayerState>>)null
-                : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<ZaltaRia.Bolt.IPlayerState>>>(intPtr2);
+                ? (Il2CppSystem.Collections.Generic.List<Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<Photon.Bolt.IPlayerState>>)null
+                : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppDissonance.Integrations.PhotonBolt.BoltPlayer<Photon.Bolt.IPlayerState>>>(intPtr2);
         }
         set
         {

@@ -10,7 +10,7 @@ namespace Il2Cpp
     /// Wrapper over the native head controller: each property and method forwards to the native
     /// object, and Bolt entity state is typed as the interact object state.
     /// </summary>
-    public class ManorHeadController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IInteractObjectState>
+    public class ManorHeadController : Photon.Bolt.EntityEventListener<Photon.Bolt.IInteractObjectState>
     {
         private static readonly IntPtr NativeFieldInfoPtr_outline;
         private static readonly IntPtr NativeFieldInfoPtr_headRenderer;
@@ -178,7 +178,7 @@ namespace Il2Cpp
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83973, XrefRangeEnd = 83982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetDroppedByPlayer(ZaltaRia.Bolt.BoltEntity player)
+        public unsafe void SetDroppedByPlayer(Photon.Bolt.BoltEntity player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

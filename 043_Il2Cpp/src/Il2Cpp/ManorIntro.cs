@@ -9,7 +9,7 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppHorror;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp;
 

@@ -12,7 +12,7 @@ namespace Il2Cpp;
 /// this wrapper stores no data of its own. Two wrappers around the same pointer see the same
 /// fields.
 /// </summary>
-public class ManorLumpController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IManorLumpState>
+public class ManorLumpController : Photon.Bolt.EntityEventListener<Photon.Bolt.IManorLumpState>
 {
     /// <summary>
     /// Field handles are filled in once by the static constructor and stay fixed afterwards. Each
@@ -1184,20 +1184,20 @@ public class ManorLumpController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bo
     /// <summary>
     /// Networked entity reference kept by the component. Null means nothing is recorded.
     /// </summary>
-    public unsafe global::ZaltaRia.Bolt.BoltEntity lastPlayerHeld
+    public unsafe global::Photon.Bolt.BoltEntity lastPlayerHeld
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ManorLumpController.NativeFieldInfoPtr_lastPlayerHeld));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            global::ZaltaRia.Bolt.BoltEntity result;
+            global::Photon.Bolt.BoltEntity result;
             if (intPtr2 == (IntPtr)0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<global::ZaltaRia.Bolt.BoltEntity>(intPtr2);
+                result = Il2CppObjectPool.Get<global::Photon.Bolt.BoltEntity>(intPtr2);
             }
             return result;
         }
@@ -1357,7 +1357,7 @@ public class ManorLumpController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bo
 
     [CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 85793, XrefRangeEnd = 85796, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe global::Il2CppSystem.Collections.IEnumerator WaitToKnockout(global::ZaltaRia.Bolt.BoltEntity player)
+    public unsafe global::Il2CppSystem.Collections.IEnumerator WaitToKnockout(global::Photon.Bolt.BoltEntity player)
     {
         IntPtr ex;
         IntPtr* args = stackalloc IntPtr[1];
@@ -2069,20 +2069,20 @@ public class ManorLumpController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bo
         /// The player entity passed to WaitToKnockout. It stays referenced by the iterator until
         /// the iterator is collected.
         /// </summary>
-        public unsafe global::ZaltaRia.Bolt.BoltEntity player
+        public unsafe global::Photon.Bolt.BoltEntity player
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ManorLumpController._WaitToKnockout_d__68.NativeFieldInfoPtr_player));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                global::ZaltaRia.Bolt.BoltEntity result;
+                global::Photon.Bolt.BoltEntity result;
                 if (intPtr2 == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::ZaltaRia.Bolt.BoltEntity>(intPtr2);
+                    result = Il2CppObjectPool.Get<global::Photon.Bolt.BoltEntity>(intPtr2);
                 }
                 return result;
             }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppOpsive.UltimateCharacterController.Game;
 using Il2CppPathfinding;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 
 namespace Il2Cpp;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public unsafe partial class MonkeyBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyBasicState>
+public unsafe partial class MonkeyBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyBasicState>
 {
     /// <summary>
     /// Wraps an existing native object pointer without creating anything; every other constructor

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppPathfinding;
 using Il2CppPathfinding.RVO;

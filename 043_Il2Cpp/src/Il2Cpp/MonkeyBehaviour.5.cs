@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp
 {
-    public partial class MonkeyBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyBasicState>
+    public partial class MonkeyBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyBasicState>
     {
         /// <summary>
         /// Managed wrapper over the native state machine of the AttackPlayer iterator; every member

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public unsafe partial class MonkeyBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyBasicState>
+public unsafe partial class MonkeyBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyBasicState>
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_m_BodyMaterials;
 

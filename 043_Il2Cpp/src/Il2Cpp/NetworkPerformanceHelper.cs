@@ -122,7 +122,7 @@ namespace Il2Cpp
             }
         }
         
-        public ZaltaRia.Bolt.BoltConnection serverConnection
+        public Photon.Bolt.BoltConnection serverConnection
         {
             get
             {
@@ -132,7 +132,7 @@ namespace Il2Cpp
                     intPtr = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NetworkPerformanceHelper.NativeFieldInfoPtr_serverConnection));
                     // Returns null for an unset connection. Code reading this before a connection
                     // has been assigned must handle null.
-                    return intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltConnection>(intPtr) : null;
+                    return intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Photon.Bolt.BoltConnection>(intPtr) : null;
                 }
             }
             set

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
 {
     /// <summary>
     /// Getter and setter share one pattern: find the native object, add the field's offset, then

@@ -1,6 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 
 namespace Il2Cpp

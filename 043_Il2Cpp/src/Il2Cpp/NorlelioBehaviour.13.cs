@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 
 namespace Il2Cpp
 {
-    public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+    public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
     {
         /// <summary>
         /// Holds the coroutine handle tied to the player being held, read and written straight from
@@ -194,12 +194,12 @@ namespace Il2Cpp
         /// This is the compiler-generated backing field of an auto-property on the native side,
         /// reached directly here, so writing it skips any logic that property's setter might run.
         /// </summary>
-        public unsafe ZaltaRia.Bolt.BoltEntity _m_beingRevivedBy_k__BackingField
+        public unsafe Photon.Bolt.BoltEntity _m_beingRevivedBy_k__BackingField
         {
             get
             {
                 nint fieldValue = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NorlelioBehaviour.NativeFieldInfoPtr__m_beingRevivedBy_k__BackingField));
-                return fieldValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(fieldValue);
+                return fieldValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(fieldValue);
             }
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NorlelioBehaviour.NativeFieldInfoPtr__m_beingRevivedBy_k__BackingField), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }

@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Startup;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.StateSystem;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using UnityEngine.Events;
 

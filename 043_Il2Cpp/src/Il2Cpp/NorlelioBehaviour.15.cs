@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppOpsive.UltimateCharacterController.AddOns.VR.Character.Abilities;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 
 namespace Il2Cpp;
-public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
 {
     public sealed partial class _BeingHeld_d__379 : Il2CppSystem.Object
     {
@@ -341,16 +341,16 @@ public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<Zalta
         /// The struct is copied by value. Changing the returned copy leaves the native field
         /// unchanged, so assign a whole PrefabId to write it back.
         /// </summary>
-        public unsafe ZaltaRia.Bolt.PrefabId prefabId
+        public unsafe Photon.Bolt.PrefabId prefabId
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NorlelioBehaviour._DelayCreateDroppedObject_d__327.NativeFieldInfoPtr_prefabId));
-                return *(ZaltaRia.Bolt.PrefabId*)intPtr;
+                return *(Photon.Bolt.PrefabId*)intPtr;
             }
             set
             {
-                *(ZaltaRia.Bolt.PrefabId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NorlelioBehaviour._DelayCreateDroppedObject_d__327.NativeFieldInfoPtr_prefabId)) = value;
+                *(Photon.Bolt.PrefabId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NorlelioBehaviour._DelayCreateDroppedObject_d__327.NativeFieldInfoPtr_prefabId)) = value;
             }
         }
 

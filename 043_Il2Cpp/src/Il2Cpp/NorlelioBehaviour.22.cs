@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppOpsive.UltimateCharacterController.FirstPersonController.Camera.ViewTypes;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Object = Il2CppSystem.Object;
 
 namespace Il2Cpp;

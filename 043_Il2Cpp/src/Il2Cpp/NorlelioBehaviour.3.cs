@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Attributes;
 
 namespace Il2Cpp
 {
-    public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+    public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93390, XrefRangeEnd = 93399, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -215,7 +215,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 94117, XrefRangeEnd = 94155, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void StopHiding(ZaltaRia.Bolt.BoltEntity killedBy)
+        public unsafe void StopHiding(Photon.Bolt.BoltEntity killedBy)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];
@@ -293,7 +293,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 94431, XrefRangeEnd = 94483, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void OnReviveEvent(ZaltaRia.Bolt.BoltEntity player, ZaltaRia.Bolt.BoltEntity reviver)
+        public unsafe void OnReviveEvent(Photon.Bolt.BoltEntity player, Photon.Bolt.BoltEntity reviver)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[2];

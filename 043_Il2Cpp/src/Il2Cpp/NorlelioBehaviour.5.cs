@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using UnityEngine.Events;
 

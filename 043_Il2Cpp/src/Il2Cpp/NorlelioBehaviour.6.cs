@@ -10,7 +10,7 @@ using Object = Il2CppSystem.Object;
 
 namespace Il2Cpp;
 
-public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
 {
     /// <summary>
     /// Each handle is resolved once when the class is registered with the IL2CPP runtime and is

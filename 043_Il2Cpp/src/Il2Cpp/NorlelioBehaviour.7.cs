@@ -2,7 +2,7 @@ using System;
 
 namespace Il2Cpp;
 
-public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
 {
 	/// <summary>
 	/// Each property here reads or writes the native object's field in place. The offset comes from

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
 {
 	/// <summary>
 	/// The float is stored inline in the native object, so both accessors read and write it

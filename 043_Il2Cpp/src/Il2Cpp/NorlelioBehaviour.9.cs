@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

@@ -1,6 +1,6 @@
 namespace Il2Cpp;
 
-public partial class NorlelioBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState>
+public partial class NorlelioBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState>
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_mapProgressSync;
 

@@ -10,7 +10,7 @@ namespace Il2Cpp;
 /// for IPlayerState. Every member forwards to the native object, so no state is held on the managed
 /// side.
 /// </summary>
-public unsafe class NorlelioNameplateController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPlayerState> {
+public unsafe class NorlelioNameplateController : Photon.Bolt.EntityEventListener<Photon.Bolt.IPlayerState> {
     private static readonly IntPtr NativeFieldInfoPtr_NameplateText;
     private static readonly IntPtr NativeFieldInfoPtr_NameplateTransform;
     private static readonly IntPtr NativeFieldInfoPtr_NameplateMaxVisDistance;
@@ -79,7 +79,7 @@ public unsafe class NorlelioNameplateController : ZaltaRia.Bolt.EntityEventListe
     public NorlelioNameplateController(System.IntPtr pointer) : base(pointer) { }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 97730, XrefRangeEnd = 97747, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-    public void OnReviveEvent(ZaltaRia.Bolt.BoltEntity player, ZaltaRia.Bolt.BoltEntity reviver) {
+    public void OnReviveEvent(Photon.Bolt.BoltEntity player, Photon.Bolt.BoltEntity reviver) {
         // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it. The
         // arguments use Il2CppObjectBaseToPtr instead, so a null player or reviver is passed on as
         // a zero pointer.

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppOpsive.UltimateCharacterController.Traits;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Attribute = Il2CppOpsive.UltimateCharacterController.Traits.Attribute;
 using State = Il2CppOpsive.UltimateCharacterController.StateSystem.State;

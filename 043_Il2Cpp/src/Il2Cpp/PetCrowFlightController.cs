@@ -16,7 +16,7 @@ namespace Il2Cpp;
 /// so its lifetime and the Attached callback are tied to the networked entity. Every member reads,
 /// writes or calls straight into the native object; nothing is stored on the managed side.
 /// </summary>
-public class PetCrowFlightController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IPetState>
+public class PetCrowFlightController : Photon.Bolt.EntityEventListener<Photon.Bolt.IPetState>
 {
     private static readonly nint NativeFieldInfoPtr_rigRoot;
     private static readonly nint NativeFieldInfoPtr_flightHeight;

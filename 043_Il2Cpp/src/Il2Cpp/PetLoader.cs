@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp;
 

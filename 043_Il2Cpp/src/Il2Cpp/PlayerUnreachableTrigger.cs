@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -13,7 +13,7 @@ namespace Il2Cpp
     /// is ISwitchState. All behaviour runs in native code; these members only forward calls and
     /// read or write native fields.
     /// </summary>
-    public class PlayerUnreachableTrigger : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ISwitchState>
+    public class PlayerUnreachableTrigger : Photon.Bolt.EntityEventListener<Photon.Bolt.ISwitchState>
     {
         /// <summary>
         /// Field handles resolved once in the static constructor. Each property uses its handle to

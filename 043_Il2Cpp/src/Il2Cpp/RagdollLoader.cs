@@ -155,7 +155,7 @@ namespace Il2Cpp
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51245, XrefRangeEnd = 51259)]
-        public void OnReconnectOutfitLoaded(ZaltaRia.Bolt.BoltEntity player)
+        public void OnReconnectOutfitLoaded(Photon.Bolt.BoltEntity player)
         {
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
@@ -169,7 +169,7 @@ namespace Il2Cpp
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51259, XrefRangeEnd = 51262)]
-        public Il2CppSystem.Collections.IEnumerator OnReconnectOutfitLoadedInternal(ZaltaRia.Bolt.BoltEntity player)
+        public Il2CppSystem.Collections.IEnumerator OnReconnectOutfitLoadedInternal(Photon.Bolt.BoltEntity player)
         {
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
@@ -438,7 +438,7 @@ namespace Il2Cpp
             /// A null value means the lambda has not been cached yet. Assigning another delegate
             /// changes the mapping LoadRagdolls applies to each prefab.
             /// </summary>
-            public static Il2CppSystem.Func<UnityEngine.GameObject, __f__AnonymousType1<ZaltaRia.Bolt.PrefabId, System.String, System.String>> __9__13_0 { get { IntPtr __ptr; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, &__ptr); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Func<UnityEngine.GameObject, __f__AnonymousType1<ZaltaRia.Bolt.PrefabId, System.String, System.String>>>(__ptr) : null; } set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value)); }
+            public static Il2CppSystem.Func<UnityEngine.GameObject, __f__AnonymousType1<Photon.Bolt.PrefabId, System.String, System.String>> __9__13_0 { get { IntPtr __ptr; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, &__ptr); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Func<UnityEngine.GameObject, __f__AnonymousType1<Photon.Bolt.PrefabId, System.String, System.String>>>(__ptr) : null; } set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value)); }
             /// <summary>
             /// The cached converter CreateRagdoll uses to turn each Renderer into a
             /// SkinnedMeshRenderer. Replacing it changes that conversion for every later ragdoll.
@@ -456,13 +456,13 @@ namespace Il2Cpp
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 50887, XrefRangeEnd = 50914)]
-            public __f__AnonymousType1<ZaltaRia.Bolt.PrefabId, System.String, System.String> _LoadRagdolls_b__13_0(UnityEngine.GameObject player)
+            public __f__AnonymousType1<Photon.Bolt.PrefabId, System.String, System.String> _LoadRagdolls_b__13_0(UnityEngine.GameObject player)
             {
                 IntPtr* __args = stackalloc IntPtr[1];
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadRagdolls_b__13_0_Internal___f__AnonymousType1_3_PrefabId_String_String_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
-                return __result != IntPtr.Zero ? Il2CppObjectPool.Get<__f__AnonymousType1<ZaltaRia.Bolt.PrefabId, System.String, System.String>>(__result) : null;
+                return __result != IntPtr.Zero ? Il2CppObjectPool.Get<__f__AnonymousType1<Photon.Bolt.PrefabId, System.String, System.String>>(__result) : null;
             }
 
             [CallerCount(0)]
@@ -539,7 +539,7 @@ namespace Il2Cpp
             /// </summary>
             public int __1__state { get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)); set => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value; }
             public Il2CppSystem.Object __2__current { get { var __ptr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>(__ptr) : null; } set { var _im = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(_im, (IntPtr) ((byte*) _im + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
-            public ZaltaRia.Bolt.BoltEntity entity { get { var __ptr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity)); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(__ptr) : null; } set { var _im = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(_im, (IntPtr) ((byte*) _im + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            public Photon.Bolt.BoltEntity entity { get { var __ptr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity)); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(__ptr) : null; } set { var _im = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(_im, (IntPtr) ((byte*) _im + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
             public RagdollLoader __4__this { get { var __ptr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<RagdollLoader>(__ptr) : null; } set { var _im = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(_im, (IntPtr) ((byte*) _im + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
             /// <summary>
             /// Strings are converted on every read and every write, so repeated reads give equal
@@ -882,7 +882,7 @@ namespace Il2Cpp
             /// The player being restored. Replacing it before the coroutine finishes makes the
             /// remaining steps act on another entity.
             /// </summary>
-            public ZaltaRia.Bolt.BoltEntity player { get { var __ptr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player)); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(__ptr) : null; } set { var _im = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(_im, (IntPtr) ((byte*) _im + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            public Photon.Bolt.BoltEntity player { get { var __ptr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player)); return __ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(__ptr) : null; } set { var _im = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(_im, (IntPtr) ((byte*) _im + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
             [CallerCount(287)]
             [CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515)]

@@ -183,12 +183,12 @@ public partial class SlaughterhouseAltarController : SurvivalObjectBurnControlle
         NativeFieldInfoPtr_resetCrankClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "resetCrankClip");
         NativeFieldInfoPtr_endResetCrankClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "endResetCrankClip");
         // No token survives for these methods: each is looked up by its name, return type and parameter types.
-        NativeMethodInfoPtr_get_playerCranking_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "get_playerCranking", "ZaltaRia.Bolt.BoltEntity");
-        NativeMethodInfoPtr_set_playerCranking_Private_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "set_playerCranking", "System.Void", "ZaltaRia.Bolt.BoltEntity");
+        NativeMethodInfoPtr_get_playerCranking_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "get_playerCranking", "Photon.Bolt.BoltEntity");
+        NativeMethodInfoPtr_set_playerCranking_Private_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "set_playerCranking", "System.Void", "Photon.Bolt.BoltEntity");
         NativeMethodInfoPtr_Awake_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "Awake", "System.Void");
         NativeMethodInfoPtr_Attached_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "Attached", "System.Void");
-        NativeMethodInfoPtr_StartCrank_Public_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "StartCrank", "System.Void", "ZaltaRia.Bolt.BoltEntity");
-        NativeMethodInfoPtr_Cranking_Private_IEnumerator_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "Cranking", "System.Collections.IEnumerator", "ZaltaRia.Bolt.BoltEntity");
+        NativeMethodInfoPtr_StartCrank_Public_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "StartCrank", "System.Void", "Photon.Bolt.BoltEntity");
+        NativeMethodInfoPtr_Cranking_Private_IEnumerator_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "Cranking", "System.Collections.IEnumerator", "Photon.Bolt.BoltEntity");
         NativeMethodInfoPtr_StopCrank_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "StopCrank", "System.Void");
         NativeMethodInfoPtr_GetHookDistance_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "GetHookDistance", "System.Single");
         NativeMethodInfoPtr_OnActive_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "OnActive", "System.Void");
@@ -199,7 +199,7 @@ public partial class SlaughterhouseAltarController : SurvivalObjectBurnControlle
         NativeMethodInfoPtr_OnNumObjectsBurnt_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "OnNumObjectsBurnt", "System.Void");
         NativeMethodInfoPtr_OnIsLeverDown_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "OnIsLeverDown", "System.Void");
         NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "Update", "System.Void");
-        NativeMethodInfoPtr_PullLever_Public_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "PullLever", "System.Void", "ZaltaRia.Bolt.BoltEntity");
+        NativeMethodInfoPtr_PullLever_Public_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "PullLever", "System.Void", "Photon.Bolt.BoltEntity");
         NativeMethodInfoPtr_FailedLeverPull_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "FailedLeverPull", "System.Collections.IEnumerator");
         NativeMethodInfoPtr_IsLeverDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "IsLeverDown", "System.Boolean");
         NativeMethodInfoPtr_IsHookMoving_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, false, "IsHookMoving", "System.Boolean");

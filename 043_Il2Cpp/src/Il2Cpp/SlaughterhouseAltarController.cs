@@ -14,7 +14,7 @@ namespace Il2Cpp
         /// Proxy over a native BoltEntity slot; the getter maps a zero pointer to null and
         /// otherwise hands back the pooled managed wrapper for that native object.
         /// </summary>
-        public unsafe ZaltaRia.Bolt.BoltEntity playerCranking
+        public unsafe Photon.Bolt.BoltEntity playerCranking
         {
             [CallerCount(0)]
             get
@@ -28,7 +28,7 @@ namespace Il2Cpp
                 // Any exception thrown on the native side is surfaced here as a managed exception,
                 // so callers see failures only after the native call has returned.
                 Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
-                return result != IntPtr.Zero ? Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(result) : null;
+                return result != IntPtr.Zero ? Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(result) : null;
             }
             [CallerCount(2)]
             [CachedScanResults(RefRangeStart = 106621, RefRangeEnd = 106623, XrefRangeStart = 106621, XrefRangeEnd = 106621, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -74,7 +74,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106795, XrefRangeEnd = 106841, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void StartCrank(ZaltaRia.Bolt.BoltEntity player)
+        public unsafe void StartCrank(Photon.Bolt.BoltEntity player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr il2CppMethodInfo;
@@ -88,7 +88,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106841, XrefRangeEnd = 106844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe Il2CppSystem.Collections.IEnumerator Cranking(ZaltaRia.Bolt.BoltEntity player)
+        public unsafe Il2CppSystem.Collections.IEnumerator Cranking(Photon.Bolt.BoltEntity player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr il2CppMethodInfo;
@@ -225,7 +225,7 @@ namespace Il2Cpp
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 107270, RefRangeEnd = 107271, XrefRangeStart = 107208, XrefRangeEnd = 107270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void PullLever(ZaltaRia.Bolt.BoltEntity player)
+        public unsafe void PullLever(Photon.Bolt.BoltEntity player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr il2CppMethodInfo;

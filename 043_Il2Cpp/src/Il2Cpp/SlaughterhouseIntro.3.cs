@@ -1,6 +1,6 @@
 namespace Il2Cpp;
 
-public partial class SlaughterhouseIntro : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IIntroState>
+public partial class SlaughterhouseIntro : Photon.Bolt.EntityEventListener<Photon.Bolt.IIntroState>
 {
     /// <summary>
     /// Each property in this class reads or writes one field of the native object directly in

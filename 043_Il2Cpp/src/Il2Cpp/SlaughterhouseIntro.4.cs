@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public partial class SlaughterhouseIntro : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IIntroState>
+public partial class SlaughterhouseIntro : Photon.Bolt.EntityEventListener<Photon.Bolt.IIntroState>
 {
     /// <summary>
     /// Each reference property reads the native field at the offset IL2CPP reports for it, so the

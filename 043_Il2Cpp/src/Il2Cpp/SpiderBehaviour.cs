@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppPathfinding;
 using Il2CppPathfinding.RVO;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 

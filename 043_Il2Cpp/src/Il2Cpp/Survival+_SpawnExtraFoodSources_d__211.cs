@@ -9,7 +9,7 @@ using Object = Il2CppSystem.Object;
 
 namespace Il2Cpp
 {
-	public partial class Survival : ZaltaRia.Bolt.GlobalEventListener
+	public partial class Survival : Photon.Bolt.GlobalEventListener
 	{
 		public sealed partial class _SpawnExtraFoodSources_d__211 : Object
 		{

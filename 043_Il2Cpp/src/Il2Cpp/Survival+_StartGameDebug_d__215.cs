@@ -10,7 +10,7 @@ using Object = Il2CppSystem.Object;
 
 namespace Il2Cpp
 {
-	public partial class Survival : ZaltaRia.Bolt.GlobalEventListener
+	public partial class Survival : Photon.Bolt.GlobalEventListener
 	{
 		[ObfuscatedName("Survival+<StartGameDebug>d__215")]
 		public sealed class _StartGameDebug_d__215 : Object

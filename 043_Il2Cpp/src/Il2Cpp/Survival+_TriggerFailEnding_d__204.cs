@@ -10,7 +10,7 @@ using Object = Il2CppSystem.Object;
 
 namespace Il2Cpp
 {
-	public partial class Survival : ZaltaRia.Bolt.GlobalEventListener
+	public partial class Survival : Photon.Bolt.GlobalEventListener
 	{
 		[ObfuscatedName("Survival+<TriggerFailEnding>d__204")]
 		public sealed partial class _TriggerFailEnding_d__204 : Object

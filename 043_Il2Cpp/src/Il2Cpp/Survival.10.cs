@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2Cpp;
 
-public partial class Survival : ZaltaRia.Bolt.GlobalEventListener
+public partial class Survival : Photon.Bolt.GlobalEventListener
 {
     public unsafe string wonNightmareAchName
     {

@@ -1,4 +1,4 @@
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

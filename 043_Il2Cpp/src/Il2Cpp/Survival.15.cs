@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.Attributes;
 
 namespace Il2Cpp
 {
-    public partial class Survival : ZaltaRia.Bolt.GlobalEventListener
+    public partial class Survival : Photon.Bolt.GlobalEventListener
     {
         public sealed partial class _TriggerFailEnding_d__204 : Il2CppSystem.Object
         {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppHorror;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem.Collections;
 
 namespace Il2Cpp

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 
 namespace Il2Cpp
@@ -515,7 +515,7 @@ namespace Il2Cpp
 		/// <summary>
 		/// The Photon Bolt prefab id for the main enemy's network entity.
 		/// </summary>
-		public unsafe ZaltaRia.Bolt.PrefabId m_AzazelPrefabId
+		public unsafe Photon.Bolt.PrefabId m_AzazelPrefabId
 		{
 			get
 			{

@@ -7,7 +7,7 @@ using System;
 
 namespace Il2Cpp;
 
-public partial class Survival : ZaltaRia.Bolt.GlobalEventListener
+public partial class Survival : Photon.Bolt.GlobalEventListener
 {
 	/// <summary>
 	/// Every accessor in this class looks up the field's offset in the native object on each access

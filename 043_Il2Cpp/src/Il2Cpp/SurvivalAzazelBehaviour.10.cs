@@ -10,7 +10,7 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 namespace Il2Cpp;
 
-public partial class SurvivalAzazelBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyState>
+public partial class SurvivalAzazelBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyState>
 {
     public unsafe Il2CppOpsive.Shared.Game.ScheduledEventBase playDropPlayerClipEvent
     {

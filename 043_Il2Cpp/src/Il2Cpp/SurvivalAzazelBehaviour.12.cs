@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp
 {
-    public partial class SurvivalAzazelBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyState>
+    public partial class SurvivalAzazelBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyState>
     {
         public sealed partial class _DelayBreathing_d__154 : Il2CppSystem.Object
         {

@@ -8,7 +8,7 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using Object = System.Object;
 using IntPtr = System.IntPtr;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp
 {

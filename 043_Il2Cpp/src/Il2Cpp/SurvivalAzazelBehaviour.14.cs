@@ -7,7 +7,7 @@ using Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp
 {
-    public partial class SurvivalAzazelBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyState> {
+    public partial class SurvivalAzazelBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyState> {
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("SurvivalAzazelBehaviour+<EnragedEyes>d__149")]
         public sealed partial class _EnragedEyes_d__149 : Il2CppSystem.Object {
             private static readonly nint NativeFieldInfoPtr___1__state;

@@ -1,5 +1,5 @@
 using Il2CppInterop.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp;
 

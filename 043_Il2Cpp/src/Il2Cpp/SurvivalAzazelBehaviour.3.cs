@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using Il2CppSystem.Collections;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 namespace Il2Cpp;
 
 public partial class SurvivalAzazelBehaviour : EntityEventListener<IEnemyState>

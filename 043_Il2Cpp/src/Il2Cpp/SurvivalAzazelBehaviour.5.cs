@@ -7,7 +7,7 @@ using Il2CppBehaviorDesigner.Runtime;
 using Il2CppHorror;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using Il2CppPathfinding;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 
 namespace Il2Cpp;

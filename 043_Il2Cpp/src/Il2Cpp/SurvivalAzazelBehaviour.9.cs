@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppOpsive.Shared.Game;
 using Il2CppOpsive.UltimateCharacterController.Character;
 using Il2CppPathfinding;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSystem.Collections;
 using UnityEngine;
 

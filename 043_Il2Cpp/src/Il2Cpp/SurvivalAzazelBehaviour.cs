@@ -5,7 +5,7 @@ using UnityEngine.Rendering.PostProcessing;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp
 {

@@ -258,7 +258,7 @@ namespace Il2Cpp
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 57898, XrefRangeEnd = 57911, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void PlaceCoin(ZaltaRia.Bolt.BoltEntity player)
+        public unsafe void PlaceCoin(Photon.Bolt.BoltEntity player)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             System.IntPtr intPtr = default(System.IntPtr);

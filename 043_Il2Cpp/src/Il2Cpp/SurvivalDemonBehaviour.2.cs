@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
-public partial class SurvivalDemonBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyState>
+public partial class SurvivalDemonBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyState>
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 45387L, XrefRangeEnd = 45580L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -205,7 +205,7 @@ public partial class SurvivalDemonBehaviour : ZaltaRia.Bolt.EntityEventListener<
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 46479L, RefRangeEnd = 46480L, XrefRangeStart = 46461L, XrefRangeEnd = 46479L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetLookAtEntity(ZaltaRia.Bolt.BoltEntity lookAtEntity)
+	public unsafe void SetLookAtEntity(Photon.Bolt.BoltEntity lookAtEntity)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
@@ -287,7 +287,7 @@ public partial class SurvivalDemonBehaviour : ZaltaRia.Bolt.EntityEventListener<
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 46611L, RefRangeEnd = 46613L, XrefRangeStart = 46573L, XrefRangeEnd = 46611L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void HoldPlayer(ZaltaRia.Bolt.BoltEntity player)
+	public unsafe void HoldPlayer(Photon.Bolt.BoltEntity player)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
@@ -314,7 +314,7 @@ public partial class SurvivalDemonBehaviour : ZaltaRia.Bolt.EntityEventListener<
 
 	[CallerCount(5)]
 	[CachedScanResults(RefRangeStart = 46624L, RefRangeEnd = 46629L, XrefRangeStart = 46616L, XrefRangeEnd = 46624L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe ZaltaRia.Bolt.BoltEntity GetHeldPlayer()
+	public unsafe Photon.Bolt.BoltEntity GetHeldPlayer()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
@@ -324,6 +324,6 @@ public partial class SurvivalDemonBehaviour : ZaltaRia.Bolt.EntityEventListener<
 		IntPtr pointer = result;
 		// A zero pointer maps to null, so callers must handle a null result before using the held
 		// player's entity.
-		return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(pointer);
+		return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(pointer);
 	}
 }

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2Cpp
 {
-    public partial class SurvivalDemonBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyState>
+    public partial class SurvivalDemonBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyState>
     {
         /// <summary>
         /// Thin wrapper that calls the native LetGoOfPlayer on this enemy. A native exception is

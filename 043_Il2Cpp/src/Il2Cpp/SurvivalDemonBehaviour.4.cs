@@ -3,7 +3,7 @@ using AnnaOpeningDoor = Il2Cpp.AnnaOpeningDoor;
 using Il2CppOpsive.UltimateCharacterController.Character.Abilities;
 using PlayRandomAudioClip = Il2Cpp.PlayRandomAudioClip;
 using Il2CppBehaviorDesigner.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2Cpp
 {
-    public partial class SurvivalDemonBehaviour : global::ZaltaRia.Bolt.EntityEventListener<IEnemyState>
+    public partial class SurvivalDemonBehaviour : global::Photon.Bolt.EntityEventListener<IEnemyState>
     {
         /// <summary>
         /// Computes the raw address of a field inside the native object as the object's base

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp
 {
-    public partial class SurvivalDemonBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IEnemyState>
+    public partial class SurvivalDemonBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyState>
     {
         public sealed unsafe partial class _WaitForSpawn_d__93 : Il2CppSystem.Object
         {

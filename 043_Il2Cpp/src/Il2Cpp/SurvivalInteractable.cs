@@ -128,7 +128,7 @@ public class SurvivalInteractable : ObjectInteractable
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 133940, XrefRangeEnd = 133942, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override bool ShouldAllowInteractRequest(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+	public unsafe override bool ShouldAllowInteractRequest(Photon.Bolt.InteractObjectRequestEvent requestEvent)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -140,7 +140,7 @@ public class SurvivalInteractable : ObjectInteractable
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe override string GetPendingCarryObjectNameHost(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+	public unsafe override string GetPendingCarryObjectNameHost(Photon.Bolt.InteractObjectRequestEvent requestEvent)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -357,13 +357,13 @@ public class SurvivalInteractable : ObjectInteractable
 		}
 	}
 
-	public unsafe ZaltaRia.Bolt.IInteractObjectState interactObjectState
+	public unsafe Photon.Bolt.IInteractObjectState interactObjectState
 	{
 		get
 		{
 			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interactObjectState));
 			nint ptr2 = *(nint*)(void*)ptr;
-			ZaltaRia.Bolt.IInteractObjectState result;
+			Photon.Bolt.IInteractObjectState result;
 			if (ptr2 == 0)
 			{
 				result = null;
@@ -372,7 +372,7 @@ public class SurvivalInteractable : ObjectInteractable
 			{
 				// The state is fetched by interface type from the pool; a zero slot, as before the
 				// networked state is attached, returns null.
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ZaltaRia.Bolt.IInteractObjectState>(ptr2);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Photon.Bolt.IInteractObjectState>(ptr2);
 			}
 			return result;
 		}

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 namespace Il2Cpp;
 public partial class SurvivalLobbyController : EntityEventListener<ISurvivalLobbyState>

@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-public partial class SurvivalLobbyController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ISurvivalLobbyState>
+public partial class SurvivalLobbyController : Photon.Bolt.EntityEventListener<Photon.Bolt.ISurvivalLobbyState>
 {
     public Il2CppReferenceArray<GameObject>? survivalPrefabs
     {

@@ -1,6 +1,6 @@
 namespace Il2Cpp;
 
-public partial class SurvivalLobbyController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ISurvivalLobbyState>
+public partial class SurvivalLobbyController : Photon.Bolt.EntityEventListener<Photon.Bolt.ISurvivalLobbyState>
 {
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> speakingImageGameObjects
     {

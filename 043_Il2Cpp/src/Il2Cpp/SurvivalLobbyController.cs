@@ -1,4 +1,4 @@
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp
 {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public class SurvivalMatchboxController : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IInteractObjectState>
+public class SurvivalMatchboxController : Photon.Bolt.EntityEventListener<Photon.Bolt.IInteractObjectState>
 {
     private static readonly nint NativeFieldInfoPtr_matchboxRenderer;
     private static readonly nint NativeFieldInfoPtr_initialMatchesCount;

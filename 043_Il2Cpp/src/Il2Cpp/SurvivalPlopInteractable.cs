@@ -180,7 +180,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134082, XrefRangeEnd = 134084, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe bool ShouldAllowInteractRequest(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+        public override unsafe bool ShouldAllowInteractRequest(Photon.Bolt.InteractObjectRequestEvent requestEvent)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
@@ -194,7 +194,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134084, XrefRangeEnd = 134132, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void OnInteractRequestAllowed(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+        public override unsafe void OnInteractRequestAllowed(Photon.Bolt.InteractObjectRequestEvent requestEvent)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
@@ -206,7 +206,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134132, XrefRangeEnd = 134134, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe string GetPendingCarryObjectNameHost(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+        public override unsafe string GetPendingCarryObjectNameHost(Photon.Bolt.InteractObjectRequestEvent requestEvent)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
@@ -232,7 +232,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134184, XrefRangeEnd = 134223, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void OnEvent(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+        public override unsafe void OnEvent(Photon.Bolt.InteractObjectRequestEvent requestEvent)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];

@@ -108,7 +108,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134293, XrefRangeEnd = 134303, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnInteractRequestAllowed(ZaltaRia.Bolt.InteractObjectRequestEvent requestEvent)
+        public override unsafe void OnInteractRequestAllowed(Photon.Bolt.InteractObjectRequestEvent requestEvent)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;

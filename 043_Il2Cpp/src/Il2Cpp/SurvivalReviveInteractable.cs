@@ -151,7 +151,7 @@ public class SurvivalReviveInteractable : MonoBehaviour
         }
     }
 
-    public unsafe ZaltaRia.Bolt.BoltEntity entity
+    public unsafe Photon.Bolt.BoltEntity entity
     {
         get
         {
@@ -162,7 +162,7 @@ public class SurvivalReviveInteractable : MonoBehaviour
                 return null;
             }
 
-            return Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(obj);
+            return Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(obj);
         }
         set
         {

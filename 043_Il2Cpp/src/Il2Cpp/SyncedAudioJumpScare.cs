@@ -6,7 +6,7 @@ namespace Il2Cpp;
 /// Proxy over a native game object. Each member forwards to the native class found in the static
 /// constructor, so the layout and methods must match that class by name.
 /// </summary>
-public class SyncedAudioJumpScare : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IJumpScareState>
+public class SyncedAudioJumpScare : Photon.Bolt.EntityEventListener<Photon.Bolt.IJumpScareState>
 {
     private static readonly nint NativeFieldInfoPtr_Clips;
     

@@ -12,7 +12,7 @@ namespace Il2Cpp;
 /// Proxy over the native TVJumpScare component. Every member reads native memory or invokes native
 /// code through pointers resolved once in the static constructor.
 /// </summary>
-public class TVJumpScare : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IJumpScareState>
+public class TVJumpScare : Photon.Bolt.EntityEventListener<Photon.Bolt.IJumpScareState>
 {
     public unsafe UnityEngine.AudioSource audioSource
     {

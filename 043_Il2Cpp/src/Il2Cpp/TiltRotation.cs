@@ -102,13 +102,13 @@ public class TiltRotation : MonoBehaviour
         }
     }
 
-    public unsafe ZaltaRia.Bolt.BoltEntity m_Entity
+    public unsafe Photon.Bolt.BoltEntity m_Entity
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Entity));
             IntPtr objectPtr = *(IntPtr*)(void*)intPtr;
-            return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(objectPtr);
+            return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(objectPtr);
         }
         set
         {

@@ -7,11 +7,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2Cpp;
 
-public partial class TownIntro : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.IIntroState>
+public partial class TownIntro : Photon.Bolt.EntityEventListener<Photon.Bolt.IIntroState>
 {
 	public sealed partial class _ChurchIntro_d__70 : Il2CppSystem.Object
 	{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2Cpp
 {
-    public partial class TrashCanBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ISwitchState>
+    public partial class TrashCanBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.ISwitchState>
     {
         /// <summary>
         /// Runs once before any member of this wrapper is used, and resolves every native class,

@@ -9,7 +9,7 @@ namespace Il2Cpp;
 /// Wraps the native door object; state changes arrive through the Bolt entity listener bound to the
 /// switch state.
 /// </summary>
-public class TruckShutterBehaviour : ZaltaRia.Bolt.EntityEventListener<ZaltaRia.Bolt.ISwitchState>
+public class TruckShutterBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.ISwitchState>
 {
 	private static readonly nint NativeFieldInfoPtr_m_SlaughterhouseIntro;
 

@@ -256,13 +256,13 @@ public class UseItem : global::Il2CppOpsive.UltimateCharacterController.Characte
     /// The Bolt entity reference is stored natively; assigning null here only clears the field and
     /// does not affect the entity itself.
     /// </summary>
-    public unsafe global::ZaltaRia.Bolt.BoltEntity entity
+    public unsafe global::Photon.Bolt.BoltEntity entity
     {
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity);
             IntPtr stored = *(IntPtr*)fieldAddress;
-            return stored == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::ZaltaRia.Bolt.BoltEntity>(stored);
+            return stored == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Photon.Bolt.BoltEntity>(stored);
         }
         set
         {

@@ -8,7 +8,7 @@ namespace Il2Cpp;
 /// object's memory directly, and every method forwards to the native implementation. No state is
 /// kept on the managed side apart from the cached field and method handles.
 /// </summary>
-public class WindowSmasher : global::ZaltaRia.Bolt.EntityEventListener<global::ZaltaRia.Bolt.IJumpScareState> {
+public class WindowSmasher : global::Photon.Bolt.EntityEventListener<global::Photon.Bolt.IJumpScareState> {
 	/// <summary>
 	/// Wraps an existing native object by pointer. The native constructor is not run.
 	/// </summary>

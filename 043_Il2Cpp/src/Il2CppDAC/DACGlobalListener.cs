@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Buffers;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2CppDAC;
 

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppHorror {
-    public partial class Menu : ZaltaRia.Bolt.GlobalEventListener {
+    public partial class Menu : Photon.Bolt.GlobalEventListener {
         /// <summary>
         /// Writes go through the GC write barrier rather than a plain pointer store. Without the
         /// barrier, the collector may not see the new reference and could free or move the object

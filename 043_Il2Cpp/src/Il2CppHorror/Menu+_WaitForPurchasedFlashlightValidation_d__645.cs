@@ -2,7 +2,7 @@ using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Object = Il2CppSystem.Object;
 
 namespace Il2CppHorror

@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+public partial class Menu : Photon.Bolt.GlobalEventListener
 {
     /// <summary>
     /// Lobby setting selectors. Each is a Selectable, so a setting can be made non-interactable

@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Il2CppHorror
 {
-    public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+    public partial class Menu : Photon.Bolt.GlobalEventListener
     {
         /// <summary>
         /// Every property in this class reads or writes one native field of the game's Menu object

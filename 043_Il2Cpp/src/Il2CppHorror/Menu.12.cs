@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2CppHorror {
     public partial class Menu : GlobalEventListener {

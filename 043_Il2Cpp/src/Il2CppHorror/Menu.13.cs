@@ -1,6 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

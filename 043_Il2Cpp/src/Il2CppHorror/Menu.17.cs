@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2Cpp;
 using Il2CppTMPro;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2CppHorror
 {

@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace Il2CppHorror
 {
-    public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+    public partial class Menu : Photon.Bolt.GlobalEventListener
     {
         /// <summary>
         /// Every accessor in this class follows one pattern. It finds the field's byte offset

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppSteamworks;
 using Il2CppUdpKit.Platform.Photon;
 using Il2Cpp;

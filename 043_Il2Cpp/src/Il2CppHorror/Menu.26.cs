@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using Il2Cpp;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppUdpKit;
 using Il2CppUdpKit.Platform.Photon;
 

@@ -11,7 +11,7 @@ namespace Il2CppHorror
     /// <summary>
     /// All menu elements UI in the game, runs mostly on events
     /// </summary>
-    public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+    public partial class Menu : Photon.Bolt.GlobalEventListener
     {
         public partial class ChallengeContainer : Il2CppSystem.Object
         {

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppHorror
 {
-    public partial class Menu : global::ZaltaRia.Bolt.GlobalEventListener
+    public partial class Menu : global::Photon.Bolt.GlobalEventListener
     {
         public sealed partial class __c__DisplayClass637_1 : global::Il2CppSystem.Object
         {

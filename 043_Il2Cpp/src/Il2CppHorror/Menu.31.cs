@@ -1,6 +1,6 @@
 namespace Il2CppHorror;
 
-public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+public partial class Menu : Photon.Bolt.GlobalEventListener
 {
     public sealed partial class _UpdateNorlelioRank_d__693 : Il2CppSystem.Object
     {

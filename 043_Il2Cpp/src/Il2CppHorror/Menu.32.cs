@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppHorror;
 
-public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+public partial class Menu : Photon.Bolt.GlobalEventListener
 {
     public sealed partial class _WaitForInventoryItems_d__746 : Il2CppSystem.Object
     {

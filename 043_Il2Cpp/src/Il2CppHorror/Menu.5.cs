@@ -1,4 +1,4 @@
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;

@@ -11,7 +11,7 @@ using Button = UnityEngine.UI.Button;
 using Event = UnityEngine.Event;
 using Image = UnityEngine.UI.Image;
 using Object = UnityEngine.Object;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 namespace Il2CppHorror
 {
     public partial class Menu : GlobalEventListener {

@@ -2,7 +2,7 @@ using Il2Cpp;
 using Il2CppDissonance;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia . Bolt ;
+using Photon . Bolt ;
 using UnityEngine ;
 using UnityEngine . UI ;
 namespace Il2CppHorror

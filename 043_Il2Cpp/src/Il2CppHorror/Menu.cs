@@ -2,7 +2,7 @@ using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine.UI;
 using static Il2CppInterop.Runtime.IL2CPP;
 namespace Il2CppHorror;

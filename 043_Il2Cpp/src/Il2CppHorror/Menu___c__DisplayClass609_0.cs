@@ -1,6 +1,6 @@
 using System;
 using Il2Cpp;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -8,7 +8,7 @@ using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 
 namespace Il2CppHorror;
 
-public partial class ServerBrowser : global::ZaltaRia.Bolt.GlobalEventListener
+public partial class ServerBrowser : global::Photon.Bolt.GlobalEventListener
 {
 	/// <summary>
 	/// Forwards to the native JoinSession. Arguments go in order session, token, password; the
@@ -93,7 +93,7 @@ public partial class ServerBrowser : global::ZaltaRia.Bolt.GlobalEventListener
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169330, XrefRangeEnd = 169356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Connected(global::ZaltaRia.Bolt.BoltConnection connection)
+	public override unsafe void Connected(global::Photon.Bolt.BoltConnection connection)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -211,7 +211,7 @@ public partial class ServerBrowser : global::ZaltaRia.Bolt.GlobalEventListener
 
 	[CallerCount(287)]
 	[CachedScanResults(RefRangeStart = 228, RefRangeEnd = 515, XrefRangeStart = 228, XrefRangeEnd = 515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnRegionPinged(global::ZaltaRia.Realtime.Region region)
+	public unsafe void OnRegionPinged(global::Photon.Realtime.Region region)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -236,13 +236,13 @@ public partial class ServerBrowser : global::ZaltaRia.Bolt.GlobalEventListener
 
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 169622, RefRangeEnd = 169626, XrefRangeStart = 169605, XrefRangeEnd = 169622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::ZaltaRia.Realtime.LoadBalancingClient GetLBC()
+	public unsafe global::Photon.Realtime.LoadBalancingClient GetLBC()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLBC_Public_LoadBalancingClient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::ZaltaRia.Realtime.LoadBalancingClient>(intPtr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Photon.Realtime.LoadBalancingClient>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -268,7 +268,7 @@ public partial class ServerBrowser : global::ZaltaRia.Bolt.GlobalEventListener
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169723, XrefRangeEnd = 169736, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void SessionConnected(global::Il2CppUdpKit.UdpSession session, global::ZaltaRia.Bolt.IProtocolToken token)
+	public override unsafe void SessionConnected(global::Il2CppUdpKit.UdpSession session, global::Photon.Bolt.IProtocolToken token)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

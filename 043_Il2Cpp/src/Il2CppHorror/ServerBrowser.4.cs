@@ -7,8 +7,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
-using ZaltaRia.Bolt;
-using ZaltaRia.Realtime;
+using Photon.Bolt;
+using Photon.Realtime;
 
 namespace Il2CppHorror;
 

@@ -2,8 +2,8 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
-using ZaltaRia.Realtime;
+using Photon.Bolt;
+using Photon.Realtime;
 using Il2CppUdpKit;
 using Il2CppUdpKit.Platform.Photon;
 

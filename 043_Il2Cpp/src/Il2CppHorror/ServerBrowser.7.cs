@@ -4,7 +4,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppUdpKit.Platform.Photon;
 
 public partial class ServerBrowser : GlobalEventListener

@@ -1,8 +1,8 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using ZaltaRia.Bolt;
-using ZaltaRia.Realtime;
+using Photon.Bolt;
+using Photon.Realtime;
 using System;
 
 namespace Il2CppHorror

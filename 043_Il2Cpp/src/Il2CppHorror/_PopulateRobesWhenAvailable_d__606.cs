@@ -1,7 +1,7 @@
 namespace Il2CppHorror
 {
     // Menu
-    public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+    public partial class Menu : Photon.Bolt.GlobalEventListener
     {
         // _PopulateRobesWhenAvailable_d__606
         public sealed partial class _PopulateRobesWhenAvailable_d__606 : Il2CppSystem.Object

@@ -1,7 +1,7 @@
 namespace Il2CppHorror
 {
     // Menu
-    public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+    public partial class Menu : Photon.Bolt.GlobalEventListener
     {
         // _SendInventoryItemsWhenAvailable_d__744
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Horror.Menu+<SendInventoryItemsWhenAvailable>d__744")]

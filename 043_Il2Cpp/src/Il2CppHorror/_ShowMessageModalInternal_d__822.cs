@@ -1,7 +1,7 @@
 namespace Il2CppHorror
 {
     // Menu
-    public partial class Menu : ZaltaRia.Bolt.GlobalEventListener
+    public partial class Menu : Photon.Bolt.GlobalEventListener
     {
         // _ShowMessageModalInternal_d__822
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Horror.Menu+<ShowMessageModalInternal>d__822")]

@@ -1,5 +1,5 @@
 using JetBrains.Annotations;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;

@@ -1,7 +1,7 @@
 using Il2CppDissonance;
 using Il2CppDissonance.Networking;
 using Il2CppDissonance.Integrations.PhotonBolt;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using UnityEngine;
 using Il2Cpp;
 

@@ -1,5 +1,5 @@
 using System;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2Cpp;
 
 namespace Dissonance.Integrations.PhotonBolt

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 
 namespace Il2CppDissonance.Integrations.PhotonBolt;
 

@@ -162,7 +162,7 @@ public class SurvivalMessageMonitor : CharacterMonitor
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnKnockoutBoxEvent(string killedBy, ZaltaRia.Bolt.BoltEntity player)
+	public unsafe void OnKnockoutBoxEvent(string killedBy, Photon.Bolt.BoltEntity player)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -177,7 +177,7 @@ public class SurvivalMessageMonitor : CharacterMonitor
 
 	[Il2CppInterop.Common.Attributes.CallerCount(3)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 183664, RefRangeEnd = 183667, XrefRangeStart = 183629, XrefRangeEnd = 183664, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void KnockedOut(ZaltaRia.Bolt.BoltEntity player)
+	public unsafe void KnockedOut(Photon.Bolt.BoltEntity player)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

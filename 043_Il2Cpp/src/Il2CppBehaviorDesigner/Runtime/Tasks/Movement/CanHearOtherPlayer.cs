@@ -3,7 +3,7 @@ using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2Cpp;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,5 +1,5 @@
 using Il2CppPathfinding;
-using ZaltaRia.Bolt;
+using Photon.Bolt;
 using System;
 using UnityEngine;
 using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;

@@ -371,12 +371,12 @@ public class Charge : IAstarAIMovement
 	/// Setting this list replaces the native reference itself; changes made to the returned list
 	/// alter the native list directly.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<ZaltaRia.Bolt.BoltEntity> doorsOnPath
+	public unsafe Il2CppSystem.Collections.Generic.List<Photon.Bolt.BoltEntity> doorsOnPath
 	{
 		get
 		{
 			IntPtr ptr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Charge.NativeFieldInfoPtr_doorsOnPath));
-			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZaltaRia.Bolt.BoltEntity>>(ptr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Photon.Bolt.BoltEntity>>(ptr) : null;
 		}
 		set
 		{

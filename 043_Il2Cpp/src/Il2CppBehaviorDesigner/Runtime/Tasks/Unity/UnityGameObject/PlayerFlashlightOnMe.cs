@@ -102,7 +102,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 200929, XrefRangeEnd = 200964, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-        public unsafe void OnPlayerDetached(ZaltaRia.Bolt.BoltEntity entity) {
+        public unsafe void OnPlayerDetached(Photon.Bolt.BoltEntity entity) {
             // This method is private on the native side and not virtual, so it is invoked directly
             // by its method pointer. A null entity is passed as a zero pointer rather than
             // rejected here.

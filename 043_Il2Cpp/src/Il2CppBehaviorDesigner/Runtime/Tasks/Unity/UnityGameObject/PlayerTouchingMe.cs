@@ -244,7 +244,7 @@ public class PlayerTouchingMe : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201138, XrefRangeEnd = 201173, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnPlayerDetached(ZaltaRia.Bolt.BoltEntity entity)
+	public unsafe void OnPlayerDetached(Photon.Bolt.BoltEntity entity)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint returnValue;

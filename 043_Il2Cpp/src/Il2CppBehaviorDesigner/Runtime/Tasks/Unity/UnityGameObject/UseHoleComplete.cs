@@ -97,13 +97,13 @@ public class UseHoleComplete : Action
 		}
 	}
 
-	public unsafe ZaltaRia.Bolt.BoltEntity entity
+	public unsafe Photon.Bolt.BoltEntity entity
 	{
 		get
 		{
 			IntPtr value = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity));
 			IntPtr intPtr = *(IntPtr*)(void*)value;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ZaltaRia.Bolt.BoltEntity>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Photon.Bolt.BoltEntity>(intPtr);
 		}
 		set
 		{

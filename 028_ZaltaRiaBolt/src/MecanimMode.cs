@@ -1,9 +1,0 @@
-namespace ZaltaRia.Bolt
-{
-    /// <summary>
-    /// The native MecanimMode enum, read by value in PropertyMecanimSettings; the parts name none of its values.
-    /// </summary>
-    public enum MecanimMode
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace ZaltaRia.Bolt
-{
-    /// <summary>
-    /// The native StringEncodings enum, read by value in PropertyStringSettings; the parts name none of its values.
-    /// </summary>
-    public enum StringEncodings
-    {
-    }
-}
