@@ -9,8 +9,8 @@ using OBRIREX.OpenXR.Toolkits;
 using UnityEngine.XR.ARFoundation;
 using UnityEngine.XR.ARSubsystems;
 using UnityEngine.XR.OpenXR.Features.Interactions;
-using ZenvoBex.MixedReality.OpenXR.ARSubsystems;
-using ZenvoBex.MixedReality.OpenXR.Remoting;
+using Microsoft.MixedReality.OpenXR.ARSubsystems;
+using Microsoft.MixedReality.OpenXR.Remoting;
 using Xunit;
 using static Game.Tests.NativeObjects;
 

@@ -90,7 +90,7 @@ public sealed class Semaphore : WaitHandle
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 729531, XrefRangeEnd = 729536, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Semaphore(ZenvoBex.Win32.SafeHandles.SafeWaitHandle handle)
+	public unsafe Semaphore(Il2CppMicrosoft.Win32.SafeHandles.SafeWaitHandle handle)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Semaphore>.NativeClassPtr))
 	{
 		IntPtr exc;

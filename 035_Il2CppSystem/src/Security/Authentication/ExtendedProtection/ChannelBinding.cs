@@ -1,5 +1,5 @@
 namespace Il2CppSystem.Security.Authentication.ExtendedProtection;
-public unsafe class ChannelBinding : ZenvoBex.Win32.SafeHandles.SafeHandleZeroOrMinusOneIsInvalid
+public unsafe class ChannelBinding : Il2CppMicrosoft.Win32.SafeHandles.SafeHandleZeroOrMinusOneIsInvalid
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Size_Public_Abstract_Virtual_New_get_Int32_0;
 

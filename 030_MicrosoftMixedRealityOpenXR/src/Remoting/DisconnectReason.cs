@@ -1,0 +1,5 @@
+namespace Microsoft.MixedReality.OpenXR.Remoting;
+
+public enum DisconnectReason : int
+{
+}

@@ -1,0 +1,5 @@
+namespace Microsoft.MixedReality.OpenXR;
+
+public enum XrSceneObjectTypeMSFT : int
+{
+}

@@ -1,5 +1,0 @@
-namespace ZenvoBex.MixedReality.OpenXR.Remoting;
-
-public enum DisconnectReason : int
-{
-}

@@ -1,5 +1,0 @@
-namespace ZenvoBex.MixedReality.OpenXR;
-
-public enum XrSceneObjectTypeMSFT : int
-{
-}

@@ -1,0 +1,5 @@
+namespace Microsoft.Win32;
+
+public enum PowerModes
+{
+}

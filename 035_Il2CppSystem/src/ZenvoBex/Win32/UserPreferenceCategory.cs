@@ -1,5 +1,0 @@
-namespace ZenvoBex.Win32;
-
-public enum UserPreferenceCategory
-{
-}
