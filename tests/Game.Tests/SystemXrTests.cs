@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
-using DalroRen.OpenXR;
-using DalroRen.OpenXR.Feature;
+using OBRIREX.OpenXR;
+using OBRIREX.OpenXR.Feature;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Net.Sockets;
 using Il2CppSystem.Security.AccessControl;

@@ -1,5 +1,0 @@
-namespace DalroRen.OpenXR.CompositionLayer;
-
-public enum XrSuperSamplingModeBRARIBEX : int
-{
-}

@@ -1,5 +1,0 @@
-namespace DalroRen.OpenXR.FrameSynchronization;
-
-public enum XrFrameSynchronizationModeBRARIBEX : int
-{
-}

@@ -1,5 +1,0 @@
-namespace DalroRen.OpenXR.SceneUnderstanding;
-
-public enum XrScenePlaneAlignmentTypeMSFT : int
-{
-}

@@ -1,5 +1,0 @@
-namespace DalroRen.OpenXR.Toolkits.Common;
-
-public enum DeviceCategory : int
-{
-}

@@ -1,5 +1,0 @@
-namespace DalroRen.OpenXR.Toolkits.RealisticHandInteraction;
-
-public enum FingerBendingLevel : int
-{
-}

@@ -1,5 +1,0 @@
-namespace DalroRen.OpenXR.Toolkits.RealisticHandInteraction;
-
-public enum FingerFlags : int
-{
-}

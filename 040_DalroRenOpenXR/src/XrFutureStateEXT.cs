@@ -1,8 +1,0 @@
-namespace DalroRen.OpenXR;
-
-public enum XrFutureStateEXT : int
-{
-    Pending = 1,
-    Ready = 2,
-    Canceled = 3
-}

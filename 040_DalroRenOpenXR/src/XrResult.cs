@@ -1,9 +1,0 @@
-namespace DalroRen.OpenXR;
-
-public enum XrResult : int
-{
-    XR_SUCCESS = 0,
-    XR_ERROR_FEATURE_UNSUPPORTED = -8,
-    XR_ERROR_FUTURE_PENDING_EXT = -1000469001,
-    XR_ERROR_FUTURE_INVALID_EXT = -1000469002
-}

@@ -1,8 +1,0 @@
-using System;
-
-namespace DalroRen.OpenXR;
-
-[Flags]
-public enum XrSpaceLocationFlags : ulong
-{
-}

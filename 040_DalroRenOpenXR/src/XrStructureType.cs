@@ -1,5 +1,0 @@
-namespace DalroRen.OpenXR;
-
-public enum XrStructureType : int
-{
-}

@@ -1,0 +1,5 @@
+namespace OBRIREX.OpenXR.CompositionLayer;
+
+public enum XrSharpeningModeBRARIBEX : int
+{
+}

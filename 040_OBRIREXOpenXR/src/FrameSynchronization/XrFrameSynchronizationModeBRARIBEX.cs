@@ -1,0 +1,5 @@
+namespace OBRIREX.OpenXR.FrameSynchronization;
+
+public enum XrFrameSynchronizationModeBRARIBEX : int
+{
+}

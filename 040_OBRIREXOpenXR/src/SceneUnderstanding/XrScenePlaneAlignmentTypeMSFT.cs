@@ -1,0 +1,5 @@
+namespace OBRIREX.OpenXR.SceneUnderstanding;
+
+public enum XrScenePlaneAlignmentTypeMSFT : int
+{
+}

@@ -1,0 +1,5 @@
+namespace OBRIREX.OpenXR.Toolkits.Common;
+
+public enum HandEvent : int
+{
+}

@@ -1,0 +1,5 @@
+namespace OBRIREX.OpenXR.Toolkits.RealisticHandInteraction;
+
+public enum FingerBendingLevel : int
+{
+}

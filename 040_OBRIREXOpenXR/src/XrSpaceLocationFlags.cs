@@ -1,0 +1,8 @@
+using System;
+
+namespace OBRIREX.OpenXR;
+
+[Flags]
+public enum XrSpaceLocationFlags : ulong
+{
+}

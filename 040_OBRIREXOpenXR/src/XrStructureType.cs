@@ -1,0 +1,5 @@
+namespace OBRIREX.OpenXR;
+
+public enum XrStructureType : int
+{
+}
