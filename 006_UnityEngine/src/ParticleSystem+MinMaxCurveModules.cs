@@ -93,7 +93,7 @@ public sealed partial class ParticleSystem
 
     public sealed partial class TextureSheetAnimationModule : Il2CppSystem.ValueType
     {
-        // Looked up by name in the static constructor (ParticleSystem.2.cs): no tokens survive for them.
+        // Looked up by name in the static constructor (ParticleSystem+TriggerAndSubEmittersModules.cs): no tokens survive for them.
         private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_startFrame_Public_get_MinMaxCurve_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_startFrame_Public_set_Void_MinMaxCurve_0;
