@@ -15,7 +15,7 @@ namespace Game.Tests
     [Collection("engine")]
     public class AbilityTests
     {
-        // J4: the player's abilities. UseHole's stop event has no time, so it stops as soon as it starts
+        // The player's abilities. UseHole's stop event has no time, so it stops as soon as it starts
         // and waits on no animator event.
         [Fact]
         public void UseHoleWithNoStopEventTimeStopsAsItStartsAndWaitsOnNoAnimatorEvent()
@@ -43,7 +43,7 @@ namespace Game.Tests
         private static int Stops(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase ability) =>
             NativeRuntime.Calls.Count(c => c.WrapperName == "Ability.StopAbility" && c.Instance == ability.Pointer);
 
-        // J4: a calm-down ability keeps the int data and stop event it is given, and stops when the
+        // A calm-down ability keeps the int data and stop event it is given, and stops when the
         // animator's generic-ability-complete event it registered for in Awake comes.
         [Fact]
         public void CalmDownKeepsItsIntDataAndStopEventAndStopsOnItsAnimatorEvent()
@@ -113,7 +113,7 @@ namespace Game.Tests
             Assert.Equal(1, Stops(crawl));
         }
 
-        // J4: the drop ability of a character carrying nothing (the stand-in's answer) doesn't start;
+        // The drop ability of a character carrying nothing (the stand-in's answer) doesn't start;
         // started, it leaves the character carrying nothing and stops.
         [Fact]
         public void TheDropAbilityDropsTheCarriedObjectAndStops()

@@ -18,7 +18,7 @@ namespace Game.Tests
     {
         private static NativeCall LastCall(string wrapperName) => NativeRuntime.Calls.Last(c => c.WrapperName == wrapperName);
 
-        // J2: the menu shows a pet preview and keeps the scene it loads.
+        // The menu shows a pet preview and keeps the scene it loads.
         [Fact]
         public void MenuKeepsItsSceneAndShowsAPetPreview()
         {
@@ -35,7 +35,7 @@ namespace Game.Tests
             Assert.Equal(new object[] { "Crow" }, call.Arguments);
         }
 
-        // J3: the match keeps its hay minimum and spawns the first demon at a spawn point.
+        // The match keeps its hay minimum and spawns the first demon at a spawn point.
         [Fact]
         public void MatchKeepsItsHayMinimumAndSpawnsTheFirstDemon()
         {
@@ -53,7 +53,7 @@ namespace Game.Tests
             Assert.Equal(new object[] { spawnPoint.Pointer }, call.Arguments);
         }
 
-        // J4: the player keeps a perk flag; the single-player fail check and the kill ability reach the runtime.
+        // The player keeps a perk flag; the single-player fail check and the kill ability reach the runtime.
         [Fact]
         public void PlayerKeepsAPerkAndAsksTheFailCheckAndKillAbility()
         {
@@ -79,7 +79,7 @@ namespace Game.Tests
             Assert.Equal(new object[] { "Goat" }, LastCall("NorlelioBehaviour.StartCarry").Arguments);
         }
 
-        // J5: an enemy (the crow) keeps its poison damage and pursues a player.
+        // An enemy (the crow) keeps its poison damage and pursues a player.
         [Fact]
         public void CrowKeepsItsPoisonDamageAndPursuesAPlayer()
         {
@@ -97,7 +97,7 @@ namespace Game.Tests
             Assert.Equal(new object[] { target.Pointer }, call.Arguments);
         }
 
-        // J6: a key, held as the interactable base, is interacted with through its own override.
+        // A key, held as the interactable base, is interacted with through its own override.
         [Fact]
         public void KeyInteractsThroughItsOverride()
         {
@@ -116,7 +116,7 @@ namespace Game.Tests
             Assert.Equal(new object[] { character.Pointer }, call.Arguments);
         }
 
-        // J7: the inn's map controller, held as the map controller, reports progress through its override.
+        // The inn's map controller, held as the map controller, reports progress through its override.
         [Fact]
         public void InnMapControllerReportsProgressThroughItsOverride()
         {
@@ -134,7 +134,7 @@ namespace Game.Tests
             Assert.Empty(call.Arguments);
         }
 
-        // J8: achievements keep a completion flag and clear the barbed-wire achievement.
+        // Achievements keep a completion flag and clear the barbed-wire achievement.
         [Fact]
         public void AchievementsKeepAFlagAndClearAnAchievement()
         {
@@ -151,7 +151,7 @@ namespace Game.Tests
             Assert.Empty(call.Arguments);
         }
 
-        // J9: options keep the chosen resolution and ask whether a character is unlocked (nothing is).
+        // Options keep the chosen resolution and ask whether a character is unlocked (nothing is).
         [Fact]
         public void OptionsKeepTheResolutionAndAskForAnUnlockedCharacter()
         {
@@ -168,7 +168,7 @@ namespace Game.Tests
             Assert.Equal(new object[] { "Anna" }, call.Arguments);
         }
 
-        // J10: the audio effects manager, added to a game object, is made natively, keeps its vent flag and updates its effects.
+        // The audio effects manager, added to a game object, is made natively, keeps its vent flag and updates its effects.
         [Fact]
         public void AudioEffectsManagerIsAddedKeepsItsVentFlagAndUpdates()
         {
@@ -188,7 +188,7 @@ namespace Game.Tests
             Assert.Equal(audio.Pointer, call.Instance);
         }
 
-        // J11: the voice reverb trigger keeps its volume override and looks up a speaker's reverb filter.
+        // The voice reverb trigger keeps its volume override and looks up a speaker's reverb filter.
         [Fact]
         public void VoiceReverbKeepsItsVolumeAndLooksUpASpeakersFilter()
         {
@@ -206,7 +206,7 @@ namespace Game.Tests
             Assert.Equal(new object[] { speaker.Pointer }, call.Arguments);
         }
 
-        // J12: VR's XR start coroutine resets through the method found by name.
+        // VR's XR start coroutine resets through the method found by name.
         [Fact]
         public void VRResetsItsXRStart()
         {
@@ -218,7 +218,7 @@ namespace Game.Tests
             Assert.Equal(startXR.Pointer, call.Instance);
         }
 
-        // J12: VR keeps its camera and gamepad mode in the native fields of those names.
+        // VR keeps its camera and gamepad mode in the native fields of those names.
         [Fact]
         public void VRKeepsItsCameraAndGamepadModeInTheNativeObject()
         {
@@ -233,7 +233,7 @@ namespace Game.Tests
             Assert.True(vr.m_GamepadMode);
         }
 
-        // J13: the game UI keeps the selected language and shows a key pickup by its localized name.
+        // The game UI keeps the selected language and shows a key pickup by its localized name.
         [Fact]
         public void GameUIKeepsTheLanguageAndShowsAKeyPickup()
         {

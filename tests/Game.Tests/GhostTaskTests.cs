@@ -60,7 +60,7 @@ namespace Game.Tests
             return player;
         }
 
-        // J5: an enemy pursues a player: the ghost takes the frying player's dodge settings, turns towards
+        // An enemy pursues a player: the ghost takes the frying player's dodge settings, turns towards
         // the player while the pursuit runs, and is set on fire when the pursuit ends unburnt.
         [Fact]
         public void GhostTakesThePlayersDodgeSettingsTurnsTowardsThePlayerAndCatchesFireAtTheEnd()

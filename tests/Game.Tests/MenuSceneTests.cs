@@ -47,7 +47,7 @@ namespace Game.Tests
             }
         }
 
-        // J13: the button's sounds, held in the native field of a map button beside them, read back as the scene's own object.
+        // The button's sounds, held in the native field of a map button beside them, read back as the scene's own object.
         [Fact]
         public void ButtonSoundsReadThroughAWrapperFieldAreTheSceneObjectAndPlayTheirHoverSound()
         {

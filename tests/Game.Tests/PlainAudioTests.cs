@@ -7,7 +7,7 @@ using Photon.Bolt;
 
 namespace Game.Tests
 {
-    // The plain audio classes of part 043 (J10) on GameObjects as the scene holds them.
+    // The plain audio classes of part 043 on GameObjects as the scene holds them.
     [Collection("engine")]
     public class PlainAudioTests
     {

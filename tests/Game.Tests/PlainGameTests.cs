@@ -12,7 +12,7 @@ using static Game.Tests.NativeObjects;
 
 namespace Game.Tests
 {
-    // The plain classes of part 043 (issue 9) that run without 043's interop, and the Bolt callbacks
+    // The plain classes of part 043 that run without 043's interop, and the Bolt callbacks
     // the plain listeners override (ReconnectManager, PetController, CharacterLoader, ...).
     [Collection("engine")]
     public class PlainGameTests
@@ -98,7 +98,7 @@ namespace Game.Tests
             Assert.True(new BoltPeer(null).RepresentsLocalConnection);
         }
 
-        // J6: an interactable lets a standing player interact and asks the host for the object;
+        // An interactable lets a standing player interact and asks the host for the object;
         // a downed player can't, nor anyone once the host has handed the object out (it is then removed).
         [Fact]
         public void AnInteractableRefusesADownedPlayerAndAllowsAStandingOneUntilTheHostHandsItOut()
@@ -227,7 +227,7 @@ namespace Game.Tests
             Assert.True(camera.enabled);
         }
 
-        // ---- J7 the Manor map ----
+        // ---- the Manor map ----
 
         // A spirit's head sprite is found by the spirit's name, an unknown name has none; the nearest
         // shrine is the one closest to the point, and with no shrines there is none.

@@ -19,7 +19,7 @@ using static Game.Tests.NativeObjects;
 namespace Game.Tests
 {
     /// <summary>
-    /// Part 043's plain classes doing their jobs (J5-J13) as a scene runs them, and the rules they hold.
+    /// Part 043's plain classes doing their jobs as a scene runs them, and the rules they hold.
     /// </summary>
     [Collection("engine")]
     public class PlainJobTests
@@ -57,7 +57,7 @@ namespace Game.Tests
 
         private static bool LoggedSince(int from, string text) => Debug.Logged.Skip(from).Any(l => l.Contains(text));
 
-        // ---- J5 enemies ----
+        // ---- enemies ----
 
         [Fact]
         public void ACrowClaimsItsPerchByWritingItsIdentityOnIt()
@@ -163,7 +163,7 @@ namespace Game.Tests
             Assert.InRange(lookAt.lookTransform.transform.rotation.eulerAngles.y, 269.9f, 270.1f);
         }
 
-        // ---- J6 interactables ----
+        // ---- interactables ----
 
         [Fact]
         public void AnInteractableOnASceneObjectIsANativeBoltListenerThatOnlyTheHostAnswers()
@@ -184,7 +184,7 @@ namespace Game.Tests
             Assert.Contains(NativeRuntime.Calls, c => c.WrapperName == "BoltNetwork.get_IsServer");
         }
 
-        // ---- J7 endings ----
+        // ---- endings ----
 
         // The kitchen ending, woken in its scene, finds its timeline's robot track (auto offsets, none
         // applied) among the tracks and binds it on the director.
@@ -211,7 +211,7 @@ namespace Game.Tests
             Assert.IsType<Animator>(director.GetGenericBinding(robot));
         }
 
-        // ---- J8 achievements (the player's statistics screen) ----
+        // ---- achievements (the player's statistics screen) ----
 
         [Fact]
         public void TheStatsScreenSelectsItsFirstRowOnceTheLayoutHasHadTwoFrames()
@@ -246,7 +246,7 @@ namespace Game.Tests
             }
         }
 
-        // ---- J9 options ----
+        // ---- options ----
 
         private static MotionBlur Volume(string name)
         {
@@ -302,7 +302,7 @@ namespace Game.Tests
             Assert.False(blur.active);
         }
 
-        // ---- J10 audio (the in-game music) ----
+        // ---- audio (the in-game music) ----
 
         private static BGMController.BGM Track(GameObject music, string name, int progress, float volume)
         {
@@ -395,7 +395,7 @@ namespace Game.Tests
             }
         }
 
-        // ---- J11 voice ----
+        // ---- voice ----
 
         [Fact]
         public void TheMenusVoiceNetworkJoinsItsBoltRelay()
@@ -410,7 +410,7 @@ namespace Game.Tests
             Assert.True(LoggedSince(logged, "NullReferenceException"));
         }
 
-        // ---- J13 localisation and UI ----
+        // ---- localisation and UI ----
 
         private static KeyHelpers Keys(out KeysManager manager)
         {

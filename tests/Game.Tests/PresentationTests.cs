@@ -14,7 +14,7 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The presentation classes of parts 043 and 041 (J7, J8, J12, J13) on GameObjects as the scene holds them:
+    /// The presentation classes of parts 043 and 041 on GameObjects as the scene holds them:
     /// the camera shake, the stats screen, an ending, the VR pivot and the timed overlay.
     /// </summary>
     [Collection("engine")]
@@ -30,7 +30,7 @@ namespace Game.Tests
             return owner.AddComponent<T>();
         }
 
-        // ---- J7 the camera shake ----
+        // ---- the camera shake ----
 
         private static CameraShake Shake(out Transform camera)
         {
@@ -81,7 +81,7 @@ namespace Game.Tests
             Assert.Equal(new Vector3(0f, 1.6f, 0f), camera.localPosition);
         }
 
-        // ---- J8 the player's statistics screen ----
+        // ---- the player's statistics screen ----
 
         private static GameObject Row(string name)
         {
@@ -120,7 +120,7 @@ namespace Game.Tests
             Assert.Equal(8, stats.Content.childCount);
         }
 
-        // ---- J7 an ending ----
+        // ---- an ending ----
 
         // The endings find the player as the scene holds it: the object tagged "Player".
         [Fact]
@@ -220,7 +220,7 @@ namespace Game.Tests
             }
         }
 
-        // ---- J8 the rank ----
+        // ---- the rank ----
 
         // The rank lives in the player's networked state: on attach GetRank asks that state for it and the
         // lobby is given it. The entity and state are what the listener's native fields hold, as Bolt attaches them.
@@ -247,7 +247,7 @@ namespace Game.Tests
             Assert.Equal(lobby.Pointer, shown.Instance);
         }
 
-        // ---- J12 the VR camera pivot ----
+        // ---- the VR camera pivot ----
 
         private static void TrackingAcquired(XRNode node) =>
             ((Action<XRNodeState>)typeof(InputTracking).GetField("trackingAcquired", Private).GetValue(null))?.Invoke(new XRNodeState { nodeType = node });
@@ -279,7 +279,7 @@ namespace Game.Tests
             Assert.Null(typeof(InputTracking).GetField("trackingAcquired", Private).GetValue(null));
         }
 
-        // ---- J13 the timed overlay ----
+        // ---- the timed overlay ----
 
         [Fact]
         public void AFadingOverlayFadesInTheGivenColourForItsTimeThenHides()

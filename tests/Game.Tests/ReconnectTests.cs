@@ -24,7 +24,7 @@ namespace Game.Tests
         private static bool IsAnswer(NativeCall c) =>
             c.ClassName == "Photon.Bolt.BoltNetwork" && (c.MethodName.StartsWith("Accept(") || c.MethodName.StartsWith("Refuse("));
 
-        // J3: a reconnect with the host's own ID is accepted, and the accept token carries that ID.
+        // A reconnect with the host's own ID is accepted, and the accept token carries that ID.
         [Fact]
         public void HostAcceptsItsOwnReconnectWithItsGlobalId()
         {
@@ -46,7 +46,7 @@ namespace Game.Tests
             Assert.Equal("76561190000000001", sent.GlobalID);
         }
 
-        // J3: another player's reconnect, with no session entities and no connections, is accepted
+        // Another player's reconnect, with no session entities and no connections, is accepted
         // while the session has room and refused as full once the connection count meets playerSays.
         [Fact]
         public void HostAcceptsAnotherPlayerWhileTheSessionHasRoomAndRefusesWhenFull()

@@ -9,7 +9,7 @@ namespace Game.Tests
     [Collection("engine")]
     public unsafe class RewiredTests
     {
-        // J15: a mod reads the game's input through Rewired: ReInput.players, then a player's button.
+        // A mod reads the game's input through Rewired: ReInput.players, then a player's button.
         [Fact]
         public void ModReadsAButtonThroughReInputAndPlayer()
         {
@@ -29,7 +29,7 @@ namespace Game.Tests
             Assert.False(held);
         }
 
-        // J15: a mod writes a Rewired player's name, level and lives: three native fields, each read back as written.
+        // A mod writes a Rewired player's name, level and lives: three native fields, each read back as written.
         [Fact]
         public void PlayerNameLevelAndLivesAreThreeFields()
         {

@@ -15,7 +15,7 @@ using static Game.Tests.NativeObjects;
 namespace Game.Tests
 {
     [Collection("engine")]
-    public class Issue3ATests
+    public class PluginInteropTests
     {
         private static NativeCall LastCall(string wrapperName) =>
             NativeRuntime.Calls.Last(c => c.WrapperName == wrapperName);

@@ -16,7 +16,7 @@ using Xunit;
 namespace Game.Tests
 {
     [Collection("engine")]
-    public class Issue3BTests
+    public class PackageInteropTests
     {
         private static NativeCall LastCall(string wrapperName) =>
             NativeRuntime.Calls.Last(c => c.WrapperName == wrapperName);
@@ -64,7 +64,7 @@ namespace Game.Tests
             Assert.Equal(key.Pointer, closure.key.Pointer);
         }
 
-        // J20, 029: LoadAssetAsync for two asset types reaches the native method closed over each, with the key.
+        // 029: LoadAssetAsync for two asset types reaches the native method closed over each, with the key.
         [Fact]
         public void AddressablesLoadAssetAsyncReachesTheMethodClosedOverEachAssetType()
         {
