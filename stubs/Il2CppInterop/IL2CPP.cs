@@ -107,12 +107,12 @@ public static unsafe class IL2CPP
     public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
     {
         IntPtr obj = NativeRuntime.NewObject(NativeRuntime.Class("mscorlib.dll", "System.Reflection", "MonoMethod"));
-        *(IntPtr*)(obj + 16) = method;
+        *(IntPtr*)(obj + NativeRuntime.HeaderSize) = method;
         return obj;
     }
 
     public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) =>
-        method == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)(method + 16);
+        method == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)(method + NativeRuntime.HeaderSize);
 
     public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) =>
         NativeRuntime.NewArray(elementTypeInfo, (long)length, IntPtr.Size);

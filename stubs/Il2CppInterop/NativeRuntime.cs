@@ -48,7 +48,7 @@ public static unsafe class NativeRuntime
     /// <summary>Fields of reference classes get a slot of their own in every object, so that a class and its bases never overlap.</summary>
     private const int MaxFields = 1 << 16;
 
-    private const int HeaderSize = 16;
+    internal const int HeaderSize = 16;
 
     private static readonly object Gate = new();
     private static readonly Dictionary<string, IntPtr> ByName = new();
