@@ -23,16 +23,14 @@ public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 
 	private void Awake()
 	{
-		bool flag = this.hoverAudioSource == null;
-		if (flag)
+		if (this.hoverAudioSource == null)
 		{
 			Debug.LogErrorFormat("UISoundEvents on {0} has a null hoverSound AudioSource", new object[]
 			{
 				base.gameObject
 			});
 		}
-		bool flag2 = this.clickAudioSource == null;
-		if (flag2)
+		if (this.clickAudioSource == null)
 		{
 			Debug.LogErrorFormat("UISoundEvents on {0} has a null clickSound AudioSource", new object[]
 			{
@@ -65,8 +63,7 @@ public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 				this.uiMonoBehaviour = monoBehaviour;
 			}
 		}
-		bool flag3 = this.uiMonoBehaviour == null;
-		if (flag3)
+		if (this.uiMonoBehaviour == null)
 		{
 			Debug.LogErrorFormat("UISoundEvents on {0} has no uiMonoBehaviour", new object[]
 			{
@@ -77,16 +74,13 @@ public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 
 	public void OnPointerEnter(PointerEventData ped)
 	{
-		bool flag = this.hoverAudioSource != null;
-		if (flag)
+		if (this.hoverAudioSource != null)
 		{
-			bool flag2 = this.IsInteractable() && GameManager.USING_POINTER;
-			if (flag2)
+			if (this.IsInteractable() && GameManager.USING_POINTER)
 			{
 				// A source named like its clip is played directly and stays enabled. Any other
 				// source is muted per mixer group, then switched off once it finishes.
-				bool flag3 = this.hoverAudioSource.name == this.hoverAudioSource.clip.name;
-				if (flag3)
+				if (this.hoverAudioSource.name == this.hoverAudioSource.clip.name)
 				{
 					this.hoverAudioSource.Play();
 				}
@@ -95,8 +89,7 @@ public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 					this.hoverAudioSource.enabled = true;
 					// The mixer group name is compared without regard to case. Any group other
 					// than MUSIC uses the effects mute preference, defaulting to unmuted.
-					bool flag4 = this.hoverAudioSource.outputAudioMixerGroup.name.ToUpper() == "MUSIC";
-					if (flag4)
+					if (this.hoverAudioSource.outputAudioMixerGroup.name.ToUpper() == "MUSIC")
 					{
 						this.hoverAudioSource.mute = PlayerPrefs.GetInt("muteMusic", 0) == 1;
 					}
@@ -115,26 +108,23 @@ public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 
 	public void OnPointerClick(PointerEventData ped)
 	{
-		bool flag = this.clickAudioSource != null;
-		if (flag)
+		if (this.clickAudioSource != null)
 		{
-			bool flag2 = this.IsInteractable() && GameManager.USING_POINTER;
-			if (flag2)
+			if (this.IsInteractable() && GameManager.USING_POINTER)
 			{
-				bool flag3 = this.clickAudioSource.name == this.clickAudioSource.clip.name;
-				if (flag3)
+				if (this.clickAudioSource.name == this.clickAudioSource.clip.name)
 				{
 					this.clickAudioSource.Play();
 				}
 				else
 				{
 					this.clickAudioSource.enabled = true;
-					string text = this.clickAudioSource.outputAudioMixerGroup.name.ToUpper();
+					string mixerGroupName = this.clickAudioSource.outputAudioMixerGroup.name.ToUpper();
 					// MUSIC uses the music mute flag. EFFECTS and every other group use the
 					// effects flag.
-					if (!(text == "MUSIC"))
+					if (!(mixerGroupName == "MUSIC"))
 					{
-						if (!(text == "EFFECTS"))
+						if (!(mixerGroupName == "EFFECTS"))
 						{
 							this.clickAudioSource.mute = PlayerPrefs.GetInt("muteEffects", 0) == 1;
 						}
@@ -174,26 +164,21 @@ public class UISoundEvents : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 	/// </summary>
 	private bool IsInteractable()
 	{
-		bool flag = this.uiMonoBehaviour == null;
-		if (!flag)
+		if (this.uiMonoBehaviour != null)
 		{
-			bool flag2 = this.uiMonoBehaviour is Button;
-			if (flag2)
+			if (this.uiMonoBehaviour is Button)
 			{
 				return this.button.interactable;
 			}
-			bool flag3 = this.uiMonoBehaviour is Dropdown;
-			if (flag3)
+			if (this.uiMonoBehaviour is Dropdown)
 			{
 				return this.dropdown.interactable;
 			}
-			bool flag4 = this.uiMonoBehaviour is Toggle;
-			if (flag4)
+			if (this.uiMonoBehaviour is Toggle)
 			{
 				return this.toggle.interactable;
 			}
-			bool flag5 = this.uiMonoBehaviour is TMP_Dropdown;
-			if (flag5)
+			if (this.uiMonoBehaviour is TMP_Dropdown)
 			{
 				return this.tmpDropdown.interactable;
 			}

@@ -40,8 +40,7 @@ public class UITimeoutController : MonoBehaviour
 	{
 		this.isActive = true;
 		this.t = 0f;
-		bool flag = fade;
-		if (flag)
+		if (fade)
 		{
 			this.color = this.image.color;
 			this.image.color = new Color(this.color.r, this.color.g, this.color.b, 0f);
@@ -77,32 +76,27 @@ public class UITimeoutController : MonoBehaviour
 
 	private void Update()
 	{
-		bool flag = !this.isActive;
-		if (!flag)
+		if (this.isActive)
 		{
 			this.t += Time.deltaTime;
-			bool flag2 = this.pulsate;
-			if (flag2)
+			if (this.pulsate)
 			{
 				// activeTime is set by the first Show overload and the fading one, not by this
 				// mode's. The limit is ten times it, e.g. 3 s gives 30 s.
-				bool flag3 = this.t >= this.activeTime / 0.1f;
-				if (flag3)
+				if (this.t >= this.activeTime / 0.1f)
 				{
 					this.image.color = this.color;
 					this.isActive = false;
 				}
 				else
 				{
-					bool flag4 = this.t > this.timeout;
-					if (flag4)
+					if (this.t > this.timeout)
 					{
 						this.image.color = this.color;
 					}
 					else
 					{
-						bool flag5 = this.color.a > 0f;
-						if (flag5)
+						if (this.color.a > 0f)
 						{
 							// Lowers only the cached alpha at 0.2 per second. The image picks it
 							// up once t passes timeout.
@@ -119,8 +113,7 @@ public class UITimeoutController : MonoBehaviour
 				this.image.color = new Color(this.image.color.r, this.image.color.g, this.image.color.b, Mathf.Round(this.image.color.a * 100f) / 100f);
 				// Ends early by 1/activeTime, e.g. at 2.67 s for 3 s, then snaps to transparent.
 				// An activeTime of zero makes this divide by zero.
-				bool flag6 = this.t >= this.activeTime - 1f / this.activeTime;
-				if (flag6)
+				if (this.t >= this.activeTime - 1f / this.activeTime)
 				{
 					this.image.color = new Color(this.image.color.r, this.image.color.g, this.image.color.b, 0f);
 					this.isActive = false;
