@@ -71,18 +71,18 @@ public class AlignToGroundRotation : MonoBehaviour
 		{
 			if(invert == false)
 			{
-				float num = default(float);
+				float angle = default(float);
 				if(lerp)
 				{
-					num = GetAngle();
+					angle = GetAngle();
 				}else
 				{
 					// With lerp off GetAngle returns 0, so this eases the X angle back toward 0 at
 					// about 20 times the frame time per frame.
-					num = Mathf.Lerp(target.localEulerAngles.x, GetAngle(), 20f * Time.deltaTime);
+					angle = Mathf.Lerp(target.localEulerAngles.x, GetAngle(), 20f * Time.deltaTime);
 				}
 
-				target.localEulerAngles = num * axis;
+				target.localEulerAngles = angle * axis;
 				
 			}else
 			{
@@ -153,7 +153,6 @@ public class AlignToGroundRotation : MonoBehaviour
 			return 0;
 		}
 		
-		float num;
 		// A target change over 0.1 restarts the ease from the current X angle; smaller jitter
 		// keeps the running ease.
 		if(Mathf.Abs(GetAlignToGroundValue() - lastTargetAngle) > 0.1f)
@@ -162,8 +161,7 @@ public class AlignToGroundRotation : MonoBehaviour
 			lerpFrom = target.localEulerAngles.x;
 			lastTargetAngle = GetAlignToGroundValue();
 		}
-		num = Mathf.Lerp(lerpFrom, GetAlignToGroundValue(), lerpT);
-		return num;
+		return Mathf.Lerp(lerpFrom, GetAlignToGroundValue(), lerpT);
 	}
 
 	private float GetYPos()
@@ -172,7 +170,7 @@ public class AlignToGroundRotation : MonoBehaviour
 		{
 			return m_AlignToGround;
 		}
-			float num;
+			float posY;
 			// Any target change above 0.0001 restarts the height ease from the current local Y.
 			if(Mathf.Abs(m_AlignToGround - lastTargetPosY) > 0.0001f)
 			{
@@ -182,12 +180,12 @@ public class AlignToGroundRotation : MonoBehaviour
 			}
 			if(m_AlignToGround > originalLocalPosition.y)
 			{
-				num = Mathf.Lerp(lerpPosYFrom, m_AlignToGround, lerpPosYT);
+				posY = Mathf.Lerp(lerpPosYFrom, m_AlignToGround, lerpPosYT);
 			}else
 			{
-				num = Mathf.Lerp(lerpPosYFrom, m_AlignToGround, lerpPosYT);
+				posY = Mathf.Lerp(lerpPosYFrom, m_AlignToGround, lerpPosYT);
 			}
-			return num;
+			return posY;
 	}
 
 	public float GetAlignToGroundValue()

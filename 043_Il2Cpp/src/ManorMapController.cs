@@ -308,8 +308,8 @@ public class ManorMapController : MapController {
         foreach (var key in keysToSpawn) {
             var sp = headSpawnPoints[UnityEngine.Random.Range(0, headSpawnPoints.Count)];
             headSpawnPoints.Remove(sp);
-            var go = BoltNetwork.Instantiate(BoltPrefabs.Key, sp.transform.position, sp.transform.rotation);
-            go.GetComponent<KeyBehaviour>().keyName = key;
+            var keyEntity = BoltNetwork.Instantiate(BoltPrefabs.Key, sp.transform.position, sp.transform.rotation);
+            keyEntity.GetComponent<KeyBehaviour>().keyName = key;
         }
 
         keysToSpawn.Clear();

@@ -92,14 +92,14 @@ public class MenuBGMSwitcher : MonoBehaviour
 
 	private void UpdateTrackNameText()
 	{
-		string str = "<style=SubHeader>";
+		string styleTag = "<style=SubHeader>";
 		// Gold marks the track that is playing; after any button press the two indices are equal,
 		// so Gold is shown.
 		if (this.currentBGMIndex == MenuBGMSwitcher.desiredBGMIndex)
 		{
-			str = "<style=Gold>";
+			styleTag = "<style=Gold>";
 		}
-		this.trackNameText.text = UnicodeLTR.Mark(LocalizationManager.Instance.GetText("Menu_BGM_Current") + " " + str + this.menuBGMDefinitions[this.currentBGMIndex].name + "</style>");
+		this.trackNameText.text = UnicodeLTR.Mark(LocalizationManager.Instance.GetText("Menu_BGM_Current") + " " + styleTag + this.menuBGMDefinitions[this.currentBGMIndex].name + "</style>");
 	}
 
 	public AudioSource bgmAudioSource;

@@ -20,12 +20,12 @@ public class MotionBlurController : MonoBehaviour
     {
         // Each volume that has motion blur overwrites the field, so the motion blur of the last such
         // volume in the array is the one kept.
-        PostProcessVolume[] array = FindObjectsOfType<PostProcessVolume>();
+        PostProcessVolume[] volumes = FindObjectsOfType<PostProcessVolume>();
         int i;
-        for (i = 0; i < array.Length; i++)
+        for (i = 0; i < volumes.Length; i++)
         {
             MotionBlur found;
-            if (array[i].profile.TryGetSettings<MotionBlur>(out found))
+            if (volumes[i].profile.TryGetSettings<MotionBlur>(out found))
             {
                 motionBlurEffect = found;
             }
