@@ -25,10 +25,7 @@ public class FlashlightBeamWind : MonoBehaviour
 		int instanceID = collider.gameObject.GetInstanceID();
 		if (this.players.ContainsKey(instanceID))
 		{
-			Dictionary<int, PlayerFlashlightBeam> dictionary = this.players;
-			int key = instanceID;
-			int num = dictionary[key].count;
-			dictionary[key].count = num + 1;
+			this.players[instanceID].count = this.players[instanceID].count + 1;
 			return;
 		}
 		this.players.Add(instanceID, new PlayerFlashlightBeam
@@ -50,12 +47,10 @@ public class FlashlightBeamWind : MonoBehaviour
 		int instanceID = collider.gameObject.GetInstanceID();
 		if (this.players.ContainsKey(instanceID))
 		{
-			Dictionary<int, PlayerFlashlightBeam> dictionary = this.players;
-			int key = instanceID;
-			int num = dictionary[key].count - 1;
-			dictionary[key].count = num;
+			int remaining = this.players[instanceID].count - 1;
+			this.players[instanceID].count = remaining;
 			// The entry is removed only when the last overlap for that collider ends.
-			if (num > 0)
+			if (remaining > 0)
 			{
 				return;
 			}

@@ -16,11 +16,10 @@ public class PresentMesh : MonoBehaviour
     {
         animator = GetComponent<Animator>();
         // Includes inactive children; if several match, the last one found wins.
-        Outline[] componentsInChildren = GetComponentsInChildren<Outline>(true);
-        if (componentsInChildren != null)
+        Outline[] outlines = GetComponentsInChildren<Outline>(true);
+        if (outlines != null)
         {
-            Outline[] array = componentsInChildren;
-            foreach (Outline outline in array)
+            foreach (Outline outline in outlines)
             {
                 if (outline.name == "Particle System" || outline.name == "Atmosfeer")
                 {

@@ -10,11 +10,9 @@ public class RoomReverbEffect : MonoBehaviour
 {
 	private void OnTriggerEnter(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
-			bool flag2 = this.fadeCo != null;
-			if (flag2)
+			if (this.fadeCo != null)
 			{
 				// Stopping the running fade first keeps the two fades from fighting over the mixer
 				// value.
@@ -26,11 +24,9 @@ public class RoomReverbEffect : MonoBehaviour
 
 	private void OnTriggerExit(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
-			bool flag2 = this.fadeCo != null;
-			if (flag2)
+			if (this.fadeCo != null)
 			{
 				base.StopCoroutine(this.fadeCo);
 			}
@@ -47,17 +43,15 @@ public class RoomReverbEffect : MonoBehaviour
 			elapsed += Time.deltaTime;
 			// Elapsed starts at 0.01, matching the InverseLerp floor so progress begins at zero.
 			// With fadeDuration of 0.01 or less, progress is taken as 1 so the fade completes at once.
-			float num = this.fadeDuration > 0.01f ? Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed) : 1f;
-			num = Mathf.SmoothStep(0f, Mathf.CeilToInt(target), num);
-			bool flag = this.audioMixer != null;
-			if (flag)
+			float mixValue = this.fadeDuration > 0.01f ? Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed) : 1f;
+			mixValue = Mathf.SmoothStep(0f, Mathf.CeilToInt(target), mixValue);
+			if (this.audioMixer != null)
 			{
-				this.audioMixer.SetFloat("RoomReverbMixValue", num);
+				this.audioMixer.SetFloat("RoomReverbMixValue", mixValue);
 			}
 			// SmoothStep reaches exactly the target once progress clamps to 1, which ends the
 			// loop.
-			bool flag2 = num != target;
-			if (!flag2)
+			if (mixValue == target)
 			{
 				break;
 			}
@@ -72,15 +66,13 @@ public class RoomReverbEffect : MonoBehaviour
 		for (;;)
 		{
 			elapsed += Time.deltaTime;
-			float num = this.fadeDuration > 0.01f ? Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed) : 1f;
-			num = Mathf.SmoothStep(1f, Mathf.CeilToInt(target), num);
-			bool flag = this.audioMixer != null;
-			if (flag)
+			float mixValue = this.fadeDuration > 0.01f ? Mathf.InverseLerp(0.01f, this.fadeDuration, elapsed) : 1f;
+			mixValue = Mathf.SmoothStep(1f, Mathf.CeilToInt(target), mixValue);
+			if (this.audioMixer != null)
 			{
-				this.audioMixer.SetFloat("RoomReverbMixValue", num);
+				this.audioMixer.SetFloat("RoomReverbMixValue", mixValue);
 			}
-			bool flag2 = num != target;
-			if (!flag2)
+			if (mixValue == target)
 			{
 				break;
 			}

@@ -282,8 +282,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 }
                 else if (movement != null)
                 {
-                    Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement movement1 = gameObject.GetComponent<Il2CppOpsive.UltimateCharacterController.Integrations.AstarPathfindingProject.AStarAIAgentMovement>();
-                    ((Il2CppPathfinding.RichAI)movement1.Agent).maxSpeed = speed.Value;
+                    ((Il2CppPathfinding.RichAI)movement.Agent).maxSpeed = speed.Value;
                 }
             }
             else
