@@ -45,10 +45,10 @@ public class LocalPlayer2DAudioTrigger : MonoBehaviour
 	{
 		if (other.gameObject.layer == this.characterLayer)
 		{
-			BoltEntity component = other.gameObject.GetComponent<BoltEntity>();
+			BoltEntity entity = other.gameObject.GetComponent<BoltEntity>();
 			// Characters without a BoltEntity count as well as the LocalPlayer prefab, so offline
 			// or non-networked characters still trigger this.
-			if (!component || "LocalPlayer" == component.prefabId.ToString())
+			if (!entity || "LocalPlayer" == entity.prefabId.ToString())
 			{
 				this.collisions = this.collisions + 1;
 				// Any enter with a positive count sets the target: 1 when inverted, 0 otherwise.
@@ -71,8 +71,8 @@ public class LocalPlayer2DAudioTrigger : MonoBehaviour
 	{
 		if (other.gameObject.layer == this.characterLayer)
 		{
-			BoltEntity component = other.gameObject.GetComponent<BoltEntity>();
-			if (!component || "LocalPlayer" == component.prefabId.ToString())
+			BoltEntity entity = other.gameObject.GetComponent<BoltEntity>();
+			if (!entity || "LocalPlayer" == entity.prefabId.ToString())
 			{
 				this.collisions = this.collisions - 1;
 				// Only the last exit changes the target, so leaving one of several overlapping

@@ -17,32 +17,32 @@ public class LocalizationQuality : MonoBehaviour
 		{
 			this.m_Text = base.GetComponent<Text>();
 		}
-		Localizer component = this.m_Text.gameObject.GetComponent<Localizer>();
-		if (component != null)
+		Localizer localizer = this.m_Text.gameObject.GetComponent<Localizer>();
+		if (localizer != null)
 		{
 			this.m_Text.text = "[kVh]";
-			component.fontChanged = false;
+			localizer.fontChanged = false;
 			// With a manager present the default font is used and fontChanged is set; fontToSwitch
 			// applies only when no manager exists.
-			if (component.fontToSwitch != null && component.shouldApplyLocalization)
+			if (localizer.fontToSwitch != null && localizer.shouldApplyLocalization)
 			{
 				if (LocalizationManager.Instance == null)
 				{
-					this.m_Text.font = component.fontToSwitch;
+					this.m_Text.font = localizer.fontToSwitch;
 				}
 				else
 				{
-					component.fontChanged = true;
+					localizer.fontChanged = true;
 					this.m_Text.font = LocalizationManager.Instance.defaultFont;
 				}
 			}
-			else if (component.fontToSwitch != null)
+			else if (localizer.fontToSwitch != null)
 			{
-				this.m_Text.font = component.fontToSwitch;
+				this.m_Text.font = localizer.fontToSwitch;
 			}
 			else if (this.m_Text.gameObject != null && !this.m_Text.gameObject.name.ToLower().Contains("updated") && !this.m_Text.gameObject.name.ToLower().Contains("prompt"))
 			{
-				component.fontChanged = true;
+				localizer.fontChanged = true;
 				if (LocalizationManager.Instance != null)
 				{
 					this.m_Text.font = LocalizationManager.Instance.GetCurrentFont();

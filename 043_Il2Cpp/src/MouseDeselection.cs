@@ -29,10 +29,10 @@ public class MouseDeselection : MonoBehaviour, IPointerExitHandler, IEventSystem
 		{
 			if (this.Selectable.GetComponent<Dropdown>() != null)
 			{
-				Dropdown component = this.Selectable.GetComponent<Dropdown>();
-				if (component != null)
+				Dropdown dropdown = this.Selectable.GetComponent<Dropdown>();
+				if (dropdown != null)
 				{
-					if (!component.enabled)
+					if (!dropdown.enabled)
 					{
 						this.Selectable.SetActive(false);
 						this.Selectable.SetActive(true);
@@ -40,12 +40,12 @@ public class MouseDeselection : MonoBehaviour, IPointerExitHandler, IEventSystem
 					}
 					// Needs AutoSelectDropdown with a blockerDropdown and Animators on both
 					// objects, or this throws.
-					Dropdown blockerDropdown = component.GetComponent<AutoSelectDropdown>().blockerDropdown;
+					Dropdown blockerDropdown = dropdown.GetComponent<AutoSelectDropdown>().blockerDropdown;
 					// Resets both dropdowns to option 0 only when the blocker has moved off it.
 					if (blockerDropdown.value > 0)
 					{
 						blockerDropdown.value = 0;
-						component.value = 0;
+						dropdown.value = 0;
 						this.Selectable.GetComponent<Animator>().Play("Normal");
 						blockerDropdown.gameObject.GetComponent<Animator>().Play("Normal");
 						this.Selectable.SetActive(false);
@@ -56,15 +56,15 @@ public class MouseDeselection : MonoBehaviour, IPointerExitHandler, IEventSystem
 			}
 			else if (this.Selectable.GetComponent<Slider>() != null)
 			{
-				Slider component2 = this.Selectable.GetComponent<Slider>();
-				if (component2 != null)
+				Slider slider = this.Selectable.GetComponent<Slider>();
+				if (slider != null)
 				{
-					if (!component2.enabled)
+					if (!slider.enabled)
 					{
 						this.Selectable.SetActive(false);
 						this.Selectable.SetActive(true);
 					}
-					else if (component2.GetComponent<AutoSelectSlider>().blockerSlider.value == 0f)
+					else if (slider.GetComponent<AutoSelectSlider>().blockerSlider.value == 0f)
 					{
 						this.Selectable.SetActive(false);
 						this.Selectable.SetActive(true);

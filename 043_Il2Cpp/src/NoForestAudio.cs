@@ -17,8 +17,8 @@ public class NoForestAudio : MonoBehaviour
 		{
 			// The entity is searched on parents because the collider may sit on a child of the
 			// networked character.
-			BoltEntity componentInParent = collider.GetComponentInParent<BoltEntity>();
-			if (!componentInParent || "LocalPlayer" == componentInParent.prefabId.ToString())
+			BoltEntity entity = collider.GetComponentInParent<BoltEntity>();
+			if (!entity || "LocalPlayer" == entity.prefabId.ToString())
 			{
 				this.collisions = this.collisions + 1;
 				if (this.collisions > 0)
@@ -41,8 +41,8 @@ public class NoForestAudio : MonoBehaviour
 	{
 		if (collider.gameObject.layer == LayerMask.NameToLayer("Character"))
 		{
-			BoltEntity componentInParent = collider.GetComponentInParent<BoltEntity>();
-			if (!componentInParent || "LocalPlayer" == componentInParent.prefabId.ToString())
+			BoltEntity entity = collider.GetComponentInParent<BoltEntity>();
+			if (!entity || "LocalPlayer" == entity.prefabId.ToString())
 			{
 				this.collisions = this.collisions - 1;
 				// A count of zero or below unmutes, so an unmatched exit still leaves the sources
