@@ -51,18 +51,18 @@ public class DropObjectAnimation : MonoBehaviour
 				rigidbody.isKinematic = false;
 				rigidbody.useGravity = true;
 				rigidbody.mass = Random.Range(0.1f, 1f);
-				Collider component = gameObject.GetComponent<Collider>();
-				if (component == null)
+				Collider collider = gameObject.GetComponent<Collider>();
+				if (collider == null)
 				{
-					component = gameObject.AddComponent<SphereCollider>();
+					collider = gameObject.AddComponent<SphereCollider>();
 				}
-				component.enabled = true;
-				Vector3 vector = Random.insideUnitSphere * Random.Range(0.7f, 20f);
+				collider.enabled = true;
+				Vector3 force = Random.insideUnitSphere * Random.Range(0.7f, 20f);
 				// Only upward or level launches: a launch of (3,-2,1) becomes (3,2,1).
-				vector.y = Mathf.Abs(vector.y);
-				rigidbody.AddForce(vector * Random.Range(0.1f, 1.5f), ForceMode.Impulse);
-				Vector3 vector2 = Random.insideUnitSphere * 360f;
-				rigidbody.AddTorque(vector2 * Random.Range(0.1f, 0.2f), ForceMode.Impulse);
+				force.y = Mathf.Abs(force.y);
+				rigidbody.AddForce(force * Random.Range(0.1f, 1.5f), ForceMode.Impulse);
+				Vector3 torque = Random.insideUnitSphere * 360f;
+				rigidbody.AddTorque(torque * Random.Range(0.1f, 0.2f), ForceMode.Impulse);
 				// Each piece hides after a random 0.1 to 5 s; the 5 s call hides any that are
 				// left.
 				Scheduler.Schedule(Random.Range(0.1f, 5f), (System.Action)delegate()

@@ -83,25 +83,25 @@ public class RadialBlur : MonoBehaviour
         int height = source.height;
         float texelSizeX = 1f / width;
         float texelSizeY = 1f / height;
-        RenderTexture renderTexture = RenderTexture.GetTemporary(width, height, 0, source.format);
+        RenderTexture maskTexture = RenderTexture.GetTemporary(width, height, 0, source.format);
         // Integer division, so a 1921-pixel-wide source gives a 960-pixel buffer.
-        RenderTexture renderTexture2 = RenderTexture.GetTemporary(width / 2, height / 2, 0, source.format);
-        RenderTexture renderTexture3 = RenderTexture.GetTemporary(width / 2, height / 2, 0, source.format);
-        mat.SetTexture("Mask", renderTexture);
+        RenderTexture halfSizeTexture = RenderTexture.GetTemporary(width / 2, height / 2, 0, source.format);
+        RenderTexture blurTexture = RenderTexture.GetTemporary(width / 2, height / 2, 0, source.format);
+        mat.SetTexture("Mask", maskTexture);
         mat.SetFloat("_Width", blurWidth);
         mat.SetFloat("_Strength", blurStrength);
         mat.SetVector("_TexelSize", new Vector4(texelSizeX * 0.5f, texelSizeY * 0.5f, texelSizeX * -0.5f, texelSizeY * -0.5f));
-        Graphics.Blit(source, renderTexture, mat, 2);
-        Graphics.Blit(source, renderTexture2, mat, 1);
+        Graphics.Blit(source, maskTexture, mat, 2);
+        Graphics.Blit(source, halfSizeTexture, mat, 1);
         mat.SetVector("_TexelSize", new Vector4(texelSizeX * 2f, texelSizeY * 2f, 0f, 0f));
-        Graphics.Blit(renderTexture2, renderTexture3, mat, 0);
-        mat.SetTexture("Blur", renderTexture3);
+        Graphics.Blit(halfSizeTexture, blurTexture, mat, 0);
+        mat.SetTexture("Blur", blurTexture);
         mat.SetVector("_TexelSize", new Vector4(texelSizeX, texelSizeY, 0f, 0f));
         Graphics.Blit(source, dest, mat, 3);
         // Temporaries are released every frame; the material still refers to them by name, which
         // is harmless until the next frame sets them again.
-        RenderTexture.ReleaseTemporary(renderTexture);
-        RenderTexture.ReleaseTemporary(renderTexture2);
-        RenderTexture.ReleaseTemporary(renderTexture3);
+        RenderTexture.ReleaseTemporary(maskTexture);
+        RenderTexture.ReleaseTemporary(halfSizeTexture);
+        RenderTexture.ReleaseTemporary(blurTexture);
     }
 }

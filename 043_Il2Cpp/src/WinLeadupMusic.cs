@@ -49,27 +49,27 @@ public class WinLeadupMusic : MonoBehaviour
 		{
 			this.gameWon = true;
 			base.StartCoroutine(this.FadeOutOnAnnaApproach());
-			GameObject gameObject = GameObject.CreatePrimitive(PrimitiveType.Sphere);
-			gameObject.transform.position = this.m_winEndingDestination.position;
-			gameObject.GetComponent<MeshRenderer>().forceRenderingOff = true;
-			gameObject.AddComponent<OnApproachUnity>().target = player.gameObject.transform;
+			GameObject sphere = GameObject.CreatePrimitive(PrimitiveType.Sphere);
+			sphere.transform.position = this.m_winEndingDestination.position;
+			sphere.GetComponent<MeshRenderer>().forceRenderingOff = true;
+			sphere.AddComponent<OnApproachUnity>().target = player.gameObject.transform;
 			// AddComponent added OnApproachUnity, and this relies on it being an OnApproach. Line
 			// 585 reads it again without a null check.
-			OnApproach component = gameObject.GetComponent<OnApproach>();
-			if (component)
+			OnApproach onApproach = sphere.GetComponent<OnApproach>();
+			if (onApproach)
 			{
-				component.playerTarget = player;
-				component.target = player.gameObject.transform;
+				onApproach.playerTarget = player;
+				onApproach.target = player.gameObject.transform;
 			}
-			GameObject onApproachVolume = gameObject.GetComponent<OnApproach>().m_onApproachVolume;
+			GameObject onApproachVolume = sphere.GetComponent<OnApproach>().m_onApproachVolume;
 			if (onApproachVolume)
 			{
 				onApproachVolume.SetActive(false);
 			}
-			GameObject gameObject2 = GameObject.Find("Interactibles/Additional_Events_And_Placed_SFX/Events/GrabSFX");
-			if (gameObject2)
+			GameObject grabSfx = GameObject.Find("Interactibles/Additional_Events_And_Placed_SFX/Events/GrabSFX");
+			if (grabSfx)
 			{
-				UnityEngine.Object.Destroy(gameObject2);
+				UnityEngine.Object.Destroy(grabSfx);
 			}
 		}
 	}
@@ -94,15 +94,15 @@ public class WinLeadupMusic : MonoBehaviour
 				}
 				else
 				{
-					AudioSource component = anna.GetComponent<AnnaController>().heavyBreathingAudioSource.GetComponent<AudioSource>();
-					if (!component.isPlaying)
+					AudioSource breathingSource = anna.GetComponent<AnnaController>().heavyBreathingAudioSource.GetComponent<AudioSource>();
+					if (!breathingSource.isPlaying)
 					{
 						yield return new WaitForSeconds(2f);
-						if (!component.clip)
+						if (!breathingSource.clip)
 						{
-							component.clip = this.audioSource.clip;
+							breathingSource.clip = this.audioSource.clip;
 						}
-						component.Play();
+						breathingSource.Play();
 					}
 				}
 			}
@@ -126,18 +126,18 @@ public class WinLeadupMusic : MonoBehaviour
 				this.audioSource.clip = null;
 			}
 		}
-		GameObject gameObject2 = GameObject.Find("TutorialFire");
-		if (gameObject2)
+		GameObject tutorialFire = GameObject.Find("TutorialFire");
+		if (tutorialFire)
 		{
-			gameObject2.SetActive(false);
+			tutorialFire.SetActive(false);
 		}
-		GameObject gameObject3 = GameObject.Find("Lightning");
-		if (gameObject3)
+		GameObject lightningObject = GameObject.Find("Lightning");
+		if (lightningObject)
 		{
-			Lightning component2 = gameObject3.GetComponent<Lightning>();
-			if (component2)
+			Lightning lightning = lightningObject.GetComponent<Lightning>();
+			if (lightning)
 			{
-				component2.FadeOutLightning();
+				lightning.FadeOutLightning();
 			}
 		}
 	}
@@ -145,12 +145,12 @@ public class WinLeadupMusic : MonoBehaviour
 	private void OnDestroy()
 	{
 		EventHandler.UnregisterEvent<int, BoltEntity>("OnGlobalGoatBurn", this.m_OnGlobalGoatBurn);
-		AudioSource component = base.GetComponent<AudioSource>();
-		if (component && component.clip)
+		AudioSource source = base.GetComponent<AudioSource>();
+		if (source && source.clip)
 		{
 			// DOTween fades a component that is being destroyed, so the tween may outlive its
 			// target.
-			component.DOFade(0f, 10f);
+			source.DOFade(0f, 10f);
 		}
 	}
 
