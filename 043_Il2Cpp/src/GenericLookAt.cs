@@ -116,8 +116,8 @@ public class GenericLookAt : MonoBehaviour
         //not target, but lookat another object
         if(lookTransforms.Length > 0)
         {
-            (Il2CppHorror.StateManager.singleton.player1 as Il2CppHorror.Player).overrideLookAt = true;
-            (Il2CppHorror.StateManager.singleton.player1 as Il2CppHorror.Player).overrideTransform = lookTransforms[0];
+            Il2CppHorror.StateManager.singleton.player1.overrideLookAt = true;
+            Il2CppHorror.StateManager.singleton.player1.overrideTransform = lookTransforms[0];
         }
     }
 
