@@ -53,8 +53,8 @@ public class WinLeadupMusic : MonoBehaviour
 			sphere.transform.position = this.m_winEndingDestination.position;
 			sphere.GetComponent<MeshRenderer>().forceRenderingOff = true;
 			sphere.AddComponent<OnApproachUnity>().target = player.gameObject.transform;
-			// AddComponent added OnApproachUnity, and this relies on it being an OnApproach. Line
-			// 585 reads it again without a null check.
+			// AddComponent added OnApproachUnity, and this relies on it being an OnApproach. The
+			// onApproachVolume lookup below reads it again without a null check.
 			OnApproach onApproach = sphere.GetComponent<OnApproach>();
 			if (onApproach)
 			{
