@@ -187,8 +187,8 @@ public partial class BGMController : MonoBehaviour
     public void StopAllBGMs()
     {
         // Disable any other BGMs (except for progress BGMs, or it will just mess everything up..)
-        var test = FindObjectsOfType<AudioSource>().Where(a => a.loop).ToArray();
-        foreach (var bgm in test)
+        var loopingSources = FindObjectsOfType<AudioSource>().Where(a => a.loop).ToArray();
+        foreach (var bgm in loopingSources)
         {
 
             // Loops that belong to neither array are never touched.
@@ -262,8 +262,8 @@ public partial class BGMController : MonoBehaviour
 
     public void MuteAllBGMsImmediate()
     {
-        var test = FindObjectsOfType<AudioSource>().Where(a => a.loop).ToArray();
-        foreach (var bgm in test)
+        var loopingSources = FindObjectsOfType<AudioSource>().Where(a => a.loop).ToArray();
+        foreach (var bgm in loopingSources)
         {
             if (!IsPartOfArray(bgm)) continue;
 
@@ -301,8 +301,8 @@ public partial class BGMController : MonoBehaviour
     /// <param name="time"></param>
     public void MuteAllBGMs(float time)
     {
-        var test = FindObjectsOfType<AudioSource>();
-        foreach (var bgm in test)
+        var audioSources = FindObjectsOfType<AudioSource>();
+        foreach (var bgm in audioSources)
         {
             if (!IsPartOfArray(bgm)) continue;
 
@@ -412,8 +412,8 @@ public partial class BGMController : MonoBehaviour
             // Any positive lighting progress unmutes all listed BGMs and skips the "has" scan.
             currentLightingProgress = 6;
         }
-        var test = FindObjectsOfType<AudioSource>();
-        foreach (var bgm in test)
+        var audioSources = FindObjectsOfType<AudioSource>();
+        foreach (var bgm in audioSources)
         {
             if (!IsPartOfArray(bgm)) continue;
 

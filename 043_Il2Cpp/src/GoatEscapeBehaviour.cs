@@ -182,30 +182,30 @@ public class GoatEscapeBehaviour : EntityEventListener<IDoorState>
                 {
                     if (IsCagedGoat(goat))
                     {
-                        GoatBehaviour headShepherdGoat = goat.GetComponent<GoatBehaviour>();
-                        if (headShepherdGoat != null)
+                        GoatBehaviour goatBehaviour = goat.GetComponent<GoatBehaviour>();
+                        if (goatBehaviour != null)
                         {
-                            headShepherdGoat.OnCageOpen();
+                            goatBehaviour.OnCageOpen();
                             // The courtyard branch gives patrol callbacks to the goats that are
                             // not head shepherds, and the attic branch below gives them to head
                             // shepherds. If both scene names exist, the Path object wins because
                             // it is assigned last.
-                            if (headShepherdGoat.goatState.HeadShepherd == false)
+                            if (goatBehaviour.goatState.HeadShepherd == false)
                             {
                                 if (patrolEndCallback != null)
-                                    headShepherdGoat.patrolEndCallback = patrolEndCallback;
+                                    goatBehaviour.patrolEndCallback = patrolEndCallback;
                                 else
                                 {
                                     if(GameObject.Find("Patrol Points (Courtyard Pen)") != null) {
-                                        headShepherdGoat.patrolEndCallback = GameObject.Find("Patrol Points (Courtyard Pen)");
+                                        goatBehaviour.patrolEndCallback = GameObject.Find("Patrol Points (Courtyard Pen)");
                                     }
 
                                     if (GameObject.Find("Path (Courtyard Pen)")!= null)
                                     {
-                                        headShepherdGoat.patrolEndCallback = GameObject.Find("Path (Courtyard Pen)");
+                                        goatBehaviour.patrolEndCallback = GameObject.Find("Path (Courtyard Pen)");
                                     }
                                 }
-                                headShepherdGoat.targetGoatTag = goat;
+                                goatBehaviour.targetGoatTag = goat;
                             } 
                         }
 
@@ -226,27 +226,27 @@ public class GoatEscapeBehaviour : EntityEventListener<IDoorState>
                 {
                     if (IsCagedGoat(goat))
                     {
-                        GoatBehaviour goatGoBehaviour = goat.GetComponent<GoatBehaviour>();
-                        if (goatGoBehaviour != null)
+                        GoatBehaviour goatBehaviour = goat.GetComponent<GoatBehaviour>();
+                        if (goatBehaviour != null)
                         {
-                            goatGoBehaviour.OnCageOpen();
-                            if (goatGoBehaviour.goatState.HeadShepherd == true)
+                            goatBehaviour.OnCageOpen();
+                            if (goatBehaviour.goatState.HeadShepherd == true)
                             {
                                 if (patrolEndCallback != null)
-                                    goatGoBehaviour.patrolEndCallback = patrolEndCallback;
+                                    goatBehaviour.patrolEndCallback = patrolEndCallback;
                                 else
                                 {
                                     if (GameObject.Find("Patrol Points (Courtyard Pen)") != null)
                                     {
-                                        goatGoBehaviour.patrolEndCallback = GameObject.Find("Patrol Points (Courtyard Pen)");
+                                        goatBehaviour.patrolEndCallback = GameObject.Find("Patrol Points (Courtyard Pen)");
                                     }
 
                                     if (GameObject.Find("Path (Courtyard Pen)") != null)
                                     {
-                                        goatGoBehaviour.patrolEndCallback = GameObject.Find("Path (Courtyard Pen)");
+                                        goatBehaviour.patrolEndCallback = GameObject.Find("Path (Courtyard Pen)");
                                     }
                                 }
-                                goatGoBehaviour.targetGoatTag = goat;
+                                goatBehaviour.targetGoatTag = goat;
                             }
                         }
 

@@ -307,9 +307,9 @@ public class ReconnectManager : GlobalEventListener
         }
 
         private void BoltRefuse(UdpEndPoint endpoint, string reason) {
-                var globalToken = new RefuseToken();
-                globalToken.Reason = reason;
-                BoltNetwork.Refuse(endpoint, globalToken);
+                var refuseToken = new RefuseToken();
+                refuseToken.Reason = reason;
+                BoltNetwork.Refuse(endpoint, refuseToken);
         }
 
         /// <summary>
@@ -586,11 +586,11 @@ public class ReconnectManager : GlobalEventListener
                                         entity.GetComponent<MyPlayer>().KnockOutPlayer(entity.GetComponent<MyPlayer>().globalIDSync.ToString()); // KnockOut 처리
                                         GameObject.Find("DevourController").GetComponent<DevourController>().UpdateDevourOutfits();
 
-                                        var azazel = GameObject.Find("XR Origin").GetComponent<GMONEYSystem>();
+                                        var gmoneySystem = GameObject.Find("XR Origin").GetComponent<GMONEYSystem>();
                                         var entityNorlelio = entity.GetComponent<NorlelioBehaviour>();
                                         // Only entities with a NorlelioBehaviour get paid.
                                         if(entityNorlelio != null)
-                                                azazel.RequestGiveGMoney(entityNorlelio.mapProgressSync, 0, false);
+                                                gmoneySystem.RequestGiveGMoney(entityNorlelio.mapProgressSync, 0, false);
 
                                         break;
                                 }
@@ -615,10 +615,10 @@ public class ReconnectManager : GlobalEventListener
                         {
                                 if(web.GetComponent<MyPlayer>() == null && BoltNetwork.IsConnected)
                                 {
-                                        var boltEntity = web.GetComponentInChildren<BehaviorTree>();
-                                        if(boltEntity != null)
+                                        var behaviorTree = web.GetComponentInChildren<BehaviorTree>();
+                                        if(behaviorTree != null)
                                         {
-                                                this.ReinsertPlayerIntoAITree(web, boltEntity);
+                                                this.ReinsertPlayerIntoAITree(web, behaviorTree);
                                                 
                                                 break;
                                         }
@@ -639,10 +639,10 @@ public class ReconnectManager : GlobalEventListener
                         {
                                 if(lump.GetComponent<MyPlayer>() == null && BoltNetwork.IsConnected)
                                 {
-                                        var boltEntity = lump.GetComponentInChildren<BehaviorTree>();
-                                        if(boltEntity != null)
+                                        var behaviorTree = lump.GetComponentInChildren<BehaviorTree>();
+                                        if(behaviorTree != null)
                                         {
-                                                this.ReinsertPlayerIntoAITree(lump, boltEntity);
+                                                this.ReinsertPlayerIntoAITree(lump, behaviorTree);
                                                 
                                                 break;
                                         }
@@ -851,8 +851,8 @@ public class ReconnectManager : GlobalEventListener
         {
                 if(killedBy.transform.GetComponentInChildren<BehaviorTree>() != null)
                 {
-                        var behaviors = killedBy.transform.GetComponentInChildren<BehaviorTree>();
-                        behaviors.SendEvent("KnockedOut");
+                        var behaviorTree = killedBy.transform.GetComponentInChildren<BehaviorTree>();
+                        behaviorTree.SendEvent("KnockedOut");
                 }
                         
                 if(BoltNetwork.IsServer && BoltNetwork.IsConnected)
