@@ -61,6 +61,7 @@ public class UITimeoutController : MonoBehaviour
 			this.image.color = imageColor;
 			this.image.sprite = null;
 			this.timeout = time;
+			this.activeTime = time;
 			this.pulsate = true;
 			imageColor.a = 1f;
 			this.color = imageColor;
@@ -81,8 +82,8 @@ public class UITimeoutController : MonoBehaviour
 			this.t += Time.deltaTime;
 			if (this.pulsate)
 			{
-				// activeTime is set by the first Show overload and the fading one, not by this
-				// mode's. The limit is ten times it, e.g. 3 s gives 30 s.
+				// activeTime is the time given to Show. The limit is ten times it, e.g. 3 s gives
+				// 30 s.
 				if (this.t >= this.activeTime / 0.1f)
 				{
 					this.image.color = this.color;

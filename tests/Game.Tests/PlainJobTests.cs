@@ -524,6 +524,24 @@ namespace Game.Tests
             Assert.Equal(0f, image.color.a);
         }
 
+        [Fact]
+        public void ATimedOverlayHoldsItsGivenColourForItsTimeBeforeDimming()
+        {
+            EngineLoop.Reset();
+            var overlay = new GameObject("Overlay");
+            overlay.SetActive(false);
+            Image image = overlay.AddComponent<Image>();
+            var timeout = overlay.AddComponent<UITimeoutController>();
+            Set(timeout, "image", image);
+            overlay.SetActive(true);
+
+            // One second at full colour, then the colour less the 0.2 per second it dimmed meanwhile.
+            timeout.Show(new Color(0f, 0f, 1f, 1f), 1f);
+            Boot.Run(120);
+            Assert.Equal(1f, image.color.b);
+            Assert.InRange(image.color.a, 0.75f, 0.85f);
+        }
+
         // ---- weather ----
 
         // The controller hands the wind zone's strength to the vegetation's global motion and keeps
