@@ -39,8 +39,8 @@ public class AudioOutOfRangeDisabler : MonoBehaviour {
         if (camTransform == null) {
             this.camTransform = Camera.main.transform;
         }
-		// Starts past maxDistance, so the source stays disabled unless an open door makes it
-		// nearer.
+		// Starts past maxDistance; open doors may make it nearer, and it never exceeds the real
+		// distance to the camera.
 		this.distance = audioSource.maxDistance+1000;
 		
 		DoorBehaviour[] doors = LevelData.instance.carriage.roomPartManager.allDoors;
@@ -64,6 +64,7 @@ public class AudioOutOfRangeDisabler : MonoBehaviour {
 			// own distance.
 			if(_dday < distance && _dday < 80/10f) distance = _dday;
         }
+        distance = Mathf.Min(distance, Vector3.Distance(this.transform.position, camTransform.position));
 
         if ((!audioSource.isPlaying && audioSource.enabled) || distance > audioSource.maxDistance-1) {
             // Re-enables at most once every 0.2 seconds; the line that follows still overrides
