@@ -120,9 +120,9 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character.Abilities
                 velocity.y = 0;
             }
 
-            // With a multiplier of 0.5 a velocity of 2 becomes 3; the result is spread over
+            // With a multiplier of 0.5 a velocity of 2 becomes 1; the result is spread over
             // m_FrameCount frames.
-            m_CharacterLocomotion.ForceAddMovement(velocity * (1 + m_ForceMultiplier), m_FrameCount);
+            m_CharacterLocomotion.ForceAddMovement(velocity * m_ForceMultiplier, m_FrameCount);
             // Read again after the force so the next frame measures only new hand movement.
             m_PreviousPosition = GetHandPosition();
         }
