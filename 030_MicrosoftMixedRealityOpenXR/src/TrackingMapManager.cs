@@ -92,7 +92,7 @@ public class TrackingMapManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(existingMapId));
+		*args = IL2CPP.il2cpp_object_unbox((existingMapId != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(existingMapId) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateApplicationExclusiveMapAsync_Public_Task_1_Guid_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<Il2CppSystem.Guid> result = ((intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<Il2CppSystem.Guid>>(intPtr) : null);

@@ -99,6 +99,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ExclusiveMapIsRequestedWithoutAnExistingMapId()
+        {
+            // The existing map id defaults to null; left out, the native call gets an empty Nullable, not a throw.
+            var manager = NewNative(p => new Microsoft.MixedReality.OpenXR.TrackingMapManager(p));
+            Assert.Null(manager.ActivateApplicationExclusiveMapAsync());
+            NativeCall activate = NativeRuntime.Calls.Last(c => c.WrapperName == "TrackingMapManager.ActivateApplicationExclusiveMapAsync");
+            Assert.Equal(manager.Pointer, activate.Instance);
+            Assert.Single(activate.Arguments);
+        }
+
+        [Fact]
         public void FutureTaskPollsTheFutureThenCompletesOnce()
         {
             var future = (IntPtr)0x1234;
