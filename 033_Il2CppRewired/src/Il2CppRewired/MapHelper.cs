@@ -402,6 +402,8 @@ namespace Il2CppRewired
 				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0;
 				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0;
 				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1;
+				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1;
 				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0;
 				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0;
 				private static readonly System.IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0;
@@ -841,8 +843,8 @@ namespace Il2CppRewired
 					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667833);
 					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667834);
 					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667835);
-					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667836);
-					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667837);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667836);
+					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667837);
 					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667838);
 					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667839);
 					NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken (Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667840);
