@@ -75,6 +75,16 @@ namespace Game.Tests
             Assert.Equal((AxisRange)2, axis.Range);
         }
 
+        // A non-split template element with only its full target set gives that target as its Target.
+        [Fact]
+        public void TemplateSourceTargetIsItsFullTarget()
+        {
+            var source = NativeObjects.NewNative(p => new Rewired.Interop.ControllerTemplateSource(p));
+            var full = NativeObjects.NewNative(p => new IControllerElementTarget(p));
+            source.CustomTarget = full;
+            Assert.Same(full, source.Target);
+        }
+
         // A Windows platform manager held as Rewired's PlatformInputManager answers through its own override.
         [Fact]
         public void PlatformManagerDispatchesToTheWindowsOverride()

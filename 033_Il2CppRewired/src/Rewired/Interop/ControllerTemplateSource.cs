@@ -33,9 +33,9 @@ namespace Rewired.Interop {
         public IControllerElementTarget PositiveTarget { get { return AltTarget; } }
         public IControllerElementTarget NegativeTarget { get { return BackupTarget; } }
         /// <summary>
-        /// Target returns the same object as PositiveTarget, not FullTarget.
+        /// Target returns the same object as FullTarget.
         /// </summary>
-        public IControllerElementTarget Target { get { return AltTarget; } }
+        public IControllerElementTarget Target { get { return CustomTarget; } }
 
         internal ControllerTemplateSource(ControllerTemplateElementType templateElementType, bool splitAxis, IControllerElementTarget fullTarget, IControllerElementTarget positiveTarget, IControllerElementTarget negativeTarget) {
             ElementType = templateElementType;
