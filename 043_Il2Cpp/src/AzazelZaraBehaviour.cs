@@ -400,8 +400,8 @@ public class AzazelZaraBehaviour : SurvivalAzazelBehaviour {
                 animator_spiderBlend.SetBool("Grounded", true);
                 // The sight delay after a pickup is 14 + 0.5 = 14.5 s.
                 if (BoltNetwork.IsServer) sightTimer = (float)BoltNetwork.CurrentTime + 14 + 10f / 60f * 3f;
-                // This value is in server frames, not seconds: the current frame plus 480.
-                aggroTimer = Mathf.RoundToInt(BoltNetwork.ServerFrame) + 8 * 60;
+                // 480 server frames from now, counted in seconds of network time like the other timers.
+                aggroTimer = (float)BoltNetwork.CurrentTime + 8 * 60 * BoltNetwork.FrameDeltaTime;
 
                 if (IsHuman()) {
                     lookAtAdjustment = Quaternion.Euler(new Vector3(0, 0, 0));
@@ -441,11 +441,11 @@ public class AzazelZaraBehaviour : SurvivalAzazelBehaviour {
 	}
 	
 	private void EnableCollisionsWithPlayers () {
-		Physics.IgnoreCollision(capsuleCollider, world.triggerCollider, true);
+		Physics.IgnoreCollision(capsuleCollider, world.triggerCollider, false);
 	}
 	
 	private void DisableCollisionsWithPlayers () {
-		Physics.IgnoreCollision(capsuleCollider, world.triggerCollider, false);
+		Physics.IgnoreCollision(capsuleCollider, world.triggerCollider, true);
 	}
 
 	private void OnAbilityIntData () {
