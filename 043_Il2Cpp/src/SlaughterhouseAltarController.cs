@@ -363,10 +363,11 @@ public class SlaughterhouseAltarController : SurvivalObjectBurnController
 			}
 			console.GoatActive = true;
 			// The minos spawner behaviour is attached twice in a row. Any change here should keep
-			// in mind that AttachBehaviour's handling of repeats is not visible.
-			crankingPlayer.AttachBehaviour(console.minosSpawner.behav);
-			crankingPlayer.AttachBehaviour(console.minosSpawner.behav);
-			crankingPlayer.AttachBehaviour(console.azazelMinosController.behav);
+			// in mind that AttachBehaviour's handling of repeats is not visible. Nothing is attached
+			// when nobody has cranked, as when Attached calls this directly.
+			crankingPlayer?.AttachBehaviour(console.minosSpawner.behav);
+			crankingPlayer?.AttachBehaviour(console.minosSpawner.behav);
+			crankingPlayer?.AttachBehaviour(console.azazelMinosController.behav);
 			console.minosSpawner.SpawnMinos();
 			if (LostArkModifiers.AzazelDefenseLevel > 0)
 			{
@@ -880,14 +881,13 @@ public class SlaughterhouseAltarController : SurvivalObjectBurnController
 					{
 						// Group 0 spawns town corpses and every later group spawns castle corpses.
 						list.Add(console.BoltInstantiate(prefabName: (i <= 0) ? "AnimalTownBackrun" : "AnimalCastleBackrun", position: transform.position, rotation: transform.rotation, refPlayer: playerIndex));
+						// num counts only the corpses actually spawned, so the kill target can be met.
+						num++;
 					}
 					else
 					{
 						console.bDebug("Too restricted", transform.gameObject);
 					}
-					// num counts skipped corpses too, so the kill target can exceed the number
-					// actually spawned.
-					num++;
 				}
 			}
 			numPurgatoryCorpsesToDestroy = num;
@@ -904,6 +904,13 @@ public class SlaughterhouseAltarController : SurvivalObjectBurnController
 			// spawned. With 5 points and 3 connections, one corpse appears and 4 points are left
 			// empty.
 			num5 = Mathf.Min(num5, Mathf.FloorToInt((float)console.pa.ConnectionCount / 2f));
+		}
+		// The kill target is at most the number of corpses spawned; with none spawned the pigs come
+		// at once.
+		numPurgatoryCorpsesToDestroy = Mathf.Min(numPurgatoryCorpsesToDestroy, num5);
+		if (numPurgatoryCorpsesToDestroy <= 0)
+		{
+			SpawnPigs();
 		}
 		int count = purgatoryRespawnPoints.Length - num5;
 		List<int> range = Enumerable.Range(0, purgatoryRespawnPoints.Length).ToList().RandomChoices(count);
