@@ -230,7 +230,9 @@ public class InnWebController : EntityEventListener<IInnWebState>
 		{
 			if (players == null || playerAnimators == null || norlelioBehaviours == null)
 			{
-				var playerCount = AppGameMode.Instance.playerCache.PlayerCount;
+				// One slot for the local character and one for each of the PlayerCount others read
+				// below, whose slots reach index PlayerCount.
+				var playerCount = AppGameMode.Instance.playerCache.PlayerCount + 1;
 
 				players = new GameObject[playerCount];
 				playerAnimators = new Animator[playerCount];
