@@ -447,7 +447,7 @@ public class MollyIntro : MonoBehaviour
 		yield return new WaitForSeconds(1.0f);
 
 		// play molly response to scammer
-		SoundManager.Instance.PlaySoundByKey("MollyBlah", m_Molly.transform.TransformPoint(new Vector3(-0.032f, 1.55399995f, 0.031999f)));
+		SoundManager.Instance.PlaySoundByKey("MollyBlah", mollyRotation.transform.TransformPoint(new Vector3(-0.032f, 1.55399995f, 0.031999f)));
 
 
 		yield return new WaitForSeconds(2.0f);
