@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Opsive.UltimateCharacterController.Character;
@@ -48,11 +49,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             var currentPatrol = GameObject.Find(patrolName.Value)?.GetComponent<PatrolRoute>();
             if (currentPatrol != null)
             {
-                // An empty or unset waypoint list fails the task even when the route exists, and
-                // the route is not assigned.
+                // An empty or unset waypoint list is filled from the found route's waypoints.
                 if (waypoints.Value == null || waypoints.Value.Count == 0)
                 {
-                    return TaskStatus.Failure;
+                    waypoints.Value = new List<Waypoint>(currentPatrol.waypoints);
                 }
 
                 patrolRoute.Value = currentPatrol;
