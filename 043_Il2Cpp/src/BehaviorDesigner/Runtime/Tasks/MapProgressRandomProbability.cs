@@ -37,9 +37,9 @@ namespace BehaviorDesigner.Runtime.Tasks
                 return TaskStatus.Failure;
             }
 
-            // Only the first entry of successProbabilities is ever read, so the list must hold at
-            // least one value.
-            int wallIndex = 0;
+            // Indexes by the burned-goat count; counts past the end of successProbabilities use the
+            // last entry.
+            int wallIndex = Mathf.Min(know_baddie.NumberOfBurnedGoats, successProbabilities.Value.Count - 1);
             if (Random.Range(0.0f, 100.0f) < successProbabilities.Value[wallIndex])
             {
                 return TaskStatus.Success;
