@@ -178,7 +178,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
                 }
             }
 
-            return TaskStatus.Success;
+            return TaskStatus.Running;
         }
 
         private bool TrySetTarget()
