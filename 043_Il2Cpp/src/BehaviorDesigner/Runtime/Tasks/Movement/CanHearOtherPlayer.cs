@@ -152,10 +152,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 // Player heard for the current player tracked in this task
                 if (CanHear(other, currentTime, currentHearingRadius, ref hitCount, ref colliders))
                 {
-                    if (maxHeard < (m_heardTime[i] - currentTime))
+                    if (maxHeard < (currentTime - m_heardTime[i]))
                     {
                         otherPlayerToChase.Value = other;
-                        maxHeard = (m_heardTime[i] - currentTime);
+                        maxHeard = (currentTime - m_heardTime[i]);
                     }
                     break;
                 }

@@ -217,10 +217,10 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                 // Player heard for the current player tracked in this task
                 if (CanHear(curPlayer, Time.time, currentHearingRadius))
                 {
-                    if (maxHeard < (m_heardTime[i] - Time.time))
+                    if (maxHeard < (Time.time - m_heardTime[i]))
                     {
                         targetPlayer.Value = curPlayer;
-                        maxHeard = (m_heardTime[i] - Time.time);
+                        maxHeard = (Time.time - m_heardTime[i]);
                     }
                     break;
                 }
