@@ -669,7 +669,6 @@ public class BoarBehaviour : EntityEventListener<IEnemyBasicState>
             // reporting player is this boar's AbilityPlayer.
             m_Survival.FireDrainIntervalSec += 0.05F * numObjectsBurnt;
         }
-        OnAbilityIntData();
     }
 
     /// <summary> Runs while the boar is wandering, every a certain amount of time it will vocalise grounting. </summary>
