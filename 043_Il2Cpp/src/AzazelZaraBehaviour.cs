@@ -838,7 +838,7 @@ public class AzazelZaraBehaviour : SurvivalAzazelBehaviour {
 					aggroTimer = (float)BoltNetwork.CurrentTime + (HasIntroIntroduced() ? 180 : 60);
 				}
             }
-            character.transform.position = normalSpawnPos;
+            character.transform.localPosition = normalSpawnPos;
             snakeHeadModel.parent.localPosition = normalSpawnPos;
             DestroySpiderHead();
 			horseBehavior.DisableBehavior();
