@@ -770,10 +770,7 @@ public class AzazelZaraBehaviour : SurvivalAzazelBehaviour {
 	
 	/// <summary> Use this for switching between spider and human </summary>
 	public void SetForm (bool spider) {
-		// The arachnophobia flag always follows the chosen form. A human form clears it, whatever
-		// SetArachnophobiaMode last set.
 		state.IsCrawlingModel = spider;
-		isArachnophobiaMode = spider;
 
 		// True = Spider, False = Human
 		arachnophobyScreen.gameObject.SetActive(false);
@@ -938,6 +935,7 @@ public class AzazelZaraBehaviour : SurvivalAzazelBehaviour {
 	}
 
 	public void SetArachnophobiaMode (bool on) {
+		isArachnophobiaMode = on;
 		if (on) {
 			// Walls are shown again only if HideWallsInCurrentRoom returns true.
 			if (innMapController != null && innMapController.HideWallsInCurrentRoom()) innMapController.ShowRoomThatPlayerIsIn();
