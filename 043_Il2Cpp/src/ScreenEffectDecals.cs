@@ -33,6 +33,7 @@ public class ScreenEffectDecals : MonoBehaviour
         _image.color = tint;
 
         _image.name = "Decal";
+        go.tag = "Decal";
 
         //Determine image size
         imageWidth = (int)_image.sprite.rect.width;
@@ -100,7 +101,7 @@ public class ScreenEffectDecals : MonoBehaviour
 
     public void HideAll()
     {
-        // Only objects tagged "Decal" are found; the name set in ShowDecal is not a tag.
+        // Only objects tagged "Decal" are found, as ShowDecal tags each decal.
         if (GameObject.FindGameObjectsWithTag("Decal").Length == 0)
             return;
 
