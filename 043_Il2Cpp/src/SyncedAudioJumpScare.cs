@@ -78,15 +78,14 @@ public class SyncedAudioJumpScare : EntityEventListener<IJumpScareState>
 	
 	void OnTriggered()
 	{
-		// Only the server plays the clip.
+		// Every peer plays the clip; only the server starts the reset wait.
+		if (Clips != null && Clips.Clips.Length > 0)
+		{
+			Clips.PlayRandomClip();
+		}
+
 		if (BoltNetwork.IsServer)
 		{
-			if (Clips != null && Clips.Clips.Length > 0)
-			{
-				Clips.PlayRandomClip();
-			}
-				
-
 			StartCoroutine(ResetTriggered(2f));
 		}
 	}
