@@ -806,12 +806,12 @@ public class SlaughterhouseAltarController : SurvivalObjectBurnController
 			else if (purgatoryIndex % 2 == 0)
 			{
 				result = purgatories[purgatoryIndex].SpawnPointBase;
-				purgatoryIndex++;
+				purgatoryIndex = (purgatoryIndex + 1) % 2;
 			}
 			else
 			{
 				result = purgatories[purgatoryIndex].SpawnPointCheckpoint;
-				purgatoryIndex++;
+				purgatoryIndex = (purgatoryIndex + 1) % 2;
 			}
 		}
 		else if (norlelioBehaviour.state.TotalCheckpoints == 0 || lastAnimalTeleport)
@@ -1180,7 +1180,8 @@ public class SlaughterhouseAltarController : SurvivalObjectBurnController
 					obj2.previousIsland = obj2.nextIsland;
 					obj2.previousWorld = obj2.nextWorld;
 				}
-				PropArkEntity component2 = dunkRope.axeGate.GetComponent<PropArkEntity>();
+				// The entity added above, not the disabled one that GetComponent would return.
+				PropArkEntity component2 = dunkRope.axeGate.GetComponents<PropArkEntity>().Last();
 				component2.prefabId = console.GetPrefabIndex(component2.prefab);
 				component2.id = console.idCount;
 				component2.BoltAttach();
@@ -1269,12 +1270,15 @@ public class SlaughterhouseAltarController : SurvivalObjectBurnController
 		{
 			console.pa.ResetPositions();
 			ApathyCutsceneController instance2 = SingletonMonobehaviour<ApathyCutsceneController>.Instance;
-			// Logs when no cutscene controller exists, but the next line still calls it.
+			// Logs when no cutscene controller exists, and calls it only when one does.
 			if (instance2 == null)
 			{
 				Debug.Log("WHAT FIRST");
 			}
-			instance2.FixPlayAreaInFinalIsland();
+			else
+			{
+				instance2.FixPlayAreaInFinalIsland();
+			}
 		}
 		else
 		{
@@ -1469,12 +1473,12 @@ public class SlaughterhouseAltarController : SurvivalObjectBurnController
 			num = 0;
 			while (num < array3.Length)
 			{
-				(from n in Enumerable.Range(0, initialPigs.Count)
+				int num2 = (from n in Enumerable.Range(0, initialPigs.Count)
 					orderby Vector3.Distance(initialPigs[n].transform.position, array4[num])
 					select n).First();
 				bool flag3 = true;
-				AnimaBossController componentInChildren = initialPigs[0].GetComponentInChildren<AnimaBossController>();
-				MinosAnimaBossScript componentInChildren2 = initialPigs[0].GetComponentInChildren<MinosAnimaBossScript>();
+				AnimaBossController componentInChildren = initialPigs[num2].GetComponentInChildren<AnimaBossController>();
+				MinosAnimaBossScript componentInChildren2 = initialPigs[num2].GetComponentInChildren<MinosAnimaBossScript>();
 				componentInChildren.CanLose = flag3;
 				componentInChildren2.CanLose = flag3;
 				array3[num].ApplyTransparency(0.5f);
