@@ -271,6 +271,10 @@ public class BoarBehaviour : EntityEventListener<IEnemyBasicState>
         {
             case 0:
                 m_MainBehaviour.SendInputEvent("Pursue");
+                if (m_AttackingCoroutine != null)
+                {
+                    StopCoroutine(m_AttackingCoroutine);
+                }
                 m_AttackingCoroutine = StartCoroutine(AttackPlayer());
                 break;
             case 1:
@@ -663,7 +667,7 @@ public class BoarBehaviour : EntityEventListener<IEnemyBasicState>
     
     private void OnGlobalGoatBurnEvent(int numObjectsBurnt, BoltEntity player)
     {
-        if(player.Equals(state.AbilityPlayer))
+        if(player.NetworkId.Equals(state.AbilityPlayer))
         {
             // Each burnt object adds 0.05 s, so 4 objects add 0.2 s. This only applies when the
             // reporting player is this boar's AbilityPlayer.
@@ -692,6 +696,8 @@ public class BoarBehaviour : EntityEventListener<IEnemyBasicState>
             }
             chaseGruntAudioClips.PlayClips(vocalAudioSource);
             yield return null;
+            // The next grunt waits for this one to finish.
+            yield return new WaitWhile(() => chaseGruntAudioClips.isPlaying);
         }
     }
 
