@@ -140,7 +140,7 @@ public class InnWebController : EntityEventListener<IInnWebState>
 				deathParticleSystem.Play();
 			}
 			
-			SetupPlayers();
+			SetupPlayers(true);
 
 			if (norlelioBehaviours != null)
 			{
@@ -209,11 +209,15 @@ public class InnWebController : EntityEventListener<IInnWebState>
 	}
 
 	/// <summary>
-	/// resetCache is not read, and the arrays are built only while one of them is null, so later
-	/// calls reuse the first cache.
+	/// The arrays are built only while one of them is null, so later calls reuse the first cache
+	/// unless resetCache drops it.
 	/// </summary>
 	public void SetupPlayers(bool resetCache = false)
 	{
+		if (resetCache)
+		{
+			players = null;
+		}
 		SetupPlayersInternal();
 	}
 
@@ -238,27 +242,25 @@ public class InnWebController : EntityEventListener<IInnWebState>
 				playerAnimators = new Animator[playerCount];
 				norlelioBehaviours = new NorlelioBehaviour[playerCount];
 				fryAbilities = new Fry[playerCount];
-				// Slot 0 holds the local character, but the loop below writes animator and
-				// behaviour slots from index pIndex-1, which starts at 0 too.
-				players[0] = AppGameMode.Instance.playerCache.LocalCharacterGameObject;
-				playerAnimators[0] = AppGameMode.Instance.playerCache.LocalCharacterGameObject.GetComponentInChildren<Animator>();
+				// The local character takes its game mode slot, which the loop below leaves free.
+				players[AppGameMode.Instance.playerCache.LocalPlayerGameMode] = AppGameMode.Instance.playerCache.LocalCharacterGameObject;
+				playerAnimators[AppGameMode.Instance.playerCache.LocalPlayerGameMode] = AppGameMode.Instance.playerCache.LocalCharacterGameObject.GetComponentInChildren<Animator>();
 
 				// Runs to PlayerCount inclusive, so PlayerGameObjects needs PlayerCount+1 entries,
 				// with index 0 unused here.
 				for (var pIndex = 1; pIndex <= AppGameMode.Instance.playerCache.PlayerCount; pIndex++)
 				{
-					var indexOffset = pIndex - 1;
+					// Players before the local game mode slot shift down one. For local mode
+					// 2, pIndex 1 goes to slot 0, pIndex 2 goes to slot 1, and pIndex 3 stays
+					// at slot 3. The behaviour and animator tables use the same slot.
+					var playerGameMode = pIndex - 1 < AppGameMode.Instance.playerCache.LocalPlayerGameMode ? pIndex - 1 : pIndex;
 					var tempPlayer = AppGameMode.Instance.playerCache.PlayerGameObjects[pIndex];
 					if (tempPlayer != null)
 					{
 						var norlelioBehaviour = tempPlayer.GetComponent<NorlelioBehaviour>();
-						norlelioBehaviours[indexOffset] = norlelioBehaviour;
+						norlelioBehaviours[playerGameMode] = norlelioBehaviour;
 						var playerAnimator = tempPlayer.GetComponentInChildren<Animator>();
-						playerAnimators[indexOffset] = playerAnimator;
-						// Players before the local game mode slot shift down one. For local mode
-						// 2, pIndex 1 goes to slot 0, pIndex 2 goes to slot 1, and pIndex 3 stays
-						// at slot 3.
-						var playerGameMode = pIndex - 1 < AppGameMode.Instance.playerCache.LocalPlayerGameMode ? pIndex - 1 : pIndex;
+						playerAnimators[playerGameMode] = playerAnimator;
 						players[playerGameMode] = AppGameMode.Instance.playerCache.PlayerGameObjects[pIndex];
 						var fadeScript = AppGameMode.Instance.playerCache.PlayerGameObjects[pIndex].GetComponentInChildren<MaterialFade>();
 
