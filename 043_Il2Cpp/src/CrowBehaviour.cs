@@ -1038,20 +1038,10 @@ public partial class CrowBehaviour : EntityEventListener<ICrowState>
 							{
 								StartCoroutine(enumerator);
 							}
-							enumerator = Die();
-							if (enumerator != null)
-							{
-								StartCoroutine(enumerator);
-							}
 						}
 						else
 						{
 							enumerator = ((!(UnityEngine.Random.Range(0f, 1f) < 0.5f)) ? TriggerRandomIdles() : null);
-							if (enumerator != null)
-							{
-								StartCoroutine(enumerator);
-							}
-							enumerator = Die();
 							if (enumerator != null)
 							{
 								StartCoroutine(enumerator);
