@@ -184,6 +184,7 @@ public class LongInteract : Interact
                             #region debug
                             Debug.DrawLine(end, otherHit.point, Color.magenta);
                             #endregion
+                            m_LastFailedInteractTime = Time.time;
                             return false;
                         }
                         
@@ -200,6 +201,7 @@ public class LongInteract : Interact
                             #region debug
                             Debug.DrawLine(end, otherHit.point, Color.magenta);
                             #endregion
+                            m_LastFailedInteractTime = Time.time;
                             return false;
                         }
                     }
