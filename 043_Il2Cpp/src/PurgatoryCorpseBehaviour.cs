@@ -365,15 +365,19 @@ public class PurgatoryCorpseBehaviour : MonoBehaviour {
             fryAudioSource.Play();
         }
         #region 材质球Dissolve控制属性
-        // This needs both dissolve clones from Awake, so body and eye materials must both be
-        // assigned.
+        // This needs the body dissolve clone from Awake; the eye one exists only when an eye
+        // material was assigned.
         m_BodyDissolveMaterial.SetFloat("_EmissionAmount", 1f);
-        m_EyeDissolveMaterial.SetFloat("_EmissionAmount", 1f);
+        if (m_EyeDissolveMaterial != null) {
+            m_EyeDissolveMaterial.SetFloat("_EmissionAmount", 1f);
+        }
         
         m_BodyDissolveMaterial.SetVector("_DissolvePosition", _hitPos);
         m_BodyDissolveMaterial.SetVector("_DissolveNormal", _hitNormal);
-        m_EyeDissolveMaterial.SetVector("_DissolvePosition", _hitPos);
-        m_EyeDissolveMaterial.SetVector("_DissolveNormal", _hitNormal);
+        if (m_EyeDissolveMaterial != null) {
+            m_EyeDissolveMaterial.SetVector("_DissolvePosition", _hitPos);
+            m_EyeDissolveMaterial.SetVector("_DissolveNormal", _hitNormal);
+        }
         #endregion
         #region 特效控制
         if (fryParticleSystem != null) {
@@ -401,7 +405,9 @@ public class PurgatoryCorpseBehaviour : MonoBehaviour {
             // 数值渐变
             Color EmissionColor = Color.white * Mathf.Lerp(1f, 0f, time / 1.5f);
             m_BodyDissolveMaterial.SetColor("_Emission_Color", EmissionColor);
-            m_EyeDissolveMaterial.SetColor("_Emission_Color", EmissionColor);
+            if (m_EyeDissolveMaterial != null) {
+                m_EyeDissolveMaterial.SetColor("_Emission_Color", EmissionColor);
+            }
             // 更新计时
             time += Time.deltaTime;
 
@@ -430,7 +436,9 @@ public class PurgatoryCorpseBehaviour : MonoBehaviour {
         while (time2 < dissolveDuration) {
             // 数值渐变
             m_BodyDissolveMaterial.SetFloat("_Dissolve", time2 / dissolveDuration);
-            m_EyeDissolveMaterial.SetFloat("_Dissolve", time2 / dissolveDuration);
+            if (m_EyeDissolveMaterial != null) {
+                m_EyeDissolveMaterial.SetFloat("_Dissolve", time2 / dissolveDuration);
+            }
             // 更新计时
             time2 += Time.deltaTime;
 
