@@ -515,7 +515,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement.AstarPathfindingProject
 
 							if (isSinglePlayer && enraged)
 							{
-								if (richAI.destination == player2.transform.position)
+								if (Vector3.Distance(richAI.destination, player2.transform.position) <= nightmareRadiiAroundCarriedObject.Value[mode])
 								{
 									SetManualMove(true);
 								}
