@@ -521,7 +521,7 @@ public partial class BGMController : MonoBehaviour
         {
             if (volume > 0)
             {
-                // Fading in does nothing while a fade-in handle is set; StopAllBGMs clears it.
+                // Fading in does nothing while a fade-in handle is set; a fade-out or StopAllBGMs clears it.
                 if (bgm.fadeInCo == null)
                 {
                     var bgmFade = bgm.audioSource.GetComponent<Fade>();
@@ -537,6 +537,7 @@ public partial class BGMController : MonoBehaviour
                         currentBgms.Add(bgm);
                     }else  if (bgmFade != null && bgm.audioSource.volume < volume) {
                         bgm.fadeInCo = bgmFade.StartFading(bgmFade.FadeAudioIn(time, volume, fadeInDelay));
+                        bgm.fadeOutCo = null;
                         currentBgms.Add(bgm);
                     }
                 }
@@ -546,9 +547,10 @@ public partial class BGMController : MonoBehaviour
                 var bgmFade = bgm.audioSource.GetComponent<Fade>();
                 if (bgmFade != null) {
                     // Fades out only when the Fade component reports time above 0 and no fade-out
-                    // handle is set. The handle is never cleared here.
+                    // handle is set. A fade-in clears the handle.
                     if (bgm.fadeOutCo == null && bgmFade.time > 0) {
                         bgm.fadeOutCo = bgmFade.StartFading(bgmFade.FadeAudioOut(time));
+                        bgm.fadeInCo = null;
                     }
                 }
             }

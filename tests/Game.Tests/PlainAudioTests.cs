@@ -179,6 +179,62 @@ namespace Game.Tests
             Assert.Equal(0f, source.spatialBlend);
         }
 
+        // The garden track with a Fade component, silent, so a fade-in of it starts a fade.
+        private static Fade Fading(BGMController.BGM track)
+        {
+            var fade = track.audioSource.gameObject.AddComponent<Fade>();
+            fade.time = 1f;
+            track.audioSource.volume = 0f;
+            return fade;
+        }
+
+        [Fact]
+        public void ATrackFadedInThenOutFadesInAgainWhenItsProgressComesBack()
+        {
+            BGMController bgm = Music(out _, out BGMController.BGM garden, out _);
+            Fading(garden);
+
+            bgm.PlayBGM(2, false);
+            Coroutine first = garden.fadeInCo;
+            Assert.NotNull(first);
+            EngineLoop.Frame();
+            bgm.PlayBGM(0, false);
+            Assert.NotNull(garden.fadeOutCo);
+            EngineLoop.Frame();
+
+            bgm.PlayBGM(2, false);
+            Assert.NotNull(garden.fadeInCo);
+            Assert.NotSame(first, garden.fadeInCo);
+        }
+
+        [Fact]
+        public void ASecondTriggerMuteFadesOutTheTrackThatCameBackAfterTheFirst()
+        {
+            BGMController bgm = Music(out _, out BGMController.BGM garden, out _);
+            Fading(garden);
+            var player = new GameObject("Player") { tag = "Player" }.AddComponent<BoxCollider>();
+            LevelData.MuteBGMTransitionTime = 1f;
+            try
+            {
+                bgm.PlayBGM(2, false);
+                EngineLoop.Call(bgm, "OnTriggerEnter", player);
+                Coroutine first = garden.fadeOutCo;
+                Assert.NotNull(first);
+                EngineLoop.Frame();
+                EngineLoop.Call(bgm, "OnTriggerExit", player);
+                bgm.PlayBGM(2, false);
+                EngineLoop.Frame();
+
+                EngineLoop.Call(bgm, "OnTriggerEnter", player);
+                Assert.NotNull(garden.fadeOutCo);
+                Assert.NotSame(first, garden.fadeOutCo);
+            }
+            finally
+            {
+                LevelData.MuteBGMTransitionTime = 0f;
+            }
+        }
+
         [Fact]
         public void AzazelsEnrageMutesTheTracksPlayingAndSwitchesToTheEnrageTrackOfTheProgress()
         {
