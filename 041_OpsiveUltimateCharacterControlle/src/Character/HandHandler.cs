@@ -155,7 +155,9 @@ namespace Opsive.UltimateCharacterController.AddOns.VR.Character
                 if (m_EquippedItems[slotIndex] == null) {
                     // If the hand doesn't have an associated item it should simply move based on the controllers.
                     handTransform.localPosition = position;
-                    handTransform.localEulerAngles = Vector3.zero;
+                    var rotation = Quaternion.identity;
+                    VRInputTracker.GetLocalRotation(node, ref rotation);
+                    handTransform.localRotation = rotation * Quaternion.Euler(m_RotationOffset);
                 } else {
                     var rotation = Quaternion.identity;
                     VRInputTracker.GetLocalRotation(node, ref rotation);
