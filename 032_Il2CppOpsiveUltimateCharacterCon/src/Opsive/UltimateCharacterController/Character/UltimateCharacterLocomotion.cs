@@ -1085,9 +1085,8 @@ namespace Opsive.UltimateCharacterController.Character
 		/// <returns>An Ability of type T. Will be null if no Ability of this type exist on this character.</returns>
 		public T GetAbility<T>() where T : Ability
 		{
-			// Only the first m_ActiveAbilityCount entries are searched, so abilities outside that
-			// range are not found.
-			return GetAbility<T>(m_ActiveAbilities, m_ActiveAbilityCount);
+			// All of the character's abilities are searched, whether or not they are active.
+			return GetAbility<T>(m_Abilities, m_Abilities.Length);
 		}
 		/// <summary>
 		/// Returns an Ability of type T with the specified index.
@@ -1097,7 +1096,7 @@ namespace Opsive.UltimateCharacterController.Character
 		/// <returns>An Ability of type T. Will be null if no Ability of this type exist on this character.</returns>
 		public T GetAbility<T>(int index) where T : Ability
 		{
-			return GetAbility<T>(m_ActiveAbilities, index);
+			return GetAbility<T>(m_Abilities, index);
 		}
 		/// <summary>
 		/// Returns an array of all of the abilities that are assignable from type T.
