@@ -180,12 +180,10 @@ namespace Game.Tests
         }
 
         // The garden track with a Fade component, silent, so a fade-in of it starts a fade.
-        private static Fade Fading(BGMController.BGM track)
+        private static void Fading(BGMController.BGM track)
         {
-            var fade = track.audioSource.gameObject.AddComponent<Fade>();
-            fade.time = 1f;
+            track.audioSource.gameObject.AddComponent<Fade>().time = 1f;
             track.audioSource.volume = 0f;
-            return fade;
         }
 
         [Fact]
