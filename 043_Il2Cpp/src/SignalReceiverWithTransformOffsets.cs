@@ -34,7 +34,7 @@ public class SignalReceiverWithTransformOffsets : MonoBehaviour, INotificationRe
 			var signalAssetEventPair = Array.Find(signalAssetEventPairs, x => x.signalAsset == transformOffsetsEmitter.asset);
 			if (signalAssetEventPair != null)
 			{
-				signalAssetEventPair.events.Invoke(transformOffsetsEmitter.parameter1, transformOffsetsEmitter.parameter2);
+				signalAssetEventPair.events.Invoke(transformOffsetsEmitter.parameter, transformOffsetsEmitter.parameter2);
 			}
 		}
 	}
@@ -64,7 +64,7 @@ public class SignalReceiverWithTransformOffsetsFullRot : MonoBehaviour, INotific
 			var signalAssetEventPair = Array.Find(signalAssetEventPairs, x => x.signalAsset == transformOffsetsEmitter.asset);
 			if (signalAssetEventPair != null)
 			{
-				signalAssetEventPair.events.Invoke(transformOffsetsEmitter.parameter1, transformOffsetsEmitter.parameter2);
+				signalAssetEventPair.events.Invoke(transformOffsetsEmitter.parameter, transformOffsetsEmitter.parameter2);
 			}
 		}
 	}
@@ -94,7 +94,7 @@ public class SignalReceiverWithVector3Vector3Float : MonoBehaviour, INotificatio
 			var signalAssetEventPair = Array.Find(signalAssetEventPairs, x => x.signalAsset == v3v3floatEmitter.asset);
 			if (signalAssetEventPair != null)
 			{
-				signalAssetEventPair.events.Invoke(v3v3floatEmitter.parameter1, v3v3floatEmitter.parameter2, v3v3floatEmitter.parameter3);
+				signalAssetEventPair.events.Invoke(v3v3floatEmitter.parameter, v3v3floatEmitter.parameter2, v3v3floatEmitter.parameter3);
 			}
 		}
 	}
