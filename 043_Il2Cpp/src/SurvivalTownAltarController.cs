@@ -528,7 +528,8 @@ public class SurvivalTownAltarController : SurvivalObjectBurnController
                                 if (pentagram.material != survivalInteractable.required_offerings[offeringIndex].remaining)
                                     ++remaining;
                             }
-                            ++numTimesRemaining;
+                            if (remaining > 0)
+                                ++numTimesRemaining;
                         }
 
                         if (numTimesRemaining > 2)
