@@ -302,7 +302,10 @@ public class BoarBehaviour : EntityEventListener<IEnemyBasicState>
                 break;
             case 4:
                 m_MainBehaviour.SendInputEvent("ChargeCancel");
-                StopCoroutine(m_AttackingCoroutine);
+                if (m_AttackingCoroutine != null)
+                {
+                    StopCoroutine(m_AttackingCoroutine);
+                }
                 for (int i = 0; i < SpawnManager._SpawnedEnemeyBoars.Count; i++)
                 {
                     KeyValuePair<IEnemyBasicState, BoarBehaviour> pair = SpawnManager._SpawnedEnemeyBoars.ElementAt(i);
