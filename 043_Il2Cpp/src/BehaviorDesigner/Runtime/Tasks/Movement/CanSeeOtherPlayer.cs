@@ -324,8 +324,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                             {
                                 norlelioBehaviour.resetFlashlight();
 
-                                // Reset the other player's Animator.
-                                otherPlayer.GetComponent<Animator>().Rebind(); //HACK cuz their arms dont update?
+                                // Reset the other player's Animator once, when it becomes the last other player.
+                                if (this.lastOtherPlayer != otherPlayer)
+                                    otherPlayer.GetComponent<Animator>().Rebind(); //HACK cuz their arms dont update?
 
                                 // Don't clear the last other player if the players invisible is true and other player gets set to null.
                                 this.lastOtherPlayer = otherPlayer;
@@ -354,8 +355,9 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
                         }
                     }
 
-                    // Reset the other player's Animator.
-                    otherPlayer.GetComponent<Animator>().Rebind(); //HACK cuz their arms dont update?
+                    // Reset the other player's Animator once, when it becomes the last other player.
+                    if (this.lastOtherPlayer != otherPlayer)
+                        otherPlayer.GetComponent<Animator>().Rebind(); //HACK cuz their arms dont update?
 
                     // Don't clear the last other player if the players invisible is true and other player gets set to null.
                     this.lastOtherPlayer = otherPlayer;
