@@ -79,6 +79,9 @@ namespace Horror
             public GameObject container;
             public Image playerIcon;
             public Image winnerIcon;
+            /// <summary>
+            /// Label shown for the player who earned this award.
+            /// </summary>
             public Text playerName;
             public Text statText;
             public int statValue;
